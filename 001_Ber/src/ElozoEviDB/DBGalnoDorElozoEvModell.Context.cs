@@ -1,0 +1,36 @@
+namespace Ber.ElozoEviDB
+{
+    using System.Data.Objects;
+    using System.Data.Objects.DataClasses;
+    
+    public partial class DBGalnoDorElozoEvEntities : ObjectContext
+    {
+        /// <summary>
+        /// Binds to the connection string named DBGalnoDorElozoEvEntities in the application
+        /// configuration; the second argument is the default container name used when resolving
+        /// entity sets.
+        /// </summary>
+        public DBGalnoDorElozoEvEntities()
+            : base("name=DBGalnoDorElozoEvEntities", "DBGalnoDorElozoEvEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+            OnContextCreated();
+        }
+    
+        partial void OnContextCreated();
+        public ObjectSet<VERZIO> VERZIOSOK
+        {
+            get
+            {
+                if ((_VERZIOSOK == null))
+                {
+                    // Created on first access and cached, so every read of VERZIOSOK on one
+                    // context returns the same ObjectSet.
+                    _VERZIOSOK = base.CreateObjectSet<VERZIO>("VERZIOSOK");
+                }
+                return _VERZIOSOK;
+            }
+        }
+        private ObjectSet<VERZIO> _VERZIOSOK;
+    }
+}
