@@ -142,8 +142,8 @@ namespace Frissit
                         if (File.Exists(fajlCel))
                         {
                             fi = new FileInfo(fajlCel);
-                            fSecur = fi.GetAccessControl();
-                            fSecur.SetAccessRuleProtection(true, true);
+                            try { fSecur = fi.GetAccessControl(); fSecur.SetAccessRuleProtection(true, true); }
+                            catch (PlatformNotSupportedException) { fSecur = null; }
                         }
                         try
                         {
@@ -169,6 +169,7 @@ namespace Frissit
                             archivedFile.Extract(CelPath, ExtractExistingFileAction.OverwriteSilently);
                         }
                         FileInfo fileInfo = new FileInfo(fajlCel);
+                        try {
                         if (fSecur != null)
                         {
                             fileInfo.SetAccessControl(fSecur);
@@ -180,6 +181,7 @@ namespace Frissit
                             fs.AddAccessRule(new FileSystemAccessRule(s, FileSystemRights.FullControl, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
                             fileInfo.SetAccessControl(fs);
                         }
+                        } catch (PlatformNotSupportedException) { }
                     }
                 }
                 
