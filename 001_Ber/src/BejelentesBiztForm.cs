@@ -7,7 +7,7 @@ using Ber.CustomControls;
 using ClassExtensions;
 using log4net;
 using Allando;
-using Adatbazis;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.Web;
 using BER_Nyelvesites;
 using ClassExtensions;

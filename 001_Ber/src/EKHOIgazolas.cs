@@ -1,4 +1,4 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using Microsoft.Reporting.WinForms;
 using System;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 
 namespace Ber

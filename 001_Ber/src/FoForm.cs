@@ -12,7 +12,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using BerRendszerMegrendeles;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -5,7 +5,7 @@ using System.Data;
 using System.Data.Linq;
 using Ber;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using LanroRex;
 using Microsoft.Reporting.WinForms;
 using JalbeVel.Szamfejtes;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.Collections.Generic;
 using ClassExtensions;
 

@@ -3,7 +3,7 @@ using System.ComponentModel.Design;
 using System.Linq;
 using System.Windows.Forms;
 using Allando = Ber.Allando;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

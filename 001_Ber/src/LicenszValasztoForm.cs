@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 using log4net;
-using Adatbazis;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

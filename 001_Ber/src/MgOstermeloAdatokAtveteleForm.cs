@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.IO;
 using System.Collections.Specialized;
 using System.Reflection;

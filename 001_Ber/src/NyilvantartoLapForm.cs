@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Linq;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using MessageBox = Ber.MsgBox;
 using Control = System.Windows.Forms.Control;
 using Ber.DataLayer;

@@ -1,4 +1,3 @@
-using Ber.Adatbazis.Sql;
 using log4net;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using log4net;
 
-using Adatbazis.DB;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
 
-using Adatbazis;
+using static Ber.Adatbazis;
 using log4net;
 using Ber.EVA_2015;
 using System.Reflection;

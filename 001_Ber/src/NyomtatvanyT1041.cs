@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Ber;
 using Ber.Nyomtatvanyok;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

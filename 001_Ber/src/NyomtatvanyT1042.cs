@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using ISLibrary;
-using Adatbazis;
+using static Ber.Adatbazis;
 using log4net;
 using System.Reflection;
 using ALib.Extensions;

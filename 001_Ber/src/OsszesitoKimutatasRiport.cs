@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Adatbazis;
+using static Ber.Adatbazis;
 using Microsoft.Reporting.WinForms;
 
 namespace Ber

@@ -7,7 +7,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.Data.Objects;
 
 namespace Ber

@@ -1,7 +1,7 @@
 namespace Ber
 {
 
-    using Ber.Adatbazis;
+    using static Ber.Adatbazis;
     using System;
     using System.Collections.Generic;
     using System.Linq;

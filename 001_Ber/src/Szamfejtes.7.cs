@@ -7,7 +7,7 @@ using Ber.Properties;
 using TXTextControl;
 using System.Linq;
 using Ber.EHO;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using Ber.SZJASzumla;
 using Ber.SzocHozZaradek;
 using Ber.Kozos;

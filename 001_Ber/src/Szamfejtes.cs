@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using r01.Deklaracio;
-using Segedeszkoz;
+using static Ber.Segedeszkoz;
 using log4net;
 
 namespace Ber

@@ -2,7 +2,7 @@ namespace Ber
 {
     using System;
     using System.Linq;
-    using Adatbazis;
+    using static Ber.Adatbazis;
     using ClassExtensions;
 
     public partial class SzamfejtesAlkalmazott : Szamfejtes

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Adatbazis;
+using static Ber.Adatbazis;
 using mLib;
 using SQLite;
 using ClassExtensions;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using Bermuveletek;
 using BusinessLogic;
 using BusinessLogic.BusinessObjects;

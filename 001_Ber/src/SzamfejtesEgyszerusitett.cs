@@ -1,4 +1,4 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using EgyszerusitettBiztositottAdatModositoService;
 using System;

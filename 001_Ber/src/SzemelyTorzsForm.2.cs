@@ -5,7 +5,7 @@ using System.Data.Common;
 using System.Data.Objects;
 using System.Linq;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using Nevtipus = System.Byte;
 using Nemtipus = System.Byte;

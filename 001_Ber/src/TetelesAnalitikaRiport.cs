@@ -1,4 +1,4 @@
-using Adatbazis;
+using static Ber.Adatbazis;
 using Microsoft.Reporting.WinForms;
 using System.Collections.Generic;
 using System.Data;

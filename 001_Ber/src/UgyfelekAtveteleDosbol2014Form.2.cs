@@ -5,7 +5,7 @@ namespace Ber
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
-    using Adatbazis;
+    using static Ber.Adatbazis;
     using Allando;
     using ExcelUgyfelbe;
     using TXTextControl;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using Ber.Utility;
 using ClassExtensions;
 using System.Xml.Serialization;

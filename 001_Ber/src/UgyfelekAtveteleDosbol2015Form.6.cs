@@ -8,7 +8,7 @@ using System.Linq;
 using Ber.Properties;
 using BerSzamitasEngine;
 using System.IO;
-using Visszatoltes;
+using static Ber.Visszatoltes;
 
 namespace Ber
 {

@@ -5,8 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Web.UI;
 
-using Adatbazis;
-using Adatbazis.Adatszerkezet;
+using static Ber.Adatbazis;
 using Ber.Berszamolas.Segedeszkozok;
 using ClassExtensions;
 using GridExtensions;

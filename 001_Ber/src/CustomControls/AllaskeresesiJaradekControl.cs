@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using Ber.ClassExtensions;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using Ber.ClassSegedeszkozok;
 using log4net;
 using System.Reflection;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
 using System.Linq;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using System.Drawing.Printing;
 using Ber.RTFRiportok;
 using System.Threading;

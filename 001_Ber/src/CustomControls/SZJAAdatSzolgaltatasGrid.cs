@@ -8,7 +8,7 @@ using System.Reflection;
 
 using log4net;
 
-using Adatbazis;
+using static Ber.Adatbazis;
 using Allando;
 using ClassExtensions;
 

@@ -7,7 +7,7 @@ namespace Ber.CustomControls
     using System.Linq;
     using System.Windows.Forms;
     using Allando;
-    using Adatbazis;
+    using static Ber.Adatbazis;
     using System.ComponentModel;
     using System.Reflection;
     using log4net;
