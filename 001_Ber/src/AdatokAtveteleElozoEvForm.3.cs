@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
-using ClassExtensions.BooleanExtensions;
 using Ber.ElozoEviDB;
 using Ber.MynUI;
 using ClassExtensions;

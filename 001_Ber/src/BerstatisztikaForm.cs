@@ -12,7 +12,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace Ber
 {
-    public partial class BerstatisztikaForm : Ber.CustomControls.OsForm
+    public partial class BerstatisztikaForm : Ber.OsForm
     {
         private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 

@@ -16,17 +16,17 @@ namespace Ber
         private System.Windows.Forms.Label labelFH90;
         private System.Windows.Forms.Button bevallButton;
         private System.Windows.Forms.Button megseButton;
-        private Ber.CustomControls.GroupBoxControl groupBoxControl1;
+        private Ber.GroupBoxControl groupBoxControl1;
         private System.Windows.Forms.RadioButton radioButtonNY;
         private System.Windows.Forms.RadioButton radioButton01;
         private CustomControls.ANYKControl anykControl;
-        private CustomControls.CalcBox IgCalcBox;
-        private CustomControls.CalcBox TolCalcBox;
+        private Ber.CalcBox IgCalcBox;
+        private Ber.CalcBox TolCalcBox;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private CustomControls.ListaUserControl IdoszakListaControl;
+        private Ber.ListaUserControl IdoszakListaControl;
         private string elmentettFile;
 
         /// <summary>
@@ -52,11 +52,11 @@ namespace Ber
             this.labelFH90 = new System.Windows.Forms.Label();
             this.bevallButton = new System.Windows.Forms.Button();
             this.megseButton = new System.Windows.Forms.Button();
-            this.groupBoxControl1 = new Ber.CustomControls.GroupBoxControl();
+            this.groupBoxControl1 = new Ber.GroupBoxControl();
             this.label4 = new System.Windows.Forms.Label();
-            this.IdoszakListaControl = new Ber.CustomControls.ListaUserControl();
-            this.IgCalcBox = new Ber.CustomControls.CalcBox();
-            this.TolCalcBox = new Ber.CustomControls.CalcBox();
+            this.IdoszakListaControl = new Ber.ListaUserControl();
+            this.IgCalcBox = new Ber.CalcBox();
+            this.TolCalcBox = new Ber.CalcBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -121,7 +121,7 @@ namespace Ber
             this.groupBoxControl1.HeaderColor = System.Drawing.Color.LightCoral;
             this.groupBoxControl1.HeaderFont = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.groupBoxControl1.HeaderMargin = new System.Drawing.Size(0, 0);
-            this.groupBoxControl1.HeaderPosition = Ber.CustomControls.GroupBoxControl.HeaderPositioning.Left;
+            this.groupBoxControl1.HeaderPosition = Ber.GroupBoxControl.HeaderPositioning.Left;
             this.groupBoxControl1.HeaderText = "Bevalláshoz tartozó adatok";
             this.groupBoxControl1.Image = null;
             this.groupBoxControl1.ImageLocation = new System.Drawing.Point(4, 4);
@@ -159,12 +159,12 @@ namespace Ber
             this.IdoszakListaControl.Size = new System.Drawing.Size(120, 25);
             this.IdoszakListaControl.SorokSzama = 6;
             this.IdoszakListaControl.TabIndex = 2;
-            this.IdoszakListaControl.SelectedItemChangedEvent += new Ber.CustomControls.ListaUserControl.SelectedItemChangedEventHandler(this.IdoszakListaControl_SelectedItemChangedEvent);
+            this.IdoszakListaControl.SelectedItemChangedEvent += new Ber.ListaUserControl.SelectedItemChangedEventHandler(this.IdoszakListaControl_SelectedItemChangedEvent);
             // 
             // IgCalcBox
             // 
             this.IgCalcBox.BackColor = System.Drawing.SystemColors.Window;
-            this.IgCalcBox.Egyseg = Ber.CustomControls.CalcBox.Mertekegyseg.Forint;
+            this.IgCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Forint;
             this.IgCalcBox.EgysegLathato = false;
             this.IgCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.IgCalcBox.KeziModEngedelyezett = false;
@@ -193,7 +193,7 @@ namespace Ber
             // TolCalcBox
             // 
             this.TolCalcBox.BackColor = System.Drawing.SystemColors.Window;
-            this.TolCalcBox.Egyseg = Ber.CustomControls.CalcBox.Mertekegyseg.Forint;
+            this.TolCalcBox.Egyseg = Ber.CalcBox.Mertekegyseg.Forint;
             this.TolCalcBox.EgysegLathato = false;
             this.TolCalcBox.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.TolCalcBox.KeziModEngedelyezett = false;
@@ -450,11 +450,11 @@ namespace Ber
         /// <param name="e"></param>
         private void TolIgCalcBox_Validated(object sender, EventArgs e)
         {
-            if (sender is CustomControls.CalcBox)
+            if (sender is Ber.CalcBox)
             {
                 // The box is told apart by its Name, so renaming TolCalcBox would send it into the
                 // end-month branch.
-                if (((CustomControls.CalcBox)sender).Name == "TolCalcBox")
+                if (((Ber.CalcBox)sender).Name == "TolCalcBox")
                 {
                     if (TolCalcBox.ValueDecimal < 1) TolCalcBox.ValueDecimal = 1;
                     if (TolCalcBox.ValueDecimal > 12) TolCalcBox.ValueDecimal = 12;

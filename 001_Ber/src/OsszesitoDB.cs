@@ -3,7 +3,7 @@ using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using log4net;
 
 namespace Ber

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using System.Data.SqlClient;   // Szerszámokhoz szükséges használata
 using System.IO;                    //StreamReader-val File beolvasáshoz
 using TXTextControl;

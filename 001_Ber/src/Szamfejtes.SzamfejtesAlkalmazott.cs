@@ -7,8 +7,7 @@ using System.Data.EntityClient;
 using System.Transactions;
 using Ber.Localhost;
 using log4net;
-using Ber.ClassExtensions;
-using Ber.ClassExtensions.Egyebek;
+using ClassExtensions;
 using System.Data.SqlServerCe;
 using Ber.DataSet1TableAdapters;
 

@@ -5,7 +5,7 @@ using System.Data.Objects.DataClasses;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 #endregion
 namespace Ber
 {

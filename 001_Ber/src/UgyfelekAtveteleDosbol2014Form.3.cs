@@ -8,7 +8,7 @@ using ClassExtensions;
 
 namespace Ber
 {
-    public partial class UgyfelekAtveteleDosbol2014Form : ClassExtensions.OsForm
+    public partial class UgyfelekAtveteleDosbol2014Form : Ber.OsForm
     {
         void AtveszSzemelyek(ref VALLAL vallalat)
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Objects.DataClasses;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using System.Linq;
 using Ber.Properties;
 using BerSzamitasEngine;

@@ -20,7 +20,7 @@ namespace Ber.CustomControls
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.CsakValtozottcheckBox = new System.Windows.Forms.CheckBox();
             this.MentesButton = new System.Windows.Forms.Button();
-            this.GridView = new Ber.CustomControls.GridViewControl();
+            this.GridView = new Ber.GridViewControl();
             this.MEGNEVEZES = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.AADAT = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EADAT = new System.Windows.Forms.DataGridViewTextBoxColumn();

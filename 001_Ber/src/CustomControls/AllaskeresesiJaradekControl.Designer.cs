@@ -32,7 +32,7 @@ namespace Ber.CustomControls
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.splitContainer = new System.Windows.Forms.SplitContainer();
-            this.GridView = new Ber.CustomControls.GridViewControl();
+            this.GridView = new Ber.GridViewControl();
             this.AllaskerJarRTFViewer = new Ber.CustomControls.RTFViewer();
             this.BetoltButton = new System.Windows.Forms.Button();
             this.EVNEGYEDEV = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using static Ber.Adatbazis;
 using Ber.ClassSegedeszkozok;
 using log4net;

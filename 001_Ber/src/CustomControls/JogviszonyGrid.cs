@@ -9,7 +9,7 @@ using System.Linq.Expressions;
 
 namespace Ber.CustomControls
 {
-    public class JogviszonyGrid : ClassExtensions.GridViewControl
+    public class JogviszonyGrid : Ber.GridViewControl
     {
 
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
 using ClassExtensions;
-using OEPIgazolas;
+using static Ber.OEPIgazolas;
 using log4net;
 
 namespace Ber.CustomControls
