@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SqlCeScripting;
 using Ber.ElozoEviDB;
 
 namespace Ber

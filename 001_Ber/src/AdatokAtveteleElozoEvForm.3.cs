@@ -6,7 +6,6 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
 using Ber.ElozoEviDB;
-using Ber.MynUI;
 using ClassExtensions;
 using Ionic.Zip;
 using Microsoft.Win32;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Ber.ElozoEviDB;
 using ClassExtensions;
-using Utility;
 using System.Data.Objects;
 
 

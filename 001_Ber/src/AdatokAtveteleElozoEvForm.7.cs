@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ber.Properties;
 using Ber.ElozoEviDB;
-using Ber.CompactDB;
 
 namespace Ber
 {

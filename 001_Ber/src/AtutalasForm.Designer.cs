@@ -1,5 +1,4 @@
 using Ber.CustomControls;
-using GridControl;
 
 namespace Ber
 {
@@ -49,7 +48,7 @@ namespace Ber
             this.KoltseghelyenkentLabel = new System.Windows.Forms.Label();
             this.KoltseghelyChBox = new ChooseBox();
             this.kltsHelyListaControl = new ListaUserControl();
-            this.GridView = new GridControl.GridViewControl();
+            this.GridView = new Ber.GridViewControl();
             this.KIVALASZT = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.NEV = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.atutalasiControl = new Ber.CustomControls.AtutalasiMegbizasControl();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Linq.Expressions;
 using Ber.CustomControls;
 using ClassExtensions;
-using GridControl;
 
 namespace Ber
 {

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using ClassExtensions;
 using log4net;
-using Ber.Nyomtatvanyok;
 using Ber.Properties;
 
 namespace Ber

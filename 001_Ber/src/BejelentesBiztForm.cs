@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Ber.CustomControls;
 using ClassExtensions;
 using log4net;
-using Allando;
+using static Ber.Allando;
 using static Ber.Adatbazis;
 
 namespace Ber

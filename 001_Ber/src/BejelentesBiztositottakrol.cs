@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using static Ber.Adatbazis;
 using System.Web;
-using BER_Nyelvesites;
 using ClassExtensions;
 
 namespace Ber

@@ -6,7 +6,6 @@ using System.Data.Objects;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Ber15.Classok;
 using ClassExtensions;
 using log4net;
 using System.Linq.Expressions;

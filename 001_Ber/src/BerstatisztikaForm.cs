@@ -7,7 +7,6 @@ using static Ber.Adatbazis;
 using static Ber.Berstatisztika;
 using log4net;
 using System.Reflection;
-using Ber.Nyomtatvanyok;
 using Microsoft.Reporting.WinForms;
 
 namespace Ber

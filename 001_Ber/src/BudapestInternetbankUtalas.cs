@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.IO;
-using Ber.CustomControls.AtutalasiMegbizasControl;
+using static Ber.CustomControls.AtutalasiMegbizasControl;
 using ClassExtensions;
 
 namespace Ber

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using AdatbazisKezeles;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Objects;

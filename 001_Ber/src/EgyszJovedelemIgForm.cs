@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Ber.CustomControls;
-using Ber.Riport;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using log4net;

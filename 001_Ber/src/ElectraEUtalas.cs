@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Ber.CustomControls.AtutalasiMegbizasControl;
+using static Ber.CustomControls.AtutalasiMegbizasControl;
 
 namespace Ber
 {

@@ -18,14 +18,12 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Ber.Properties;
 using Microsoft.Win32;
-using Aszfejtes;
 using WCFServiceFS;
 using System.Security.Policy;
 using log4net;
 using System.Security.Principal;
 using System.Security.AccessControl;
 using PdfSharp.Pdf;
-using Riportok;
 
 namespace Ber
 {

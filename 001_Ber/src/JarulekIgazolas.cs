@@ -6,9 +6,7 @@ using System.Data.Linq;
 using Ber;
 using System.Windows.Forms;
 using static Ber.Adatbazis;
-using LanroRex;
 using Microsoft.Reporting.WinForms;
-using JalbeVel.Szamfejtes;
 using ClassExtensions;
 
 

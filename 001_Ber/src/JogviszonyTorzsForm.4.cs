@@ -9,9 +9,7 @@ using System.Data.Objects;
 using System.Data.EntityClient;
 using System.Data.Common;
 using System.Data.SqlServerCe;
-using Ber.Resources;
 using ClassExtensions;
-using ExtensionMethods;
 
 namespace Ber
 {

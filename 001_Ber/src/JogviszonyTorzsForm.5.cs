@@ -10,7 +10,6 @@ using TXTextControl;
 using Microsoft.Reporting.WinForms;
 
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 
 using log4net;
 using ClassExtensions;

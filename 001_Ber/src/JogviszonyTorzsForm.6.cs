@@ -4,16 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
-using FormLibrary.Security;
-using FormLibrary.Communication.TaxAuthorityServiceReference;
-using FormLibrary.Data;
-using FormLibrary.Logger;
-using Ber.VizsgalatForms;
-using Nav.Eves;
-using Nav.JogviszonyService;
-using Nav.Service;
-using Nav.TajService;
-using Ber.Beallitasok;
 
 namespace Ber
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Allando;
+using static Ber.Allando;
 using System.Windows.Forms;
 using System.Data.Objects;
 using System.Linq.Expressions;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using static Ber.Adatbazis;
-using Kozos;
 using Microsoft.Reporting.WinForms;
 using System.Data;
 

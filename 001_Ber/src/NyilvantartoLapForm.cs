@@ -4,7 +4,6 @@ using System.Linq;
 using static Ber.Adatbazis;
 using MessageBox = Ber.MsgBox;
 using Control = System.Windows.Forms.Control;
-using Ber.DataLayer;
 using Ber.CustomControls;
 using log4net;
 using System.Reflection;

@@ -3,8 +3,6 @@ using System.Security.Policy;
 using System.Windows.Forms;
 using Ber.Properties;
 using ClassExtensions;
-using DataLayer;
-using TextBoxValidation;
 
 namespace Ber
 {

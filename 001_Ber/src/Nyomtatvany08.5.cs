@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ClassExtensions;
-using MgOStermelokAtvetele;
-using HKP;
-using WELVATRA.BusinessLogic.TableObject;
+using static Ber.MgOStermelokAtvetele;
 
 namespace Ber
 {

@@ -10,19 +10,9 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using System.Media;
 
-using Be;
-using DataExchange;
-using DataTransferObject;
-using DataTransferObject.BevallasService;
-using DataTransferObject.EPEnvironmentService;
-using DataTransferObject.MonitoringService;
 using log4net;
 using Microsoft.Reporting.WinForms;
-using MonitorAppLib;
-using SharedModel;
-using VelvaNixStrongName;
 using Ionic.Zip;
-using Esetleges_udvozlo;
 
 namespace Ber
 {

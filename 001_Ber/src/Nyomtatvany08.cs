@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using ClassExtensions;
-using Revizor;
-using Nyomtatvanyok;
 
 namespace Ber
 {

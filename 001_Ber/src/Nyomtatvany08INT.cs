@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ber.Adatszerkezet;
 using ClassExtensions;
 using System.Reflection;
 using System.Windows.Forms;
@@ -67,7 +66,7 @@ namespace Ber
 
             this.HibasVonalkod = hibasVonalkod;
 
-            this.Nyomtatvanyok = new Ber.nyomtatvanyok();
+            this.Nyomtatvanyok = new nyomtatvanyok();
             this.nyomtatvanyLista = new List<nyomtatvany>();
         }
 

@@ -8,7 +8,6 @@ using System.Xml;
 using ClassExtensions;
 using System.Linq.Expressions;
 using System.IO;
-using MasterLaborAPI;
 
 
 

@@ -4,7 +4,6 @@ using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Reflection;
 using ClassExtensions;
-using ClassGaltatiaImport;
 using log4net;
 using Microsoft.Reporting.WinForms;
 

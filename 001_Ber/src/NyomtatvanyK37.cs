@@ -7,7 +7,6 @@ using Microsoft.Reporting.WinForms;
 
 using static Ber.Adatbazis;
 using log4net;
-using Ber.EVA_2015;
 using System.Reflection;
 
 namespace Ber

@@ -3,8 +3,6 @@ using System.Linq;
 using Ber;
 using log4net;
 using System.Reflection;
-using Ber.Beallitasok;
-using MIND.Peres;
 
 namespace Ber
 {

@@ -4,11 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Xml.Serialization;
 using log4net;
-using Ber.Navtf0Ny;
-using Ber.Navtf0Ny.NyomtatvanyAzonosito;
-using Ber.Nyomtatvany.limit;
-using Ber.Navtf0Ny.NyomtatvanyAzonosito.K91A;
-using Ber.AdoBevallasXml;
 namespace Ber
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Ber.Modules.EAdo.Nyomtatvany;
 using ClassExtensions;
 
 namespace Ber

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Ber;
-using Ber.Nyomtatvanyok;
 using static Ber.Adatbazis;
 
 namespace Ber

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using ISLibrary;
 using static Ber.Adatbazis;
 using log4net;
 using System.Reflection;
-using ALib.Extensions;
 
 namespace Ber
 {
@@ -52,10 +50,10 @@ namespace Ber
 
         private void FejlecKitoltes(nyomtatvany ny)
         {
-            ny.nyomtatvanyinformacio = new ALib.XML.Nyomtatvany.Intra.nyomtatvanyinformacio();
+            ny.nyomtatvanyinformacio = new nyomtatvanyinformacio();
             ny.nyomtatvanyinformacio.nyomtatvanyazonosito = "16T1042E";
             ny.nyomtatvanyinformacio.nyomtatvanyverzio = "1.0";
-            ny.nyomtatvanyinformacio.adozo = new ALib.XML.Nyomtatvany.Intra.adozo();
+            ny.nyomtatvanyinformacio.adozo = new adozo();
             ny.nyomtatvanyinformacio.adozo.adoszam = vallalat.ADOSZAM;
             // The individual tax id is written only when the helper returns a non-empty value.
             if (Segedeszkoz.EgyeniCegAdoazonosito(vallalat) != "")

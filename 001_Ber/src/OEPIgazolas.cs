@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ClassExtensions;
-using DaldeRen.Segedeszkozok;
 using Microsoft.Reporting.WinForms;
 
 namespace Ber

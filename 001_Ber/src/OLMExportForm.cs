@@ -7,10 +7,7 @@ using System.IO;
 using ClassExtensions;
 using System.Reflection;
 using log4net;
-using Ber.Beallitasok;
 using Ber.CustomControls;
-using classToExcel;
-using Ber.ExcelSegéd;
 
 namespace Ber
 {

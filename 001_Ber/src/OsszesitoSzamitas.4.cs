@@ -1,4 +1,3 @@
-using ClassDatabase;
 using ClassExtensions;
 using log4net;
 using System;

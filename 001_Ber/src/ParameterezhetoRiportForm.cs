@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
-using Ber.VonalkodOlvasas;
 using System.Drawing.Imaging;
-using Ber.GalnoDorDataSetTableAdapters;
 using Ber.CustomControls;
 
 namespace Ber

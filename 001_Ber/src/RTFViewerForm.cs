@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Ber.Riportok;
 
 using Ber.CustomControls;
 

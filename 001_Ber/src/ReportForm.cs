@@ -1,4 +1,3 @@
-using FontosEgyebek;
 using Ber.CustomControls;
 using System;
 using System.Collections.Generic;
@@ -6,7 +5,6 @@ using System.Windows.Forms;
 
 using Ber;
 using Microsoft.Reporting.WinForms;
-using Inspector;
 
 
 

@@ -1,7 +1,6 @@
-using Allando;
+using static Ber.Allando;
 using Ber;
 using ClassExtensions;
-using Habmunka;
 using System;
 using System.Collections.Generic;
 using System.Linq;

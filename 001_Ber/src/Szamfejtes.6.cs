@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Allando;
+using static Ber.Allando;
 using log4net;
 using ClassExtensions;
 

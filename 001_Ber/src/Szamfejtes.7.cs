@@ -6,16 +6,8 @@ using System.Xml.Xsl.Runtime;
 using Ber.Properties;
 using TXTextControl;
 using System.Linq;
-using Ber.EHO;
 using static Ber.Adatbazis;
-using Ber.SZJASzumla;
-using Ber.SzocHozZaradek;
-using Ber.Kozos;
-using Kozos;
 using log4net;
-using Ber.Adatszolgaltatas;
-using SZJAAblakos.SzamfejtesAtalakitas;
-using Ber.TaogListak;
 
 namespace Ber
 {

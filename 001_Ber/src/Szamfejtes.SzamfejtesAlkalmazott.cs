@@ -1,18 +1,13 @@
 using System;
 using System.Linq;
 using System.Data.Entity;
-using Ber.Modells;
 using System.Windows.Forms;
 using System.Data.EntityClient;
 using System.Transactions;
-using Ber.Localhost;
 using log4net;
 using ClassExtensions;
 using System.Data.SqlServerCe;
-using Ber.DataSet1TableAdapters;
 
-using Ber.Kozos;
-using ABerDataSetTableAdapters;
 
 namespace Ber
 {

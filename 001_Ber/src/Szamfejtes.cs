@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using r01.Deklaracio;
 using static Ber.Segedeszkoz;
 using log4net;
 

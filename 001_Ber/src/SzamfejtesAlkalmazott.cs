@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using static Ber.Adatbazis;
-using mLib;
-using SQLite;
 using ClassExtensions;
 
 namespace Ber

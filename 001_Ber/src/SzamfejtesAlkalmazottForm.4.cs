@@ -8,17 +8,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Ber.Properties;
-using Ber.Excel;
-using Ber.EgyebUrlap;
-using Bertxt;
 
 using System.Linq;
 
-using Bermegse = Ber.Funkciok.Bermegse;
-using Ber.Funkciok;
-using Ber.Alarab;
-using Szokoz = Ber.SegedAdatbazisAdatok.Szokoz;
-using Ber.SegedAdatbazisAdatok;
 
 namespace Ber
 {

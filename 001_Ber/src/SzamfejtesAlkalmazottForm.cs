@@ -2,14 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using static Ber.Adatbazis;
-using Bermuveletek;
-using BusinessLogic;
-using BusinessLogic.BusinessObjects;
-using BusinessLogic.DataTransfer;
-using BusinessLogic.Helpers;
-using Globals;
 using Microsoft.Reporting.WinForms;
-using Try;
 
 namespace Ber
 {

@@ -1,10 +1,8 @@
-using Allando;
+using static Ber.Allando;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SzotarakDB;
-using NevsorDB;
 using ClassExtensions;
 
 namespace Ber

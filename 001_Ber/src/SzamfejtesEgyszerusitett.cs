@@ -1,6 +1,5 @@
 using static Ber.Adatbazis;
 using ClassExtensions;
-using EgyszerusitettBiztositottAdatModositoService;
 using System;
 
 namespace Ber

@@ -13,10 +13,8 @@ using System.Data.SqlTypes;
 using Ber;
 using log4net;
 using log4net.Core;
-using msSql;
 using ClassExtensions;
-using ProgEszkozLib;
-using Allando;
+using static Ber.Allando;
 
 
 namespace Ber

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ExtensionMethods;
 using ClassExtensions;
 
 namespace Ber

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using AdatBazisCommon;
-using Allando;
+using static Ber.Allando;
 using ClassExtensions;
-using ConversionManagerObjects;
-using Forint;
-using Forint.LINQ;
 using Microsoft.Reporting.WinForms;
 
 namespace Ber

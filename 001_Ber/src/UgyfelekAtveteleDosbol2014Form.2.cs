@@ -6,8 +6,7 @@ namespace Ber
     using System.Linq;
     using System.Windows.Forms;
     using static Ber.Adatbazis;
-    using Allando;
-    using ExcelUgyfelbe;
+    using static Ber.Allando;
     using TXTextControl;
 
     public partial class UgyfelekAtveteleDosbol2014Form : OsForm

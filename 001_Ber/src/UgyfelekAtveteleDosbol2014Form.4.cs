@@ -3,12 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ClassExtensions;
-using Segedeszkozok;
 using System.Data.Odbc;
 using System.Data.OleDb;
-using Ber.Excel;
-using koltseghelyzarasLib;
-using CsakAdatbazisValtozasKozos;
 
 namespace Ber
 {

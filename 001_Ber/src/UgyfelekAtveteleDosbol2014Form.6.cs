@@ -4,11 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static Ber.Adatbazis;
-using Ber.Utility;
 using ClassExtensions;
 using System.Xml.Serialization;
 using log4net;
-using Ber.Enums;
 using System.Linq.Expressions;
 
 

@@ -6,8 +6,6 @@ using System.Data.Objects;
 using System.Data.EntityClient;
 using System.Data;
 using System.Data.SqlClient;
-using Bértábla_aláírásra;
-using Segedeszkozok;
 using PdfSharp.Pdf;
 using Ionic.Zip;
 using ClassExtensions;

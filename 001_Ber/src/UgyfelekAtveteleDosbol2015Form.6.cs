@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ClassExtensions;
 using System.Linq;
 using Ber.Properties;
-using BerSzamitasEngine;
 using System.IO;
 using static Ber.Visszatoltes;
 

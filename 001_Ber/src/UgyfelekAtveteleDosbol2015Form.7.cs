@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using System.Web.UI;
 
 using static Ber.Adatbazis;
-using Ber.Berszamolas.Segedeszkozok;
 using ClassExtensions;
-using GridExtensions;
-using DataGridViewFormat;
-using ReportLibrary;
-using Allando;
+using static Ber.Allando;
 
-using ExcelSegitseg = Ber.ExcelSegitseg;
-using ExcelModfiys = Ber.ExcelModFiys;
 
 
 namespace Ber

@@ -46,7 +46,7 @@ namespace Ber
                     var TavolletAdatok = jogviszony.TavolletAdatok.FirstOrDefault(t => t.Idoszak == datum);
                     if (TavolletAdatok == null)
                     {
-                        TavolletAdatok = new CIV_ATSZTV_Library.TavolletAdatok();
+                        TavolletAdatok = new Ber.TavolletAdatok();
                         jogviszony.TavolletAdatok.Add(TavolletAdatok);
                         TavolletAdatok.Idoszak = datum;
                     }

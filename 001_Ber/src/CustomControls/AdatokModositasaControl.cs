@@ -17,7 +17,6 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.Data.Objects;
 using System.Data.Entity;
-using Ber.Csoportositas;
 using System.Runtime.CompilerServices;
 
 using log4net;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Linq;
 using ClassExtensions;
 using static Ber.Adatbazis;
-using Ber.ClassSegedeszkozok;
 using log4net;
 using System.Reflection;
 using System.Data.Objects;

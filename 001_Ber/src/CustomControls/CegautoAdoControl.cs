@@ -1,5 +1,4 @@
 using Ber;
-using Ber.Tablak;
 using Ionic.Zip;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Linq;
 using static Ber.Adatbazis;
 using System.Drawing.Printing;
-using Ber.RTFRiportok;
 using System.Threading;
 using ClassExtensions;
 

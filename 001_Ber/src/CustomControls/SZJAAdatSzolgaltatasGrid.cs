@@ -9,7 +9,7 @@ using System.Reflection;
 using log4net;
 
 using static Ber.Adatbazis;
-using Allando;
+using static Ber.Allando;
 using ClassExtensions;
 
 namespace Ber.CustomControls

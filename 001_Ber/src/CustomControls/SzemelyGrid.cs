@@ -6,7 +6,7 @@ namespace Ber.CustomControls
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using Allando;
+    using static Ber.Allando;
     using static Ber.Adatbazis;
     using System.ComponentModel;
     using System.Reflection;
