@@ -7,11 +7,8 @@ using System.Linq;
 
 namespace Ber
 {
-    public abstract class Szamfejtes
+    public abstract partial class Szamfejtes
     {
-        private static readonly log4net.ILog log = Log4NetExtension.CreateLog();
-        public SZAMFEJT szDB { get; }
-        protected Int16 honap { get; }
         public virtual decimal EltartottKedv(out decimal EltartottKedvIgenybeNemvett)
         {
             EltartottKedvIgenybeNemvett = 0;

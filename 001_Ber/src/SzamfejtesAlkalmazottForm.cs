@@ -9,20 +9,6 @@ namespace Ber
     public partial class SzamfejtesAlkalmazottForm : SzamfejtesAlapForm
     {
         /// <summary>
-        /// Signature of the handler kept in szamfejtesBezar. The lists are reference types, so the
-        /// handler works on the same collection objects the caller holds. A change made by either
-        /// side is seen by the other. The tuple bundles two BARMUNKAHELY lists into one parameter,
-        /// and Item1 and Item2 are told apart only by position.
-        /// </summary>
-        private delegate void SzamfejtesBezarEventHandler(object sender, RadioEventArgs e, 
-            ModositottLista<NemConstansJarandosag> newNemRendszeresJayadekok,
-            List<TavolletKieg> newTavolletKiegLista,
-            EgyebJuttatasokDatum newEgyebJuttatasok,
-            ModositottLista<SzemelyiAdatokNyilvantartasa.TbEllatas> newTbEllatasok,
-            List<HOZZARENDELES> newHozzarendeltSzamlak, List<HOZZARENDELES> ujHozzarendeltSzamlakTorles,
-            Tuple<List<BARMUNKAHELY>, List<BARMUNKAHELY>> ujHozzarendeltMunkahelyekHozzarendelesMegszuntetes);
-
-        /// <summary>
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;

@@ -79,39 +79,6 @@ namespace Ber
         String RiportCim;
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Button nincsAtvetelButton;
-        private System.Windows.Forms.Button atvetelButton;
-        private System.Windows.Forms.Button tallozButton;
-        private System.Windows.Forms.TextBox eleresiUtTextBox;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
-        private System.Windows.Forms.Label labelFH56;
-        private GridViewControl VallalatGridView;
-        private System.Windows.Forms.DataGridViewTextBoxColumn VAZON;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NEV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOSZAM;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CIM;
-        private GridViewControl SzemelyGridView;
-        private System.Windows.Forms.Button MegnyitButton;
-        private System.Windows.Forms.Label TesztUjVAzonLabel;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn KELL;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SZNEV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOAZON;
-        private System.Windows.Forms.DataGridViewTextBoxColumn FOGJEL;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TAJ;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SZULIDO;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SZCIM;
-        private GridViewControl HibaGridView;
-        private System.Windows.Forms.Button UtvonalMegnyitButton;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NEV1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOAZON1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn UZENET;
-        private System.Windows.Forms.Button ListaButton;
-        private System.Windows.Forms.Button SzotarTorolButton;
-        private System.Windows.Forms.CheckBox CsakSzamfejtAdatokChBox;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox AtutalLevonasKodTextBox;
-        private CalcBox TesztUjVAzonTextBox;
 
         private List<AzonCsere> azonCsereLista=new List<AzonCsere>();
         
