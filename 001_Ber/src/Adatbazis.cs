@@ -72,7 +72,7 @@ namespace Ber
         /// Saves pending changes. With KellUzenet false, failures are rethrown to the caller
         /// instead of being shown in a message box.
         /// </summary>
-        internal bool SaveDB(bool KellUzenet=true,bool KellLog=true)
+        internal bool SaveDB(bool KellUzenet=true,bool KellLog=true,bool useTransaction=false)
         {
             try
             {
@@ -112,7 +112,16 @@ namespace Ber
                     }
                     // Runs only for users who may write; the audit lines above are written before
                     // it, so they appear even if the save then fails.
-                    DB.DbGalnoDor.SaveChanges();
+                    if (useTransaction)
+                    {
+                        using (DbTransaction tran = DB.DbGalnoDor.Connection.BeginTransaction(DB.TransactionIsolationLevel))
+                        {
+                            DB.DbGalnoDor.SaveChanges();
+                            tran.Commit();
+                        }
+                    }
+                    else
+                        DB.DbGalnoDor.SaveChanges();
                 }
             }
             catch (OptimisticConcurrencyException ex)

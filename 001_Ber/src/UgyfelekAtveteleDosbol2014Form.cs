@@ -408,7 +408,7 @@ namespace Ber
             Adatbazis.DB.DbGalnoDor.AddToVALLAL(ujVallal);
             // The calendar rows of the sample company are copied with their VAzon replaced by the
             // new code, so the new company starts with the same calendar.
-            Adatbazis.DB.SorokKlonozasa(Adatbazis.DB.DbGalnoDor.NAPTAR.Where(t => t.VAzon == Adatbazis.PeldaCegVAzon), ujVallal.VAzon, "VAzon");
+            Adatbazis.DB.SorokKlonozasa(Adatbazis.DB.DbGalnoDor.NAPTAR.Where(t => t.VAzon == Adatbazis.DB.PeldaCegVAzon), ujVallal.VAzon, "VAzon");
 
             var ujBankSzam = new BANKSZAM();
             ujBankSzam.BANKNEV = Levag(rekord["SZVNEV"].ToString(), "BANKNEV", ujBankSzam);
