@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Ber.ElozoEviDB;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using System.Linq;
 using System.Data.Objects;
+using ClassExtensions;
 
 namespace Ber
 {

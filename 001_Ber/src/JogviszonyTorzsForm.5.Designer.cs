@@ -1,3 +1,4 @@
+using ClassExtensions;
 namespace Ber
 {
     partial class JogviszonyTorzsForm

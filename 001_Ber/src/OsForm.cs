@@ -14,6 +14,7 @@ using System.Linq.Expressions;
 using System.Globalization;
 using System.Data.Objects;
 using System.Threading;
+using ClassExtensions;
 
 namespace Ber
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using log4net;
 using System.Reflection;
+using ClassExtensions;
 
 namespace Ber
 {

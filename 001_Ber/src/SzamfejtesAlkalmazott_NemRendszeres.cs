@@ -6,6 +6,7 @@ using System.Data.Objects.DataClasses;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ClassExtensions;
 
 namespace Ber
 {
