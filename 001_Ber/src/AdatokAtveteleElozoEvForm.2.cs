@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SqlCeScripting;
 using Ber.ElozoEviDB;
+using ClassExtensions;
 
 namespace Ber
 {

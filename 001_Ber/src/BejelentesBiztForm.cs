@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using Ber.CustomControls;
 using ClassExtensions;
 using log4net;
-using Allando;
-using Adatbazis;
+using static Ber.Allando;
+using static Ber.Adatbazis;
 
 namespace Ber
 {

@@ -1,8 +1,7 @@
 using System;
 using System.Reflection;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.Web;
-using BER_Nyelvesites;
 using ClassExtensions;
 
 namespace Ber

@@ -3,16 +3,15 @@ using System.Linq;
 using System.Windows.Forms;
 using Ber.CustomControls;
 using Ber.Properties;
-using Adatbazis;
-using Ber.Berstatisztika;
+using static Ber.Adatbazis;
+using static Ber.Berstatisztika;
 using log4net;
 using System.Reflection;
-using Ber.Nyomtatvanyok;
 using Microsoft.Reporting.WinForms;
 
 namespace Ber
 {
-    public partial class BerstatisztikaForm : Ber.CustomControls.OsForm
+    public partial class BerstatisztikaForm : Ber.OsForm
     {
         private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 

@@ -12,20 +12,18 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using BerRendszerMegrendeles;
 using System.ComponentModel;
 using System.Diagnostics;
 using Ber.Properties;
 using Microsoft.Win32;
-using Aszfejtes;
 using WCFServiceFS;
 using System.Security.Policy;
 using log4net;
 using System.Security.Principal;
 using System.Security.AccessControl;
 using PdfSharp.Pdf;
-using Riportok;
 
 namespace Ber
 {

@@ -5,10 +5,8 @@ using System.Data;
 using System.Data.Linq;
 using Ber;
 using System.Windows.Forms;
-using Adatbazis;
-using LanroRex;
+using static Ber.Adatbazis;
 using Microsoft.Reporting.WinForms;
-using JalbeVel.Szamfejtes;
 using ClassExtensions;
 
 

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Adatbazis;
-using Kozos;
+using static Ber.Adatbazis;
 using Microsoft.Reporting.WinForms;
 using System.Data;
 

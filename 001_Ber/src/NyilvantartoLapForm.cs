@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Linq;
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using MessageBox = Ber.MsgBox;
 using Control = System.Windows.Forms.Control;
-using Ber.DataLayer;
 using Ber.CustomControls;
 using log4net;
 using System.Reflection;

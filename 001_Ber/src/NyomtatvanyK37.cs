@@ -5,9 +5,8 @@ using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
 
-using Adatbazis;
+using static Ber.Adatbazis;
 using log4net;
-using Ber.EVA_2015;
 using System.Reflection;
 
 namespace Ber

@@ -1,4 +1,3 @@
-using ClassDatabase;
 using ClassExtensions;
 using log4net;
 using System;
@@ -7,7 +6,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Adatbazis;
+using static Ber.Adatbazis;
 using System.Data.Objects;
 
 namespace Ber

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using Adatbazis;
-using mLib;
-using SQLite;
+using static Ber.Adatbazis;
 using ClassExtensions;
 
 namespace Ber

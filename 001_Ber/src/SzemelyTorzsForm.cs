@@ -1,9 +1,8 @@
-using Ber.Adatbazis;
+using static Ber.Adatbazis;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ExtensionMethods;
 using ClassExtensions;
 
 namespace Ber

@@ -5,9 +5,8 @@ namespace Ber
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
-    using Adatbazis;
-    using Allando;
-    using ExcelUgyfelbe;
+    using static Ber.Adatbazis;
+    using static Ber.Allando;
     using TXTextControl;
 
     public partial class UgyfelekAtveteleDosbol2014Form : OsForm

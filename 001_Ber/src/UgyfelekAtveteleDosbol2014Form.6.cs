@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Adatbazis;
-using Ber.Utility;
+using static Ber.Adatbazis;
 using ClassExtensions;
 using System.Xml.Serialization;
 using log4net;
-using Ber.Enums;
 using System.Linq.Expressions;
 
 

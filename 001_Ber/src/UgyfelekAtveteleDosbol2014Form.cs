@@ -2,17 +2,13 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Ber.Riportok;
 using log4net;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Data.Objects;
-using Microsoft.ReportingServices.ReportRendering;
 using System.Data.EntityClient;
 using ClassExtensions;
-using Uzenetszoro;
-using Visszatoltes;
-using V25=Ber.Visszatoltes.Verzio25_0Valtozas;
+using static Ber.Visszatoltes;
 using TXTextControl;
 using TXTextControl.DocumentServer.PageSetup;
 using TXTextControl.DocumentServer;
@@ -83,39 +79,6 @@ namespace Ber
         String RiportCim;
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Button nincsAtvetelButton;
-        private System.Windows.Forms.Button atvetelButton;
-        private System.Windows.Forms.Button tallozButton;
-        private System.Windows.Forms.TextBox eleresiUtTextBox;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
-        private System.Windows.Forms.Label labelFH56;
-        private GridViewControl VallalatGridView;
-        private System.Windows.Forms.DataGridViewTextBoxColumn VAZON;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NEV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOSZAM;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CIM;
-        private GridViewControl SzemelyGridView;
-        private System.Windows.Forms.Button MegnyitButton;
-        private System.Windows.Forms.Label TesztUjVAzonLabel;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn KELL;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SZNEV;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOAZON;
-        private System.Windows.Forms.DataGridViewTextBoxColumn FOGJEL;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TAJ;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SZULIDO;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SZCIM;
-        private GridViewControl HibaGridView;
-        private System.Windows.Forms.Button UtvonalMegnyitButton;
-        private System.Windows.Forms.DataGridViewTextBoxColumn NEV1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADOAZON1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn UZENET;
-        private System.Windows.Forms.Button ListaButton;
-        private System.Windows.Forms.Button SzotarTorolButton;
-        private System.Windows.Forms.CheckBox CsakSzamfejtAdatokChBox;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox AtutalLevonasKodTextBox;
-        private CalcBox TesztUjVAzonTextBox;
 
         private List<AzonCsere> azonCsereLista=new List<AzonCsere>();
         
@@ -445,7 +408,7 @@ namespace Ber
             Adatbazis.DB.DbGalnoDor.AddToVALLAL(ujVallal);
             // The calendar rows of the sample company are copied with their VAzon replaced by the
             // new code, so the new company starts with the same calendar.
-            Adatbazis.DB.SorokKlonozasa(Adatbazis.DB.DbGalnoDor.NAPTAR.Where(t => t.VAzon == Adatbazis.PeldaCegVAzon), ujVallal.VAzon, "VAzon");
+            Adatbazis.DB.SorokKlonozasa(Adatbazis.DB.DbGalnoDor.NAPTAR.Where(t => t.VAzon == Adatbazis.DB.PeldaCegVAzon), ujVallal.VAzon, "VAzon");
 
             var ujBankSzam = new BANKSZAM();
             ujBankSzam.BANKNEV = Levag(rekord["SZVNEV"].ToString(), "BANKNEV", ujBankSzam);

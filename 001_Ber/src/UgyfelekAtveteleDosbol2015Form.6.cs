@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Objects.DataClasses;
 using System.Windows.Forms;
-using Ber.ClassExtensions;
+using ClassExtensions;
 using System.Linq;
 using Ber.Properties;
-using BerSzamitasEngine;
 using System.IO;
-using Visszatoltes;
+using static Ber.Visszatoltes;
 
 namespace Ber
 {

@@ -5,17 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Web.UI;
 
-using Adatbazis;
-using Adatbazis.Adatszerkezet;
-using Ber.Berszamolas.Segedeszkozok;
+using static Ber.Adatbazis;
 using ClassExtensions;
-using GridExtensions;
-using DataGridViewFormat;
-using ReportLibrary;
-using Allando;
+using static Ber.Allando;
 
-using ExcelSegitseg = Ber.ExcelSegitseg;
-using ExcelModfiys = Ber.ExcelModFiys;
 
 
 namespace Ber

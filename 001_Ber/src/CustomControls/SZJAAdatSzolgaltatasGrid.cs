@@ -8,8 +8,8 @@ using System.Reflection;
 
 using log4net;
 
-using Adatbazis;
-using Allando;
+using static Ber.Adatbazis;
+using static Ber.Allando;
 using ClassExtensions;
 
 namespace Ber.CustomControls

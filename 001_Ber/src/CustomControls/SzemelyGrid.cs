@@ -6,8 +6,8 @@ namespace Ber.CustomControls
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using Allando;
-    using Adatbazis;
+    using static Ber.Allando;
+    using static Ber.Adatbazis;
     using System.ComponentModel;
     using System.Reflection;
     using log4net;
