@@ -37,6 +37,7 @@ namespace Ber
                 this.ReportPropertyChanged("KoltsegHely");
             }
         }
+        private global::System.Nullable<int> _KoltsegHely;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -62,6 +63,7 @@ namespace Ber
                 this.ReportPropertyChanged("SZJAElolegLevonasModja");
             }
         }
+        private global::System.String _SZJAElolegLevonasModja;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -82,6 +84,7 @@ namespace Ber
                 this.ReportPropertyChanged("EHO27MunkaltatoOsszevonando");
             }
         }
+        private global::System.Decimal _EHO27MunkaltatoOsszevonando;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -102,6 +105,7 @@ namespace Ber
                 this.ReportPropertyChanged("HozottEKHO");
             }
         }
+        private global::System.Decimal _HozottEKHO;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -123,6 +127,7 @@ namespace Ber
                 this.ReportPropertyChanged("TeljesReszMunkValtasJarulekAranyElsoIdoszak");
             }
         }
+        private global::System.Decimal _TeljesReszMunkValtasJarulekAranyElsoIdoszak;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -143,6 +148,7 @@ namespace Ber
                 this.ReportPropertyChanged("HallgatoiMunkaszerzodes");
             }
         }
+        private global::System.Boolean _HallgatoiMunkaszerzodes;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -163,6 +169,7 @@ namespace Ber
                 this.ReportPropertyChanged("HallgatoiMunkSzerzAdomentesOsszegSZJA");
             }
         }
+        private global::System.Decimal _HallgatoiMunkSzerzAdomentesOsszegSZJA;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -185,6 +192,7 @@ namespace Ber
                 this.ReportPropertyChanged("KoltsegelszNyilatkozatKod");
             }
         }
+        private global::System.String _KoltsegelszNyilatkozatKod;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -206,6 +214,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkanapokSzamaSzemelyes");
             }
         }
+        private global::System.Decimal _MunkanapokSzamaSzemelyes;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -227,6 +236,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkaEsUnnepnapokSzamaCeges");
             }
         }
+        private global::System.Decimal _MunkaEsUnnepnapokSzamaCeges;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -247,6 +257,7 @@ namespace Ber
                 this.ReportPropertyChanged("NaptariUnnepnapokSzamaCeges");
             }
         }
+        private global::System.Decimal _NaptariUnnepnapokSzamaCeges;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -267,6 +278,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkanapokSzamaCeges");
             }
         }
+        private global::System.Decimal _MunkanapokSzamaCeges;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -287,6 +299,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizKereseptelenTavolOra");
             }
         }
+        private Nullable<global::System.Decimal> _FizKereseptelenTavolOra;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -308,6 +321,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziFizKereseptelenTavolOra");
             }
         }
+        private Nullable<global::System.Decimal> _KeziFizKereseptelenTavolOra;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -328,6 +342,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzocSzovetkezetTagja");
             }
         }
+        private global::System.Boolean _SzocSzovetkezetTagja;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -349,6 +364,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzocSzovetkezetTagjaDatumtol");
             }
         }
+        private Nullable<global::System.DateTime> _SzocSzovetkezetTagjaDatumtol;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -368,6 +384,7 @@ namespace Ber
                 this.ReportPropertyChanged("EUSzolgaltatasiJarulekKedvezmeny");
             }
         }
+        private Nullable<global::System.Decimal> _EUSzolgaltatasiJarulekKedvezmeny;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -389,6 +406,7 @@ namespace Ber
                 this.ReportPropertyChanged("TBJA56BiztFoglJarulekAlap");
             }
         }
+        private Nullable<global::System.Decimal> _TBJA56BiztFoglJarulekAlap;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -409,6 +427,7 @@ namespace Ber
                 this.ReportPropertyChanged("TBJA56BiztFoglJarulekOsszeg");
             }
         }
+        private Nullable<global::System.Decimal> _TBJA56BiztFoglJarulekOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -428,6 +447,7 @@ namespace Ber
                 this.ReportPropertyChanged("AlapBer");
             }
         }
+        private global::System.Decimal _AlapBer;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -448,6 +468,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziAlapBer");
             }
         }
+        private Nullable<global::System.Decimal> _KeziAlapBer;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -467,6 +488,7 @@ namespace Ber
                 this.ReportPropertyChanged("BeosztasNelkOrakKezelese");
             }
         }
+        private global::System.Boolean _BeosztasNelkOrakKezelese;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -487,6 +509,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElteroBeosztasKulonbozet");
             }
         }
+        private Nullable<global::System.Decimal> _ElteroBeosztasKulonbozet;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -506,6 +529,7 @@ namespace Ber
                 this.ReportPropertyChanged("AtalanyAdoTargyhaviAdoalap");
             }
         }
+        private global::System.Decimal _AtalanyAdoTargyhaviAdoalap;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -526,6 +550,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizUnnOra");
             }
         }
+        private Nullable<global::System.Decimal> _FizUnnOra;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -545,6 +570,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziFizUnnOra");
             }
         }
+        private Nullable<global::System.Decimal> _KeziFizUnnOra;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -564,6 +590,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkaviszonyNemFizetMPiaciJar");
             }
         }
+        private global::System.Boolean _MunkaviszonyNemFizetMPiaciJar;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -584,6 +611,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemFizTavNapokAmiMunkanapCegesNaptarban");
             }
         }
+        private global::System.Decimal _NemFizTavNapokAmiMunkanapCegesNaptarban;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -603,6 +631,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKovetoKedvDatumig");
             }
         }
+        private Nullable<global::System.DateTime> _GyedetKovetoKedvDatumig;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -622,6 +651,7 @@ namespace Ber
                 this.ReportPropertyChanged("KATAMagasabbAdoValasztasa");
             }
         }
+        private global::System.Boolean _KATAMagasabbAdoValasztasa;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -642,6 +672,7 @@ namespace Ber
                 this.ReportPropertyChanged("DoktorjeloltUtaniKedv");
             }
         }
+        private global::System.Boolean _DoktorjeloltUtaniKedv;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -662,6 +693,7 @@ namespace Ber
                 this.ReportPropertyChanged("DoktorjeloltUtaniKedvDatumtol");
             }
         }
+        private Nullable<global::System.DateTime> _DoktorjeloltUtaniKedvDatumtol;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -681,6 +713,7 @@ namespace Ber
                 this.ReportPropertyChanged("DoktorjeloltUtaniKedvOsszeg");
             }
         }
+        private Nullable<global::System.Decimal> _DoktorjeloltUtaniKedvOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -701,6 +734,7 @@ namespace Ber
                 this.ReportPropertyChanged("EHO27HallgatoiSzerzOsszeg");
             }
         }
+        private global::System.Decimal _EHO27HallgatoiSzerzOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -720,6 +754,7 @@ namespace Ber
                 this.ReportPropertyChanged("EHO27HallgatoiSzerzAlap");
             }
         }
+        private global::System.Decimal _EHO27HallgatoiSzerzAlap;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -740,6 +775,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvJarulekokbol");
             }
         }
+        private global::System.Boolean _CsaladiKedvJarulekokbol;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -759,6 +795,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOsKozteherTeljesites");
             }
         }
+        private global::System.Boolean _EKHOsKozteherTeljesites;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -780,6 +817,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvNyugdijjarAlap");
             }
         }
+        private global::System.Decimal _CsaladiKedvNyugdijjarAlap;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -799,6 +837,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvNyugdijjarOsszeg");
             }
         }
+        private global::System.Decimal _CsaladiKedvNyugdijjarOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -818,6 +857,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvPenzbenijarAlap");
             }
         }
+        private global::System.Decimal _CsaladiKedvPenzbenijarAlap;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -837,6 +877,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvPenzbenijarOsszeg");
             }
         }
+        private global::System.Decimal _CsaladiKedvPenzbenijarOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -856,6 +897,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvTermbenijarAlap");
             }
         }
+        private global::System.Decimal _CsaladiKedvTermbenijarAlap;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -875,6 +917,7 @@ namespace Ber
                 this.ReportPropertyChanged("CsaladiKedvTermbenijarOsszeg");
             }
         }
+        private global::System.Decimal _CsaladiKedvTermbenijarOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -895,6 +938,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKoveto3GYKedv");
             }
         }
+        private global::System.Boolean _GyedetKoveto3GYKedv;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -915,6 +959,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKoveto3GYKedvDatumtol");
             }
         }
+        private Nullable<global::System.DateTime> _GyedetKoveto3GYKedvDatumtol;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -935,6 +980,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKoveto3GYKedvDatumig");
             }
         }
+        private Nullable<global::System.DateTime> _GyedetKoveto3GYKedvDatumig;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -954,6 +1000,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKoveto3GYKedvOsszeg");
             }
         }
+        private Nullable<global::System.Decimal> _GyedetKoveto3GYKedvOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -974,6 +1021,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzesiGyedetKoveto3GYKedvOsszeg");
             }
         }
+        private Nullable<global::System.Decimal> _SzakkepzesiGyedetKoveto3GYKedvOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -993,6 +1041,7 @@ namespace Ber
                 this.ReportPropertyChanged("KIVAGyedetKoveto3GY3EvKedvOsszeg");
             }
         }
+        private Nullable<global::System.Decimal> _KIVAGyedetKoveto3GY3EvKedvOsszeg;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -1012,5 +1061,6 @@ namespace Ber
                 this.ReportPropertyChanged("KIVAGyedetKoveto3GY2EvKedvOsszeg");
             }
         }
+        private Nullable<global::System.Decimal> _KIVAGyedetKoveto3GY2EvKedvOsszeg;
     }
 }

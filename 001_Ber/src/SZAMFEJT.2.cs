@@ -38,6 +38,7 @@ namespace Ber
                 this.ReportPropertyChanged("BERFIZMOD");
             }
         }
+        private string _BERFIZMOD;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<global::System.DateTime> MODDATE
@@ -55,6 +56,7 @@ namespace Ber
                 this.ReportPropertyChanged("MODDATE");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _MODDATE;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public string MODNEV
@@ -70,6 +72,7 @@ namespace Ber
                 this.ReportPropertyChanged("MODNEV");
             }
         }
+        private string _MODNEV;
         /// <summary>
         /// The decimal? properties from here on can be null, unlike the required decimal amounts
         /// further down. Readers have to handle a missing value separately from zero, so code that
@@ -90,6 +93,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizSzabadsagOra");
             }
         }
+        private global::System.Nullable<decimal> _FizSzabadsagOra;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> FizIgazoltTavolOra
@@ -105,6 +109,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizIgazoltTavolOra");
             }
         }
+        private global::System.Nullable<decimal> _FizIgazoltTavolOra;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> FizApakMunkKedvOra
@@ -120,6 +125,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizApakMunkKedvOra");
             }
         }
+        private global::System.Nullable<decimal> _FizApakMunkKedvOra;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> FizAllasidoOra
@@ -135,6 +141,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizAllasidoOra");
             }
         }
+        private global::System.Nullable<decimal> _FizAllasidoOra;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> TBEllEBLevontSZJA
@@ -150,6 +157,7 @@ namespace Ber
                 this.ReportPropertyChanged("TBEllEBLevontSZJA");
             }
         }
+        private global::System.Nullable<decimal> _TBEllEBLevontSZJA;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> TBEllEBLevontNyugdijJar
@@ -165,6 +173,7 @@ namespace Ber
                 this.ReportPropertyChanged("TBEllEBLevontNyugdijJar");
             }
         }
+        private global::System.Nullable<decimal> _TBEllEBLevontNyugdijJar;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> TBEllEBLevontTagdij
@@ -180,6 +189,7 @@ namespace Ber
                 this.ReportPropertyChanged("TBEllEBLevontTagdij");
             }
         }
+        private global::System.Nullable<decimal> _TBEllEBLevontTagdij;
         /// <summary>
         /// This is the first required string. IsNullable=false here and the false passed to
         /// SetValidValue both make null invalid.
@@ -203,6 +213,7 @@ namespace Ber
                 this.ReportPropertyChanged("BerezesiForma");
             }
         }
+        private string _BerezesiForma;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public string NevTitulus
@@ -218,6 +229,7 @@ namespace Ber
                 this.ReportPropertyChanged("NevTitulus");
             }
         }
+        private string _NevTitulus;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public string NevVezeteknev
@@ -235,6 +247,7 @@ namespace Ber
                 this.ReportPropertyChanged("NevVezeteknev");
             }
         }
+        private string _NevVezeteknev;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public string NevUtonev
@@ -250,6 +263,7 @@ namespace Ber
                 this.ReportPropertyChanged("NevUtonev");
             }
         }
+        private string _NevUtonev;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public string Adoazonosito
@@ -267,6 +281,7 @@ namespace Ber
                 this.ReportPropertyChanged("Adoazonosito");
             }
         }
+        private string _Adoazonosito;
         /// <summary>
         /// Belepes is a plain DateTime, so it can never be null. A new entity that is never given a
         /// value keeps DateTime.MinValue, which may fall outside the range some database date types
@@ -287,6 +302,7 @@ namespace Ber
                 this.ReportPropertyChanged("Belepes");
             }
         }
+        private global::System.DateTime _Belepes;
         /// <summary>
         /// Kilepes and UtolsoMunkanap are nullable, so null is the only way to record that no date
         /// was set. Nothing here enforces any order between these dates and Belepes.
@@ -306,6 +322,7 @@ namespace Ber
                 this.ReportPropertyChanged("Kilepes");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _Kilepes;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<global::System.DateTime> UtolsoMunkanap
@@ -321,6 +338,7 @@ namespace Ber
                 this.ReportPropertyChanged("UtolsoMunkanap");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _UtolsoMunkanap;
         /// <summary>
         /// The payment day is kept as a required string rather than a date. It is stored exactly as
         /// given, without parsing, and null throws in SetValidValue.
@@ -340,6 +358,7 @@ namespace Ber
                 this.ReportPropertyChanged("KifizetesNapjaString");
             }
         }
+        private string _KifizetesNapjaString;
         /// <summary>
         /// The decimal amounts marked IsNullable=false cannot hold null, so any that are never set
         /// read as 0. Zero therefore cannot be told apart from "not calculated".
@@ -359,6 +378,7 @@ namespace Ber
                 this.ReportPropertyChanged("HaviBer");
             }
         }
+        private decimal _HaviBer;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal OraBer
@@ -374,6 +394,7 @@ namespace Ber
                 this.ReportPropertyChanged("OraBer");
             }
         }
+        private decimal _OraBer;
         /// <summary>
         /// The multiplier is stored as given. No range check happens here, so zero or negative
         /// values are accepted by the entity itself.
@@ -393,6 +414,7 @@ namespace Ber
                 this.ReportPropertyChanged("BetegszabadsagSzorzo");
             }
         }
+        private decimal _BetegszabadsagSzorzo;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal BetegszabadsagKorrekcioPenz
@@ -408,6 +430,7 @@ namespace Ber
                 this.ReportPropertyChanged("BetegszabadsagKorrekcioPenz");
             }
         }
+        private decimal _BetegszabadsagKorrekcioPenz;
         /// <summary>
         /// The day correction is an int, while the other day counts in this class are decimal. That
         /// means fractional days can only be stored in the decimal counts.
@@ -427,6 +450,7 @@ namespace Ber
                 this.ReportPropertyChanged("BetegszabadsagKorrekcioNap");
             }
         }
+        private int _BetegszabadsagKorrekcioNap;
         /// <summary>
         /// The percentage is stored as given, and the setter does not enforce any particular scale
         /// or range.
@@ -446,6 +470,7 @@ namespace Ber
                 this.ReportPropertyChanged("TeljesitmenySzazalek");
             }
         }
+        private decimal _TeljesitmenySzazalek;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal TeljesitmenyBer
@@ -461,6 +486,7 @@ namespace Ber
                 this.ReportPropertyChanged("TeljesitmenyBer");
             }
         }
+        private decimal _TeljesitmenyBer;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal NemFizTavolletNapokSzama
@@ -476,6 +502,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemFizTavolletNapokSzama");
             }
         }
+        private decimal _NemFizTavolletNapokSzama;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal FizTavolletNapokSzama
@@ -491,6 +518,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizTavolletNapokSzama");
             }
         }
+        private decimal _FizTavolletNapokSzama;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal FizTavolletBere
@@ -506,6 +534,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizTavolletBere");
             }
         }
+        private decimal _FizTavolletBere;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal BetegSzabEllatasDija
@@ -521,6 +550,7 @@ namespace Ber
                 this.ReportPropertyChanged("BetegSzabEllatasDija");
             }
         }
+        private decimal _BetegSzabEllatasDija;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal LedolgozottNapokSzama
@@ -536,6 +566,7 @@ namespace Ber
                 this.ReportPropertyChanged("LedolgozottNapokSzama");
             }
         }
+        private decimal _LedolgozottNapokSzama;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal LedolgozottOrakSzama
@@ -551,6 +582,7 @@ namespace Ber
                 this.ReportPropertyChanged("LedolgozottOrakSzama");
             }
         }
+        private decimal _LedolgozottOrakSzama;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal BerpotlekokBere
@@ -566,6 +598,7 @@ namespace Ber
                 this.ReportPropertyChanged("BerpotlekokBere");
             }
         }
+        private decimal _BerpotlekokBere;
         /// <summary>
         /// OsszesBer is stored, not computed from the other amounts. Changing a part does not
         /// update this total, so whatever computes it has to set it again after its inputs change.
@@ -585,6 +618,7 @@ namespace Ber
                 this.ReportPropertyChanged("OsszesBer");
             }
         }
+        private decimal _OsszesBer;
         /// <summary>
         /// The Kezi... counts are nullable, alongside the required computed counts
         /// LedolgozottNapokSzama and LedolgozottOrakSzama. Null keeps "no manual value entered"
@@ -605,6 +639,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziLedolgozottNapokSzama");
             }
         }
+        private global::System.Nullable<decimal> _KeziLedolgozottNapokSzama;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> KeziLedolgozottOrakSzama
@@ -620,6 +655,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziLedolgozottOrakSzama");
             }
         }
+        private global::System.Nullable<decimal> _KeziLedolgozottOrakSzama;
         /// <summary>
         /// Nullable, so no amount may be stored yet. Consumers should not assume a value exists
         /// just because the record exists.
@@ -639,6 +675,7 @@ namespace Ber
                 this.ReportPropertyChanged("KifizetedoOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _KifizetedoOsszeg;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> Jovedelem
@@ -654,6 +691,7 @@ namespace Ber
                 this.ReportPropertyChanged("Jovedelem");
             }
         }
+        private global::System.Nullable<decimal> _Jovedelem;
         /// <summary>
         /// The AdoAlap and NemAdoAlap amounts are separate required fields. Each one has to be set
         /// on its own, because nothing in this class derives one from the other or from a total.
@@ -673,6 +711,7 @@ namespace Ber
                 this.ReportPropertyChanged("EgyebJuttatasokDijaAdoAlap");
             }
         }
+        private decimal _EgyebJuttatasokDijaAdoAlap;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal EgyebJuttatasokDijaNemAdoAlap
@@ -688,6 +727,7 @@ namespace Ber
                 this.ReportPropertyChanged("EgyebJuttatasokDijaNemAdoAlap");
             }
         }
+        private decimal _EgyebJuttatasokDijaNemAdoAlap;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal NemRendszeresJovedelemDija
@@ -703,6 +743,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemRendszeresJovedelemDija");
             }
         }
+        private decimal _NemRendszeresJovedelemDija;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal LevonasokDijaAdoAlap
@@ -718,6 +759,7 @@ namespace Ber
                 this.ReportPropertyChanged("LevonasokDijaAdoAlap");
             }
         }
+        private decimal _LevonasokDijaAdoAlap;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal LevonasokDijaNemAdoAlap
@@ -733,6 +775,7 @@ namespace Ber
                 this.ReportPropertyChanged("LevonasokDijaNemAdoAlap");
             }
         }
+        private decimal _LevonasokDijaNemAdoAlap;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal FizTavolletOrakSzama
@@ -748,6 +791,7 @@ namespace Ber
                 this.ReportPropertyChanged("FizTavolletOrakSzama");
             }
         }
+        private decimal _FizTavolletOrakSzama;
         /// <summary>
         /// OsszevontAdoAlap is stored as a plain value. It is not kept in step with the tax base
         /// fields above by this class.
@@ -767,6 +811,7 @@ namespace Ber
                 this.ReportPropertyChanged("OsszevontAdoAlap");
             }
         }
+        private decimal _OsszevontAdoAlap;
         /// <summary>
         /// EltartottakSzama and KedvezEltartottakSzama are independent ints. The entity does not
         /// check that one is at most the other, or that either is non-negative.
@@ -786,6 +831,7 @@ namespace Ber
                 this.ReportPropertyChanged("EltartottakSzama");
             }
         }
+        private int _EltartottakSzama;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public int KedvezEltartottakSzama
@@ -801,6 +847,7 @@ namespace Ber
                 this.ReportPropertyChanged("KedvezEltartottakSzama");
             }
         }
+        private int _KedvezEltartottakSzama;
         /// <summary>
         /// The sharing mode is stored as a bare int without validation, so any integer is accepted.
         /// EltartottKedvMegosztasErteke next to it is nullable and can be null whatever the mode
@@ -821,6 +868,7 @@ namespace Ber
                 this.ReportPropertyChanged("EltartottKedvMegosztasMod");
             }
         }
+        private int _EltartottKedvMegosztasMod;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<decimal> EltartottKedvMegosztasErteke
@@ -836,6 +884,7 @@ namespace Ber
                 this.ReportPropertyChanged("EltartottKedvMegosztasErteke");
             }
         }
+        private global::System.Nullable<decimal> _EltartottKedvMegosztasErteke;
         /// <summary>
         /// This is a required decimal, so it defaults to 0 when it is never set.
         /// </summary>
@@ -854,6 +903,7 @@ namespace Ber
                 this.ReportPropertyChanged("EltartottKedvIgenybeNemVettErteke");
             }
         }
+        private decimal _EltartottKedvIgenybeNemVettErteke;
         /// <summary>
         /// A non-nullable bool, so it reads false unless it is set. The start and end dates below
         /// are nullable and are not tied to this flag by any check here.
@@ -873,6 +923,7 @@ namespace Ber
                 this.ReportPropertyChanged("JarSzemelyiKedv");
             }
         }
+        private bool _JarSzemelyiKedv;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
         public global::System.Nullable<global::System.DateTime> SzemelyiKedvKezdete
@@ -888,6 +939,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzemelyiKedvKezdete");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _SzemelyiKedvKezdete;
         /// <summary>
         /// SzemelyiKedvVege is accepted even when it is earlier than SzemelyiKedvKezdete, because
         /// no ordering is enforced in the setter.
@@ -907,6 +959,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzemelyiKedvVege");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _SzemelyiKedvVege;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal EltartottKedvezmenyErteke
@@ -922,6 +975,7 @@ namespace Ber
                 this.ReportPropertyChanged("EltartottKedvezmenyErteke");
             }
         }
+        private decimal _EltartottKedvezmenyErteke;
         /// <summary>
         /// The rate is stored as a plain decimal. Whether it is a fraction or a percentage is not
         /// fixed by this class, so callers must agree on the scale.
@@ -941,6 +995,7 @@ namespace Ber
                 this.ReportPropertyChanged("SZJAMerteke");
             }
         }
+        private decimal _SZJAMerteke;
         [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
         [DataMember()]
         public decimal SzemelyiKedvMerteke
@@ -956,6 +1011,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzemelyiKedvMerteke");
             }
         }
+        private decimal _SzemelyiKedvMerteke;
         /// <summary>
         /// A non-nullable bool that defaults to false. Like every setter in this class, assigning
         /// the same value again still raises both change notifications.
@@ -975,5 +1031,6 @@ namespace Ber
                 this.ReportPropertyChanged("EltartottKedvOEPErvenyesiti");
             }
         }
+        private bool _EltartottKedvOEPErvenyesiti;
     }
 }

@@ -4,9 +4,6 @@ using System.Runtime.Serialization;
 
 namespace Ber
 {
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorModel", Name="SZAMFEJT")]
-    [Serializable()]
-    [DataContractAttribute(IsReference=true)]
     public partial class SZAMFEJT : EntityObject
     {
         #region Primitive Properties
@@ -39,6 +36,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegKivettBetegszabadsagNapok");
             }
         }
+        private int _ElozolegKivettBetegszabadsagNapok;
     
         /// <summary>
         /// This is a separate int column from ElozolegKivettBetegszabadsagNapok. The Kivet and
@@ -59,6 +57,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegKivetBetegszabadsagKorrNapok");
             }
         }
+        private int _ElozolegKivetBetegszabadsagKorrNapok;
     
         /// <summary>
         /// Leave day totals are decimals and can hold fractions such as 0.5. The sick-leave and
@@ -80,6 +79,7 @@ namespace Ber
                 this.ReportPropertyChanged("OsszesLehetsegesSzabadsag");
             }
         }
+        private decimal _OsszesLehetsegesSzabadsag;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -96,6 +96,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegKivettSzabadsagNapok");
             }
         }
+        private decimal _ElozolegKivettSzabadsagNapok;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -112,6 +113,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegTulvettSzabadsagNapok");
             }
         }
+        private decimal _ElozolegTulvettSzabadsagNapok;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -128,6 +130,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegMegvaltottSzabadsagNapok");
             }
         }
+        private decimal _ElozolegMegvaltottSzabadsagNapok;
     
         /// <summary>
         /// Nothing here ties this value to FelmentesiIdoOsszesNapok. A value larger than the total
@@ -148,6 +151,7 @@ namespace Ber
                 this.ReportPropertyChanged("FelmentesiIdoTargyhoNapok");
             }
         }
+        private int _FelmentesiIdoTargyhoNapok;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -164,6 +168,7 @@ namespace Ber
                 this.ReportPropertyChanged("FelmentesiIdoOsszesNapok");
             }
         }
+        private int _FelmentesiIdoOsszesNapok;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -180,6 +185,7 @@ namespace Ber
                 this.ReportPropertyChanged("ElozolegIgenybeNemVettEltartottKedv");
             }
         }
+        private decimal _ElozolegIgenybeNemVettEltartottKedv;
     
         /// <summary>
         /// This is the only nullable date among the leave and holiday fields. The day counts next
@@ -202,6 +208,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkKeretKezdete");
             }
         }
+        private Nullable<System.DateTime> _MunkKeretKezdete;
     
         /// <summary>
         /// Both personal holiday counts default to 0 on a new entity because they are non-nullable
@@ -222,6 +229,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkaEsUnnepnapokSzamaSzemelyes");
             }
         }
+        private int _MunkaEsUnnepnapokSzamaSzemelyes;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -238,6 +246,7 @@ namespace Ber
                 this.ReportPropertyChanged("NaptariUnnepnapokSzamaSzemelyes");
             }
         }
+        private int _NaptariUnnepnapokSzamaSzemelyes;
     
         /// <summary>
         /// The KeziFiz hour fields are Nullable&lt;decimal&gt;, unlike the KeziTavolletiDij amounts
@@ -261,6 +270,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziFizSzabadsagOra");
             }
         }
+        private Nullable<decimal> _KeziFizSzabadsagOra;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -277,6 +287,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziFizIgazolTavolOra");
             }
         }
+        private Nullable<decimal> _KeziFizIgazolTavolOra;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -293,6 +304,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziFizApakMunkKedvOra");
             }
         }
+        private Nullable<decimal> _KeziFizApakMunkKedvOra;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -309,6 +321,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziFizAllasidoOra");
             }
         }
+        private Nullable<decimal> _KeziFizAllasidoOra;
     
         /// <summary>
         /// This field is non-nullable, so an unset value is 0 and cannot be told apart from an
@@ -329,6 +342,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziTavolletiDijOrara");
             }
         }
+        private decimal _KeziTavolletiDijOrara;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -345,6 +359,7 @@ namespace Ber
                 this.ReportPropertyChanged("KeziTavolletiDijNapra");
             }
         }
+        private decimal _KeziTavolletiDijNapra;
     
         /// <summary>
         /// Any string, including an empty one, is accepted. The class itself checks for no fixed
@@ -375,6 +390,7 @@ namespace Ber
                 this.ReportPropertyChanged("TavolletiDijSzamitasiMod");
             }
         }
+        private string _TavolletiDijSzamitasiMod;
     
         /// <summary>
         /// Decimal amounts are stored through SetValidValue without rounding or scaling. Any
@@ -396,6 +412,7 @@ namespace Ber
                 this.ReportPropertyChanged("EgyebJuttatasokDijaAdoAlapEgyeniJarulekKoteles");
             }
         }
+        private decimal _EgyebJuttatasokDijaAdoAlapEgyeniJarulekKoteles;
     
         /// <summary>
         /// Each contribution base field (Alap) has a matching amount field (Osszeg). The class
@@ -417,6 +434,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijJarulekAlap");
             }
         }
+        private decimal _NyugdijJarulekAlap;
     
         /// <summary>
         /// The doubled letter in this name is part of the model and the column mapping. It must
@@ -438,6 +456,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijjJarulekOsszeg");
             }
         }
+        private decimal _NyugdijjJarulekOsszeg;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -454,6 +473,7 @@ namespace Ber
                 this.ReportPropertyChanged("TermEgeszsegBiztJarulekAlap");
             }
         }
+        private decimal _TermEgeszsegBiztJarulekAlap;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -470,6 +490,7 @@ namespace Ber
                 this.ReportPropertyChanged("TermEgeszsegBiztJarulekOsszeg");
             }
         }
+        private decimal _TermEgeszsegBiztJarulekOsszeg;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -486,6 +507,7 @@ namespace Ber
                 this.ReportPropertyChanged("PenzbeliEgeszsegBiztJarulekAlap");
             }
         }
+        private decimal _PenzbeliEgeszsegBiztJarulekAlap;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -502,6 +524,7 @@ namespace Ber
                 this.ReportPropertyChanged("PenzbeliEgeszsegBiztJarulekOsszeg");
             }
         }
+        private decimal _PenzbeliEgeszsegBiztJarulekOsszeg;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -518,6 +541,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkaeroPiaciJarulekAlap");
             }
         }
+        private decimal _MunkaeroPiaciJarulekAlap;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -534,6 +558,7 @@ namespace Ber
                 this.ReportPropertyChanged("MunkaeroPiaciJarulekOsszeg");
             }
         }
+        private decimal _MunkaeroPiaciJarulekOsszeg;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -550,6 +575,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemRendszeresJovedelemDijaEgBiztJarKoteles");
             }
         }
+        private decimal _NemRendszeresJovedelemDijaEgBiztJarKoteles;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -566,6 +592,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemRendszeresJovedelemDijaNyugdijJarKoteles");
             }
         }
+        private decimal _NemRendszeresJovedelemDijaNyugdijJarKoteles;
     
         /// <summary>
         /// This is a separate column from NemRendszeresJovedelemDijaNyugdijJarKoteles above.
@@ -586,6 +613,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom");
             }
         }
+        private decimal _NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom;
     
         /// <summary>
         /// This is a decimal, so fractional hours are kept, unlike the int day counts above.
@@ -605,6 +633,7 @@ namespace Ber
                 this.ReportPropertyChanged("TeljesitemenyBeresOra");
             }
         }
+        private decimal _TeljesitemenyBeresOra;
     
         /// <summary>
         /// The three SzocHo figures are independent stored values. No setter recomputes the others
@@ -625,6 +654,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzocHoAdoAlap");
             }
         }
+        private decimal _SzocHoAdoAlap;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -641,6 +671,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzocHoAdoBruttoAlap");
             }
         }
+        private decimal _SzocHoAdoBruttoAlap;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -657,6 +688,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzocHoOsszeg");
             }
         }
+        private decimal _SzocHoOsszeg;
     
         /// <summary>
         /// This is a plain stored amount like the others and is not calculated from the social tax
@@ -677,6 +709,7 @@ namespace Ber
                 this.ReportPropertyChanged("EHOMunkavallaloOsszeg");
             }
         }
+        private decimal _EHOMunkavallaloOsszeg;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -695,6 +728,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzettsegetNemIgenyloMunkakor");
             }
         }
+        private Nullable<bool> _SzakkepzettsegetNemIgenyloMunkakor;
     
         /// <summary>
         /// The name is used as it stands in the model. It is a nullable flag like the one above and
@@ -715,6 +749,7 @@ namespace Ber
                 this.ReportPropertyChanged("FEOR_OK");
             }
         }
+        private Nullable<bool> _FEOR_OK;
     
         /// <summary>
         /// Each Kedv flag is a non-nullable bool, while its Datumtol partner is nullable. The model
@@ -736,6 +771,7 @@ namespace Ber
                 this.ReportPropertyChanged("Alatt25Felett55Kedv");
             }
         }
+        private bool _Alatt25Felett55Kedv;
     
         /// <summary>
         /// This column is nullable, so a flag can be true with no start date stored. Readers must
@@ -756,6 +792,7 @@ namespace Ber
                 this.ReportPropertyChanged("Alatt25Felett55KedvDatumtol");
             }
         }
+        private Nullable<System.DateTime> _Alatt25Felett55KedvDatumtol;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -772,6 +809,7 @@ namespace Ber
                 this.ReportPropertyChanged("TartosAllaskeresoKedv");
             }
         }
+        private bool _TartosAllaskeresoKedv;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -788,6 +826,7 @@ namespace Ber
                 this.ReportPropertyChanged("TartosAllaskeresoKedvDatumtol");
             }
         }
+        private Nullable<System.DateTime> _TartosAllaskeresoKedvDatumtol;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -804,6 +843,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKovetoKedv");
             }
         }
+        private bool _GyedetKovetoKedv;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -820,6 +860,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKovetoKedvDatumtol");
             }
         }
+        private Nullable<System.DateTime> _GyedetKovetoKedvDatumtol;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -836,6 +877,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzabadValZonaKedv");
             }
         }
+        private bool _SzabadValZonaKedv;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -852,6 +894,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzabadValZonaKedvDatumtol");
             }
         }
+        private Nullable<System.DateTime> _SzabadValZonaKedvDatumtol;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -868,6 +911,7 @@ namespace Ber
                 this.ReportPropertyChanged("KutatokUtaniKedv");
             }
         }
+        private bool _KutatokUtaniKedv;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -884,6 +928,7 @@ namespace Ber
                 this.ReportPropertyChanged("KutatokUtaniKedvDatumtol");
             }
         }
+        private Nullable<System.DateTime> _KutatokUtaniKedvDatumtol;
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -900,6 +945,7 @@ namespace Ber
                 this.ReportPropertyChanged("RehabilitaciosKartyaKedv");
             }
         }
+        private bool _RehabilitaciosKartyaKedv;
     
         /// <summary>
         /// This start date is one half of a range with RehabilitaciosKartyaKedvDatumig. Either end
@@ -920,6 +966,7 @@ namespace Ber
                 this.ReportPropertyChanged("RehabilitaciosKartyaKedvDatumtol");
             }
         }
+        private Nullable<System.DateTime> _RehabilitaciosKartyaKedvDatumtol;
     
         /// <summary>
         /// Only this relief has an end date as well as a start date. The model applies no ordering
@@ -941,6 +988,7 @@ namespace Ber
                 this.ReportPropertyChanged("RehabilitaciosKartyaKedvDatumig");
             }
         }
+        private Nullable<System.DateTime> _RehabilitaciosKartyaKedvDatumig;
 
         #endregion
 

@@ -42,6 +42,7 @@ namespace Ber
                 OnTBEllatas_TGYESSZJAElolegChanged();
             }
         }
+        private decimal _TBEllatas_TGYESSZJAEloleg;
         /// <summary>
         /// Implement this in another part of the partial class to validate the value before it is
         /// stored. It receives the incoming value, and the field still holds the old one.
@@ -72,6 +73,7 @@ namespace Ber
                 OnTBEllatas_TappenzSZJAElolegChanged();
             }
         }
+        private decimal _TBEllatas_TappenzSZJAEloleg;
         partial void OnTBEllatas_TappenzSZJAElolegChanging(decimal value);
         partial void OnTBEllatas_TappenzSZJAElolegChanged();
     
@@ -96,6 +98,7 @@ namespace Ber
                 OnTBEllatas_BTappenzSZJAElolegChanged();
             }
         }
+        private decimal _TBEllatas_BTappenzSZJAEloleg;
         partial void OnTBEllatas_BTappenzSZJAElolegChanging(decimal value);
         partial void OnTBEllatas_BTappenzSZJAElolegChanged();
     
@@ -121,6 +124,7 @@ namespace Ber
                 OnTBEllatas_GYEDSZJAElolegChanged();
             }
         }
+        private decimal _TBEllatas_GYEDSZJAEloleg;
         partial void OnTBEllatas_GYEDSZJAElolegChanging(decimal value);
         partial void OnTBEllatas_GYEDSZJAElolegChanged();
     
@@ -146,6 +150,7 @@ namespace Ber
                 OnTBEllatas_GYEDNyugdijjarulekOsszegChanged();
             }
         }
+        private decimal _TBEllatas_GYEDNyugdijjarulekOsszeg;
         partial void OnTBEllatas_GYEDNyugdijjarulekOsszegChanging(decimal value);
         partial void OnTBEllatas_GYEDNyugdijjarulekOsszegChanged();
     
@@ -171,6 +176,7 @@ namespace Ber
                 OnCsaladiKedvSZJAIgenybeNemVettChanged();
             }
         }
+        private decimal _CsaladiKedvSZJAIgenybeNemVett;
         partial void OnCsaladiKedvSZJAIgenybeNemVettChanging(decimal value);
         partial void OnCsaladiKedvSZJAIgenybeNemVettChanged();
     
@@ -198,6 +204,7 @@ namespace Ber
                 OnBetegSzabadsagOraChanged();
             }
         }
+        private Nullable<decimal> _BetegSzabadsagOra;
         partial void OnBetegSzabadsagOraChanging(Nullable<decimal> value);
         partial void OnBetegSzabadsagOraChanged();
     
@@ -223,6 +230,7 @@ namespace Ber
                 OnKeziBetegSzabadsagOraChanged();
             }
         }
+        private Nullable<decimal> _KeziBetegSzabadsagOra;
         partial void OnKeziBetegSzabadsagOraChanging(Nullable<decimal> value);
         partial void OnKeziBetegSzabadsagOraChanged();
     
@@ -248,6 +256,7 @@ namespace Ber
                 OnBerelolegLevonasAzonositoChanged();
             }
         }
+        private Nullable<int> _BerelolegLevonasAzonosito;
         partial void OnBerelolegLevonasAzonositoChanging(Nullable<int> value);
         partial void OnBerelolegLevonasAzonositoChanged();
     
@@ -273,6 +282,7 @@ namespace Ber
                 OnEHO27MunkaltatoOsszevonandoAlapChanged();
             }
         }
+        private decimal _EHO27MunkaltatoOsszevonandoAlap;
         partial void OnEHO27MunkaltatoOsszevonandoAlapChanging(decimal value);
         partial void OnEHO27MunkaltatoOsszevonandoAlapChanged();
     
@@ -297,6 +307,7 @@ namespace Ber
                 OnNemFizTavNapokAmiMunkanapSzemelyesNaptarbanChanged();
             }
         }
+        private decimal _NemFizTavNapokAmiMunkanapSzemelyesNaptarban;
         partial void OnNemFizTavNapokAmiMunkanapSzemelyesNaptarbanChanging(decimal value);
         partial void OnNemFizTavNapokAmiMunkanapSzemelyesNaptarbanChanged();
     
@@ -321,6 +332,7 @@ namespace Ber
                 OnFelmentesiIdoreEsoUnnepnapokOraberesnekChanged();
             }
         }
+        private Nullable<decimal> _FelmentesiIdoreEsoUnnepnapokOraberesnek;
         partial void OnFelmentesiIdoreEsoUnnepnapokOraberesnekChanging(Nullable<decimal> value);
         partial void OnFelmentesiIdoreEsoUnnepnapokOraberesnekChanged();
     
@@ -346,6 +358,7 @@ namespace Ber
                 OnJarHazasKedvezmenyChanged();
             }
         }
+        private bool _JarHazasKedvezmeny;
         partial void OnJarHazasKedvezmenyChanging(bool value);
         partial void OnJarHazasKedvezmenyChanged();
     
@@ -371,6 +384,7 @@ namespace Ber
                 OnHazasKedvKezdeteChanged();
             }
         }
+        private Nullable<global::System.DateTime> _HazasKedvKezdete;
         partial void OnHazasKedvKezdeteChanging(Nullable<global::System.DateTime> value);
         partial void OnHazasKedvKezdeteChanged();
     
@@ -396,6 +410,7 @@ namespace Ber
                 OnHazasKedvVegeChanged();
             }
         }
+        private Nullable<global::System.DateTime> _HazasKedvVege;
         partial void OnHazasKedvVegeChanging(Nullable<global::System.DateTime> value);
         partial void OnHazasKedvVegeChanged();
     
@@ -421,6 +436,7 @@ namespace Ber
                 OnHazasKedvMaxOsszegChanged();
             }
         }
+        private decimal _HazasKedvMaxOsszeg;
         partial void OnHazasKedvMaxOsszegChanging(decimal value);
         partial void OnHazasKedvMaxOsszegChanged();
     
@@ -445,6 +461,7 @@ namespace Ber
                 OnFEOR9VEletkoerAlapjanTiltasChanged();
             }
         }
+        private bool _FEOR9VEletkoerAlapjanTiltas;
         partial void OnFEOR9VEletkoerAlapjanTiltasChanging(bool value);
         partial void OnFEOR9VEletkoerAlapjanTiltasChanged();
     
@@ -470,6 +487,7 @@ namespace Ber
                 OnFelhalmozottCsaladiEsHazasKedvIgenybevesziChanged();
             }
         }
+        private Nullable<bool> _FelhalmozottCsaladiEsHazasKedvIgenybeveszi;
         partial void OnFelhalmozottCsaladiEsHazasKedvIgenybevesziChanging(Nullable<bool> value);
         partial void OnFelhalmozottCsaladiEsHazasKedvIgenybevesziChanged();
     
@@ -494,6 +512,7 @@ namespace Ber
                 OnHazasKedvezmenyErtekeChanged();
             }
         }
+        private decimal _HazasKedvezmenyErteke;
         partial void OnHazasKedvezmenyErtekeChanging(decimal value);
         partial void OnHazasKedvezmenyErtekeChanged();
     
@@ -520,6 +539,7 @@ namespace Ber
                 OnElozoekbolFelhasnzaltHazasKedvChanged();
             }
         }
+        private decimal _ElozoekbolFelhasnzaltHazasKedv;
         partial void OnElozoekbolFelhasnzaltHazasKedvChanging(decimal value);
         partial void OnElozoekbolFelhasnzaltHazasKedvChanged();
     
@@ -545,6 +565,7 @@ namespace Ber
                 OnElozoekbolFelNEMhasnzaltHazasKedvChanged();
             }
         }
+        private decimal _ElozoekbolFelNEMhasnzaltHazasKedv;
         partial void OnElozoekbolFelNEMhasnzaltHazasKedvChanging(decimal value);
         partial void OnElozoekbolFelNEMhasnzaltHazasKedvChanged();
     
@@ -569,6 +590,7 @@ namespace Ber
                 OnHazasKedvIgenybeNemVettErtekeChanged();
             }
         }
+        private decimal _HazasKedvIgenybeNemVettErteke;
         partial void OnHazasKedvIgenybeNemVettErtekeChanging(decimal value);
         partial void OnHazasKedvIgenybeNemVettErtekeChanged();
     
@@ -593,6 +615,7 @@ namespace Ber
                 OnElozolegIgenybeNemVettHazasKedvChanged();
             }
         }
+        private decimal _ElozolegIgenybeNemVettHazasKedv;
         partial void OnElozolegIgenybeNemVettHazasKedvChanging(decimal value);
         partial void OnElozolegIgenybeNemVettHazasKedvChanged();
     
@@ -618,6 +641,7 @@ namespace Ber
                 OnEgyszKotelezoenFizBerChanged();
             }
         }
+        private string _EgyszKotelezoenFizBer;
         partial void OnEgyszKotelezoenFizBerChanging(string value);
         partial void OnEgyszKotelezoenFizBerChanged();
     
@@ -643,6 +667,7 @@ namespace Ber
                 OnHatarBerenKivuliEHOKulonbozetOsszegChanged();
             }
         }
+        private Nullable<decimal> _HatarBerenKivuliEHOKulonbozetOsszeg;
         partial void OnHatarBerenKivuliEHOKulonbozetOsszegChanging(Nullable<decimal> value);
         partial void OnHatarBerenKivuliEHOKulonbozetOsszegChanged();
     
@@ -667,6 +692,7 @@ namespace Ber
                 OnHatarRekreaciosEHOKulonbozetOsszegChanged();
             }
         }
+        private Nullable<decimal> _HatarRekreaciosEHOKulonbozetOsszeg;
         partial void OnHatarRekreaciosEHOKulonbozetOsszegChanging(Nullable<decimal> value);
         partial void OnHatarRekreaciosEHOKulonbozetOsszegChanged();
     
@@ -691,6 +717,7 @@ namespace Ber
                 OnNincsSzochoEsEgyeniJarulekChanged();
             }
         }
+        private Nullable<bool> _NincsSzochoEsEgyeniJarulek;
         partial void OnNincsSzochoEsEgyeniJarulekChanging(Nullable<bool> value);
         partial void OnNincsSzochoEsEgyeniJarulekChanged();
     
@@ -715,6 +742,7 @@ namespace Ber
                 OnValosMunkarendSzerintiOrakChanged();
             }
         }
+        private Nullable<decimal> _ValosMunkarendSzerintiOrak;
         partial void OnValosMunkarendSzerintiOrakChanging(Nullable<decimal> value);
         partial void OnValosMunkarendSzerintiOrakChanged();
     
@@ -743,6 +771,7 @@ namespace Ber
                 OnMinimumJarulekAlapTagSzochoChanged();
             }
         }
+        private string _MinimumJarulekAlapTagSzocho;
         partial void OnMinimumJarulekAlapTagSzochoChanging(string value);
         partial void OnMinimumJarulekAlapTagSzochoChanged();
     
@@ -768,6 +797,7 @@ namespace Ber
                 OnHonapbanLejaroRehabkartyaAranySzazChanged();
             }
         }
+        private Nullable<decimal> _HonapbanLejaroRehabkartyaAranySzaz;
         partial void OnHonapbanLejaroRehabkartyaAranySzazChanging(Nullable<decimal> value);
         partial void OnHonapbanLejaroRehabkartyaAranySzazChanged();
     
@@ -793,6 +823,7 @@ namespace Ber
                 OnSZJALenemvonhatoKodChanged();
             }
         }
+        private string _SZJALenemvonhatoKod;
         partial void OnSZJALenemvonhatoKodChanging(string value);
         partial void OnSZJALenemvonhatoKodChanged();
     
@@ -817,6 +848,7 @@ namespace Ber
                 OnMGazdasagbanFoglKedvOsszegChanged();
             }
         }
+        private Nullable<decimal> _MGazdasagbanFoglKedvOsszeg;
         partial void OnMGazdasagbanFoglKedvOsszegChanging(Nullable<decimal> value);
         partial void OnMGazdasagbanFoglKedvOsszegChanged();
     
@@ -841,6 +873,7 @@ namespace Ber
                 OnSzakmunkasTanuloAdomentesOsszegSZJAKeziChanged();
             }
         }
+        private Nullable<bool> _SzakmunkasTanuloAdomentesOsszegSZJAKezi;
         partial void OnSzakmunkasTanuloAdomentesOsszegSZJAKeziChanging(Nullable<bool> value);
         partial void OnSzakmunkasTanuloAdomentesOsszegSZJAKeziChanged();
 

@@ -1,8 +1,5 @@
 namespace Ber
 {
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DBGalnoDorModel", Name="SZAMFEJT")]
     public partial class SZAMFEJT : global::System.Data.Objects.DataClasses.EntityObject
     {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -20,6 +17,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzuletesiIdo");
             }
         }
+        private global::System.DateTime _SzuletesiIdo;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool ReszmunkaidosKedv
@@ -35,6 +33,7 @@ namespace Ber
                 this.ReportPropertyChanged("ReszmunkaidosKedv");
             }
         }
+        private bool _ReszmunkaidosKedv;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> ReszmunkaidosKedvDatumtol
@@ -50,6 +49,7 @@ namespace Ber
                 this.ReportPropertyChanged("ReszmunkaidosKedvDatumtol");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _ReszmunkaidosKedvDatumtol;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzakkepzNemIgenyloMunkKedvOsszeg
@@ -65,6 +65,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzakkepzNemIgenyloMunkKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _SzakkepzNemIgenyloMunkKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> TartosAllaskeresoKedvOsszeg
@@ -80,6 +81,7 @@ namespace Ber
                 this.ReportPropertyChanged("TartosAllaskeresoKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _TartosAllaskeresoKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> GyedetKovetoKedvOsszeg
@@ -95,6 +97,7 @@ namespace Ber
                 this.ReportPropertyChanged("GyedetKovetoKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _GyedetKovetoKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzabadValZonaKedvOsszeg
@@ -110,6 +113,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzabadValZonaKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _SzabadValZonaKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> KutatokUtaniKedvOsszeg
@@ -125,6 +129,7 @@ namespace Ber
                 this.ReportPropertyChanged("KutatokUtaniKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _KutatokUtaniKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> ReszmunkaidosKedvOsszeg
@@ -140,6 +145,7 @@ namespace Ber
                 this.ReportPropertyChanged("ReszmunkaidosKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _ReszmunkaidosKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> RehabilitaciosKartyaKedvOsszeg
@@ -155,6 +161,7 @@ namespace Ber
                 this.ReportPropertyChanged("RehabilitaciosKartyaKedvOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _RehabilitaciosKartyaKedvOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> SzochoKedvDatumtol
@@ -170,6 +177,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedvDatumtol");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _SzochoKedvDatumtol;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> SzochoKedvDatumig
@@ -185,6 +193,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedvDatumig");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _SzochoKedvDatumig;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzochoKedv000SzazAlap
@@ -200,6 +209,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedv000SzazAlap");
             }
         }
+        private global::System.Nullable<decimal> _SzochoKedv000SzazAlap;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzochoKedv125SzazAlap
@@ -215,6 +225,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedv125SzazAlap");
             }
         }
+        private global::System.Nullable<decimal> _SzochoKedv125SzazAlap;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzochoKedv135SzazAlap
@@ -230,6 +241,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedv135SzazAlap");
             }
         }
+        private global::System.Nullable<decimal> _SzochoKedv135SzazAlap;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzochoKedv200SzazAlap
@@ -245,6 +257,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedv200SzazAlap");
             }
         }
+        private global::System.Nullable<decimal> _SzochoKedv200SzazAlap;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SzochoKedv100SzazAlap
@@ -260,6 +273,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzochoKedv100SzazAlap");
             }
         }
+        private global::System.Nullable<decimal> _SzochoKedv100SzazAlap;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string AlkMinNyugdijKod
@@ -275,6 +289,7 @@ namespace Ber
                 this.ReportPropertyChanged("AlkMinNyugdijKod");
             }
         }
+        private string _AlkMinNyugdijKod;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string AlkMinAzonosito
@@ -290,6 +305,7 @@ namespace Ber
                 this.ReportPropertyChanged("AlkMinAzonosito");
             }
         }
+        private string _AlkMinAzonosito;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime SzamfejtesKezdet
@@ -305,6 +321,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzamfejtesKezdet");
             }
         }
+        private global::System.DateTime _SzamfejtesKezdet;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime SzamfejtesVeg
@@ -320,6 +337,7 @@ namespace Ber
                 this.ReportPropertyChanged("SzamfejtesVeg");
             }
         }
+        private global::System.DateTime _SzamfejtesVeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EgyebJuttatasokDijaKifizetendobenMegj
@@ -335,6 +353,7 @@ namespace Ber
                 this.ReportPropertyChanged("EgyebJuttatasokDijaKifizetendobenMegj");
             }
         }
+        private decimal _EgyebJuttatasokDijaKifizetendobenMegj;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal SZJAMunkaltatoBerenKivuli
@@ -350,6 +369,7 @@ namespace Ber
                 this.ReportPropertyChanged("SZJAMunkaltatoBerenKivuli");
             }
         }
+        private decimal _SZJAMunkaltatoBerenKivuli;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EHO14MunkaltatoBerenKivuli
@@ -365,6 +385,7 @@ namespace Ber
                 this.ReportPropertyChanged("EHO14MunkaltatoBerenKivuli");
             }
         }
+        private decimal _EHO14MunkaltatoBerenKivuli;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal SZJAMunkaltatoNemBerenKivuli
@@ -380,6 +401,7 @@ namespace Ber
                 this.ReportPropertyChanged("SZJAMunkaltatoNemBerenKivuli");
             }
         }
+        private decimal _SZJAMunkaltatoNemBerenKivuli;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EHO27MunkaltatoNemBerenKivuli
@@ -395,6 +417,7 @@ namespace Ber
                 this.ReportPropertyChanged("EHO27MunkaltatoNemBerenKivuli");
             }
         }
+        private decimal _EHO27MunkaltatoNemBerenKivuli;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal NugdijJarulekAlapFelszDij
@@ -410,6 +433,7 @@ namespace Ber
                 this.ReportPropertyChanged("NugdijJarulekAlapFelszDij");
             }
         }
+        private decimal _NugdijJarulekAlapFelszDij;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal NugdijJarulekOsszegFelszDij
@@ -425,6 +449,7 @@ namespace Ber
                 this.ReportPropertyChanged("NugdijJarulekOsszegFelszDij");
             }
         }
+        private decimal _NugdijJarulekOsszegFelszDij;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> NemEKHOSzerintAdozoOsszeg
@@ -440,6 +465,7 @@ namespace Ber
                 this.ReportPropertyChanged("NemEKHOSzerintAdozoOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _NemEKHOSzerintAdozoOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> EKHOFelsoHatara
@@ -455,6 +481,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOFelsoHatara");
             }
         }
+        private global::System.Nullable<decimal> _EKHOFelsoHatara;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> NyugdijasIdoszakKezdet
@@ -470,6 +497,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijasIdoszakKezdet");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _NyugdijasIdoszakKezdet;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> NyugdijasIdoszakVeg
@@ -485,6 +513,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijasIdoszakVeg");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _NyugdijasIdoszakVeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool NyugdijasIdoszakSzuneteltetes
@@ -500,6 +529,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijasIdoszakSzuneteltetes");
             }
         }
+        private bool _NyugdijasIdoszakSzuneteltetes;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> NyugdijasIdoszakSzunetKezdet
@@ -515,6 +545,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijasIdoszakSzunetKezdet");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _NyugdijasIdoszakSzunetKezdet;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> NyugdijasIdoszakSzunetVeg
@@ -530,6 +561,7 @@ namespace Ber
                 this.ReportPropertyChanged("NyugdijasIdoszakSzunetVeg");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _NyugdijasIdoszakSzunetVeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool EGTTag
@@ -545,6 +577,7 @@ namespace Ber
                 this.ReportPropertyChanged("EGTTag");
             }
         }
+        private bool _EGTTag;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHOEGTOsszeg
@@ -560,6 +593,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOEGTOsszeg");
             }
         }
+        private decimal _EKHOEGTOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHONyugdijasOssszeg
@@ -575,6 +609,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHONyugdijasOssszeg");
             }
         }
+        private decimal _EKHONyugdijasOssszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHOSZJAMaganszemelyOszeg
@@ -590,6 +625,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOSZJAMaganszemelyOszeg");
             }
         }
+        private decimal _EKHOSZJAMaganszemelyOszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHONyugdijjarulekMaganszemelyOsszeg
@@ -605,6 +641,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHONyugdijjarulekMaganszemelyOsszeg");
             }
         }
+        private decimal _EKHONyugdijjarulekMaganszemelyOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHOTermEgbiztJarulekMaganszemelyOsszeg
@@ -620,6 +657,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOTermEgbiztJarulekMaganszemelyOsszeg");
             }
         }
+        private decimal _EKHOTermEgbiztJarulekMaganszemelyOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHOMunkaadoOsszeg
@@ -635,6 +673,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOMunkaadoOsszeg");
             }
         }
+        private decimal _EKHOMunkaadoOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal EKHOsJovedelem
@@ -650,6 +689,7 @@ namespace Ber
                 this.ReportPropertyChanged("EKHOsJovedelem");
             }
         }
+        private decimal _EKHOsJovedelem;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool IskolaszovetkezetiTag
@@ -665,6 +705,7 @@ namespace Ber
                 this.ReportPropertyChanged("IskolaszovetkezetiTag");
             }
         }
+        private bool _IskolaszovetkezetiTag;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool OsztonDijas
@@ -680,6 +721,7 @@ namespace Ber
                 this.ReportPropertyChanged("OsztonDijas");
             }
         }
+        private bool _OsztonDijas;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool EgyhaziSzemely
@@ -695,6 +737,7 @@ namespace Ber
                 this.ReportPropertyChanged("EgyhaziSzemely");
             }
         }
+        private bool _EgyhaziSzemely;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool KulfoldonDolgozik
@@ -710,6 +753,7 @@ namespace Ber
                 this.ReportPropertyChanged("KulfoldonDolgozik");
             }
         }
+        private bool _KulfoldonDolgozik;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> KulfoldonDolgozikKezdet
@@ -725,6 +769,7 @@ namespace Ber
                 this.ReportPropertyChanged("KulfoldonDolgozikKezdet");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _KulfoldonDolgozikKezdet;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> KulfoldonDolgozikVeg
@@ -740,6 +785,7 @@ namespace Ber
                 this.ReportPropertyChanged("KulfoldonDolgozikVeg");
             }
         }
+        private global::System.Nullable<global::System.DateTime> _KulfoldonDolgozikVeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal OsztondijasAdomentesOsszeg
@@ -755,6 +801,7 @@ namespace Ber
                 this.ReportPropertyChanged("OsztondijasAdomentesOsszeg");
             }
         }
+        private decimal _OsztondijasAdomentesOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> KulfoldonDolgozikAdomentesOsszeg
@@ -770,6 +817,7 @@ namespace Ber
                 this.ReportPropertyChanged("KulfoldonDolgozikAdomentesOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _KulfoldonDolgozikAdomentesOsszeg;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> KulfoldonDolgozikAdokotelesOsszeg
@@ -785,5 +833,6 @@ namespace Ber
                 this.ReportPropertyChanged("KulfoldonDolgozikAdokotelesOsszeg");
             }
         }
+        private global::System.Nullable<decimal> _KulfoldonDolgozikAdokotelesOsszeg;
     }
 }

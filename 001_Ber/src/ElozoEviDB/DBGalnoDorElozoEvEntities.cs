@@ -12,7 +12,7 @@ namespace Ber.ElozoEviDB
     /// set in the model without changing these literals makes the call throw at run time, not at
     /// compile time.
     /// </summary>
-    public class DBGalnoDorElozoEvEntities : ObjectContext
+    public partial class DBGalnoDorElozoEvEntities : ObjectContext
     {
         /// <summary>
         /// "name=DBGalnoDorElozoEvEntities" makes Entity Framework look up a connection string

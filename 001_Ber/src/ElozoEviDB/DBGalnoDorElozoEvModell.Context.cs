@@ -5,19 +5,6 @@ namespace Ber.ElozoEviDB
     
     public partial class DBGalnoDorElozoEvEntities : ObjectContext
     {
-        /// <summary>
-        /// Binds to the connection string named DBGalnoDorElozoEvEntities in the application
-        /// configuration; the second argument is the default container name used when resolving
-        /// entity sets.
-        /// </summary>
-        public DBGalnoDorElozoEvEntities()
-            : base("name=DBGalnoDorElozoEvEntities", "DBGalnoDorElozoEvEntities")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-            OnContextCreated();
-        }
-    
-        partial void OnContextCreated();
         public ObjectSet<VERZIO> VERZIOSOK
         {
             get

@@ -35,7 +35,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MODNEV");
             }
         }
-        private string _MODNEV;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> FizSzabadsagOra
@@ -57,7 +56,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizSzabadsagOra");
             }
         }
-        private Nullable<decimal> _FizSzabadsagOra;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> FizIgazoltTavolOra
@@ -73,7 +71,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizIgazoltTavolOra");
             }
         }
-        private Nullable<decimal> _FizIgazoltTavolOra;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> FizApakMunkKedvOra
@@ -89,7 +86,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizApakMunkKedvOra");
             }
         }
-        private Nullable<decimal> _FizApakMunkKedvOra;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> FizAllasidoOra
@@ -105,7 +101,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizAllasidoOra");
             }
         }
-        private Nullable<decimal> _FizAllasidoOra;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> TBEllEBLevontSZJA
@@ -121,7 +116,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TBEllEBLevontSZJA");
             }
         }
-        private Nullable<decimal> _TBEllEBLevontSZJA;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> TBEllEBLevontNyugdijJar
@@ -137,7 +131,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TBEllEBLevontNyugdijJar");
             }
         }
-        private Nullable<decimal> _TBEllEBLevontNyugdijJar;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> TBEllEBLevontTagdij
@@ -153,7 +146,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TBEllEBLevontTagdij");
             }
         }
-        private Nullable<decimal> _TBEllEBLevontTagdij;
         /// <summary>
         /// IsNullable=false for a string is enforced twice: in the setter below and in the database
         /// column. Both places must change together if this is ever relaxed.
@@ -177,7 +169,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("BerezesiForma");
             }
         }
-        private string _BerezesiForma;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public string NevTitulus
@@ -193,7 +184,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NevTitulus");
             }
         }
-        private string _NevTitulus;
         /// <summary>
         /// Same non-null rule as BerezesiForma: a null surname is refused by the setter, but an
         /// empty one is not.
@@ -215,7 +205,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NevVezeteknev");
             }
         }
-        private string _NevVezeteknev;
         /// <summary>
         /// Same non-null rule as NevVezeteknev applies to the given name.
         /// </summary>
@@ -234,7 +223,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NevUtonev");
             }
         }
-        private string _NevUtonev;
         /// <summary>
         /// Non-null like the name parts. The setter checks only for null, not the content or length
         /// of the identifier.
@@ -256,7 +244,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Adoazonosito");
             }
         }
-        private string _Adoazonosito;
         /// <summary>
         /// A non-nullable DateTime cannot hold "no value". On a new entity this field starts as
         /// DateTime.MinValue until it is assigned, and that value is outside the range of the SQL
@@ -279,7 +266,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Belepes");
             }
         }
-        private global::System.DateTime _Belepes;
         /// <summary>
         /// A null exit date is the only way this record can express "still employed"; a default
         /// date would be read as a real exit.
@@ -299,7 +285,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Kilepes");
             }
         }
-        private Nullable<global::System.DateTime> _Kilepes;
         /// <summary>
         /// Nullable like Kilepes. Nothing here requires it to fall between Belepes and Kilepes.
         /// </summary>
@@ -318,7 +303,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("UtolsoMunkanap");
             }
         }
-        private Nullable<global::System.DateTime> _UtolsoMunkanap;
         /// <summary>
         /// A nullable int code with no range check in the setter. Any integer, including zero and
         /// negatives, is stored.
@@ -338,7 +322,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("HuzamosTavolletOk");
             }
         }
-        private Nullable<int> _HuzamosTavolletOk;
         /// <summary>
         /// The start and end of the long absence are independent nullable values. The setter
         /// accepts an end without a start, or an end before the start.
@@ -358,7 +341,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("HuzamosTavolletKezdet");
             }
         }
-        private Nullable<global::System.DateTime> _HuzamosTavolletKezdet;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.DateTime> HuzamosTavolletVeg
@@ -374,7 +356,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("HuzamosTavolletVeg");
             }
         }
-        private Nullable<global::System.DateTime> _HuzamosTavolletVeg;
         /// <summary>
         /// Unlike the other dates, the payment day is kept as a non-nullable string, so it is never
         /// parsed or checked as a date here. Null is refused but any text is accepted.
@@ -394,7 +375,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KifizetesNapjaString");
             }
         }
-        private string _KifizetesNapjaString;
         /// <summary>
         /// Non-nullable decimals default to 0 on a new entity. A zero here cannot be told apart
         /// from "not filled in".
@@ -414,7 +394,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("HaviBer");
             }
         }
-        private decimal _HaviBer;
         /// <summary>
         /// Both HaviBer and OraBer are required and stored side by side. Which one applies is not
         /// decided by this entity, so both must be given a value even when only one is used.
@@ -434,7 +413,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OraBer");
             }
         }
-        private decimal _OraBer;
         /// <summary>
         /// A multiplier stored as a plain decimal. For example, 0.7 applied to a daily base of
         /// 10,000 gives 7,000. The setter does not restrict its range.
@@ -454,7 +432,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("BetegszabadsagSzorzo");
             }
         }
-        private decimal _BetegszabadsagSzorzo;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal BetegszabadsagKorrekcioPenz
@@ -470,7 +447,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("BetegszabadsagKorrekcioPenz");
             }
         }
-        private decimal _BetegszabadsagKorrekcioPenz;
         /// <summary>
         /// The correction count is an int, while the other day counts here are decimal, so
         /// fractional days cannot be stored in this one.
@@ -490,7 +466,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("BetegszabadsagKorrekcioNap");
             }
         }
-        private int _BetegszabadsagKorrekcioNap;
         /// <summary>
         /// A percentage stored without scaling checks. Whether 100 or 1.0 means full performance is
         /// decided by the code that fills it, and values over 100 are accepted.
@@ -510,7 +485,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TeljesitmenySzazalek");
             }
         }
-        private decimal _TeljesitmenySzazalek;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal TeljesitmenyBer
@@ -526,7 +500,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TeljesitmenyBer");
             }
         }
-        private decimal _TeljesitmenyBer;
         /// <summary>
         /// Day counts are decimal, so half days such as 0.5 can be stored. No sum of worked, paid
         /// and unpaid days is checked against the days in the month.
@@ -546,7 +519,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemFizTavolletNapokSzama");
             }
         }
-        private decimal _NemFizTavolletNapokSzama;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal FizTavolletNapokSzama
@@ -562,7 +534,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizTavolletNapokSzama");
             }
         }
-        private decimal _FizTavolletNapokSzama;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal FizTavolletBere
@@ -578,7 +549,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizTavolletBere");
             }
         }
-        private decimal _FizTavolletBere;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal BetegSzabEllatasDija
@@ -594,7 +564,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("BetegSzabEllatasDija");
             }
         }
-        private decimal _BetegSzabEllatasDija;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal LedolgozottNapokSzama
@@ -610,7 +579,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("LedolgozottNapokSzama");
             }
         }
-        private decimal _LedolgozottNapokSzama;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal LedolgozottOrakSzama
@@ -626,7 +594,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("LedolgozottOrakSzama");
             }
         }
-        private decimal _LedolgozottOrakSzama;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal BerpotlekokBere
@@ -642,7 +609,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("BerpotlekokBere");
             }
         }
-        private decimal _BerpotlekokBere;
         /// <summary>
         /// OsszesBer is stored, not computed from the other wage fields. Changing a component does
         /// not update it, so it has to be set again after any change to its parts.
@@ -662,7 +628,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OsszesBer");
             }
         }
-        private decimal _OsszesBer;
         /// <summary>
         /// The manual (Kezi) worked days and hours are nullable. A null means no manual value was
         /// entered, while the computed LedolgozottNapokSzama and LedolgozottOrakSzama are always
@@ -683,7 +648,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KeziLedolgozottNapokSzama");
             }
         }
-        private Nullable<decimal> _KeziLedolgozottNapokSzama;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> KeziLedolgozottOrakSzama
@@ -699,7 +663,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KeziLedolgozottOrakSzama");
             }
         }
-        private Nullable<decimal> _KeziLedolgozottOrakSzama;
         /// <summary>
         /// The amount to pay and the income are nullable, unlike the other money fields. Readers
         /// have to handle null before doing arithmetic, because adding null to a decimal? gives
@@ -720,7 +683,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KifizetedoOsszeg");
             }
         }
-        private Nullable<decimal> _KifizetedoOsszeg;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> Jovedelem
@@ -736,7 +698,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Jovedelem");
             }
         }
-        private Nullable<decimal> _Jovedelem;
         /// <summary>
         /// Allowances and deductions are each split into a taxable and a non-taxable part. The two
         /// parts are stored separately and no total is kept here.
@@ -756,7 +717,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyebJuttatasokDijaAdoAlap");
             }
         }
-        private decimal _EgyebJuttatasokDijaAdoAlap;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal EgyebJuttatasokDijaNemAdoAlap
@@ -772,7 +732,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyebJuttatasokDijaNemAdoAlap");
             }
         }
-        private decimal _EgyebJuttatasokDijaNemAdoAlap;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal NemRendszeresJovedelemDija
@@ -788,7 +747,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("NemRendszeresJovedelemDija");
             }
         }
-        private decimal _NemRendszeresJovedelemDija;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal LevonasokDijaAdoAlap
@@ -804,7 +762,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("LevonasokDijaAdoAlap");
             }
         }
-        private decimal _LevonasokDijaAdoAlap;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal LevonasokDijaNemAdoAlap
@@ -820,7 +777,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("LevonasokDijaNemAdoAlap");
             }
         }
-        private decimal _LevonasokDijaNemAdoAlap;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal FizTavolletOrakSzama
@@ -836,7 +792,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FizTavolletOrakSzama");
             }
         }
-        private decimal _FizTavolletOrakSzama;
         /// <summary>
         /// The combined tax base is stored as given. It is not derived from the allowance and
         /// deduction fields in this class, so a change to them leaves it stale until it is
@@ -857,7 +812,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OsszevontAdoAlap");
             }
         }
-        private decimal _OsszevontAdoAlap;
         /// <summary>
         /// The dependant counts are ints with no relation enforced here, so KedvezEltartottakSzama
         /// may exceed EltartottakSzama, and negative values are also accepted.
@@ -877,7 +831,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EltartottakSzama");
             }
         }
-        private int _EltartottakSzama;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public int KedvezEltartottakSzama
@@ -893,7 +846,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KedvezEltartottakSzama");
             }
         }
-        private int _KedvezEltartottakSzama;
         /// <summary>
         /// The sharing mode is a required int, while its value (EltartottKedvMegosztasErteke) is
         /// nullable. A mode can therefore be set with no value to go with it.
@@ -913,7 +865,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EltartottKedvMegosztasMod");
             }
         }
-        private int _EltartottKedvMegosztasMod;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<decimal> EltartottKedvMegosztasErteke
@@ -929,7 +880,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EltartottKedvMegosztasErteke");
             }
         }
-        private Nullable<decimal> _EltartottKedvMegosztasErteke;
         /// <summary>
         /// Required and defaulting to 0, so "nothing left unclaimed" and "not calculated" look the
         /// same.
@@ -949,7 +899,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EltartottKedvIgenybeNemVettErteke");
             }
         }
-        private decimal _EltartottKedvIgenybeNemVettErteke;
         /// <summary>
         /// The flag and the start/end dates below are independent. False with dates filled in, or
         /// true with none, is stored without complaint.
@@ -969,7 +918,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("JarSzemelyiKedv");
             }
         }
-        private bool _JarSzemelyiKedv;
         /// <summary>
         /// Both ends are nullable, and no order between start and end is checked.
         /// </summary>
@@ -988,7 +936,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzemelyiKedvKezdete");
             }
         }
-        private Nullable<global::System.DateTime> _SzemelyiKedvKezdete;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Nullable<global::System.DateTime> SzemelyiKedvVege
@@ -1004,7 +951,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzemelyiKedvVege");
             }
         }
-        private Nullable<global::System.DateTime> _SzemelyiKedvVege;
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public decimal EltartottKedvezmenyErteke
@@ -1020,7 +966,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EltartottKedvezmenyErteke");
             }
         }
-        private decimal _EltartottKedvezmenyErteke;
         /// <summary>
         /// The rate and the relief amount are stored as plain decimals. For example, a rate of 16
         /// applied to a base of 200,000 gives 32,000 only if the reader treats it as a percentage;
@@ -1041,7 +986,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SZJAMerteke");
             }
         }
-        private decimal _SZJAMerteke;
         /// <summary>
         /// Required like SZJAMerteke, so it defaults to 0 on a new entity and is never null.
         /// </summary>
@@ -1060,6 +1004,5 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzemelyiKedvMerteke");
             }
         }
-        private decimal _SzemelyiKedvMerteke;
     }
 }

@@ -22,7 +22,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EHO27SzakmunkasTanuloOsszeg");
             }
         }
-        private decimal _EHO27SzakmunkasTanuloOsszeg;
         
         /// <summary>
         /// Nincs Metaadat-dokumentáció
@@ -42,7 +41,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakmTanJarulekFizMod");
             }
         }
-        private string _SzakmTanJarulekFizMod;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -60,7 +58,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("IskolaiVegzettseg");
             }
         }
-        private string _IskolaiVegzettseg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -78,7 +75,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FEORSzam");
             }
         }
-        private string _FEORSzam;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -96,7 +92,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FEORSzamRegi");
             }
         }
-        private string _FEORSzamRegi;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -114,7 +109,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakmunkasTanuloKepzseiIdeje");
             }
         }
-        private string _SzakmunkasTanuloKepzseiIdeje;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -132,7 +126,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("OstermeloHaviJarulekAlap");
             }
         }
-        private decimal _OstermeloHaviJarulekAlap;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -150,7 +143,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("EgyszerusitettKozteher");
             }
         }
-        private decimal _EgyszerusitettKozteher;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -168,7 +160,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("MasikTagallambanBiztositott");
             }
         }
-        private global::System.Nullable<bool> _MasikTagallambanBiztositott;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -186,7 +177,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzocHoKedvezmeny");
             }
         }
-        private decimal _SzocHoKedvezmeny;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -204,7 +194,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("ElozoekbolFelhasnzaltEltartottKedv");
             }
         }
-        private decimal _ElozoekbolFelhasnzaltEltartottKedv;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -222,7 +211,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("ElozoekbolFelNEMhasnzaltEltartottKedv");
             }
         }
-        private decimal _ElozoekbolFelNEMhasnzaltEltartottKedv;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -240,7 +228,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TesztOK");
             }
         }
-        private global::System.Nullable<bool> _TesztOK;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -258,7 +245,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TesztMegjegyzes");
             }
         }
-        private string _TesztMegjegyzes;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -276,7 +262,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("FelhalmozottCsaladiKedvIgenybeveszi");
             }
         }
-        private global::System.Nullable<bool> _FelhalmozottCsaladiKedvIgenybeveszi;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -294,7 +279,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("TesztnelUjraletrehoz");
             }
         }
-        private global::System.Nullable<bool> _TesztnelUjraletrehoz;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -312,7 +296,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Alatt25PalyakezdoKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _Alatt25PalyakezdoKedvOsszeg;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -330,7 +313,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Alatt25PalyakezdoKedv");
             }
         }
-        private bool _Alatt25PalyakezdoKedv;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -348,7 +330,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Alatt25PalyakezdoKedvDatumtol");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _Alatt25PalyakezdoKedvDatumtol;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -366,7 +347,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KorkedvezmenyBiztositasiJarulekAlap");
             }
         }
-        private global::System.Nullable<decimal> _KorkedvezmenyBiztositasiJarulekAlap;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -384,7 +364,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KorkedvezmenyBiztositasiJarulekOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _KorkedvezmenyBiztositasiJarulekOsszeg;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -402,7 +381,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KorkJogositoMunkakor");
             }
         }
-        private string _KorkJogositoMunkakor;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -420,7 +398,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KorkMentesulFizetes");
             }
         }
-        private bool _KorkMentesulFizetes;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -438,7 +415,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KorkMentesulDatomtol");
             }
         }
-        private global::System.Nullable<global::System.DateTime> _KorkMentesulDatomtol;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -456,7 +432,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KorkMentesulHatarozat");
             }
         }
-        private string _KorkMentesulHatarozat;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -474,7 +449,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("AllaskeresesiKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _AllaskeresesiKedvOsszeg;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -492,7 +466,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("AllasKeresesiKedv");
             }
         }
-        private bool _AllasKeresesiKedv;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -510,7 +483,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("AllasKeresesiKedvMaxOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _AllasKeresesiKedvMaxOsszeg;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -528,7 +500,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KozfoglalkoztatasiKedv");
             }
         }
-        private bool _KozfoglalkoztatasiKedv;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -546,7 +517,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzochoKedv_KozfoglalkoztatasiKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzochoKedv_KozfoglalkoztatasiKedvOsszeg;
 
         /// <summary>
         /// No Metadata Documentation available.
@@ -567,7 +537,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiHozzajarulasKoteles");
             }
         }
-        private bool _SzakkepzesiHozzajarulasKoteles;
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -588,7 +557,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("Alapitvany");
             }
         }
-        private bool _Alapitvany;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -606,7 +574,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiKutatokUtaniKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiKutatokUtaniKedvOsszeg;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -624,7 +591,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiAlatt25PalyakezdoKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiAlatt25PalyakezdoKedvOsszeg;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -642,7 +608,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiGyedetKovetoKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiGyedetKovetoKedvOsszeg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -660,7 +625,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiSzabadValZonaKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiSzabadValZonaKedvOsszeg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -678,7 +642,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiTartosAllaskeresoKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiTartosAllaskeresoKedvOsszeg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -696,7 +659,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiJarulekAlap");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiJarulekAlap;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -714,7 +676,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiJarulekOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiJarulekOsszeg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -732,7 +693,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiEVAsJarulekAlap");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiEVAsJarulekAlap;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -750,7 +710,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiKedvOsszesOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiKedvOsszesOsszeg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -768,7 +727,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SzakkepzesiJarulekKedvAlap");
             }
         }
-        private global::System.Nullable<decimal> _SzakkepzesiJarulekKedvAlap;
     
         /// <summary>
         /// Nincs Metaadat-dokumentáció
@@ -789,7 +747,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KIVAAlap");
             }
         }
-        private global::System.Nullable<decimal> _KIVAAlap;
     
         /// <summary>
         /// Nincs Metaadat-dokumentáció
@@ -810,7 +767,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KIVAKedvAlap");
             }
         }
-        private global::System.Nullable<decimal> _KIVAKedvAlap;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -828,7 +784,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KIVAAlatt25PalyakezdoKedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _KIVAAlatt25PalyakezdoKedvOsszeg;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -846,7 +801,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KIVASzakkepzNemIgenyloMunkKedvOsszeg_");
             }
         }
-        private global::System.Nullable<decimal> _KIVASzakkepzNemIgenyloMunkKedvOsszeg_;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -864,7 +818,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KIVAAdoOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _KIVAAdoOsszeg;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -882,7 +835,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("SZJAAlap");
             }
         }
-        private decimal _SZJAAlap;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
@@ -900,7 +852,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres");
             }
         }
-        private decimal _egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
@@ -918,7 +869,6 @@ namespace Ber.ElozoEviDB
                 this.ReportPropertyChanged("KIVAAlatt25KedvOsszeg");
             }
         }
-        private global::System.Nullable<decimal> _KIVAAlatt25KedvOsszeg;
     
         #endregion
     }

@@ -42,7 +42,6 @@ namespace Ber.ElozoEviDB
                 OnEltartottKedvOEPErvenyesitiChanged();
             }
         }
-        private global::System.Boolean _EltartottKedvOEPErvenyesiti;
         /// <summary>
         /// A partial method with no implementation in another part of this class is removed by the
         /// compiler, along with its calls. An unimplemented hook costs nothing at runtime.
@@ -71,7 +70,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegKivettBetegszabadsagNapokChanged();
             }
         }
-        private global::System.Int32 _ElozolegKivettBetegszabadsagNapok;
         partial void OnElozolegKivettBetegszabadsagNapokChanging(global::System.Int32 value);
         partial void OnElozolegKivettBetegszabadsagNapokChanged();
     
@@ -92,7 +90,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegKivetBetegszabadsagKorrNapokChanged();
             }
         }
-        private global::System.Int32 _ElozolegKivetBetegszabadsagKorrNapok;
         partial void OnElozolegKivetBetegszabadsagKorrNapokChanging(global::System.Int32 value);
         partial void OnElozolegKivetBetegszabadsagKorrNapokChanged();
     
@@ -116,7 +113,6 @@ namespace Ber.ElozoEviDB
                 OnOsszesLehetsegesSzabadsagChanged();
             }
         }
-        private global::System.Decimal _OsszesLehetsegesSzabadsag;
         partial void OnOsszesLehetsegesSzabadsagChanging(global::System.Decimal value);
         partial void OnOsszesLehetsegesSzabadsagChanged();
     
@@ -137,7 +133,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegKivettSzabadsagNapokChanged();
             }
         }
-        private global::System.Decimal _ElozolegKivettSzabadsagNapok;
         partial void OnElozolegKivettSzabadsagNapokChanging(global::System.Decimal value);
         partial void OnElozolegKivettSzabadsagNapokChanged();
     
@@ -158,7 +153,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegTulvettSzabadsagNapokChanged();
             }
         }
-        private global::System.Decimal _ElozolegTulvettSzabadsagNapok;
         partial void OnElozolegTulvettSzabadsagNapokChanging(global::System.Decimal value);
         partial void OnElozolegTulvettSzabadsagNapokChanged();
     
@@ -179,7 +173,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegMegvaltottSzabadsagNapokChanged();
             }
         }
-        private global::System.Decimal _ElozolegMegvaltottSzabadsagNapok;
         partial void OnElozolegMegvaltottSzabadsagNapokChanging(global::System.Decimal value);
         partial void OnElozolegMegvaltottSzabadsagNapokChanged();
     
@@ -204,7 +197,6 @@ namespace Ber.ElozoEviDB
                 OnFelmentesiIdoTargyhoNapokChanged();
             }
         }
-        private global::System.Int32 _FelmentesiIdoTargyhoNapok;
         partial void OnFelmentesiIdoTargyhoNapokChanging(global::System.Int32 value);
         partial void OnFelmentesiIdoTargyhoNapokChanged();
     
@@ -225,7 +217,6 @@ namespace Ber.ElozoEviDB
                 OnFelmentesiIdoOsszesNapokChanged();
             }
         }
-        private global::System.Int32 _FelmentesiIdoOsszesNapok;
         partial void OnFelmentesiIdoOsszesNapokChanging(global::System.Int32 value);
         partial void OnFelmentesiIdoOsszesNapokChanged();
     
@@ -246,7 +237,6 @@ namespace Ber.ElozoEviDB
                 OnElozolegIgenybeNemVettEltartottKedvChanged();
             }
         }
-        private global::System.Decimal _ElozolegIgenybeNemVettEltartottKedv;
         partial void OnElozolegIgenybeNemVettEltartottKedvChanging(global::System.Decimal value);
         partial void OnElozolegIgenybeNemVettEltartottKedvChanged();
     
@@ -271,7 +261,6 @@ namespace Ber.ElozoEviDB
                 OnMunkKeretKezdeteChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MunkKeretKezdete;
         partial void OnMunkKeretKezdeteChanging(Nullable<global::System.DateTime> value);
         partial void OnMunkKeretKezdeteChanged();
     
@@ -292,7 +281,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaEsUnnepnapokSzamaSzemelyesChanged();
             }
         }
-        private global::System.Int32 _MunkaEsUnnepnapokSzamaSzemelyes;
         partial void OnMunkaEsUnnepnapokSzamaSzemelyesChanging(global::System.Int32 value);
         partial void OnMunkaEsUnnepnapokSzamaSzemelyesChanged();
     
@@ -313,7 +301,6 @@ namespace Ber.ElozoEviDB
                 OnNaptariUnnepnapokSzamaSzemelyesChanged();
             }
         }
-        private global::System.Int32 _NaptariUnnepnapokSzamaSzemelyes;
         partial void OnNaptariUnnepnapokSzamaSzemelyesChanging(global::System.Int32 value);
         partial void OnNaptariUnnepnapokSzamaSzemelyesChanged();
     
@@ -338,7 +325,6 @@ namespace Ber.ElozoEviDB
                 OnKeziFizSzabadsagOraChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KeziFizSzabadsagOra;
         partial void OnKeziFizSzabadsagOraChanging(Nullable<global::System.Decimal> value);
         partial void OnKeziFizSzabadsagOraChanged();
     
@@ -359,7 +345,6 @@ namespace Ber.ElozoEviDB
                 OnKeziFizIgazolTavolOraChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KeziFizIgazolTavolOra;
         partial void OnKeziFizIgazolTavolOraChanging(Nullable<global::System.Decimal> value);
         partial void OnKeziFizIgazolTavolOraChanged();
     
@@ -380,7 +365,6 @@ namespace Ber.ElozoEviDB
                 OnKeziFizApakMunkKedvOraChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KeziFizApakMunkKedvOra;
         partial void OnKeziFizApakMunkKedvOraChanging(Nullable<global::System.Decimal> value);
         partial void OnKeziFizApakMunkKedvOraChanged();
     
@@ -401,7 +385,6 @@ namespace Ber.ElozoEviDB
                 OnKeziFizAllasidoOraChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KeziFizAllasidoOra;
         partial void OnKeziFizAllasidoOraChanging(Nullable<global::System.Decimal> value);
         partial void OnKeziFizAllasidoOraChanged();
     
@@ -425,7 +408,6 @@ namespace Ber.ElozoEviDB
                 OnKeziTavolletiDijOraraChanged();
             }
         }
-        private global::System.Decimal _KeziTavolletiDijOrara;
         partial void OnKeziTavolletiDijOraraChanging(global::System.Decimal value);
         partial void OnKeziTavolletiDijOraraChanged();
     
@@ -446,7 +428,6 @@ namespace Ber.ElozoEviDB
                 OnKeziTavolletiDijNapraChanged();
             }
         }
-        private global::System.Decimal _KeziTavolletiDijNapra;
         partial void OnKeziTavolletiDijNapraChanging(global::System.Decimal value);
         partial void OnKeziTavolletiDijNapraChanged();
     
@@ -474,7 +455,6 @@ namespace Ber.ElozoEviDB
                 OnTavolletiDijSzamitasiModChanged();
             }
         }
-        private global::System.String _TavolletiDijSzamitasiMod;
         partial void OnTavolletiDijSzamitasiModChanging(global::System.String value);
         partial void OnTavolletiDijSzamitasiModChanged();
     
@@ -499,7 +479,6 @@ namespace Ber.ElozoEviDB
                 OnEgyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesChanged();
             }
         }
-        private global::System.Decimal _EgyebJuttatasokDijaAdoAlapEgyeniJarulekKoteles;
         partial void OnEgyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesChanging(global::System.Decimal value);
         partial void OnEgyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesChanged();
     
@@ -520,7 +499,6 @@ namespace Ber.ElozoEviDB
                 OnNyugdijJarulekAlapChanged();
             }
         }
-        private global::System.Decimal _NyugdijJarulekAlap;
         partial void OnNyugdijJarulekAlapChanging(global::System.Decimal value);
         partial void OnNyugdijJarulekAlapChanged();
     
@@ -546,7 +524,6 @@ namespace Ber.ElozoEviDB
                 OnNyugdijjJarulekOsszegChanged();
             }
         }
-        private global::System.Decimal _NyugdijjJarulekOsszeg;
         partial void OnNyugdijjJarulekOsszegChanging(global::System.Decimal value);
         partial void OnNyugdijjJarulekOsszegChanged();
     
@@ -567,7 +544,6 @@ namespace Ber.ElozoEviDB
                 OnTermEgeszsegBiztJarulekAlapChanged();
             }
         }
-        private global::System.Decimal _TermEgeszsegBiztJarulekAlap;
         partial void OnTermEgeszsegBiztJarulekAlapChanging(global::System.Decimal value);
         partial void OnTermEgeszsegBiztJarulekAlapChanged();
     
@@ -588,7 +564,6 @@ namespace Ber.ElozoEviDB
                 OnTermEgeszsegBiztJarulekOsszegChanged();
             }
         }
-        private global::System.Decimal _TermEgeszsegBiztJarulekOsszeg;
         partial void OnTermEgeszsegBiztJarulekOsszegChanging(global::System.Decimal value);
         partial void OnTermEgeszsegBiztJarulekOsszegChanged();
     
@@ -609,7 +584,6 @@ namespace Ber.ElozoEviDB
                 OnPenzbeliEgeszsegBiztJarulekAlapChanged();
             }
         }
-        private global::System.Decimal _PenzbeliEgeszsegBiztJarulekAlap;
         partial void OnPenzbeliEgeszsegBiztJarulekAlapChanging(global::System.Decimal value);
         partial void OnPenzbeliEgeszsegBiztJarulekAlapChanged();
     
@@ -630,7 +604,6 @@ namespace Ber.ElozoEviDB
                 OnPenzbeliEgeszsegBiztJarulekOsszegChanged();
             }
         }
-        private global::System.Decimal _PenzbeliEgeszsegBiztJarulekOsszeg;
         partial void OnPenzbeliEgeszsegBiztJarulekOsszegChanging(global::System.Decimal value);
         partial void OnPenzbeliEgeszsegBiztJarulekOsszegChanged();
     
@@ -651,7 +624,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiaciJarulekAlapChanged();
             }
         }
-        private global::System.Decimal _MunkaeroPiaciJarulekAlap;
         partial void OnMunkaeroPiaciJarulekAlapChanging(global::System.Decimal value);
         partial void OnMunkaeroPiaciJarulekAlapChanged();
     
@@ -672,7 +644,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaeroPiaciJarulekOsszegChanged();
             }
         }
-        private global::System.Decimal _MunkaeroPiaciJarulekOsszeg;
         partial void OnMunkaeroPiaciJarulekOsszegChanging(global::System.Decimal value);
         partial void OnMunkaeroPiaciJarulekOsszegChanged();
     
@@ -693,7 +664,6 @@ namespace Ber.ElozoEviDB
                 OnNemRendszeresJovedelemDijaEgBiztJarKotelesChanged();
             }
         }
-        private global::System.Decimal _NemRendszeresJovedelemDijaEgBiztJarKoteles;
         partial void OnNemRendszeresJovedelemDijaEgBiztJarKotelesChanging(global::System.Decimal value);
         partial void OnNemRendszeresJovedelemDijaEgBiztJarKotelesChanged();
     
@@ -714,7 +684,6 @@ namespace Ber.ElozoEviDB
                 OnNemRendszeresJovedelemDijaNyugdijJarKotelesChanged();
             }
         }
-        private global::System.Decimal _NemRendszeresJovedelemDijaNyugdijJarKoteles;
         partial void OnNemRendszeresJovedelemDijaNyugdijJarKotelesChanging(global::System.Decimal value);
         partial void OnNemRendszeresJovedelemDijaNyugdijJarKotelesChanged();
     
@@ -735,7 +704,6 @@ namespace Ber.ElozoEviDB
                 OnNemRendszeresJovedelemDijaNyugdijJarKotelesJutalomChanged();
             }
         }
-        private global::System.Decimal _NemRendszeresJovedelemDijaNyugdijJarKotelesJutalom;
         partial void OnNemRendszeresJovedelemDijaNyugdijJarKotelesJutalomChanging(global::System.Decimal value);
         partial void OnNemRendszeresJovedelemDijaNyugdijJarKotelesJutalomChanged();
     
@@ -756,7 +724,6 @@ namespace Ber.ElozoEviDB
                 OnTeljesitemenyBeresOraChanged();
             }
         }
-        private global::System.Decimal _TeljesitemenyBeresOra;
         partial void OnTeljesitemenyBeresOraChanging(global::System.Decimal value);
         partial void OnTeljesitemenyBeresOraChanged();
     
@@ -777,7 +744,6 @@ namespace Ber.ElozoEviDB
                 OnSzocHoAdoAlapChanged();
             }
         }
-        private global::System.Decimal _SzocHoAdoAlap;
         partial void OnSzocHoAdoAlapChanging(global::System.Decimal value);
         partial void OnSzocHoAdoAlapChanged();
     
@@ -798,7 +764,6 @@ namespace Ber.ElozoEviDB
                 OnSzocHoAdoBruttoAlapChanged();
             }
         }
-        private global::System.Decimal _SzocHoAdoBruttoAlap;
         partial void OnSzocHoAdoBruttoAlapChanging(global::System.Decimal value);
         partial void OnSzocHoAdoBruttoAlapChanged();
     
@@ -819,7 +784,6 @@ namespace Ber.ElozoEviDB
                 OnSzocHoOsszegChanged();
             }
         }
-        private global::System.Decimal _SzocHoOsszeg;
         partial void OnSzocHoOsszegChanging(global::System.Decimal value);
         partial void OnSzocHoOsszegChanged();
     
@@ -840,7 +804,6 @@ namespace Ber.ElozoEviDB
                 OnEHOMunkavallaloOsszegChanged();
             }
         }
-        private global::System.Decimal _EHOMunkavallaloOsszeg;
         partial void OnEHOMunkavallaloOsszegChanging(global::System.Decimal value);
         partial void OnEHOMunkavallaloOsszegChanged();
     
@@ -865,7 +828,6 @@ namespace Ber.ElozoEviDB
                 OnSzakkepzettsegetNemIgenyloMunkakorChanged();
             }
         }
-        private Nullable<global::System.Boolean> _SzakkepzettsegetNemIgenyloMunkakor;
         partial void OnSzakkepzettsegetNemIgenyloMunkakorChanging(Nullable<global::System.Boolean> value);
         partial void OnSzakkepzettsegetNemIgenyloMunkakorChanged();
     
@@ -886,7 +848,6 @@ namespace Ber.ElozoEviDB
                 OnFEOR_OKChanged();
             }
         }
-        private Nullable<global::System.Boolean> _FEOR_OK;
         partial void OnFEOR_OKChanging(Nullable<global::System.Boolean> value);
         partial void OnFEOR_OKChanged();
     
@@ -907,7 +868,6 @@ namespace Ber.ElozoEviDB
                 OnStartKartyaKezdeteChanged();
             }
         }
-        private Nullable<global::System.DateTime> _StartKartyaKezdete;
         partial void OnStartKartyaKezdeteChanging(Nullable<global::System.DateTime> value);
         partial void OnStartKartyaKezdeteChanged();
     
@@ -932,7 +892,6 @@ namespace Ber.ElozoEviDB
                 OnStartKartyaVegeChanged();
             }
         }
-        private Nullable<global::System.DateTime> _StartKartyaVege;
         partial void OnStartKartyaVegeChanging(Nullable<global::System.DateTime> value);
         partial void OnStartKartyaVegeChanged();
     
@@ -953,7 +912,6 @@ namespace Ber.ElozoEviDB
                 OnStartKartyaFoglKezdeteChanged();
             }
         }
-        private Nullable<global::System.DateTime> _StartKartyaFoglKezdete;
         partial void OnStartKartyaFoglKezdeteChanging(Nullable<global::System.DateTime> value);
         partial void OnStartKartyaFoglKezdeteChanged();
     
@@ -979,7 +937,6 @@ namespace Ber.ElozoEviDB
                 OnStartKartyaIgenybeveteleChanged();
             }
         }
-        private global::System.Boolean _StartKartyaIgenybevetele;
         partial void OnStartKartyaIgenybeveteleChanging(global::System.Boolean value);
         partial void OnStartKartyaIgenybeveteleChanged();
     
@@ -1004,7 +961,6 @@ namespace Ber.ElozoEviDB
                 OnAlatt25Felett55KedvChanged();
             }
         }
-        private global::System.Boolean _Alatt25Felett55Kedv;
         partial void OnAlatt25Felett55KedvChanging(global::System.Boolean value);
         partial void OnAlatt25Felett55KedvChanged();
     
@@ -1025,7 +981,6 @@ namespace Ber.ElozoEviDB
                 OnAlatt25Felett55KedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _Alatt25Felett55KedvDatumtol;
         partial void OnAlatt25Felett55KedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnAlatt25Felett55KedvDatumtolChanged();
     
@@ -1050,7 +1005,6 @@ namespace Ber.ElozoEviDB
                 OnTartosAllaskeresoKedvChanged();
             }
         }
-        private global::System.Boolean _TartosAllaskeresoKedv;
         partial void OnTartosAllaskeresoKedvChanging(global::System.Boolean value);
         partial void OnTartosAllaskeresoKedvChanged();
     
@@ -1071,7 +1025,6 @@ namespace Ber.ElozoEviDB
                 OnTartosAllaskeresoKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _TartosAllaskeresoKedvDatumtol;
         partial void OnTartosAllaskeresoKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnTartosAllaskeresoKedvDatumtolChanged();
     
@@ -1096,7 +1049,6 @@ namespace Ber.ElozoEviDB
                 OnGyedetKovetoKedvChanged();
             }
         }
-        private global::System.Boolean _GyedetKovetoKedv;
         partial void OnGyedetKovetoKedvChanging(global::System.Boolean value);
         partial void OnGyedetKovetoKedvChanged();
     
@@ -1117,7 +1069,6 @@ namespace Ber.ElozoEviDB
                 OnGyedetKovetoKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _GyedetKovetoKedvDatumtol;
         partial void OnGyedetKovetoKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnGyedetKovetoKedvDatumtolChanged();
     
@@ -1141,7 +1092,6 @@ namespace Ber.ElozoEviDB
                 OnSzabadValZonaKedvChanged();
             }
         }
-        private global::System.Boolean _SzabadValZonaKedv;
         partial void OnSzabadValZonaKedvChanging(global::System.Boolean value);
         partial void OnSzabadValZonaKedvChanged();
     
@@ -1162,7 +1112,6 @@ namespace Ber.ElozoEviDB
                 OnSzabadValZonaKedvDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _SzabadValZonaKedvDatumtol;
         partial void OnSzabadValZonaKedvDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnSzabadValZonaKedvDatumtolChanged();
 

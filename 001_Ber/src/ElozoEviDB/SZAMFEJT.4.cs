@@ -51,7 +51,6 @@ namespace Ber.ElozoEviDB {
         /// The backing field is written only through the setter. Assigning it directly would bypass
         /// change tracking, and the edit would not be saved.
         /// </summary>
-        private global::System.Boolean _KulfoldonDolgozik;
         partial void OnKulfoldonDolgozikChanging(global::System.Boolean value);
         partial void OnKulfoldonDolgozikChanged();
         
@@ -75,7 +74,6 @@ namespace Ber.ElozoEviDB {
                 OnKulfoldonDolgozikKezdetChanged();
             }
         }
-        private Nullable<global::System.DateTime> _KulfoldonDolgozikKezdet;
         partial void OnKulfoldonDolgozikKezdetChanging(Nullable<global::System.DateTime> value);
         partial void OnKulfoldonDolgozikKezdetChanged();
         
@@ -99,7 +97,6 @@ namespace Ber.ElozoEviDB {
                 OnKulfoldonDolgozikVegChanged();
             }
         }
-        private Nullable<global::System.DateTime> _KulfoldonDolgozikVeg;
         partial void OnKulfoldonDolgozikVegChanging(Nullable<global::System.DateTime> value);
         partial void OnKulfoldonDolgozikVegChanged();
         
@@ -121,7 +118,6 @@ namespace Ber.ElozoEviDB {
                 OnOsztondijasAdomentesOsszegChanged();
             }
         }
-        private global::System.Decimal _OsztondijasAdomentesOsszeg;
         partial void OnOsztondijasAdomentesOsszegChanging(global::System.Decimal value);
         partial void OnOsztondijasAdomentesOsszegChanged();
         
@@ -144,7 +140,6 @@ namespace Ber.ElozoEviDB {
                 OnKulfoldonDolgozikAdomentesOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KulfoldonDolgozikAdomentesOsszeg;
         partial void OnKulfoldonDolgozikAdomentesOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnKulfoldonDolgozikAdomentesOsszegChanged();
         
@@ -167,7 +162,6 @@ namespace Ber.ElozoEviDB {
                 OnKulfoldonDolgozikAdokotelesOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _KulfoldonDolgozikAdokotelesOsszeg;
         partial void OnKulfoldonDolgozikAdokotelesOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnKulfoldonDolgozikAdokotelesOsszegChanged();
         
@@ -190,7 +184,6 @@ namespace Ber.ElozoEviDB {
                 OnSZJALenemvonhatoChanged();
             }
         }
-        private global::System.Boolean _SZJALenemvonhato;
         partial void OnSZJALenemvonhatoChanging(global::System.Boolean value);
         partial void OnSZJALenemvonhatoChanged();
         
@@ -213,7 +206,6 @@ namespace Ber.ElozoEviDB {
                 OnSZJALenemvonhatoOsszegChanged();
             }
         }
-        private global::System.Decimal _SZJALenemvonhatoOsszeg;
         partial void OnSZJALenemvonhatoOsszegChanging(global::System.Decimal value);
         partial void OnSZJALenemvonhatoOsszegChanged();
         
@@ -237,7 +229,6 @@ namespace Ber.ElozoEviDB {
                 OnEgyebJogviszonyMegnevezeseChanged();
             }
         }
-        private global::System.String _EgyebJogviszonyMegnevezese;
         partial void OnEgyebJogviszonyMegnevezeseChanging(global::System.String value);
         partial void OnEgyebJogviszonyMegnevezeseChanged();
         
@@ -260,7 +251,6 @@ namespace Ber.ElozoEviDB {
                 OnEgyebSzerzodesTipusaChanged();
             }
         }
-        private Nullable<global::System.Int32> _EgyebSzerzodesTipusa;
         partial void OnEgyebSzerzodesTipusaChanging(Nullable<global::System.Int32> value);
         partial void OnEgyebSzerzodesTipusaChanged();
         
@@ -282,7 +272,6 @@ namespace Ber.ElozoEviDB {
                 OnFelhasznalioSzerzodesDatumChanged();
             }
         }
-        private Nullable<global::System.DateTime> _FelhasznalioSzerzodesDatum;
         partial void OnFelhasznalioSzerzodesDatumChanging(Nullable<global::System.DateTime> value);
         partial void OnFelhasznalioSzerzodesDatumChanged();
         
@@ -306,7 +295,6 @@ namespace Ber.ElozoEviDB {
                 OnFelhasznalioSzerzodesDijaranyChanged();
             }
         }
-        private global::System.Decimal _FelhasznalioSzerzodesDijarany;
         partial void OnFelhasznalioSzerzodesDijaranyChanging(global::System.Decimal value);
         partial void OnFelhasznalioSzerzodesDijaranyChanged();
         
@@ -329,7 +317,6 @@ namespace Ber.ElozoEviDB {
                 OnFelhasznalioSzerzodesTevekenysegChanged();
             }
         }
-        private global::System.String _FelhasznalioSzerzodesTevekenyseg;
         partial void OnFelhasznalioSzerzodesTevekenysegChanging(global::System.String value);
         partial void OnFelhasznalioSzerzodesTevekenysegChanged();
         
@@ -351,7 +338,6 @@ namespace Ber.ElozoEviDB {
                 OnEgyebOsztalekElolegAdojaChanged();
             }
         }
-        private global::System.Decimal _EgyebOsztalekElolegAdoja;
         partial void OnEgyebOsztalekElolegAdojaChanging(global::System.Decimal value);
         partial void OnEgyebOsztalekElolegAdojaChanged();
         
@@ -374,7 +360,6 @@ namespace Ber.ElozoEviDB {
                 OnMashonnanHozott14SzEHOOsszegChanged();
             }
         }
-        private global::System.Decimal _MashonnanHozott14SzEHOOsszeg;
         partial void OnMashonnanHozott14SzEHOOsszegChanging(global::System.Decimal value);
         partial void OnMashonnanHozott14SzEHOOsszegChanged();
         
@@ -397,7 +382,6 @@ namespace Ber.ElozoEviDB {
                 OnEgyebLeszeMasJovedelmeKerdesChanged();
             }
         }
-        private Nullable<global::System.Boolean> _EgyebLeszeMasJovedelmeKerdes;
         partial void OnEgyebLeszeMasJovedelmeKerdesChanging(Nullable<global::System.Boolean> value);
         partial void OnEgyebLeszeMasJovedelmeKerdesChanged();
         
@@ -419,7 +403,6 @@ namespace Ber.ElozoEviDB {
                 OnOnalloTevKoltseghanyadChanged();
             }
         }
-        private global::System.Decimal _OnalloTevKoltseghanyad;
         partial void OnOnalloTevKoltseghanyadChanging(global::System.Decimal value);
         partial void OnOnalloTevKoltseghanyadChanged();
         
@@ -441,7 +424,6 @@ namespace Ber.ElozoEviDB {
                 OnNemOsszevonandoAdoalapChanged();
             }
         }
-        private global::System.Decimal _NemOsszevonandoAdoalap;
         partial void OnNemOsszevonandoAdoalapChanging(global::System.Decimal value);
         partial void OnNemOsszevonandoAdoalapChanged();
         
@@ -466,7 +448,6 @@ namespace Ber.ElozoEviDB {
                 OnNemOsszevonandoSZJA_Changed();
             }
         }
-        private global::System.Decimal _NemOsszevonandoSZJA_;
         partial void OnNemOsszevonandoSZJA_Changing(global::System.Decimal value);
         partial void OnNemOsszevonandoSZJA_Changed();
         
@@ -489,7 +470,6 @@ namespace Ber.ElozoEviDB {
                 OnNemOsszevonandoOsztalekElolegOsszegChanged();
             }
         }
-        private global::System.Decimal _NemOsszevonandoOsztalekElolegOsszeg;
         partial void OnNemOsszevonandoOsztalekElolegOsszegChanging(global::System.Decimal value);
         partial void OnNemOsszevonandoOsztalekElolegOsszegChanged();
         
@@ -511,7 +491,6 @@ namespace Ber.ElozoEviDB {
                 OnNemOsszevonandoOsztalekElolegSZJAChanged();
             }
         }
-        private global::System.Decimal _NemOsszevonandoOsztalekElolegSZJA;
         partial void OnNemOsszevonandoOsztalekElolegSZJAChanging(global::System.Decimal value);
         partial void OnNemOsszevonandoOsztalekElolegSZJAChanged();
         
@@ -533,7 +512,6 @@ namespace Ber.ElozoEviDB {
                 OnKATAChanged();
             }
         }
-        private global::System.Boolean _KATA;
         partial void OnKATAChanging(global::System.Boolean value);
         partial void OnKATAChanged();
         
@@ -555,7 +533,6 @@ namespace Ber.ElozoEviDB {
                 OnAltalanyAdoHalmozottArbevetelChanged();
             }
         }
-        private global::System.Decimal _AltalanyAdoHalmozottArbevetel;
         partial void OnAltalanyAdoHalmozottArbevetelChanging(global::System.Decimal value);
         partial void OnAltalanyAdoHalmozottArbevetelChanged();
         
@@ -578,7 +555,6 @@ namespace Ber.ElozoEviDB {
                 OnAltalanyAdoKoltseghanyadChanged();
             }
         }
-        private global::System.Decimal _AltalanyAdoKoltseghanyad;
         partial void OnAltalanyAdoKoltseghanyadChanging(global::System.Decimal value);
         partial void OnAltalanyAdoKoltseghanyadChanged();
         
@@ -600,7 +576,6 @@ namespace Ber.ElozoEviDB {
                 OnEVANegyedevesBevetelChanged();
             }
         }
-        private global::System.Decimal _EVANegyedevesBevetel;
         partial void OnEVANegyedevesBevetelChanging(global::System.Decimal value);
         partial void OnEVANegyedevesBevetelChanged();
         
@@ -623,7 +598,6 @@ namespace Ber.ElozoEviDB {
                 OnMegvaltozottMunkakepessegChanged();
             }
         }
-        private global::System.Boolean _MegvaltozottMunkakepesseg;
         partial void OnMegvaltozottMunkakepessegChanging(global::System.Boolean value);
         partial void OnMegvaltozottMunkakepessegChanged();
         
@@ -646,7 +620,6 @@ namespace Ber.ElozoEviDB {
                 OnMegvaltozottMunkakepessegDatumtolChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MegvaltozottMunkakepessegDatumtol;
         partial void OnMegvaltozottMunkakepessegDatumtolChanging(Nullable<global::System.DateTime> value);
         partial void OnMegvaltozottMunkakepessegDatumtolChanged();
         
@@ -669,7 +642,6 @@ namespace Ber.ElozoEviDB {
                 OnMegvaltozottMunkakepessegDatumigChanged();
             }
         }
-        private Nullable<global::System.DateTime> _MegvaltozottMunkakepessegDatumig;
         partial void OnMegvaltozottMunkakepessegDatumigChanging(Nullable<global::System.DateTime> value);
         partial void OnMegvaltozottMunkakepessegDatumigChanged();
         
@@ -691,7 +663,6 @@ namespace Ber.ElozoEviDB {
                 OnMegvaltozottMunkakepessegKedvOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _MegvaltozottMunkakepessegKedvOsszeg;
         partial void OnMegvaltozottMunkakepessegKedvOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnMegvaltozottMunkakepessegKedvOsszegChanged();
         
@@ -713,7 +684,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalkozoLevontEgyeniJarulekokChanged();
             }
         }
-        private global::System.Decimal _VallalkozoLevontEgyeniJarulekok;
         partial void OnVallalkozoLevontEgyeniJarulekokChanging(global::System.Decimal value);
         partial void OnVallalkozoLevontEgyeniJarulekokChanged();
         
@@ -735,7 +705,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalkozoiSZJAElolegChanged();
             }
         }
-        private global::System.Decimal _VallalkozoiSZJAEloleg;
         partial void OnVallalkozoiSZJAElolegChanging(global::System.Decimal value);
         partial void OnVallalkozoiSZJAElolegChanged();
         
@@ -757,7 +726,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalkozoiSZJAArbevetelChanged();
             }
         }
-        private global::System.Decimal _VallalkozoiSZJAArbevetel;
         partial void OnVallalkozoiSZJAArbevetelChanging(global::System.Decimal value);
         partial void OnVallalkozoiSZJAArbevetelChanged();
         
@@ -779,7 +747,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalkozoiSZJAKoltsegChanged();
             }
         }
-        private global::System.Decimal _VallalkozoiSZJAKoltseg;
         partial void OnVallalkozoiSZJAKoltsegChanging(global::System.Decimal value);
         partial void OnVallalkozoiSZJAKoltsegChanged();
         
@@ -807,7 +774,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalkozoiSZJAAthozottVeszteségChanged();
             }
         }
-        private global::System.Decimal _VallalkozoiSZJAAthozottVeszteseg;
         /// <summary>
         /// The declaration spelling must stay identical to the call in the setter above, or the
         /// code does not compile.
@@ -833,7 +799,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalkozoiSZJAErtekcsokkenesChanged();
             }
         }
-        private global::System.Decimal _VallalkozoiSZJAErtekcsokkenes;
         partial void OnVallalkozoiSZJAErtekcsokkenesChanging(global::System.Decimal value);
         partial void OnVallalkozoiSZJAErtekcsokkenesChanged();
         
@@ -855,7 +820,6 @@ namespace Ber.ElozoEviDB {
                 OnEvaElolegOsszegChanged();
             }
         }
-        private global::System.Decimal _EvaElolegOsszeg;
         partial void OnEvaElolegOsszegChanging(global::System.Decimal value);
         partial void OnEvaElolegOsszegChanged();
         
@@ -877,7 +841,6 @@ namespace Ber.ElozoEviDB {
                 OnKATAOsszegChanged();
             }
         }
-        private global::System.Decimal _KATAOsszeg;
         partial void OnKATAOsszegChanging(global::System.Decimal value);
         partial void OnKATAOsszegChanged();
         
@@ -900,7 +863,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalatAdofizetesModjaChanged();
             }
         }
-        private global::System.Int32 _VallalatAdofizetesModja;
         partial void OnVallalatAdofizetesModjaChanging(global::System.Int32 value);
         partial void OnVallalatAdofizetesModjaChanged();
         
@@ -922,7 +884,6 @@ namespace Ber.ElozoEviDB {
                 OnEHOMunkavallalo14AlapChanged();
             }
         }
-        private Nullable<global::System.Decimal> _EHOMunkavallalo14Alap;
         partial void OnEHOMunkavallalo14AlapChanging(Nullable<global::System.Decimal> value);
         partial void OnEHOMunkavallalo14AlapChanged();
         
@@ -951,7 +912,6 @@ namespace Ber.ElozoEviDB {
         /// On a newly constructed entity this field is null until it is assigned. The not-null rule
         /// is enforced only when the setter runs.
         /// </summary>
-        private global::System.String _MinimumJarulekAlap;
         partial void OnMinimumJarulekAlapChanging(global::System.String value);
         partial void OnMinimumJarulekAlapChanged();
         
@@ -976,7 +936,6 @@ namespace Ber.ElozoEviDB {
                 OnVallalatTipusChanged();
             }
         }
-        private global::System.String _VallalatTipus;
         partial void OnVallalatTipusChanging(global::System.String value);
         partial void OnVallalatTipusChanged();
         
@@ -999,7 +958,6 @@ namespace Ber.ElozoEviDB {
                 OnEgyeniVallalkozoSZJASzamitasiModChanged();
             }
         }
-        private global::System.String _EgyeniVallalkozoSZJASzamitasiMod;
         partial void OnEgyeniVallalkozoSZJASzamitasiModChanging(global::System.String value);
         partial void OnEgyeniVallalkozoSZJASzamitasiModChanged();
         
@@ -1022,7 +980,6 @@ namespace Ber.ElozoEviDB {
                 OnMashol36orasJogviszonyChanged();
             }
         }
-        private global::System.Boolean _Mashol36orasJogviszony;
         partial void OnMashol36orasJogviszonyChanging(global::System.Boolean value);
         partial void OnMashol36orasJogviszonyChanged();
         
@@ -1044,7 +1001,6 @@ namespace Ber.ElozoEviDB {
                 OnMasVallalkozasbanTagChanged();
             }
         }
-        private global::System.Boolean _MasVallalkozasbanTag;
         partial void OnMasVallalkozasbanTagChanging(global::System.Boolean value);
         partial void OnMasVallalkozasbanTagChanged();
         
@@ -1066,7 +1022,6 @@ namespace Ber.ElozoEviDB {
                 OnDiakChanged();
             }
         }
-        private global::System.Boolean _Diak;
         partial void OnDiakChanging(global::System.Boolean value);
         partial void OnDiakChanged();
         
@@ -1088,7 +1043,6 @@ namespace Ber.ElozoEviDB {
                 OnVallaltMagasabbEVATBAlapChanged();
             }
         }
-        private global::System.Decimal _VallaltMagasabbEVATBAlap;
         partial void OnVallaltMagasabbEVATBAlapChanging(global::System.Decimal value);
         partial void OnVallaltMagasabbEVATBAlapChanged();
         
@@ -1110,7 +1064,6 @@ namespace Ber.ElozoEviDB {
                 OnEUSzolgaltatasiJarulekOsszegChanged();
             }
         }
-        private Nullable<global::System.Decimal> _EUSzolgaltatasiJarulekOsszeg;
         partial void OnEUSzolgaltatasiJarulekOsszegChanging(Nullable<global::System.Decimal> value);
         partial void OnEUSzolgaltatasiJarulekOsszegChanged();
         
@@ -1132,7 +1085,6 @@ namespace Ber.ElozoEviDB {
                 OnNemOsszevonandoOsztalekOsszegChanged();
             }
         }
-        private global::System.Decimal _NemOsszevonandoOsztalekOsszeg;
         partial void OnNemOsszevonandoOsztalekOsszegChanging(global::System.Decimal value);
         partial void OnNemOsszevonandoOsztalekOsszegChanged();
         
@@ -1154,7 +1106,6 @@ namespace Ber.ElozoEviDB {
                 OnNemOsszevonandoOsztalekSZJAChanged();
             }
         }
-        private global::System.Decimal _NemOsszevonandoOsztalekSZJA;
         partial void OnNemOsszevonandoOsztalekSZJAChanging(global::System.Decimal value);
         partial void OnNemOsszevonandoOsztalekSZJAChanged();
         
@@ -1176,7 +1127,6 @@ namespace Ber.ElozoEviDB {
                 OnEKHOSzerintAdozikChanged();
             }
         }
-        private global::System.Boolean _EKHOSzerintAdozik;
         partial void OnEKHOSzerintAdozikChanging(global::System.Boolean value);
         partial void OnEKHOSzerintAdozikChanged();
         
@@ -1198,7 +1148,6 @@ namespace Ber.ElozoEviDB {
                 OnSzakmunkasTanuloAdomentesOsszegSZJAChanged();
             }
         }
-        private global::System.Decimal _SzakmunkasTanuloAdomentesOsszegSZJA;
         partial void OnSzakmunkasTanuloAdomentesOsszegSZJAChanging(global::System.Decimal value);
         partial void OnSzakmunkasTanuloAdomentesOsszegSZJAChanged();
         
@@ -1221,7 +1170,6 @@ namespace Ber.ElozoEviDB {
                 OnEHO27SzakmunkasTanuloAlapChanged();
             }
         }
-        private global::System.Decimal _EHO27SzakmunkasTanuloAlap;
         partial void OnEHO27SzakmunkasTanuloAlapChanging(global::System.Decimal value);
         partial void OnEHO27SzakmunkasTanuloAlapChanged();
 

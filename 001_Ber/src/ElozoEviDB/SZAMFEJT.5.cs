@@ -9,9 +9,6 @@ namespace Ber.ElozoEviDB
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="DBGalnoDorElozoEvModel", Name="SZAMFEJT")]
-    [Serializable()]
-    [DataContractAttribute(IsReference=true)]
     public partial class SZAMFEJT : EntityObject
     {
         /// <summary>
@@ -46,7 +43,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAFelett55KedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _KIVAFelett55KedvOsszeg;
         /// <summary>
         /// Partial hook. If no other part of this partial class implements it, the compiler removes
         /// the call in the setter, so an empty implementation is never required.
@@ -80,7 +76,6 @@ namespace Ber.ElozoEviDB
                 OnKIVATartosAllaskereso1Ev2EvKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _KIVATartosAllaskereso1Ev2EvKedvOsszeg;
         partial void OnKIVATartosAllaskereso1Ev2EvKedvOsszegChanging(Nullable<decimal> value);
         partial void OnKIVATartosAllaskereso1Ev2EvKedvOsszegChanged();
     
@@ -104,7 +99,6 @@ namespace Ber.ElozoEviDB
                 OnKIVATartosAllaskereso3EvKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _KIVATartosAllaskereso3EvKedvOsszeg;
         partial void OnKIVATartosAllaskereso3EvKedvOsszegChanging(Nullable<decimal> value);
         partial void OnKIVATartosAllaskereso3EvKedvOsszegChanged();
     
@@ -128,7 +122,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAGyedetKoveto1Ev2EvKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _KIVAGyedetKoveto1Ev2EvKedvOsszeg;
         partial void OnKIVAGyedetKoveto1Ev2EvKedvOsszegChanging(Nullable<decimal> value);
         partial void OnKIVAGyedetKoveto1Ev2EvKedvOsszegChanged();
     
@@ -152,7 +145,6 @@ namespace Ber.ElozoEviDB
                 OnKIVAGyedetKoveto3EvKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _KIVAGyedetKoveto3EvKedvOsszeg;
         partial void OnKIVAGyedetKoveto3EvKedvOsszegChanging(Nullable<decimal> value);
         partial void OnKIVAGyedetKoveto3EvKedvOsszegChanged();
     
@@ -178,7 +170,6 @@ namespace Ber.ElozoEviDB
                 OnSzocHoAlatt25KedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _SzocHoAlatt25KedvOsszeg;
         partial void OnSzocHoAlatt25KedvOsszegChanging(Nullable<decimal> value);
         partial void OnSzocHoAlatt25KedvOsszegChanged();
     
@@ -202,7 +193,6 @@ namespace Ber.ElozoEviDB
                 OnSzocHoFelett55KedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _SzocHoFelett55KedvOsszeg;
         partial void OnSzocHoFelett55KedvOsszegChanging(Nullable<decimal> value);
         partial void OnSzocHoFelett55KedvOsszegChanged();
     
@@ -226,7 +216,6 @@ namespace Ber.ElozoEviDB
                 OnKoltsegHelyChanged();
             }
         }
-        private Nullable<int> _KoltsegHely;
         partial void OnKoltsegHelyChanging(Nullable<int> value);
         partial void OnKoltsegHelyChanged();
     
@@ -253,7 +242,6 @@ namespace Ber.ElozoEviDB
                 OnSZJAElolegLevonasModjaChanged();
             }
         }
-        private string _SZJAElolegLevonasModja;
         partial void OnSZJAElolegLevonasModjaChanging(string value);
         partial void OnSZJAElolegLevonasModjaChanged();
     
@@ -282,7 +270,6 @@ namespace Ber.ElozoEviDB
                 OnEHO27MunkaltatoOsszevonandoChanged();
             }
         }
-        private decimal _EHO27MunkaltatoOsszevonando;
         partial void OnEHO27MunkaltatoOsszevonandoChanging(decimal value);
         partial void OnEHO27MunkaltatoOsszevonandoChanged();
     
@@ -308,7 +295,6 @@ namespace Ber.ElozoEviDB
                 OnHozottEKHOChanged();
             }
         }
-        private decimal _HozottEKHO;
         partial void OnHozottEKHOChanging(decimal value);
         partial void OnHozottEKHOChanged();
     
@@ -334,7 +320,6 @@ namespace Ber.ElozoEviDB
                 OnTeljesReszMunkValtasJarulekAranyElsoIdoszakChanged();
             }
         }
-        private decimal _TeljesReszMunkValtasJarulekAranyElsoIdoszak;
         partial void OnTeljesReszMunkValtasJarulekAranyElsoIdoszakChanging(decimal value);
         partial void OnTeljesReszMunkValtasJarulekAranyElsoIdoszakChanged();
     
@@ -360,7 +345,6 @@ namespace Ber.ElozoEviDB
                 OnHallgatoiMunkaszerzodesChanged();
             }
         }
-        private bool _HallgatoiMunkaszerzodes;
         partial void OnHallgatoiMunkaszerzodesChanging(bool value);
         partial void OnHallgatoiMunkaszerzodesChanged();
     
@@ -386,7 +370,6 @@ namespace Ber.ElozoEviDB
                 OnHallgatoiMunkSzerzAdomentesOsszegSZJAChanged();
             }
         }
-        private decimal _HallgatoiMunkSzerzAdomentesOsszegSZJA;
         partial void OnHallgatoiMunkSzerzAdomentesOsszegSZJAChanging(decimal value);
         partial void OnHallgatoiMunkSzerzAdomentesOsszegSZJAChanged();
     
@@ -413,7 +396,6 @@ namespace Ber.ElozoEviDB
                 OnKoltsegelszNyilatkozatKodChanged();
             }
         }
-        private string _KoltsegelszNyilatkozatKod;
         partial void OnKoltsegelszNyilatkozatKodChanging(string value);
         partial void OnKoltsegelszNyilatkozatKodChanged();
     
@@ -439,7 +421,6 @@ namespace Ber.ElozoEviDB
                 OnMunkanapokSzamaSzemelyesChanged();
             }
         }
-        private decimal _MunkanapokSzamaSzemelyes;
         partial void OnMunkanapokSzamaSzemelyesChanging(decimal value);
         partial void OnMunkanapokSzamaSzemelyesChanged();
     
@@ -466,7 +447,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaEsUnnepnapokSzamaCegesChanged();
             }
         }
-        private decimal _MunkaEsUnnepnapokSzamaCeges;
         partial void OnMunkaEsUnnepnapokSzamaCegesChanging(decimal value);
         partial void OnMunkaEsUnnepnapokSzamaCegesChanged();
     
@@ -490,7 +470,6 @@ namespace Ber.ElozoEviDB
                 OnNaptariUnnepnapokSzamaCegesChanged();
             }
         }
-        private decimal _NaptariUnnepnapokSzamaCeges;
         partial void OnNaptariUnnepnapokSzamaCegesChanging(decimal value);
         partial void OnNaptariUnnepnapokSzamaCegesChanged();
     
@@ -514,7 +493,6 @@ namespace Ber.ElozoEviDB
                 OnMunkanapokSzamaCegesChanged();
             }
         }
-        private decimal _MunkanapokSzamaCeges;
         partial void OnMunkanapokSzamaCegesChanging(decimal value);
         partial void OnMunkanapokSzamaCegesChanged();
     
@@ -539,7 +517,6 @@ namespace Ber.ElozoEviDB
                 OnFizKereseptelenTavolOraChanged();
             }
         }
-        private Nullable<decimal> _FizKereseptelenTavolOra;
         partial void OnFizKereseptelenTavolOraChanging(Nullable<decimal> value);
         partial void OnFizKereseptelenTavolOraChanged();
     
@@ -566,7 +543,6 @@ namespace Ber.ElozoEviDB
                 OnKeziFizKereseptelenTavolOraChanged();
             }
         }
-        private Nullable<decimal> _KeziFizKereseptelenTavolOra;
         partial void OnKeziFizKereseptelenTavolOraChanging(Nullable<decimal> value);
         partial void OnKeziFizKereseptelenTavolOraChanged();
     
@@ -593,7 +569,6 @@ namespace Ber.ElozoEviDB
                 OnSzocSzovetkezetTagjaChanged();
             }
         }
-        private bool _SzocSzovetkezetTagja;
         partial void OnSzocSzovetkezetTagjaChanging(bool value);
         partial void OnSzocSzovetkezetTagjaChanged();
     
@@ -619,7 +594,6 @@ namespace Ber.ElozoEviDB
                 OnSzocSzovetkezetTagjaDatumtolChanged();
             }
         }
-        private Nullable<System.DateTime> _SzocSzovetkezetTagjaDatumtol;
         partial void OnSzocSzovetkezetTagjaDatumtolChanging(Nullable<System.DateTime> value);
         partial void OnSzocSzovetkezetTagjaDatumtolChanged();
     
@@ -644,7 +618,6 @@ namespace Ber.ElozoEviDB
                 OnEUSzolgaltatasiJarulekKedvezmenyChanged();
             }
         }
-        private Nullable<decimal> _EUSzolgaltatasiJarulekKedvezmeny;
         partial void OnEUSzolgaltatasiJarulekKedvezmenyChanging(Nullable<decimal> value);
         partial void OnEUSzolgaltatasiJarulekKedvezmenyChanged();
     
@@ -671,7 +644,6 @@ namespace Ber.ElozoEviDB
                 OnTBJA56BiztFoglJarulekAlapChanged();
             }
         }
-        private Nullable<decimal> _TBJA56BiztFoglJarulekAlap;
         partial void OnTBJA56BiztFoglJarulekAlapChanging(Nullable<decimal> value);
         partial void OnTBJA56BiztFoglJarulekAlapChanged();
     
@@ -697,7 +669,6 @@ namespace Ber.ElozoEviDB
                 OnTBJA56BiztFoglJarulekOsszegChanged();
             }
         }
-        private Nullable<decimal> _TBJA56BiztFoglJarulekOsszeg;
         partial void OnTBJA56BiztFoglJarulekOsszegChanging(Nullable<decimal> value);
         partial void OnTBJA56BiztFoglJarulekOsszegChanged();
     
@@ -723,7 +694,6 @@ namespace Ber.ElozoEviDB
                 OnAlapBerChanged();
             }
         }
-        private decimal _AlapBer;
         partial void OnAlapBerChanging(decimal value);
         partial void OnAlapBerChanged();
     
@@ -749,7 +719,6 @@ namespace Ber.ElozoEviDB
                 OnKeziAlapBerChanged();
             }
         }
-        private Nullable<decimal> _KeziAlapBer;
         partial void OnKeziAlapBerChanging(Nullable<decimal> value);
         partial void OnKeziAlapBerChanged();
     
@@ -774,7 +743,6 @@ namespace Ber.ElozoEviDB
                 OnBeosztasNelkOrakKezeleseChanged();
             }
         }
-        private bool _BeosztasNelkOrakKezelese;
         partial void OnBeosztasNelkOrakKezeleseChanging(bool value);
         partial void OnBeosztasNelkOrakKezeleseChanged();
     
@@ -799,7 +767,6 @@ namespace Ber.ElozoEviDB
                 OnElteroBeosztasKulonbozetChanged();
             }
         }
-        private Nullable<decimal> _ElteroBeosztasKulonbozet;
         partial void OnElteroBeosztasKulonbozetChanging(Nullable<decimal> value);
         partial void OnElteroBeosztasKulonbozetChanged();
     
@@ -824,7 +791,6 @@ namespace Ber.ElozoEviDB
                 OnAtalanyAdoTargyhaviAdoalapChanged();
             }
         }
-        private decimal _AtalanyAdoTargyhaviAdoalap;
         partial void OnAtalanyAdoTargyhaviAdoalapChanging(decimal value);
         partial void OnAtalanyAdoTargyhaviAdoalapChanged();
     
@@ -849,7 +815,6 @@ namespace Ber.ElozoEviDB
                 OnFizUnnOraChanged();
             }
         }
-        private Nullable<decimal> _FizUnnOra;
         partial void OnFizUnnOraChanging(Nullable<decimal> value);
         partial void OnFizUnnOraChanged();
     
@@ -874,7 +839,6 @@ namespace Ber.ElozoEviDB
                 OnKeziFizUnnOraChanged();
             }
         }
-        private Nullable<decimal> _KeziFizUnnOra;
         partial void OnKeziFizUnnOraChanging(Nullable<decimal> value);
         partial void OnKeziFizUnnOraChanged();
     
@@ -899,7 +863,6 @@ namespace Ber.ElozoEviDB
                 OnMunkaviszonyNemFizetMPiaciJarChanged();
             }
         }
-        private bool _MunkaviszonyNemFizetMPiaciJar;
         partial void OnMunkaviszonyNemFizetMPiaciJarChanging(bool value);
         partial void OnMunkaviszonyNemFizetMPiaciJarChanged();
     
@@ -925,7 +888,6 @@ namespace Ber.ElozoEviDB
                 OnNemFizTavNapokAmiMunkanapCegesNaptarbanChanged();
             }
         }
-        private decimal _NemFizTavNapokAmiMunkanapCegesNaptarban;
         partial void OnNemFizTavNapokAmiMunkanapCegesNaptarbanChanging(decimal value);
         partial void OnNemFizTavNapokAmiMunkanapCegesNaptarbanChanged();
     
@@ -951,7 +913,6 @@ namespace Ber.ElozoEviDB
                 OnGyedetKovetoKedvDatumigChanged();
             }
         }
-        private Nullable<System.DateTime> _GyedetKovetoKedvDatumig;
         partial void OnGyedetKovetoKedvDatumigChanging(Nullable<System.DateTime> value);
         partial void OnGyedetKovetoKedvDatumigChanged();
     
@@ -976,7 +937,6 @@ namespace Ber.ElozoEviDB
                 OnKATAMagasabbAdoValasztasaChanged();
             }
         }
-        private bool _KATAMagasabbAdoValasztasa;
         partial void OnKATAMagasabbAdoValasztasaChanging(bool value);
         partial void OnKATAMagasabbAdoValasztasaChanged();
     
@@ -1002,7 +962,6 @@ namespace Ber.ElozoEviDB
                 OnDoktorjeloltUtaniKedvChanged();
             }
         }
-        private bool _DoktorjeloltUtaniKedv;
         partial void OnDoktorjeloltUtaniKedvChanging(bool value);
         partial void OnDoktorjeloltUtaniKedvChanged();
     
@@ -1027,7 +986,6 @@ namespace Ber.ElozoEviDB
                 OnDoktorjeloltUtaniKedvDatumtolChanged();
             }
         }
-        private Nullable<System.DateTime> _DoktorjeloltUtaniKedvDatumtol;
         partial void OnDoktorjeloltUtaniKedvDatumtolChanging(Nullable<System.DateTime> value);
         partial void OnDoktorjeloltUtaniKedvDatumtolChanged();
     
@@ -1053,7 +1011,6 @@ namespace Ber.ElozoEviDB
                 OnDoktorjeloltUtaniKedvOsszegChanged();
             }
         }
-        private Nullable<decimal> _DoktorjeloltUtaniKedvOsszeg;
         partial void OnDoktorjeloltUtaniKedvOsszegChanging(Nullable<decimal> value);
         partial void OnDoktorjeloltUtaniKedvOsszegChanged();
     
@@ -1084,7 +1041,6 @@ namespace Ber.ElozoEviDB
         /// would skip ReportPropertyChanging and ReportPropertyChanged, so the context would not
         /// see the change.
         /// </summary>
-        private decimal _EHO27HallgatoiSzerzOsszeg;
         partial void OnEHO27HallgatoiSzerzOsszegChanging(decimal value);
         partial void OnEHO27HallgatoiSzerzOsszegChanged();
     
@@ -1109,7 +1065,6 @@ namespace Ber.ElozoEviDB
                 OnEHO27HallgatoiSzerzAlapChanged();
             }
         }
-        private decimal _EHO27HallgatoiSzerzAlap;
         partial void OnEHO27HallgatoiSzerzAlapChanging(decimal value);
         partial void OnEHO27HallgatoiSzerzAlapChanged();
     
@@ -1135,7 +1090,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvJarulekokbolChanged();
             }
         }
-        private bool _CsaladiKedvJarulekokbol;
         partial void OnCsaladiKedvJarulekokbolChanging(bool value);
         partial void OnCsaladiKedvJarulekokbolChanged();
     
@@ -1160,7 +1114,6 @@ namespace Ber.ElozoEviDB
                 OnEKHOsKozteherTeljesitesChanged();
             }
         }
-        private bool _EKHOsKozteherTeljesites;
         partial void OnEKHOsKozteherTeljesitesChanging(bool value);
         partial void OnEKHOsKozteherTeljesitesChanged();
     
@@ -1188,7 +1141,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvNyugdijjarAlapChanged();
             }
         }
-        private decimal _CsaladiKedvNyugdijjarAlap;
         partial void OnCsaladiKedvNyugdijjarAlapChanging(decimal value);
         partial void OnCsaladiKedvNyugdijjarAlapChanged();
     
@@ -1214,7 +1166,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvNyugdijjarOsszegChanged();
             }
         }
-        private decimal _CsaladiKedvNyugdijjarOsszeg;
         partial void OnCsaladiKedvNyugdijjarOsszegChanging(decimal value);
         partial void OnCsaladiKedvNyugdijjarOsszegChanged();
     
@@ -1240,7 +1191,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvPenzbenijarAlapChanged();
             }
         }
-        private decimal _CsaladiKedvPenzbenijarAlap;
         partial void OnCsaladiKedvPenzbenijarAlapChanging(decimal value);
         partial void OnCsaladiKedvPenzbenijarAlapChanged();
     
@@ -1265,7 +1215,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvPenzbenijarOsszegChanged();
             }
         }
-        private decimal _CsaladiKedvPenzbenijarOsszeg;
         partial void OnCsaladiKedvPenzbenijarOsszegChanging(decimal value);
         partial void OnCsaladiKedvPenzbenijarOsszegChanged();
     
@@ -1291,7 +1240,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvTermbenijarAlapChanged();
             }
         }
-        private decimal _CsaladiKedvTermbenijarAlap;
         partial void OnCsaladiKedvTermbenijarAlapChanging(decimal value);
         partial void OnCsaladiKedvTermbenijarAlapChanged();
     
@@ -1317,7 +1265,6 @@ namespace Ber.ElozoEviDB
                 OnCsaladiKedvTermbenijarOsszegChanged();
             }
         }
-        private decimal _CsaladiKedvTermbenijarOsszeg;
         partial void OnCsaladiKedvTermbenijarOsszegChanging(decimal value);
         partial void OnCsaladiKedvTermbenijarOsszegChanged();
 

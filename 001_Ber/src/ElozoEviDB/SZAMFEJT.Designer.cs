@@ -427,7 +427,6 @@ namespace Ber.ElozoEviDB {
                 }
             }
         }
-        private global::System.Int32 _SZAMFAZON;
         partial void OnSZAMFAZONChanging(global::System.Int32 value);
         partial void OnSZAMFAZONChanged();
         
@@ -448,7 +447,6 @@ namespace Ber.ElozoEviDB {
                 OnJOGAZONChanged();
             }
         }
-        private global::System.Int32 _JOGAZON;
         partial void OnJOGAZONChanging(global::System.Int32 value);
         partial void OnJOGAZONChanged();
         
@@ -469,7 +467,6 @@ namespace Ber.ElozoEviDB {
                 OnAKTUALISChanged();
             }
         }
-        private global::System.Boolean _AKTUALIS;
         partial void OnAKTUALISChanging(global::System.Boolean value);
         partial void OnAKTUALISChanged();
         
@@ -490,7 +487,6 @@ namespace Ber.ElozoEviDB {
                 OnONELLChanged();
             }
         }
-        private global::System.Boolean _ONELL;
         partial void OnONELLChanging(global::System.Boolean value);
         partial void OnONELLChanged();
         
@@ -511,7 +507,6 @@ namespace Ber.ElozoEviDB {
                 OnONELLSZAMFChanged();
             }
         }
-        private global::System.Nullable<global::System.Int32> _ONELLSZAMF;
         partial void OnONELLSZAMFChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnONELLSZAMFChanged();
         
@@ -532,7 +527,6 @@ namespace Ber.ElozoEviDB {
                 OnHOKOZIChanged();
             }
         }
-        private global::System.Boolean _HOKOZI;
         partial void OnHOKOZIChanging(global::System.Boolean value);
         partial void OnHOKOZIChanged();
         
@@ -553,7 +547,6 @@ namespace Ber.ElozoEviDB {
                 OnNAPTARChanged();
             }
         }
-        private global::System.String _NAPTAR;
         partial void OnNAPTARChanging(global::System.String value);
         partial void OnNAPTARChanged();
         
@@ -574,7 +567,6 @@ namespace Ber.ElozoEviDB {
                 OnIDOSZAKChanged();
             }
         }
-        private global::System.Int16 _IDOSZAK;
         partial void OnIDOSZAKChanging(global::System.Int16 value);
         partial void OnIDOSZAKChanged();
         
@@ -595,7 +587,6 @@ namespace Ber.ElozoEviDB {
                 OnKIFNAPChanged();
             }
         }
-        private global::System.Nullable<global::System.DateTime> _KIFNAP;
         partial void OnKIFNAPChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnKIFNAPChanged();
         
@@ -616,7 +607,6 @@ namespace Ber.ElozoEviDB {
                 OnHETIMIDOChanged();
             }
         }
-        private decimal _HETIMIDO;
         partial void OnHETIMIDOChanging(decimal value);
         partial void OnHETIMIDOChanged();
         
@@ -637,7 +627,6 @@ namespace Ber.ElozoEviDB {
                 OnELTEROMUNKChanged();
             }
         }
-        private global::System.Nullable<global::System.Boolean> _ELTEROMUNK;
         partial void OnELTEROMUNKChanging(global::System.Nullable<global::System.Boolean> value);
         partial void OnELTEROMUNKChanged();
         
@@ -658,7 +647,6 @@ namespace Ber.ElozoEviDB {
                 OnKERETHOChanged();
             }
         }
-        private global::System.Nullable<global::System.Int16> _KERETHO;
         partial void OnKERETHOChanging(global::System.Nullable<global::System.Int16> value);
         partial void OnKERETHOChanged();
         
@@ -679,7 +667,6 @@ namespace Ber.ElozoEviDB {
                 OnFOGJELChanged();
             }
         }
-        private global::System.String _FOGJEL;
         partial void OnFOGJELChanging(global::System.String value);
         partial void OnFOGJELChanged();
         
@@ -700,7 +687,6 @@ namespace Ber.ElozoEviDB {
                 OnFOGMODChanged();
             }
         }
-        private global::System.String _FOGMOD;
         partial void OnFOGMODChanging(global::System.String value);
         partial void OnFOGMODChanged();
         
@@ -721,7 +707,6 @@ namespace Ber.ElozoEviDB {
                 OnBERFIZMODChanged();
             }
         }
-        private global::System.String _BERFIZMOD;
         partial void OnBERFIZMODChanging(global::System.String value);
         partial void OnBERFIZMODChanged();
         
@@ -742,7 +727,6 @@ namespace Ber.ElozoEviDB {
                 OnMODDATEChanged();
             }
         }
-        private global::System.Nullable<global::System.DateTime> _MODDATE;
         partial void OnMODDATEChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnMODDATEChanged();
     }
