@@ -136,6 +136,7 @@ namespace Ber
         {
             public static readonly ListBoxDataSource Nincs_0 = new ListBoxDataSource("0", "Nincs");
             public static readonly ListBoxDataSource Munkaszam_1 = new ListBoxDataSource("1", "Költséghely munkaszámként");
+            public static readonly ListBoxDataSource KoltseghelyKod_2 = new ListBoxDataSource("2", "Költséghely költséghely kódként");
             public static readonly ListBoxDataSource KoltsegviseloKod_3 = new ListBoxDataSource("3", "Költséghely költségviselő kódként");
         }
 
