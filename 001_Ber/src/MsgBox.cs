@@ -132,9 +132,11 @@ namespace Ber
                 Controls.Add(ikonBox);
 
                 Label szovegLabel = new Label();
-                szovegLabel.AutoSize = true;
-                szovegLabel.MaximumSize = new Size(520, 0);
+                szovegLabel.AutoSize = false;
                 szovegLabel.Text = text ?? "";
+                // Hosszú szöveg 520 pont szélességben tördelődik.
+                Size meret = TextRenderer.MeasureText(szovegLabel.Text, Font, new Size(520, 0), TextFormatFlags.WordBreak);
+                szovegLabel.Size = new Size(Math.Min(meret.Width, 520) + 4, meret.Height + 4);
                 szovegLabel.Location = new Point(65, 18);
                 Controls.Add(szovegLabel);
 
@@ -162,9 +164,13 @@ namespace Ber
                 // Az ablak bezárása az utolsó gombnak felel meg (Nem, ill. az utolsó egyedi gomb).
                 Eredmeny = eredmenyek[eredmenyek.Length - 1];
 
-                Size szovegMeret = szovegLabel.PreferredSize;
+                Size szovegMeret = szovegLabel.Size;
                 int tartalomMagassag = Math.Max(szovegMeret.Height, ikonBox.Height);
                 int gombSzelesseg = 110;
+                foreach (string felirat in feliratok)
+                {
+                    gombSzelesseg = Math.Max(gombSzelesseg, TextRenderer.MeasureText(felirat ?? "", Font).Width + 20);
+                }
                 int gombokSzelessege = feliratok.Length * (gombSzelesseg + 10) - 10;
                 int szelesseg = Math.Max(Math.Max(65 + szovegMeret.Width + 20, gombokSzelessege + 30), 300);
                 int gombY = 15 + tartalomMagassag + 20;
