@@ -255,12 +255,12 @@ namespace System.Data.SqlServerCe
                     continue;
                 if (insert && !tokens[next].Is("into"))
                 {
-                    tokens.Insert(i + 1, new Token(Kind.Word, " into"));
+                    tokens.InsertRange(i + 1, new[] { new Token(Kind.Space, " "), new Token(Kind.Word, "into") });
                     continue;
                 }
                 if (delete && !tokens[next].Is("from"))
                 {
-                    tokens.Insert(i + 1, new Token(Kind.Word, " from"));
+                    tokens.InsertRange(i + 1, new[] { new Token(Kind.Space, " "), new Token(Kind.Word, "from") });
                     continue;
                 }
                 int dot = NextSolid(tokens, next);
