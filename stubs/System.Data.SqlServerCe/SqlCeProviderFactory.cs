@@ -13,7 +13,9 @@
 //   * DateTime: ISO text "yyyy-MM-dd HH:mm:ss", with ".fff" only when the milliseconds are not 0.
 //   * decimal: SQLite numeric (INTEGER when whole, else REAL, 15 significant digits); read back
 //     as decimal rounded to 15 significant digits, which is exact for money amounts.
-//   * bool: INTEGER 0/1. byte[]: BLOB. Guid: text "xxxxxxxx-xxxx-...". Strings: TEXT (UTF-8).
+//   * bool: INTEGER 0/1. byte[]: BLOB. Guid: text "xxxxxxxx-xxxx-...". Strings: TEXT (UTF-8),
+//     columns declared COLLATE NOCASE (case-insensitive like SQL CE's default collation; SQLite
+//     folds ASCII letters only, and orders by code point).
 //   * Foreign keys from the SSDL associations are declared and enforced (PRAGMA foreign_keys=ON);
 //     every one is ON UPDATE CASCADE (the program renumbers VALLAL.VAzon by a plain UPDATE), and ON
 //     DELETE CASCADE where the association's principal end says <OnDelete Action="Cascade" />.

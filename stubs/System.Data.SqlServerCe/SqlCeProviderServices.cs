@@ -76,6 +76,7 @@ namespace System.Data.SqlServerCe
                     Value = p.Value
                 });
             }
+            if (Environment.GetEnvironmentVariable("SQLCE_TRACE") != null) Console.Error.WriteLine("SQL: " + sqlCommand.CommandText + "\n=> " + command.CommandText + "\n   types: " + (command.ExpectedTypes == null ? "" : string.Join(",", command.ExpectedTypes.Select(t => t == null ? "?" : t.Name))));
             return new SqlCeCommandDefinition(command);
         }
 
@@ -224,7 +225,7 @@ namespace System.Data.SqlServerCe
                         }
                         Facet nullable;
                         bool notNull = property.TypeUsage.Facets.TryGetValue("Nullable", false, out nullable) && nullable.Value is bool && !(bool)nullable.Value;
-                        lines.Add(Quote(property.Name) + " " + ColumnType(property.TypeUsage) + (notNull ? " NOT NULL" : ""));
+                        lines.Add(Quote(property.Name) + " " + ColumnType(property.TypeUsage) + (notNull ? " NOT NULL" : "") + (IsText(property) ? " COLLATE NOCASE" : ""));
                     }
                     if (!identityKey && keys.Length > 0)
                         lines.Add("PRIMARY KEY (" + string.Join(", ", keys.Select(k => Quote(k.Name))) + ")");
@@ -262,6 +263,13 @@ namespace System.Data.SqlServerCe
             if (set.MetadataProperties.TryGetValue("Table", false, out table) && table.Value is string && (string)table.Value != "")
                 return (string)table.Value;
             return set.Name;
+        }
+
+        /// <summary>Text columns compare case-insensitively, as SQL CE's default collation does.</summary>
+        private static bool IsText(EdmProperty property)
+        {
+            var primitive = property.TypeUsage.EdmType as PrimitiveType;
+            return primitive != null && primitive.PrimitiveTypeKind == PrimitiveTypeKind.String;
         }
 
         private static bool IsIdentity(EdmProperty property)

@@ -43,6 +43,12 @@ namespace System.Data.SqlServerCe
             @"^\s*ALTER\s+TABLE\s+\[?(?<table>\w+)\]?\s+ALTER\s+COLUMN\s+\[?\w+\]?\s+IDENTITY\s*\(\s*(?<seed>-?\d+)\s*,\s*-?\d+\s*\)\s*;?\s*$",
             RegexOptions.IgnoreCase);
 
+        private static readonly HashSet<string> TextCasts = new HashSet<string>
+        {
+            "datetime", "datetime2", "smalldatetime", "date", "time", "datetimeoffset", "uniqueidentifier",
+            "binary", "varbinary", "image", "rowversion", "timestamp"
+        };
+
         private static readonly string[] DatePartFunctions = { "DATEPART", "DATEADD", "DATEDIFF", "DATENAME" };
 
         /// <summary>Rewrites one command text (one or more statements) into SQLite's dialect.</summary>
@@ -225,6 +231,13 @@ namespace System.Data.SqlServerCe
                         tokens.RemoveRange(i, close - i + 1);
                         tokens.Insert(i, new Token(Kind.Text, "'" + iso + "'"));
                     }
+                }
+                else if (t.Is("AS") && next >= 0 && tokens[next].Kind == Kind.Word && TextCasts.Contains(tokens[next].Text.ToLowerInvariant()))
+                {
+                    // CAST(x AS datetime2): SQLite would give such a type numeric affinity and cut
+                    // '2011-01-01 ...' to 2011; dates and guids are text, binaries are blobs.
+                    string type = tokens[next].Text.ToLowerInvariant();
+                    tokens[next] = new Token(Kind.Word, type.Contains("binary") || type == "image" || type == "rowversion" || type == "timestamp" ? "BLOB" : "TEXT");
                 }
                 else if (t.Is("max") && call == false)
                 {
