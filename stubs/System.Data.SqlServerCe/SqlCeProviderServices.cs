@@ -76,7 +76,6 @@ namespace System.Data.SqlServerCe
                     Value = p.Value
                 });
             }
-            if (Environment.GetEnvironmentVariable("SQLCE_TRACE") != null) Console.Error.WriteLine("SQL: " + sqlCommand.CommandText + "\n=> " + command.CommandText + "\n   types: " + (command.ExpectedTypes == null ? "" : string.Join(",", command.ExpectedTypes.Select(t => t == null ? "?" : t.Name))));
             return new SqlCeCommandDefinition(command);
         }
 
