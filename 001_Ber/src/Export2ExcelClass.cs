@@ -30,7 +30,7 @@ namespace Ber
                 PropertyInfo[] olvTulajd = forras.First().GetType().GetProperties();
 
                 //Excel objektum létrehozása
-                Object o_excel = Activator.CreateInstance(Type.GetTypeFromProgID("Excel.Application"));
+                Object o_excel = Activator.CreateInstance(Type.GetType("Excel.Application,Excel"));
                 Object o_wbooks = o_excel.GetType().InvokeMember("Workbooks", BindingFlags.GetProperty, null, o_excel, null);
                 Object o_wbook = o_wbooks.GetType().InvokeMember("Add", BindingFlags.InvokeMethod, null, o_wbooks, null);
                 Object o_wsheet = o_wbook.GetType().InvokeMember("Worksheets", BindingFlags.GetProperty, null, o_wbook, null);

@@ -62,6 +62,8 @@ namespace Microsoft.Reporting.WinForms
 
         public void Refresh() { }
 
+        internal bool Betoltve { get { return definicio != null; } }
+
         internal Dokumentum Feldolgoz()
         {
             if (definicio == null) throw new InvalidOperationException("The report definition has not been specified.");

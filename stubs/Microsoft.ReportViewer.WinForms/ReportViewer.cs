@@ -59,7 +59,7 @@ namespace Microsoft.Reporting.WinForms
             Exception hiba = null;
             try
             {
-                Oldalak = localReport.Oldalak();
+                Oldalak = localReport.Betoltve ? localReport.Oldalak() : new List<Oldal>();
                 Hiba = null;
             }
             catch (Exception ex)
