@@ -55,7 +55,7 @@ namespace Microsoft.Reporting.WinForms
             Func<string, Tuple<XElement, ReportDataSourceCollection>> alriport, Dokumentum dok)
         {
             this.gyoker = gyoker; this.adatforrasok = adatforrasok; this.alriport = alriport; this.dok = dok;
-            kornyezet = new Kornyezet { Parameterek = parameterek };
+            kornyezet = new Kornyezet { Parameterek = parameterek, Adatkeszlet = Sorok };
             string nyelv = Ertek(gyoker, "Language");
             try { if (!string.IsNullOrEmpty(nyelv) && !nyelv.StartsWith("=")) kornyezet.Kultura = CultureInfo.GetCultureInfo(nyelv); } catch (ArgumentException) { }
         }
@@ -125,11 +125,21 @@ namespace Microsoft.Reporting.WinForms
             return h != null && Kifejezes.Igaz(Kifejezes.Kiertekel(h, k));
         }
 
+        readonly Dictionary<ReportDataSource, IList<object>> sorTar = new Dictionary<ReportDataSource, IList<object>>();
+
+        /// <summary>The rows of a data set (each data source is read once per rendering).</summary>
         IList<object> Sorok(string adatkeszlet)
         {
             ReportDataSource ds = adatkeszlet == null ? adatforrasok.FirstOrDefault() : adatforrasok.Keres(adatkeszlet) ?? (adatforrasok.Count == 1 ? adatforrasok[0] : null);
+            if (ds == null || ds.Value == null) return new List<object>();
+            IList<object> kesz;
+            if (!sorTar.TryGetValue(ds, out kesz)) sorTar[ds] = kesz = Beolvas(ds);
+            return kesz;
+        }
+
+        static IList<object> Beolvas(ReportDataSource ds)
+        {
             var lista = new List<object>();
-            if (ds == null || ds.Value == null) return lista;
             DataTable dt = ds.Value as DataTable;
             if (dt != null) { foreach (DataRow r in dt.Rows) lista.Add(r); return lista; }
             IEnumerable en = ds.Value as IEnumerable;

@@ -16,10 +16,18 @@ namespace Microsoft.Reporting.WinForms
         public IList<object> Sorok = new List<object>();
         public object Sor;
         public CultureInfo Kultura = CultureInfo.CurrentCulture;
+        public Func<string, IList<object>> Adatkeszlet = nev => new List<object>();
 
         public Kornyezet Masolat(IList<object> sorok, object sor)
         {
-            return new Kornyezet { Parameterek = Parameterek, Sorok = sorok, Sor = sor, Kultura = Kultura };
+            return new Kornyezet { Parameterek = Parameterek, Sorok = sorok, Sor = sor, Kultura = Kultura, Adatkeszlet = Adatkeszlet };
+        }
+
+        /// <summary>The rows of an aggregate: those of the named scope (a data set) if given, else the current scope's.</summary>
+        public Kornyezet Hatokor(Func<Kornyezet, object> nev)
+        {
+            string n = nev == null ? null : nev(this) as string;
+            return n == null ? this : Masolat(Adatkeszlet(n), null);
         }
 
         /// <summary>Field value by name: a property of the object, a DataRow column, or a dictionary entry.</summary>
@@ -271,16 +279,17 @@ namespace Microsoft.Reporting.WinForms
                 Func<Kornyezet, object> a0 = a.Count > 0 ? a[0] : (k => null);
                 Func<Kornyezet, object> a1 = a.Count > 1 ? a[1] : (k => null);
                 Func<Kornyezet, object> a2 = a.Count > 2 ? a[2] : (k => null);
+                Func<Kornyezet, object> h = a.Count > 1 ? a[1] : null;
                 switch (nev.ToLowerInvariant())
                 {
-                    case "sum": return k => { decimal o = 0, d; foreach (object v in Ertekek(k, a0)) if (Szam(v, out d)) o += d; return o; };
-                    case "count": return k => { int n = 0; foreach (object v in Ertekek(k, a0)) if (v != null) n++; return n; };
-                    case "countrows": return k => k.Sorok.Count;
-                    case "avg": return k => { decimal o = 0, d; int n = 0; foreach (object v in Ertekek(k, a0)) if (Szam(v, out d)) { o += d; n++; } return n == 0 ? (object)null : o / n; };
-                    case "max": return k => { object m = null; foreach (object v in Ertekek(k, a0)) if (v != null && (m == null || Hasonlit(v, m) > 0)) m = v; return m; };
-                    case "min": return k => { object m = null; foreach (object v in Ertekek(k, a0)) if (v != null && (m == null || Hasonlit(v, m) < 0)) m = v; return m; };
-                    case "first": return k => k.Sorok.Count == 0 ? null : a0(k.Masolat(k.Sorok, k.Sorok[0]));
-                    case "last": return k => k.Sorok.Count == 0 ? null : a0(k.Masolat(k.Sorok, k.Sorok[k.Sorok.Count - 1]));
+                    case "sum": return k0 => { var k = k0.Hatokor(h); decimal o = 0, d; foreach (object v in Ertekek(k, a0)) if (Szam(v, out d)) o += d; return o; };
+                    case "count": return k0 => { var k = k0.Hatokor(h); int n = 0; foreach (object v in Ertekek(k, a0)) if (v != null) n++; return n; };
+                    case "countrows": return k0 => { var k = k0.Hatokor(a.Count > 0 ? a[0] : null); return k.Sorok.Count; };
+                    case "avg": return k0 => { var k = k0.Hatokor(h); decimal o = 0, d; int n = 0; foreach (object v in Ertekek(k, a0)) if (Szam(v, out d)) { o += d; n++; } return n == 0 ? (object)null : o / n; };
+                    case "max": return k0 => { var k = k0.Hatokor(h); object m = null; foreach (object v in Ertekek(k, a0)) if (v != null && (m == null || Hasonlit(v, m) > 0)) m = v; return m; };
+                    case "min": return k0 => { var k = k0.Hatokor(h); object m = null; foreach (object v in Ertekek(k, a0)) if (v != null && (m == null || Hasonlit(v, m) < 0)) m = v; return m; };
+                    case "first": return k0 => { var k = k0.Hatokor(h); return k.Sorok.Count == 0 ? null : a0(k.Masolat(k.Sorok, k.Sorok[0])); };
+                    case "last": return k0 => { var k = k0.Hatokor(h); return k.Sorok.Count == 0 ? null : a0(k.Masolat(k.Sorok, k.Sorok[k.Sorok.Count - 1])); };
                     case "iif": return k => Igaz(a0(k)) ? a1(k) : a2(k);
                     case "format": return k => { object f = a1(k); return Szoveg(a0(k), f as string, k.Kultura); };
                     case "formatnumber": return k => { decimal d; object v = a0(k); decimal n; Szam(a1(k), out n); return Szam(v, out d) ? d.ToString("N" + (int)n, k.Kultura) : ""; };
