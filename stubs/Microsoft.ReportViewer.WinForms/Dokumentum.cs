@@ -274,6 +274,10 @@ namespace Microsoft.Reporting.WinForms
             if (a == null) return;
             var al = new RdlFeldolgozo(a.Item1, a.Item2, kornyezet.Parameterek, alriport, dok);
             if (Ertek(a.Item1, "Language") == null) al.kornyezet.Kultura = kornyezet.Kultura;
+            // a wider subreport page (landscape list in a portrait frame) widens the pages
+            XElement oldal = a.Item1.Descendants().FirstOrDefault(e => e.Name.LocalName == "Page");
+            double szelesseg = Meret(Ertek(oldal, "PageWidth"), 0), magassag = Meret(Ertek(oldal, "PageHeight"), 0);
+            if (szelesseg > dok.OldalSzelesseg && magassag > 0) { dok.OldalSzelesseg = szelesseg; dok.OldalMagassag = magassag; }
             al.Riport(a.Item1, false);
         }
     }

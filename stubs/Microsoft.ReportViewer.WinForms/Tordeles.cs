@@ -97,28 +97,39 @@ namespace Microsoft.Reporting.WinForms
                 double arany = osszes > hely ? hely / osszes : 1;
                 double meret = Math.Max(5, t.Meret * Math.Min(1, Math.Max(arany, 0.6)));
                 double[] sz = t.Szelessegek.Select(w => w * arany).ToArray();
-                Func<Cella[], double> magassag = sor => meret * 1.35 * Math.Max(1, sor.Max(c => c.Szoveg.Split('\n').Length));
+                Func<Cella[], bool, List<string>[]> sorokCellankent = (sor, fejlec) =>
+                {
+                    var l = new List<string>[sor.Length];
+                    for (int i = 0; i < sor.Length; i++)
+                    {
+                        double w = (i < sz.Length ? sz[i] : 0) - 3;
+                        bool f = fejlec || sor[i].Felkover;
+                        l[i] = fejlec ? Tordel(sor[i].Szoveg, meret, f, w) : sor[i].Szoveg.Replace("\r", "").Split('\n').Select(x => Levag(x, meret, f, w)).ToList();
+                    }
+                    return l;
+                };
+                Func<Cella[], bool, double> magassag = (sor, fejlec) => meret * 1.35 * Math.Max(1, sor.Length == 0 ? 1 : sorokCellankent(sor, fejlec).Max(c => c.Count));
                 Action<Cella[], bool> rajzol = (sor, fejlec) =>
                 {
-                    double m = magassag(sor), x = bal;
+                    var cellak = sorokCellankent(sor, fejlec);
+                    double m = meret * 1.35 * Math.Max(1, cellak.Length == 0 ? 1 : cellak.Max(c => c.Count)), x = bal;
                     for (int i = 0; i < sor.Length && i < sz.Length; i++)
                     {
-                        string[] reszek = sor[i].Szoveg.Replace("\r", "").Split('\n');
-                        for (int j = 0; j < reszek.Length; j++)
-                            if (reszek[j].Length > 0)
+                        for (int j = 0; j < cellak[i].Count; j++)
+                            if (cellak[i][j].Length > 0)
                                 o.Elemek.Add(new RajzElem { X = x + 1.5, Y = y + j * meret * 1.35, Sz = sz[i] - 3, M = meret * 1.35,
-                                    Szoveg = Levag(reszek[j], meret, fejlec || sor[i].Felkover, sz[i] - 3), Meret = meret, Felkover = fejlec || sor[i].Felkover, Jobbra = sor[i].Jobbra });
+                                    Szoveg = cellak[i][j], Meret = meret, Felkover = fejlec || sor[i].Felkover, Jobbra = sor[i].Jobbra });
                         x += sz[i];
                     }
                     y += m;
                     if (fejlec) o.Elemek.Add(new RajzElem { X = bal, Y = y, Sz = sz.Sum(), M = 0 });
                 };
-                double fejlecMagassag = t.Fejlec.Sum(magassag);
-                if (y + fejlecMagassag + (t.Sorok.Count > 0 ? magassag(t.Sorok[0]) : 0) > also && y > felso) ujOldal();
+                double fejlecMagassag = t.Fejlec.Sum(f => magassag(f, true));
+                if (y + fejlecMagassag + (t.Sorok.Count > 0 ? magassag(t.Sorok[0], false) : 0) > also && y > felso) ujOldal();
                 foreach (var f in t.Fejlec) rajzol(f, true);
                 foreach (var s in t.Sorok)
                 {
-                    if (y + magassag(s) > also) { ujOldal(); foreach (var f in t.Fejlec) rajzol(f, true); }
+                    if (y + magassag(s, false) > also) { ujOldal(); foreach (var f in t.Fejlec) rajzol(f, true); }
                     rajzol(s, false);
                 }
                 y += 6;
