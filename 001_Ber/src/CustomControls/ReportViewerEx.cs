@@ -96,6 +96,9 @@ namespace Ber.CustomControls
             {
                 log.Error(ex);
                 MsgBox.Hiba("Hiba a riport betöltése közben!", ex);
+                // Üres nézet: a RenderingComplete így is lefut (a ReportForm gombjai megjelennek).
+                Reset();
+                RefreshReport();
             }
             finally
             {
