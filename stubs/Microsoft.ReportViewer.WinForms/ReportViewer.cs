@@ -137,8 +137,7 @@ namespace Microsoft.Reporting.WinForms
                     {
                         g.FillRectangle(Brushes.White, r);
                         g.DrawRectangle(Pens.Black, r.X, r.Y, r.Width, r.Height);
-                        float p = 72f / (96f * Skala);
-                        Tordeles.Rajzol(g, o, Skala * 96f / g.DpiX, r.X * p, r.Y * p);
+                        Tordeles.Rajzol(g, o, Skala * 96f / g.DpiX, r.X, r.Y);
                     }
                     y += r.Height + Kozt;
                 }

@@ -168,27 +168,31 @@ namespace Microsoft.Reporting.WinForms
             }
         }
 
-        /// <summary>Draws one page on a Graphics (screen or printer) in points, from the given origin.</summary>
+        /// <summary>Draws one page on a Graphics (screen or printer) in its device pixels; skala 1 = true size,
+        /// x0/y0 = the page's top left corner in pixels.</summary>
         public static void Rajzol(Graphics g, Oldal o, float skala, float x0, float y0)
         {
-            var egyseg = g.PageUnit; var sk = g.PageScale;
-            g.PageUnit = GraphicsUnit.Point;
-            g.PageScale = skala;
-            using (var toll = new Pen(Color.Black, 0.5f))
+            var egyseg = g.PageUnit;
+            g.PageUnit = GraphicsUnit.Pixel;
+            float f = skala * g.DpiX / 72f;
+            using (var toll = new Pen(Color.Black, Math.Max(1f, 0.5f * f)))
             {
                 foreach (RajzElem e in o.Elemek)
                 {
-                    if (e.Szoveg == null) { g.DrawLine(toll, (float)e.X + x0, (float)e.Y + y0, (float)(e.X + e.Sz) + x0, (float)(e.Y + e.M) + y0); continue; }
-                    using (var f = new System.Drawing.Font(Betucsalad, (float)e.Meret, e.Felkover ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
-                    using (var sf = new StringFormat(StringFormatFlags.NoWrap))
+                    float x = x0 + (float)e.X * f, y = y0 + (float)e.Y * f;
+                    if (e.Szoveg == null) { g.DrawLine(toll, x, y, x0 + (float)(e.X + e.Sz) * f, y0 + (float)(e.Y + e.M) * f); continue; }
+                    using (var font = new System.Drawing.Font(Betucsalad, Math.Max(1f, (float)e.Meret * f), e.Felkover ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel))
                     {
-                        sf.Alignment = e.Jobbra ? StringAlignment.Far : e.Kozepre ? StringAlignment.Center : StringAlignment.Near;
-                        sf.Trimming = StringTrimming.None;
-                        g.DrawString(e.Szoveg, f, Brushes.Black, new RectangleF((float)e.X + x0, (float)e.Y + y0, (float)e.Sz, (float)e.M + 2), sf);
+                        if (e.Jobbra || e.Kozepre)
+                        {
+                            float w = g.MeasureString(e.Szoveg, font, new PointF(0, 0), StringFormat.GenericTypographic).Width;
+                            x += e.Jobbra ? (float)e.Sz * f - w : ((float)e.Sz * f - w) / 2;
+                        }
+                        g.DrawString(e.Szoveg, font, Brushes.Black, new PointF(x, y), StringFormat.GenericTypographic);
                     }
                 }
             }
-            g.PageUnit = egyseg; g.PageScale = sk;
+            g.PageUnit = egyseg;
         }
     }
 }
