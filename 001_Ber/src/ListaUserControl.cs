@@ -16,7 +16,8 @@ namespace Ber {
         public event SelectedItemChangedEventHandler SelectedItemChangedEvent;
 
         /// <summary>
-        /// A list that never takes the focus, so the text box keeps it while an item is clicked.
+        /// A list and a button that never take the focus, so the text box keeps it while they are
+        /// clicked.
         /// </summary>
         private class LenyiloLista : ListBox {
             public LenyiloLista() {
@@ -24,9 +25,15 @@ namespace Ber {
             }
         }
 
+        private class NyitoGomb : Button {
+            public NyitoGomb() {
+                SetStyle(ControlStyles.Selectable, false);
+            }
+        }
+
         private System.ComponentModel.IContainer components = null;
         private TextBox textBox;
-        private Button nyitoButton;
+        private NyitoGomb nyitoButton;
         private LenyiloLista lista;
 
         private List<ListBoxDataSource> elemek = new List<ListBoxDataSource>();
@@ -55,7 +62,7 @@ namespace Ber {
         #region Component Designer generated code
         private void InitializeComponent() {
             this.textBox = new System.Windows.Forms.TextBox();
-            this.nyitoButton = new System.Windows.Forms.Button();
+            this.nyitoButton = new NyitoGomb();
             this.lista = new LenyiloLista();
             this.SuspendLayout();
             // 
@@ -244,10 +251,10 @@ namespace Ber {
         /// the earlier choice stays (or the box empties, where that is allowed and it was emptied).
         /// </summary>
         private void BeirtSzovegErvenyesitese() {
-            string szoveg = textBox.Text.Trim();
-            if(kivalasztott != null && szoveg == MegjelenitettSzoveg(kivalasztott)) {
+            if(kivalasztott != null && textBox.Text == MegjelenitettSzoveg(kivalasztott)) {
                 return;
             }
+            string szoveg = textBox.Text.Trim();
             if(szoveg == "") {
                 if(LehetUres) {
                     Kivalaszt(null);
