@@ -173,8 +173,9 @@ namespace Ber
             string naptarString = GridbolString(NaptarStringbe(naptar));
             for (int nap = 1; nap <= GridView.Rows.Count; nap++)
             {
-                // N1..N31 are the day columns of the row.
-                typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, naptarString[nap - 1].ToString(), null);
+                // N1..N31 are the day columns of the row; a day without a type stays empty.
+                string kod = naptarString[nap - 1] == '\0' ? null : naptarString[nap - 1].ToString();
+                typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, kod, null);
             }
             naptar.MODDATE = DateTime.Now;
             naptar.MODNEV = Globalis.Felhasznalo.Nev;
