@@ -439,14 +439,14 @@ namespace Ber
         /// Attaches the form to the main window, centers it in the parent's client area and keeps
         /// it on top. Pass MutatMost false to configure without showing.
         /// </summary>
-        public static void PopupFormBeallitas(OsForm form, MegjelenitesiMod megjelenitesiMod, bool Modalis = false, bool MutatMost = true)
+        public static void PopupFormBeallitas(OsForm form, MegjelenitesiMod megjelenitesiMod = MegjelenitesiMod.Lentrol, bool locking = false, bool MutatMost = true)
         {
             form.MdiParent = Program.foForm;
             form.Megjelenites = megjelenitesiMod;
             form.Location = new Point((form.MdiParent.ClientRectangle.Width - form.Width) / 2, (form.MdiParent.ClientRectangle.Height - form.Height) / 2);
             form.TopMost = true;
             if (MutatMost)
-                form.Show(Modalis);
+                form.Show(locking);
         }
 
         public bool CsoportosValidalas
@@ -1044,12 +1044,12 @@ namespace Ber
                             float fontmeret = 15;
                             if (control.Name == "CegNevMTBox" || control.Name == "KeltMTBox" || control.Name == "BankNevMTBox")
                                 fontmeret = 9.75F;
-                            control.Font = new Font(control.Font.FontFamily, fontmeret * Program.foForm.dpiArany * aranyX, control.Font.Style);
+                            control.Font = new Font(control.Font.FontFamily, (float)(fontmeret * Program.foForm.dpiArany * aranyX), control.Font.Style);
                         }
                         else
                         {
                             float aranyCsakSzam = (aranyX + aranyY) / 2;
-                            control.Font = new Font(control.Font.FontFamily, eredetiFontMeret * Program.foForm.dpiArany * aranyCsakSzam, control.Font.Style);
+                            control.Font = new Font(control.Font.FontFamily, (float)(eredetiFontMeret * Program.foForm.dpiArany * aranyCsakSzam), control.Font.Style);
                         }
                     }
                 }

@@ -50,7 +50,7 @@ namespace Ber
             string s = "";
 
             if (tipus != null)
-                if (tipus == Szamfejtes.Tipus.Munkavállaló)
+                if (tipus == Szamfejtes.Tipus.Vallalkozo)
                     s = "vall_";
                 else if (tipus == Szamfejtes.Tipus.Egyeb)
                     s = "egyeb_";
@@ -881,7 +881,7 @@ namespace Ber
         /// </summary>
         /// <param name="sz"></param>
         /// <returns></returns>
-        public static string TeljesNev(SZEMELY sz, NevTipus tipus = NevTipus.Mostani)
+        public static string TeljesNev(this SZEMELY sz, NevTipus tipus = NevTipus.Mostani)
         {
             string ss = "";
 
@@ -901,7 +901,7 @@ namespace Ber
         /// </summary>
         /// <param name="sz"></param>
         /// <returns></returns>
-        public static string TeljesNev(SZAMFEJT sz)
+        public static string TeljesNev(this SZAMFEJT sz)
         {
             if (sz == null)
                 return "";
@@ -931,7 +931,7 @@ namespace Ber
             return ss.Trim();
         }
 
-        public static string TeljesCim(VALLAL v)
+        public static string TeljesCim(this VALLAL v)
         {
             if (v == null)
                 return "";
@@ -952,7 +952,7 @@ namespace Ber
                                     (v.LEMELET == "" ? "" : " " + v.LEMELET) + ((v.LEMELET != "" && v.LAJTO != "") ? "/" : "") + ((v.LEMELET == "" && v.LAJTO != "") ? " " : "") + (v.LAJTO == "" ? "" : v.LAJTO)).Trim();
         }
 
-        public static string TeljesCim(SZEMELY sz)
+        public static string TeljesCim(this SZEMELY sz)
         {
             if (sz == null)
                 return "";
@@ -998,7 +998,7 @@ namespace Ber
                 return TAJ.Substring(0, 3) + " " + TAJ.Substring(3, 3) + " " + TAJ.Substring(6, 3);
         }
 
-        public static string BankszamlaszamFormazas(string Bankszamlaszam)
+        public static string BankszamlaszamFormazas(this string Bankszamlaszam)
         {
             string ret = "";
             if (Bankszamlaszam != null)
@@ -1577,7 +1577,7 @@ namespace Ber
         /// </summary>
         /// <param name="adoszam"> string </param>
         /// <returns></returns>
-        public static string AdoszamFormazasa(string adoszam)
+        public static string AdoszamFormazasa(this string adoszam)
         {
             if (adoszam == null)
                 return "";
