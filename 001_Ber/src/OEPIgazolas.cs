@@ -119,7 +119,7 @@ namespace Ber
                 var tulora = evAdatok.SelectMany(s => s.SZBERPOT).Where(n => n.POTLEK.POTLJELL == Allando.BerpotlekJelleg.Tulora1)
                     .Sum(n => n.KeziOsszeg ?? n.Osszeg) ?? 0;
                 jel.RendszMost = evAdatok.Sum(s => s.PenzbeliEgeszsegBiztJarulekAlap - s.NemRendszeresJovedelemDijaEgBiztJarKoteles
-                                                    - s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres) ?? 0;
+                                                    - s.egyebJuttatasokDijaAdoAlapEgyeniJarulekKotelesNemRendszeres);
                 // Overtime is moved from regular to irregular income: it is taken off here and
                 // added back into NemRendszMost below, so each month's total stays the same.
                 jel.RendszMost -= tulora;

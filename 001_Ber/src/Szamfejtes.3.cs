@@ -44,7 +44,7 @@ namespace Ber
                                                into
                                                    sz
                                                where sz.SZAMFAZON < SZEJ.SZAMFAZON
-                                               select sz.SzemelyiKedvMerteke).Sum() ?? 0;
+                                               select (decimal?)sz.SzemelyiKedvMerteke).Sum() ?? 0;
                     // Personal allowance granted on earlier Osszevon1 records of the same month
                     // reduces the 5250 cap. Example: 5250 - 2000 = 3250, and it never goes below
                     // zero.
@@ -143,14 +143,14 @@ namespace Ber
                                                        where ej.SzamitasiMod == (string)Allando.EgyebjutSzamitasiMod.Osszevon1
                                                        select ej.SZAMFEJT into sz
                                                        where sz.SZAMFAZON < SZEJ.SZAMFAZON
-                                     select sz.HazasKedvezmenyErteke).Sum() ?? 0;
+                                     select (decimal?)sz.HazasKedvezmenyErteke).Sum() ?? 0;
 
                 KorabbiHazasKedvezményeVeszit = (from sz in Adatbazis.DB.AktualisSzamfejtesekJogviszony(szDB.JOGVISZONY.JOGAZON, honap, honap)
                                                        from ej in sz.SZEJUT
                                                        where ej.SzamitasiMod == (string)Allando.EgyebjutSzamitasiMod.Osszevon1
                                                        select ej.SZAMFEJT into sz
                                                        where sz.SZAMFAZON < SZEJ.SZAMFAZON
-                                                 select sz.HazasKedvIgenybeNemVettErteke).Sum() ?? 0;
+                                                 select (decimal?)sz.HazasKedvIgenybeNemVettErteke).Sum() ?? 0;
 
                 //Mivel többet nem kap vissza, teljesen lekerül a kedvezmény
                 HazasKedvErtek -= KorabbiHazasKedvOsszeg;
@@ -188,7 +188,7 @@ namespace Ber
             if (szDB.HOKOZI)
             {
                 var szfa = Adatbazis.DB.AktualisSzamfejtesekJogviszony(szDB.JOGAZON, honap, honap, true).Where(be => be.SZAMFAZON <= szDB.SZAMFAZON);
-                decimal KorabbiHazastkedv = szfa.Sum(be => be.HazasKedvezmenyErteke) ?? 0;
+                decimal KorabbiHazastkedv = szfa.Sum(be => (decimal?)be.HazasKedvezmenyErteke) ?? 0;
                 // The query includes this record itself (SZAMFAZON <= own), so its own stored
                 // value is added back. Example: cap 5000, sum of recorded values 3000 of which
                 // this record's is 1000, gives 5000 - 3000 + 1000 = 3000.

@@ -35,7 +35,7 @@ namespace Ber
 			// rows.
 			Adatbazis.DB.SaveDB(true, true);
 
-			decimal ElozoEKHOSMindenJovedelembol = elozoSzamfejtesekSzemely.Sum(k => k.EKHOsJovedelem) ?? 0;
+			decimal ElozoEKHOSMindenJovedelembol = elozoSzamfejtesekSzemely.Sum(k => (decimal?)k.EKHOsJovedelem) ?? 0;
 			//egyéb jutattások idöszakon belüli személyen belüli összegei 
 			var SZEJUT = Adatbazis.DB.DbGalnoDor.SZAMFEJT
 								  .Where(s => s.AKTUALIS == true
@@ -45,7 +45,7 @@ namespace Ber
 								  .SelectMany(s => s.SZEJUT);
 			// Adds EKHO income from extra benefits on current, non-interim payroll runs of the
 			// same person in this period, on top of earlier payrolls.
-			ElozoEKHOSMindenJovedelembol += SZEJUT.Sum(k => k.EKHOsJovedelem) ?? 0; //iden jövadelomhöz tartozó ekho-s jövedelem
+			ElozoEKHOSMindenJovedelembol += SZEJUT.Sum(k => (decimal?)k.EKHOsJovedelem) ?? 0; //iden jövadelomhöz tartozó ekho-s jövedelem
 
 			//Azért kell kivonni mert nem csak ekho-s jövedelmet vonnak ki
 			EKHOsJovedelem = EKHOAlap - (NemEKHOSzerintAdozoOsszeg ?? 0);
@@ -95,7 +95,7 @@ namespace Ber
 			decimal EKHOFelsoHatara = 60000000;
 			Adatbazis.DB.SaveDB(true, true);
 
-			decimal ElozoEKHOSMindenJovedelembol = elozoSzamfejtesekSzemely.Sum(k => k.EKHOsJovedelem) ?? 0;
+			decimal ElozoEKHOSMindenJovedelembol = elozoSzamfejtesekSzemely.Sum(k => (decimal?)k.EKHOsJovedelem) ?? 0;
 
 			//egyéb jutattások idöszakon belüli személyen belüli összegei
 			var SZEJUT = Adatbazis.DB.DbGalnoDor.SZAMFEJT
@@ -106,7 +106,7 @@ namespace Ber
 													 .SelectMany(s => s.SZEJUT)
 													 .Where(s => s.ID != AktualisSZEJUTID);
 
-			ElozoEKHOSMindenJovedelembol += SZEJUT.Sum(k => k.EKHOsJovedelem) ?? 0; //iden jövadelomhöz tartozó ekho-s jövedelem
+			ElozoEKHOSMindenJovedelembol += SZEJUT.Sum(k => (decimal?)k.EKHOsJovedelem) ?? 0; //iden jövadelomhöz tartozó ekho-s jövedelem
 
 
 			if (EKHOAlap + ElozoEKHOSMindenJovedelembol + szDB.HozottEKHO > EKHOFelsoHatara)
@@ -171,7 +171,7 @@ namespace Ber
 					HaviSzejutOsszesBerenKivulJovedelem = szejut.GongyolitettBerenKivuliOsszeg ?? 0;
 				}
 				else
-					HaviSzejutOsszesBerenKivulJovedelem = szDB.SZEJUT.Where(s => s.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemPenzbeni3 && s.BerenkivuliAlanyJogviszonyAzon == szejut.BerenkivuliAlanyJogviszonyAzon).Sum(s => (decimal?)(s.OSSZEG - s.AdoAlap)) ?? 0;
+					HaviSzejutOsszesBerenKivulJovedelem = szDB.SZEJUT.Where(s => s.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemPenzbeni3 && s.SZAMFEJT.JOGAZON == szejut.SZAMFEJT.JOGAZON).Sum(s => (decimal?)(s.OSSZEG - s.AdoAlap)) ?? 0;
 
 				// Remaining room under the amount limit. Example: limit 50,000 with 20,000 already
 				// used leaves 30,000.

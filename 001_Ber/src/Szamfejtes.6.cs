@@ -242,12 +242,12 @@ namespace Ber
                                                           .Where(ej => ej.SzamitasiMod == EgyebjutSzamitasiMod.NemPenzbeni3
                                                                           && ej.Hatar200eBerenKivuliTartozik == true)
                                                           .Sum(ej =>
-                                                               ej.KeziBerenKivuliOsszeg ?? ej.BerenKivuliOsszeg) ?? 0;
+                                                               (decimal?)(ej.KeziBerenKivuliOsszeg ?? ej.BerenKivuliOsszeg)) ?? 0;
 			decimal ekr =
 				elozoEsEhaviEgyebJuttatasok
                  .Where(ej => ej.SzamitasiMod == EgyebjutSzamitasiMod.NemPenzbeni3
                               && ej.Hatar200eBerenKivuliTartozik == false)
-                 .Sum(ej => ej.KeziBerenKivuliOsszeg ?? ej.BerenKivuliOsszeg) ??
+                 .Sum(ej => (decimal?)(ej.KeziBerenKivuliOsszeg ?? ej.BerenKivuliOsszeg)) ??
 				0;
 
 			// The annual caps of 200000 and 450000 are scaled by the value NaptariNapAranyEv

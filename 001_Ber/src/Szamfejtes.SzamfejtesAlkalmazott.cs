@@ -488,7 +488,7 @@ namespace Ber
 
             // ----------------- Ledolgozott munkaórák:
             var lMunkorak = Adatbazis.DB.AktualisSzamfejtesekJogviszony(sz.JOGVISZONY.JOGAZON, (short)kezdet.Month, idoszak)
-                .Sum(k => (k.KeziLedolgozottOrakSzama ?? k.LedolgozottOrakSzama)
+                .Sum(k => (decimal?)(k.KeziLedolgozottOrakSzama ?? k.LedolgozottOrakSzama)
                 + k.FizTavolletOrakSzama + (k.KeziFizUnnOra ?? k.FizUnnOra ?? 0)
                 + (k.KeziFizKereseptelenTavolOra ?? k.FizKereseptelenTavolOra ?? 0)
                 + k.NemFizTavNapokAmiMunkanapSzemelyesNaptarban * 8 / k.HETIMIDO

@@ -276,7 +276,7 @@ namespace Ber
         /// esetén a napok "tol" és "ig" paraméterekben megaadott intervallumban.
         /// Ha mindkét paraméter 0 a művelet mindkét kezdő és végdátumot levágja!
         /// </summary>
-        public int MunkaEsUnnepnapokSzamaTavollethez(int tol, int ig, int tavolletAzon, bool UnnepnapNemKell=false)
+        public int MunkaEsUnnepnapokSzamaTavollethez(int tol, int ig, int tavolletAzon = 0, bool UnnepnapNemKell=false)
         {
             int n = 0;
 

@@ -44,7 +44,7 @@ namespace Ber
                 .SelectMany(s => s.SZTAVOL)
                 .Where(ek => ek.TAVOKAZ == 16)
                 .Sum(ek => (int?)ek.NapokSzama) ?? 0;
-            szDB.ElozolegKivetBetegszabadsagKorrNapok = elozoSzamfejtesek.Sum(k => k.BetegszabadsagKorrekcioNap) ?? 0;
+            szDB.ElozolegKivetBetegszabadsagKorrNapok = elozoSzamfejtesek.Sum(k => (int?)k.BetegszabadsagKorrekcioNap) ?? 0;
             szDB.OsszesLehetsegesSzabadsag = KivehetoSzabadsagJogviszonybol();
             szDB.ElozolegKivettSzabadsagNapok = elozoSzamfejtesek
                 .SelectMany(s => s.SZTAVOL)

@@ -239,7 +239,7 @@ namespace Ber
             {
                 naptar += NaptarForm.NaptarStringbe(
                     Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(sz => ((sz.EV == Globalis.SzamfejtesiEvInt || sz.EV == Globalis.SzamfejtesiEvInt + 1)
-                        && sz.HONAP == i && sz.KOZOSKTG))
+                        && sz.HONAP == i))
                 );
             }
             // NaptarStringbe may leave null characters. They are stripped so that index
@@ -405,7 +405,7 @@ namespace Ber
                     .Where(s => s.JOGAZON == szDB.JOGAZON && 
                         s.AKTUALIS == true && s.HOKOZI == false
                         && honapok.Contains((int)s.IDOSZAK))
-                    .Sum(s => s.TeljesitmenyBer) ?? 0;
+                    .Sum(s => (decimal?)s.TeljesitmenyBer) ?? 0;
                 // The divisor is the number of months asked for, not the number of records found,
                 // so months with no run pull the average down.
                 atlagber = atlagber / honapok.Count;

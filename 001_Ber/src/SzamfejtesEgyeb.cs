@@ -30,7 +30,7 @@ namespace Ber
                     _eHaviJarKotEgyebJutAdoalapOsszege = (from s in Adatbazis.DB.AktualisSzamfejtesekSzemely(szDB.JOGVISZONY.SZEMELYAZ, honap, honap)
                                                             .SelectMany(s => s.SZEJUT)
                                                           where s.EgyeniJarulekKoteles == true
-                                                          select (s.KeziAdoAlap ?? s.AdoAlap)).Sum() ?? 0;
+                                                          select (decimal?)(s.KeziAdoAlap ?? s.AdoAlap)).Sum() ?? 0;
                 }
                 return _eHaviJarKotEgyebJutAdoalapOsszege;
             }
@@ -148,7 +148,7 @@ namespace Ber
             // This sums the social-contribution-liable items, using the manual base if one is set.
             // With a usage contract only the author's-fee share is taxed at 27%; both branches
             // apply the same rate.
-            SzocHoAdoAlap = szDB.SZEJUT.Where(n => n.SzocialisHozAdoKoteles).Sum(n => n.KeziAdoAlap ?? n.AdoAlap) ?? 0;
+            SzocHoAdoAlap = szDB.SZEJUT.Where(n => n.SzocialisHozAdoKoteles).Sum(n => n.KeziAdoAlap ?? n.AdoAlap);
 
             if (VanEFelhasznalasiSzerzodes())
             {
@@ -210,7 +210,7 @@ namespace Ber
                 && s.HOKOZI == false
                 && s.JOGVISZONY.SZEMELYAZ == szDB.JOGVISZONY.SZEMELYAZ
                 && s.IDOSZAK <= honap
-                && s.SZAMFAZON != szDB.SZAMFAZON).Sum(s => s.TermEgeszsegBiztJarulekOsszeg +
+                && s.SZAMFAZON != szDB.SZAMFAZON).Sum(s => (decimal?)s.TermEgeszsegBiztJarulekOsszeg +
                                                             s.PenzbeliEgeszsegBiztJarulekOsszeg +
                                                             s.EKHOTermEgbiztJarulekMaganszemelyOsszeg +
                                                             s.EKHONyugdijasOssszeg * 11.1m / 100m +

@@ -169,7 +169,7 @@ namespace Ber
             szDB.NemFizTavNapokAmiMunkanapSzemelyesNaptarban = NemFizetettTavolletNapokSzamaAmiMunkanapSzemelyesNaptarban();
 
             szDB.FizTavolletNapokSzama =
-                                        (decimal)FizetettTavolletNapokSzama();
+                                        (decimal)FizetettTavolletNapokSzama(null);
 
             FizetettTavolletOsszegekSzamitasa();
             szDB.FizTavolletOrakSzama =
@@ -204,10 +204,10 @@ namespace Ber
             szDB.BerpotlekokBere = BerpotlekokBere().Kerekit();
             szDB.OsszesBer = OsszesBer().Kerekit();
 
-            decimal nemRendszeresBruttoEHO14_19 = NemRendszeresJovedelem(nemRendszeresBruttoJutalmak: true);
-            decimal nemRendszeresBruttoEHO39_20_19 = NemRendszeresJovedelem(nemRendszeresBruttoJutalmak: true, EHOFizetesKoteles: true);
-            decimal nemRendszeresBruttoEHO1927_19 = NemRendszeresJovedelem(nemRendszeresBruttoJutalmak: true, nemNyugdijJarulek: true);
-            decimal nemRendszeresBruttoEHO39_20_12 = NemRendszeresJovedelem(nemRendszeresBruttoJutalmak: true, EHOFizetesKoteles: true, jutalomOsszesJovedelem: true);
+            decimal nemRendszeresBruttoEHO14_19 = NemRendszeresJovedelem(VegkielegitestBeleszamol: true);
+            decimal nemRendszeresBruttoEHO39_20_19 = NemRendszeresJovedelem(VegkielegitestBeleszamol: true, CsakNyugJarulekKoteles: true);
+            decimal nemRendszeresBruttoEHO1927_19 = NemRendszeresJovedelem(VegkielegitestBeleszamol: true, CsakEgBiztJarulekKoteles: true);
+            decimal nemRendszeresBruttoEHO39_20_12 = NemRendszeresJovedelem(VegkielegitestBeleszamol: true, CsakNyugJarulekKoteles: true, CsakJutalomJellegu: true);
 
 
             // All EKHO fields are zeroed on every element first, so items skipped by the next loop
