@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Transactions;
 using System.Xml.XPath;
-using System.Xml.Xsl.Runtime;
 using Ber.Properties;
 using TXTextControl;
 using System.Linq;
