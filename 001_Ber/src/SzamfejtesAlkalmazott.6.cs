@@ -183,6 +183,7 @@ namespace Ber
             decimal SzocHoAdoAlap, SzocHoBruttoAdoalap, SzocHoKedvezmeny;
             szDB.SzocHoOsszeg = SzocialisHozzajarulasAdo(out SzocHoAdoAlap, out SzocHoBruttoAdoalap, out SzocHoKedvezmeny).Kerekit();
             szDB.SzocHoAdoAlap = SzocHoAdoAlap.Kerekit();
+            szDB.SzocHoAdoBruttoAlap = SzocHoBruttoAdoalap.Kerekit();
             szDB.SzocHoKedvezmeny = SzocHoKedvezmeny.Kerekit();
 
             decimal? alap, evasAlap, kedv;
@@ -217,7 +218,6 @@ namespace Ber
             szDB.KIVAAlap = KIVAAlap.KerekitNull();
             szDB.KIVAKedvAlap = KIVAKedvAlap.KerekitNull();
 
-            Adatbazis.DB.SaveDB(true, true);
             return true;
         }
     }

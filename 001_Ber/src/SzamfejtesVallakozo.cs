@@ -257,6 +257,7 @@ namespace Ber
                 decimal SzocHoAdoAlap, SzocHoBruttoAdoalap, SzocHoKedvezmeny;
                 szDB.SzocHoOsszeg = SzocialisHozzajarulasAdo(out SzocHoAdoAlap, out SzocHoBruttoAdoalap, out SzocHoKedvezmeny).Kerekit();
                 szDB.SzocHoAdoAlap = SzocHoAdoAlap.Kerekit();
+                szDB.SzocHoAdoBruttoAlap = SzocHoBruttoAdoalap.Kerekit();
                 szDB.SzocHoKedvezmeny = SzocHoKedvezmeny.Kerekit();
 
                 if (EVASzerintAdozoEgyeniVall())
@@ -319,7 +320,6 @@ namespace Ber
             szDB.LevonasokDijaNemAdoAlap = JutLevAdo.Kerekit();
             szDB.KifizetedoOsszeg = (szDB.KifizetedoOsszeg - szDB.LevonasokDijaNemAdoAlap - szDB.LevonasokDijaAdoAlap).KerekitNull();
 
-            Adatbazis.DB.SaveDB(true, true);
             return true;
         }
 
