@@ -327,7 +327,7 @@ namespace Ber
       // In view-only mode nothing is written; the callback still runs and the form closes.
       if (CsakMegtekintes == true)
       {
-        if (ari != null) { ari(); }
+        if (BezarEvent != null) { BezarEvent(); }
         Close(OsForm.MegjelenitesiMod.Lentrol);
         return;
       }
@@ -445,7 +445,7 @@ namespace Ber
               "Hiba", MsgButtons.OK, MsgBoxIcon.Error);
           return;
         }
-        if (ari != null) { ari(); }
+        if (BezarEvent != null) { BezarEvent(); }
         Close(OsForm.MegjelenitesiMod.Lentrol);
       }
       else

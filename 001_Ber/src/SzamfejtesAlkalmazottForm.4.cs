@@ -227,10 +227,10 @@ namespace Ber
                 //Az egyszerüsített esetén már a rendelkezőt töltsük be.
                 if (this.szamfejtes.szDB.JOGVISZONY.FoglalkozasJellege == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats6)
                 {
-                    this.reportViewer.FoRiport = new NyilvantartoLap(this.szamfejtes.szDB.JOGVISZONY.JOGAZON, NyilvantartoLap.Tipus.Egysz); 
+                    this.reportViewer.FoRiport = new NyilvantartoLap(this.szamfejtes.szDB.JOGVISZONY.JOGAZON, NyilvantartoLap.Tipus.Egysz, true); 
                 }
                 else {
-                    this.reportViewer.FoRiport = new NyilvantartoLap(this.szamfejtes.szDB.JOGVISZONY.JOGAZON, NyilvantartoLap.Tipus.Alkalmazott); 
+                    this.reportViewer.FoRiport = new NyilvantartoLap(this.szamfejtes.szDB.JOGVISZONY.JOGAZON, NyilvantartoLap.Tipus.Alkalmazott, true); 
                 }
 
                 // The report is rebuilt every time the tab is selected, so it reflects the latest
@@ -273,7 +273,7 @@ namespace Ber
             }
 
             // The callback runs in both view-only and editing mode, before the form closes.
-            if (ari != null) ari();           
+            if (BezarEvent != null) BezarEvent();           
 
             this.Close(Ber.OsForm.MegjelenitesiMod.Lentrol);
         }

@@ -633,7 +633,7 @@ namespace Ber
 
 		private void JogviszonyButton_Click(object sender, EventArgs e)
 		{
-			jogviszonyTorzsForm = new JogviszonyTorzsForm(szamfejtes.szDB.JOGVISZONY);
+			jogviszonyTorzsForm = new JogviszonyTorzsForm(szamfejtes.szDB.JOGVISZONY, null);
 			jogviszonyTorzsForm.JogviszonyTorzsBezarEvent += JogviszonyBezarEvent;
 
 			this.Enabled = false;
@@ -786,7 +786,7 @@ namespace Ber
 		{
 			if (tabControl.SelectedTab == reportTabPage)
 			{
-				reportViewer.FoRiport = new NyilvantartoLap(szamfejtes.szDB.JOGVISZONY.JOGAZON, NyilvantartoLap.Tipus.Vallakozo);
+				reportViewer.FoRiport = new NyilvantartoLap(szamfejtes.szDB.JOGVISZONY.JOGAZON, NyilvantartoLap.Tipus.Vallakozo, true);
 				reportViewer.Betolt();
 			}
 		}
