@@ -70,6 +70,11 @@ namespace Ber
 
 		private void okButton_Click(object sender, EventArgs e)
 		{
+			if (Segedeszkoz.LezartHonap())
+			{
+				MsgBox.Show("A hónap le van zárva, a számfejtés nem készíthető el!", "Lezárt hónap", MsgButtons.OK, MsgBoxIcon.Warning);
+				return;
+			}
 			GridView.ValidateAllCell();
 			ValidateChildren();
 			if (GridView.errorProvider.GetError(GridView) != "")
