@@ -238,10 +238,11 @@ namespace Ber
             // 
             // ModositottPicture
             // 
-            this.ModositottPicture.Location = new System.Drawing.Point(960, 50);
+            this.ModositottPicture.Location = new System.Drawing.Point(950, 44);
             this.ModositottPicture.Name = "ModositottPicture";
-            this.ModositottPicture.Size = new System.Drawing.Size(24, 24);
-            this.ModositottPicture.BackColor = System.Drawing.Color.Orange;
+            this.ModositottPicture.Size = new System.Drawing.Size(30, 30);
+            this.ModositottPicture.Image = global::Ber.Properties.Resources.page_setup;
+            this.ModositottPicture.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.ModositottPicture.Visible = false;
             this.Controls.Add(this.ModositottPicture);
             // 
