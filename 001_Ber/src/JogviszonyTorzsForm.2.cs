@@ -669,7 +669,7 @@ namespace Ber
             tetel.OSSZEG = sor.Cells["OSSZEG"].FormattedValue.ToString() == "" ? default(decimal?) : Segedeszkoz.toDecimal(sor.Cells["OSSZEG"].FormattedValue.ToString());
             tetel.OsszegSzamitasiMod = ((DataGridViewComboBoxCell)sor.Cells["MOD"]).Value.ToString();
             tetel.MODDATE = DateTime.Now;
-            tetel.MODNEV = src.Globalis.Felhasznalo.Nev;
+            tetel.MODNEV = Globalis.Felhasznalo.Nev;
         }
 
         private void EgyJutTorlese(DataGridViewRow sor, bool SortIs)

@@ -14,6 +14,7 @@ namespace Ber
         string ElozoFoglJelleg = "";
         string ElozoFoglMod = "";
 
+        private JogviszonyTorzsBezarEventHandler xs;
         public event JogviszonyTorzsBezarEventHandler JogviszonyTorzsBezarEvent
         {
             add

@@ -504,7 +504,7 @@ namespace Ber
                             // For records of the same jelleg, the FOGMOD values must also match
                             // before an overlap counts. The exception is jelleg Jogviszony, where
                             // any two such records may not overlap, whatever their FOGMOD.
-                            if ((item.FOGMOD == FoglMod || Szamfejtes.TipusJellegbol(FoglJelleg) == Szamfejtes.Jelleg.Jogviszony))
+                            if ((item.FOGMOD == FoglMod || Szamfejtes.TipusJellegbol(FoglJelleg) == Szamfejtes.Tipus.Alkalmazott))
                             {
                                 if (Segedeszkoz.VanAtfedesazIdoszakokKozott(item.BELEPES, item.KILEPES, belepes, kilepes) == true)
                                 {

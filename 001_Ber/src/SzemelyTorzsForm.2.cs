@@ -75,7 +75,7 @@ namespace Ber
         {
             if (!this.Mentes(true)) return;
 
-            if (daa != null) daa();
+            if (SzemelyTorzsBezarEvent != null) SzemelyTorzsBezarEvent();
             Close();
         }
 
@@ -308,10 +308,10 @@ namespace Ber
             }
             DB.DbGalnoDor.Refresh(RefreshMode.StoreWins, DB.DbGalnoDor.ELTARTOTT);
             DB.DbGalnoDor.Refresh(RefreshMode.StoreWins, DB.DbGalnoDor.EMLEKEZ);
-            if (daa != null)
+            if (SzemelyTorzsBezarEvent != null)
             {
                 Megjelenites = MegjelenitesiMod.Jobbrol;
-                daa();
+                SzemelyTorzsBezarEvent();
                 Close();
             }
         }
