@@ -173,6 +173,7 @@ namespace Ber
             this.KATAValasztasaChBox.Name = "KATAValasztasaChBox";
             this.KATAValasztasaChBox.Size = new System.Drawing.Size(19, 23);
             this.KATAValasztasaChBox.TabIndex = 201;
+            this.KATAValasztasaChBox.Tag = "Jelleg=[Vallalkozo_Ostermelo];VTipus =[Tarsas]";
             this.KATAValasztasaChBox.Validated += new System.EventHandler(this.KATAValasztasaChBox_Validated);
             this.vallJarTabPage.Controls.Add(this.KATAValasztasaChBox);
             // 

@@ -80,6 +80,7 @@ namespace Ber
             this.bankszamlaTextBox.Size = new System.Drawing.Size(250, 23);
             this.bankszamlaTextBox.TabIndex = 3;
             this.bankszamlaTextBox.Mask = "00000000-00000000-00000000";
+            this.bankszamlaTextBox.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             this.bankszamlaTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.bankszamlaTextBox_Validating);
             // 
             // kozlemenyTextBox

@@ -57,7 +57,7 @@ namespace Ber
             levonas.LEVHAT = hatarozatTextBox.Text.Trim();
             levonas.LEVKEDV = kedvezmenyezettTextBox.Text.Trim();
             levonas.LEVKCIM = kedvCimTextBox.Text.Trim();
-            levonas.LEVBANK = bankszamlaTextBox.MaskedTextProvider.AssignedEditPositionCount == 0 ? "" : bankszamlaTextBox.Text;
+            levonas.LEVBANK = bankszamlaTextBox.Text;
             levonas.LEVKOZL = kozlemenyTextBox.Text.Trim();
             levonas.MODDATE = DateTime.Now;
             levonas.MODNEV = Globalis.Felhasznalo.Nev;

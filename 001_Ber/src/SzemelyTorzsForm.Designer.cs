@@ -197,7 +197,7 @@ namespace Ber
             this.emlekDatumTextBox = new System.Windows.Forms.MaskedTextBox();
             this.EmlekElmentButton = new System.Windows.Forms.Button();
             this.EmlekElvetButton = new System.Windows.Forms.Button();
-            this.jogViszDataGridView = new Ber.CustomControls.JogviszonyGrid();
+            this.jogViszDataGridView = new Ber.CustomControls.JogviszonyGrid(this.components);
             this.FelvitelJogviszonyButton = new System.Windows.Forms.Button();
             this.JogviszonyModositasButton = new System.Windows.Forms.Button();
             this.JogviszonyTorlesButton = new System.Windows.Forms.Button();
@@ -538,6 +538,7 @@ namespace Ber
             this.szamalaszamTextBox.Location = new System.Drawing.Point(165, 375);
             this.szamalaszamTextBox.Size = new System.Drawing.Size(250, 23);
             this.szamalaszamTextBox.TabIndex = 19;
+            this.szamalaszamTextBox.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             this.szamalaszamTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.szamalaszamTextBox_Validating);
             // 
             // label21
