@@ -1161,7 +1161,7 @@ namespace Ber
             this.label53.AutoSize = false;
             this.label53.Location = new System.Drawing.Point(10, 43);
             this.label53.Size = new System.Drawing.Size(150, 20);
-            this.label53.Text = "Anyja csaladi neve:";
+            this.label53.Text = "Anyja családi neve:";
             // 
             // aCsNevTextBox
             // 
