@@ -1,0 +1,335 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using log4net;
+using System.Reflection;
+
+namespace Ber
+{
+    /// <summary>
+    /// Egyéb juttatás felvitele és módosítása (EGYEBJUT tábla). AktualisAzon -1: új bejegyzés.
+    /// </summary>
+    public class EgyebJuttatasokSzerkForm : OsForm
+    {
+        private System.ComponentModel.IContainer components = null;
+        private Label labelFH90;
+        private Button MentesButton;
+        private Button MegseButton;
+        private TextBox KodTextBox;
+        private Label label1;
+        private TextBox NevTextBox;
+        private Label label2;
+        private ComboBox SzamitasiModComboBox;
+        private Label label3;
+        private CheckBox SZOCHOKOTCheckBox;
+        private Label label4;
+        private CheckBox NYJKOTCheckBox;
+        private Label label5;
+        private CheckBox HaviBerenKivuliCheckBox;
+        private Label label6;
+        private CheckBox KifizetendoOsszegbenCheckBox;
+        private Label label7;
+        private TextBox ADLAPSORTextBox;
+        private Label label8;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.labelFH90 = new Label();
+            this.MentesButton = new Button();
+            this.MegseButton = new Button();
+            this.KodTextBox = new TextBox();
+            this.label1 = new Label();
+            this.NevTextBox = new TextBox();
+            this.label2 = new Label();
+            this.SzamitasiModComboBox = new ComboBox();
+            this.label3 = new Label();
+            this.SZOCHOKOTCheckBox = new CheckBox();
+            this.label4 = new Label();
+            this.NYJKOTCheckBox = new CheckBox();
+            this.label5 = new Label();
+            this.HaviBerenKivuliCheckBox = new CheckBox();
+            this.label6 = new Label();
+            this.KifizetendoOsszegbenCheckBox = new CheckBox();
+            this.label7 = new Label();
+            this.ADLAPSORTextBox = new TextBox();
+            this.label8 = new Label();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelFH90
+            // 
+            this.labelFH90.Dock = DockStyle.Top;
+            this.labelFH90.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.labelFH90.Name = "labelFH90";
+            this.labelFH90.Size = new System.Drawing.Size(700, 35);
+            this.labelFH90.Text = "Egyéb juttatás";
+            this.labelFH90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.KodTextBox.Location = new System.Drawing.Point(290, 50);
+            this.KodTextBox.Name = "KodTextBox";
+            this.KodTextBox.Size = new System.Drawing.Size(120, 24);
+            this.KodTextBox.TabIndex = 0;
+            this.label1.Location = new System.Drawing.Point(12, 53);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(275, 20);
+            this.label1.Text = "Kód:";
+            this.Controls.Add(this.KodTextBox);
+            this.Controls.Add(this.label1);
+            this.NevTextBox.Location = new System.Drawing.Point(290, 80);
+            this.NevTextBox.Name = "NevTextBox";
+            this.NevTextBox.Size = new System.Drawing.Size(380, 24);
+            this.NevTextBox.TabIndex = 1;
+            this.label2.Location = new System.Drawing.Point(12, 83);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(275, 20);
+            this.label2.Text = "Megnevezés:";
+            this.Controls.Add(this.NevTextBox);
+            this.Controls.Add(this.label2);
+            this.SzamitasiModComboBox.Location = new System.Drawing.Point(290, 110);
+            this.SzamitasiModComboBox.Name = "SzamitasiModComboBox";
+            this.SzamitasiModComboBox.Size = new System.Drawing.Size(380, 24);
+            this.SzamitasiModComboBox.TabIndex = 2;
+            this.SzamitasiModComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.label3.Location = new System.Drawing.Point(12, 113);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(275, 20);
+            this.label3.Text = "Számítási mód:";
+            this.Controls.Add(this.SzamitasiModComboBox);
+            this.Controls.Add(this.label3);
+            this.SZOCHOKOTCheckBox.Location = new System.Drawing.Point(290, 140);
+            this.SZOCHOKOTCheckBox.Name = "SZOCHOKOTCheckBox";
+            this.SZOCHOKOTCheckBox.Size = new System.Drawing.Size(20, 20);
+            this.SZOCHOKOTCheckBox.TabIndex = 3;
+            this.label4.Location = new System.Drawing.Point(12, 143);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(275, 20);
+            this.label4.Text = "Szociális hozzájárulási adó köteles:";
+            this.Controls.Add(this.SZOCHOKOTCheckBox);
+            this.Controls.Add(this.label4);
+            this.NYJKOTCheckBox.Location = new System.Drawing.Point(290, 170);
+            this.NYJKOTCheckBox.Name = "NYJKOTCheckBox";
+            this.NYJKOTCheckBox.Size = new System.Drawing.Size(20, 20);
+            this.NYJKOTCheckBox.TabIndex = 4;
+            this.label5.Location = new System.Drawing.Point(12, 173);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(275, 20);
+            this.label5.Text = "Nyugdíjjárulék köteles:";
+            this.Controls.Add(this.NYJKOTCheckBox);
+            this.Controls.Add(this.label5);
+            this.HaviBerenKivuliCheckBox.Location = new System.Drawing.Point(290, 200);
+            this.HaviBerenKivuliCheckBox.Name = "HaviBerenKivuliCheckBox";
+            this.HaviBerenKivuliCheckBox.Size = new System.Drawing.Size(20, 20);
+            this.HaviBerenKivuliCheckBox.TabIndex = 5;
+            this.label6.Location = new System.Drawing.Point(12, 203);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(275, 20);
+            this.label6.Text = "Havi béren kívüli juttatás:";
+            this.Controls.Add(this.HaviBerenKivuliCheckBox);
+            this.Controls.Add(this.label6);
+            this.KifizetendoOsszegbenCheckBox.Location = new System.Drawing.Point(290, 230);
+            this.KifizetendoOsszegbenCheckBox.Name = "KifizetendoOsszegbenCheckBox";
+            this.KifizetendoOsszegbenCheckBox.Size = new System.Drawing.Size(20, 20);
+            this.KifizetendoOsszegbenCheckBox.TabIndex = 6;
+            this.label7.Location = new System.Drawing.Point(12, 233);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(275, 20);
+            this.label7.Text = "A kifizetendő összegben szerepel:";
+            this.Controls.Add(this.KifizetendoOsszegbenCheckBox);
+            this.Controls.Add(this.label7);
+            this.ADLAPSORTextBox.Location = new System.Drawing.Point(290, 260);
+            this.ADLAPSORTextBox.Name = "ADLAPSORTextBox";
+            this.ADLAPSORTextBox.Size = new System.Drawing.Size(380, 24);
+            this.ADLAPSORTextBox.TabIndex = 7;
+            this.label8.Location = new System.Drawing.Point(12, 263);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(275, 20);
+            this.label8.Text = "Adatlap sora:";
+            this.Controls.Add(this.ADLAPSORTextBox);
+            this.Controls.Add(this.label8);
+            // 
+            // MentesButton
+            // 
+            this.MentesButton.BackColor = System.Drawing.Color.Transparent;
+            this.MentesButton.Location = new System.Drawing.Point(400, 305);
+            this.MentesButton.Name = "MentesButton";
+            this.MentesButton.Size = new System.Drawing.Size(135, 27);
+            this.MentesButton.TabStop = false;
+            this.MentesButton.Text = "Mentés (Ctrl+Ent)";
+            this.MentesButton.UseVisualStyleBackColor = false;
+            this.MentesButton.Click += new EventHandler(this.MentesButton_Click);
+            // 
+            // MegseButton
+            // 
+            this.MegseButton.BackColor = System.Drawing.Color.Transparent;
+            this.MegseButton.Location = new System.Drawing.Point(550, 305);
+            this.MegseButton.Name = "MegseButton";
+            this.MegseButton.Size = new System.Drawing.Size(135, 27);
+            this.MegseButton.TabStop = false;
+            this.MegseButton.Text = "Mégse (Esc)";
+            this.MegseButton.UseVisualStyleBackColor = false;
+            this.MegseButton.Click += new EventHandler(this.MegseButton_Click);
+            // 
+            // EgyebJuttatasokSzerkForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(700, 345);
+            this.Controls.Add(this.labelFH90);
+            this.Controls.Add(this.MentesButton);
+            this.Controls.Add(this.MegseButton);
+            this.Megjelenites = OsForm.MegjelenitesiMod.Fentrol;
+            this.Name = "EgyebJuttatasokSzerkForm";
+            this.Text = "Egyéb juttatás";
+            this.Load += new EventHandler(this.EgyebJuttatasokSzerkForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        public delegate void BezarEventHandler();
+
+        public event BezarEventHandler BezarEvent;
+
+        /// <summary>
+        /// A módosítandó bejegyzés kódja; -1 esetén új bejegyzés készül.
+        /// </summary>
+        public int AktualisEgyebJutAzon { get; set; }
+
+        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+
+        public EgyebJuttatasokSzerkForm()
+        {
+            InitializeComponent();
+
+            BillentyukezelesOsFormon = true;
+            EscGomb = MegseButton;
+            CtrlEnterGomb = MentesButton;
+
+            SzamitasiModComboBox.DataSource = new Allando.EgyebjutSzamitasiMod().ToList().Select(l => new { l.Azon, l.Szoveg }).ToList();
+            SzamitasiModComboBox.DisplayMember = "Szoveg";
+            SzamitasiModComboBox.ValueMember = "Azon";
+
+            AktualisEgyebJutAzon = -1;
+        }
+
+        private void EgyebJuttatasokSzerkForm_Load(object sender, EventArgs e)
+        {
+            EGYEBJUT rekord = Adatbazis.DB.DbGalnoDor.EGYEBJUT.FirstOrDefault(r => r.EGYEBAZ == AktualisEgyebJutAzon);
+            if (rekord != null)
+            {
+                // A kód a tábla kulcsa, módosításkor nem írható át.
+                KodTextBox.Text = rekord.EGYEBAZ.ToString();
+                KodTextBox.ReadOnly = true;
+                NevTextBox.Text = rekord.EGYEBNEV;
+                if (rekord.SzamitasiMod != null) SzamitasiModComboBox.SelectedValue = rekord.SzamitasiMod;
+                SZOCHOKOTCheckBox.Checked = rekord.SZOCHOKOT == true;
+                NYJKOTCheckBox.Checked = rekord.NYJKOT == true;
+                HaviBerenKivuliCheckBox.Checked = rekord.HaviBerenKivuli;
+                KifizetendoOsszegbenCheckBox.Checked = rekord.KifizetendoOsszegben;
+                ADLAPSORTextBox.Text = rekord.ADLAPSOR;
+                ActiveControl = NevTextBox;
+            }
+            else
+            {
+                AktualisEgyebJutAzon = -1;
+                ActiveControl = KodTextBox;
+            }
+        }
+
+        private void MentesButton_Click(object sender, EventArgs e)
+        {
+            errorProviderAll.Clear();
+
+            int kod;
+            if (KodTextBox.Text.Trim() == "")
+            {
+                errorProviderAll.SetError(KodTextBox, "A mező nem lehet üres!");
+                ActiveControl = KodTextBox;
+                return;
+            }
+            if (!int.TryParse(KodTextBox.Text.Trim(), out kod) || kod < 0)
+            {
+                errorProviderAll.SetError(KodTextBox, "A kód csak szám lehet!");
+                ActiveControl = KodTextBox;
+                return;
+            }
+            if (NevTextBox.Text.Trim() == "")
+            {
+                errorProviderAll.SetError(NevTextBox, "A mező nem lehet üres!");
+                ActiveControl = NevTextBox;
+                return;
+            }
+
+            EGYEBJUT rekord;
+            if (AktualisEgyebJutAzon == -1)
+            {
+                if (Adatbazis.DB.DbGalnoDor.EGYEBJUT.Any(r => r.EGYEBAZ == kod))
+                {
+                    errorProviderAll.SetError(KodTextBox, "Ilyen kódú bejegyzés már létezik!");
+                    ActiveControl = KodTextBox;
+                    return;
+                }
+                rekord = new EGYEBJUT();
+                rekord.EGYEBAZ = kod;
+            }
+            else
+            {
+                rekord = Adatbazis.DB.DbGalnoDor.EGYEBJUT.First(r => r.EGYEBAZ == AktualisEgyebJutAzon);
+            }
+
+            rekord.EGYEBNEV = NevTextBox.Text.Trim();
+            rekord.SzamitasiMod = (string)SzamitasiModComboBox.SelectedValue;
+            rekord.SZOCHOKOT = SZOCHOKOTCheckBox.Checked;
+            rekord.NYJKOT = NYJKOTCheckBox.Checked;
+            rekord.HaviBerenKivuli = HaviBerenKivuliCheckBox.Checked;
+            rekord.KifizetendoOsszegben = KifizetendoOsszegbenCheckBox.Checked;
+            rekord.ADLAPSOR = ADLAPSORTextBox.Text.Trim();
+            rekord.MODDATE = DateTime.Now;
+            rekord.MODNEV = Globalis.Felhasznalo.Nev;
+
+            if (AktualisEgyebJutAzon == -1)
+            {
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(rekord);
+            }
+
+            try
+            {
+                Adatbazis.DB.SaveDB(false, true);
+            }
+            catch (Exception ex)
+            {
+                if (AktualisEgyebJutAzon == -1)
+                    Adatbazis.DB.DbGalnoDor.Detach(rekord);
+                else
+                    Adatbazis.DB.DbGalnoDor.Refresh(System.Data.Objects.RefreshMode.StoreWins, rekord);
+                MsgBox.Show("A mentés sikertelen!", "Hiba!", MsgButtons.OK, MsgBoxIcon.Error, MessageBoxDefaultButton.Button1, MsgBoxAnimateStyle.FadeIn);
+                log.Error(ex);
+                return;
+            }
+
+            AktualisEgyebJutAzon = kod;
+            Bezaras();
+        }
+
+        private void MegseButton_Click(object sender, EventArgs e)
+        {
+            Bezaras();
+        }
+
+        private void Bezaras()
+        {
+            if (BezarEvent != null)
+            {
+                BezarEvent();
+            }
+            Close();
+        }
+    }
+}
