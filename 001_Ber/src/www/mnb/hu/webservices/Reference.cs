@@ -384,4 +384,286 @@ namespace www.mnb.hu.webservices
             return retVal.GetInfoResponse1;
         }
     }
+
+    // The parts below complete the proxy: the service contract, the two missing response messages
+    // and the body classes of the six operations, shaped after the messages above.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.ServiceModel.ServiceContractAttribute(Namespace="http://www.mnb.hu/webservices/", ConfigurationName="www.mnb.hu.webservices.MNBArfolyamServiceSoap")]
+    public interface MNBArfolyamServiceSoap
+    {
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.mnb.hu/webservices/MNBArfolyamServiceSoap/GetCurrencies", ReplyAction="*")]
+        www.mnb.hu.webservices.GetCurrenciesResponse GetCurrencies(www.mnb.hu.webservices.GetCurrenciesRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.mnb.hu/webservices/MNBArfolyamServiceSoap/GetCurrencyUnits", ReplyAction="*")]
+        www.mnb.hu.webservices.GetCurrencyUnitsResponse GetCurrencyUnits(www.mnb.hu.webservices.GetCurrencyUnitsRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.mnb.hu/webservices/MNBArfolyamServiceSoap/GetCurrentExchangeRates", ReplyAction="*")]
+        www.mnb.hu.webservices.GetCurrentExchangeRatesResponse GetCurrentExchangeRates(www.mnb.hu.webservices.GetCurrentExchangeRatesRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.mnb.hu/webservices/MNBArfolyamServiceSoap/GetDateInterval", ReplyAction="*")]
+        www.mnb.hu.webservices.GetDateIntervalResponse GetDateInterval(www.mnb.hu.webservices.GetDateIntervalRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.mnb.hu/webservices/MNBArfolyamServiceSoap/GetExchangeRates", ReplyAction="*")]
+        www.mnb.hu.webservices.GetExchangeRatesResponse GetExchangeRates(www.mnb.hu.webservices.GetExchangeRatesRequest request);
+        
+        [global::System.ServiceModel.OperationContractAttribute(Action="http://www.mnb.hu/webservices/MNBArfolyamServiceSoap/GetInfo", ReplyAction="*")]
+        www.mnb.hu.webservices.GetInfoResponse GetInfo(www.mnb.hu.webservices.GetInfoRequest request);
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetCurrenciesResponse
+    {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetCurrenciesResponse", Namespace="http://www.mnb.hu/webservices/", Order=0)]
+        public www.mnb.hu.webservices.GetCurrenciesResponseBody GetCurrenciesResponse1;
+        
+        public GetCurrenciesResponse()
+        {
+        }
+        
+        public GetCurrenciesResponse(www.mnb.hu.webservices.GetCurrenciesResponseBody GetCurrenciesResponse1)
+        {
+            this.GetCurrenciesResponse1 = GetCurrenciesResponse1;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDateIntervalResponse
+    {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDateIntervalResponse", Namespace="http://www.mnb.hu/webservices/", Order=0)]
+        public www.mnb.hu.webservices.GetDateIntervalResponseBody GetDateIntervalResponse1;
+        
+        public GetDateIntervalResponse()
+        {
+        }
+        
+        public GetDateIntervalResponse(www.mnb.hu.webservices.GetDateIntervalResponseBody GetDateIntervalResponse1)
+        {
+            this.GetDateIntervalResponse1 = GetDateIntervalResponse1;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetCurrenciesRequestBody
+    {
+        
+        public GetCurrenciesRequestBody()
+        {
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetCurrenciesResponseBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetCurrenciesResult;
+        
+        public GetCurrenciesResponseBody()
+        {
+        }
+        
+        public GetCurrenciesResponseBody(string GetCurrenciesResult)
+        {
+            this.GetCurrenciesResult = GetCurrenciesResult;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetCurrencyUnitsRequestBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string currencyNames;
+        
+        public GetCurrencyUnitsRequestBody()
+        {
+        }
+        
+        public GetCurrencyUnitsRequestBody(string currencyNames)
+        {
+            this.currencyNames = currencyNames;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetCurrencyUnitsResponseBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetCurrencyUnitsResult;
+        
+        public GetCurrencyUnitsResponseBody()
+        {
+        }
+        
+        public GetCurrencyUnitsResponseBody(string GetCurrencyUnitsResult)
+        {
+            this.GetCurrencyUnitsResult = GetCurrencyUnitsResult;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetCurrentExchangeRatesRequestBody
+    {
+        
+        public GetCurrentExchangeRatesRequestBody()
+        {
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetCurrentExchangeRatesResponseBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetCurrentExchangeRatesResult;
+        
+        public GetCurrentExchangeRatesResponseBody()
+        {
+        }
+        
+        public GetCurrentExchangeRatesResponseBody(string GetCurrentExchangeRatesResult)
+        {
+            this.GetCurrentExchangeRatesResult = GetCurrentExchangeRatesResult;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetDateIntervalRequestBody
+    {
+        
+        public GetDateIntervalRequestBody()
+        {
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetDateIntervalResponseBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetDateIntervalResult;
+        
+        public GetDateIntervalResponseBody()
+        {
+        }
+        
+        public GetDateIntervalResponseBody(string GetDateIntervalResult)
+        {
+            this.GetDateIntervalResult = GetDateIntervalResult;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetExchangeRatesRequestBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string startDate;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string endDate;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string currencyNames;
+        
+        public GetExchangeRatesRequestBody()
+        {
+        }
+        
+        public GetExchangeRatesRequestBody(string startDate, string endDate, string currencyNames)
+        {
+            this.startDate = startDate;
+            this.endDate = endDate;
+            this.currencyNames = currencyNames;
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetExchangeRatesResponseBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetExchangeRatesResult;
+        
+        public GetExchangeRatesResponseBody()
+        {
+        }
+        
+        public GetExchangeRatesResponseBody(string GetExchangeRatesResult)
+        {
+            this.GetExchangeRatesResult = GetExchangeRatesResult;
+        }
+    }
+
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetInfoRequestBody
+    {
+        
+        public GetInfoRequestBody()
+        {
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.mnb.hu/webservices/")]
+    public partial class GetInfoResponseBody
+    {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetInfoResult;
+        
+        public GetInfoResponseBody()
+        {
+        }
+        
+        public GetInfoResponseBody(string GetInfoResult)
+        {
+            this.GetInfoResult = GetInfoResult;
+        }
+    }
 }
