@@ -40,11 +40,15 @@ namespace Ber
             { "TBKIFHELY", "TB kifizetőhely", new Allando.TBKifizetoHely() },
             { "TBFOLYO", "TB folyószámla", null },
             { "EBNYILV", "EB nyilvántartási szám", null },
+            { "AdofizetesModja", "Adófizetés módja", new Allando.AdofizetesModja() },
             { "KELLKTG", "Költséghely", new Allando.KoltseghelyTipusa() },
+            { "NAPTARKUL", "Naptár használata", new Allando.NaptarTipus() },
+            { "MAXTORA", "Havi maximális óraszám", null },
             { "BETSZABSZ", "Betegszabadság aránya", null },
             { "ALAKUL", "Alakulás dátuma", null },
             { "CEGVEGE", "Megszűnés dátuma", null },
-            { "FELVEG", "Felszámolás, végelszámolás", new Allando.FelszamolasTipus() },
+            { "FELVEG", "Megszűnés módja", new Allando.FelszamolasTipus() },
+            { "FELSZKOD", "Felszámolás, végelszámolás", new Allando.FelszamolasKod() },
             { "IRSZAM", "Irányítószám", null },
             { "HELYSEG", "Helység", null },
             { "UTCA", "Közterület neve", null },
@@ -147,6 +151,9 @@ namespace Ber
                 vazonTextBox.ReadOnly = false;
                 ((ListaUserControl)mezoVezerlok["KELLKTG"]).KivalasztottAzon = Allando.KoltseghelyTipusa.Nincs1.Azon;
                 ((ListaUserControl)mezoVezerlok["TBKIFHELY"]).KivalasztottAzon = Allando.TBKifizetoHely.NemN.Azon;
+                ((ListaUserControl)mezoVezerlok["AdofizetesModja"]).KivalasztottAzon = Allando.AdofizetesModja.TAO1.Azon;
+                ((ListaUserControl)mezoVezerlok["NAPTARKUL"]).KivalasztottAzon = Allando.NaptarTipus.Altalanos1.Azon;
+                mezoVezerlok["MAXTORA"].Text = "250";
                 cimLabel.Text = "Új ügyfél felvitele";
             }
             else
@@ -157,7 +164,7 @@ namespace Ber
                 foreach (var par in mezoVezerlok)
                 {
                     object ertek = typeof(VALLAL).GetProperty(par.Key).GetValue(vallalat, null);
-                    if (par.Value is ListaUserControl) ((ListaUserControl)par.Value).KivalasztottAzon = (string)ertek ?? "";
+                    if (par.Value is ListaUserControl) ((ListaUserControl)par.Value).KivalasztottAzon = ertek == null ? "" : ertek.ToString();
                     else if (par.Value is CheckBox) ((CheckBox)par.Value).Checked = (ertek as bool?) ?? false;
                     else if (ertek is DateTime) par.Value.Text = ((DateTime?)ertek).toStringSpecHu();
                     else par.Value.Text = ertek == null ? "" : ertek.ToString();
@@ -218,8 +225,10 @@ namespace Ber
                 Type tipus = typeof(VALLAL).GetProperty(par.Key).PropertyType;
                 if (!(par.Value is TextBox) || par.Value.Text.Trim() == "") continue;
                 decimal d;
+                short s;
                 if ((tipus == typeof(DateTime?) && !Segedeszkoz.DatumEllenorzes(par.Value.Text, false))
-                    || ((tipus == typeof(decimal) || tipus == typeof(decimal?)) && !Segedeszkoz.tryToDecimal(par.Value.Text, out d)))
+                    || ((tipus == typeof(decimal) || tipus == typeof(decimal?)) && !Segedeszkoz.tryToDecimal(par.Value.Text, out d))
+                    || (tipus == typeof(short?) && !short.TryParse(par.Value.Text.Trim(), out s)))
                 {
                     MsgBox.Hiba("Hibás adat: " + par.Key, "Hiba!");
                     ActiveControl = par.Value;
@@ -234,7 +243,10 @@ namespace Ber
             foreach (var par in mezoVezerlok)
             {
                 PropertyInfo tul = typeof(VALLAL).GetProperty(par.Key);
-                if (par.Value is ListaUserControl) tul.SetValue(cel, ((ListaUserControl)par.Value).KivalasztottAzon, null);
+                string azon = par.Value is ListaUserControl ? ((ListaUserControl)par.Value).KivalasztottAzon : par.Value.Text.Trim();
+                if (tul.PropertyType == typeof(int)) tul.SetValue(cel, azon == "" ? 0 : int.Parse(azon), null);
+                else if (tul.PropertyType == typeof(short?)) tul.SetValue(cel, azon == "" ? (short?)null : short.Parse(azon), null);
+                else if (par.Value is ListaUserControl) tul.SetValue(cel, azon, null);
                 else if (par.Value is CheckBox) tul.SetValue(cel, ((CheckBox)par.Value).Checked, null);
                 else if (tul.PropertyType == typeof(DateTime?)) tul.SetValue(cel, Segedeszkoz.DatumStringbol(par.Value.Text.Trim()), null);
                 else if (tul.PropertyType == typeof(decimal)) tul.SetValue(cel, Segedeszkoz.toDecimal(par.Value.Text), null);
