@@ -469,7 +469,7 @@ namespace Ber
                 (key, group) => new
                 {
                     AdatlapSor = key.AdatlapSor,
-                    Osszeg = group.Sum(g => g.Osszeg)
+                    Osszeg = group.Sum(g => g.Osszeg) ?? 0
                 }).Where(g => g.AdatlapSor != "" && g.AdatlapSor != null).ToList();
 
             foreach (var le in levonasok)

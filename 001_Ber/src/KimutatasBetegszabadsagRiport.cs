@@ -54,7 +54,7 @@ namespace Ber
                                     p.SZAMFEJT.JOGVISZONY.SZEMELY.VAzon == Globalis.AktualisVAzon
                                     && p.SZAMFEJT.AKTUALIS == true
                                     && p.TAVOKAZ == 16
-                                    && (_riportIdoszak != RiportAlap.RiportIdoszak.Havi || (int)((p.SZAMFEJT.IDOSZAK ?? 0) % 100) == Honap)
+                                    && (_riportIdoszak != RiportAlap.RiportIdoszak.Havi || (int)(p.SZAMFEJT.IDOSZAK % 100) == Honap)
                         orderby p.SZAMFEJT.JOGVISZONY.JOGAZON, p.TOL
                         select p;
 

@@ -1295,7 +1295,7 @@ namespace Ber
                             }
                         }
 
-                        ertek.Osszes = ossz.toStringHu(tizedesjegyek: ertek1.tizedesjegy);
+                        ertek.Osszes = ossz.toStringHu(tizedesjegy: ertek1.tizedesjegy);
                     }
 
                     if (ertek1.MindigMutat || !string.IsNullOrEmpty(ertek.Ho01) || !string.IsNullOrEmpty(ertek.Ho02) || !string.IsNullOrEmpty(ertek.Ho03) || !string.IsNullOrEmpty(ertek.Ho04) || !string.IsNullOrEmpty(ertek.Ho05) || !string.IsNullOrEmpty(ertek.Ho06) || !string.IsNullOrEmpty(ertek.Ho07) || !string.IsNullOrEmpty(ertek.Ho08) || !string.IsNullOrEmpty(ertek.Ho09) || !string.IsNullOrEmpty(ertek.Ho10) || !string.IsNullOrEmpty(ertek.Ho11) || !string.IsNullOrEmpty(ertek.Ho12))

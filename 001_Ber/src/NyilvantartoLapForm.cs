@@ -43,7 +43,7 @@ namespace Ber
 				Tipus = NyilvantartoLap.Tipus.Egyeb;
 			else if(tipus == Szamfejtes.Tipus.Egyszerusitett)
 				Tipus = NyilvantartoLap.Tipus.Egysz;
-			else if(tipus == Szamfejtes.Tipus.Vallakozo)
+			else if(tipus == Szamfejtes.Tipus.Vallalkozo)
 				Tipus = NyilvantartoLap.Tipus.Vallakozo;
 
 			// Only one grid is in use. The person grid replaces the relationship grid for

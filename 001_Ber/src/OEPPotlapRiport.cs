@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Reporting.WinForms;
+using ClassExtensions;
 
 namespace Ber
 {

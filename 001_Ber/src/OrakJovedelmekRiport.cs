@@ -131,14 +131,14 @@ namespace Ber
 
                 foreach (var egyebjuttatasTipus in egyebjuttatasTipusok)
                 {
-                    decimal eredmeny = sz.SZEJUT.Where(ej => ej.EGYEBAZ == egyebjuttatasTipus.EGYEBAZ).Sum(ej => ej.KeziOsszeg ?? ej.OSSZEG) ?? 0;
+                    decimal eredmeny = sz.SZEJUT.Where(ej => ej.EGYEBAZ == egyebjuttatasTipus.EGYEBAZ).Sum(ej => ej.KeziOsszeg ?? ej.OSSZEG);
                     Hozzaad(egyebjuttatasTipus.Nev, eredmeny);
 
                 }
 
                 foreach (var nemrendszeresTipus in nemrendszeresTipusok)
                 {
-                    decimal eredmeny = sz.SZNEMREND.Where(n => n.NEMRAZ == nemrendszeresTipus.NEMRAZ).Sum(n => n.KeziOsszeg ?? n.OSSZEG) ?? 0;
+                    decimal eredmeny = sz.SZNEMREND.Where(n => n.NEMRAZ == nemrendszeresTipus.NEMRAZ).Sum(n => n.KeziOsszeg ?? n.OSSZEG);
                     Hozzaad(nemrendszeresTipus.Nev, eredmeny);
 
                 }

@@ -184,9 +184,9 @@ namespace Ber
         // get 0, not null.
         if (Koltseghelyenkent)
           if (KoltseghelyKod == "")
-            for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.IDEVTOL <= i + 1 && e.IDEVIG >= i + 1 && e.KTGHELY == null).Sum(e => (decimal?)e.Ertek) ?? 0;
-          else for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.IDEVTOL <= i + 1 && e.IDEVIG >= i + 1 && e.KTGHELY?.Kod == KoltseghelyKod).Sum(e => (decimal?)e.Ertek) ?? 0;
-        else for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.IDEVTOL <= i + 1 && e.IDEVIG >= i + 1).Sum(e => (decimal?)e.Ertek) ?? 0;
+            for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.Honap == i + 1 && e.KTGHELY == null).Sum(e => (decimal?)e.Ertek) ?? 0;
+          else for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.Honap == i + 1 && e.KTGHELY?.Kod == KoltseghelyKod).Sum(e => (decimal?)e.Ertek) ?? 0;
+        else for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.Honap == i + 1).Sum(e => (decimal?)e.Ertek) ?? 0;
 
         // The key is KontirAzon followed by DinamukisAzon, the same key that AdatLekerdez and
         // MegnevezesLekerdez look up.
@@ -212,7 +212,7 @@ namespace Ber
             // Only payroll runs with NYOMIDO up to month i count for that month. A run whose EVVEG
             // equals the current year's text also needs HONAP up to i. FuttatasParam then filters
             // on the month of DATUM, which must be set for every run that gets this far.
-            SzamolHonap(i, AktualisSzamfejtesekSzemelyek.Where(s => s.NYOMIDO <= i && (s.EVVEG != Adatbazis.DB.aktev.Szoveg || s.HONAP <= i) && FuttatasParam.VizsgalatHonapja(s.DATUM.Value.Month)).ToList(), AltalanosTartalom);
+            SzamolHonap(i, AktualisSzamfejtesekSzemelyek.Where(s => s.IDOSZAK == i).ToList(), AltalanosTartalom);
           }
           catch (System.Exception ex)
           {

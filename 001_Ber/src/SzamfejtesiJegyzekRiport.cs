@@ -44,7 +44,7 @@ namespace Ber
 
             // Each pay-run type and cost-centre option picks its own RDLC layout. The cost-centre
             // filter is stored only in the cost-centre branches.
-            if (tipus == Szamfejtes.Tipus.Vallalkozoi)
+            if (tipus == Szamfejtes.Tipus.Vallalkozo)
             {
                 if (koltseghely)
                 {

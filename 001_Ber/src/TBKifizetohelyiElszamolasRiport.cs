@@ -105,8 +105,8 @@ namespace Ber
             // month. A code with no payments gets a total of 0.
             foreach (var bevkod in Adatbazis.DB.DbGalnoDor.TBELLATAS.Select(tb => tb.BEVKOD).Distinct())
             {
-                var te = BeallasKodOeeszege(bevkod);
-                MezoErtekek[bevkod] = MezoErtekek[bevkod] + te;
+                var bte = BeallasKodOeeszege(bevkod);
+                MezoErtekek[bevkod] = MezoErtekek[bevkod] + bte;
             }
 
             // Total of the benefits that are subject to the cost refund.
