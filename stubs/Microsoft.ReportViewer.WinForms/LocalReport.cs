@@ -1,5 +1,5 @@
 // Stand-in for Microsoft ReportViewer's LocalReport: loads an RDL (.rdlc) definition and renders it over its data sources
-// and parameters as PDF (PDFsharp), Excel (ClosedXML xlsx) or Word (RTF).
+// and parameters as PDF (PDFsharp), Excel (ClosedXML xlsx), Word (RTF) or PNG page images.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -94,6 +94,36 @@ namespace Microsoft.Reporting.WinForms
                 case "WORD": case "WORDOPENXML": return Kimenetek.Word(d);
             }
             throw new ArgumentException("Specified argument was out of the range of valid values: rendering extension " + format);
+        }
+
+        /// <summary>Renders into streams that createStream gives: "Image" writes one PNG (150 dpi) a page,
+        /// any other format one stream with the bytes of Render(format).</summary>
+        public void Render(string format, string deviceInfo, CreateStreamCallback createStream, out Warning[] warnings)
+        {
+            warnings = new Warning[0];
+            if (!string.Equals(format, "Image", StringComparison.OrdinalIgnoreCase))
+            {
+                byte[] b = Render(format);
+                System.IO.Stream s = createStream("report", format, null, null, false);
+                s.Write(b, 0, b.Length);
+                return;
+            }
+            const float dpi = 150f;
+            int n = 0;
+            foreach (Oldal o in Oldalak())
+            {
+                using (var kep = new System.Drawing.Bitmap((int)(o.Szelesseg * dpi / 72), (int)(o.Magassag * dpi / 72)))
+                {
+                    kep.SetResolution(dpi, dpi);
+                    using (var g = System.Drawing.Graphics.FromImage(kep))
+                    {
+                        g.Clear(System.Drawing.Color.White);
+                        Tordeles.Rajzol(g, o, 1f, 0, 0);
+                    }
+                    System.IO.Stream s = createStream("oldal" + (++n), "png", null, "image/png", true);
+                    kep.Save(s, System.Drawing.Imaging.ImageFormat.Png);
+                }
+            }
         }
     }
 }

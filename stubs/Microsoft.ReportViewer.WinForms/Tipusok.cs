@@ -54,6 +54,16 @@ namespace Microsoft.Reporting.WinForms
 
     public delegate void RenderingCompleteEventHandler(object sender, RenderingCompleteEventArgs e);
 
+    /// <summary>Gives the stream that one rendered page (or the whole output) is written to.</summary>
+    public delegate System.IO.Stream CreateStreamCallback(string name, string extension, System.Text.Encoding encoding, string mimeType, bool willSeek);
+
+    /// <summary>A message of the rendering; this stand-in gives none.</summary>
+    public sealed class Warning
+    {
+        public string Code { get; internal set; }
+        public string Message { get; internal set; }
+    }
+
     /// <summary>Texts of the viewer's user interface.</summary>
     public interface IReportViewerMessages
     {
