@@ -117,6 +117,8 @@ namespace Ber
             riportNevek.Add("SZJAKiseroNyilatkozatReport.rdlc", "kiserojegyzek_rend_nyilatkozathoz");
             riportNevek.Add("SZJAAdokulonbozetReport.rdlc", "adokulonbozet");
             riportNevek.Add("EsemenyRiport.rdlc", "esemeny_riport");
+            riportNevek.Add("EgyszFoglNapokReport.rdlc", "egyszerusitett_foglalkoztatas_napjai");
+            riportNevek.Add("TBKifLetszamReport.rdlc", "letszamadatok");
         }
 
         /// <summary>
