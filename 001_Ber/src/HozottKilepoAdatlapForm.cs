@@ -28,6 +28,7 @@ namespace Ber
             JogviszonyGridView.Kivalasztas = false;
             JogviszonyGridView.GridBetoltese();
             JogviszonyGridView.SelectionChanged += new EventHandler(JogviszonyGridView_SelectionChanged);
+            JogviszonyGridView_SelectionChanged(JogviszonyGridView, EventArgs.Empty);
             this.ActiveControl = JogviszonyGridView;
         }
 
