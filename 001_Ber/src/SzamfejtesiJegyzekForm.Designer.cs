@@ -38,7 +38,6 @@ namespace Ber
             this.labelFH90.Name = "labelFH90";
             this.labelFH90.Size = new System.Drawing.Size(440, 35);
             this.labelFH90.Text = "Számfejtési jegyzék";
-            this.labelFH90.AutoSize = true;
             this.labelFH90.BackColor = System.Drawing.Color.Transparent;
             this.labelFH90.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelFH90.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
