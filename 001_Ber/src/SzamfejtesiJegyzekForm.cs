@@ -16,7 +16,7 @@ namespace Ber
         Szamfejtes.Tipus tipus;
         bool bereloleg;
 
-        public SzamfejtesiJegyzekForm(Szamfejtes.Tipus Tipus, bool Bereloleg = false)
+        public SzamfejtesiJegyzekForm(Szamfejtes.Tipus Tipus, bool Bereloleg)
         {
             InitializeComponent();
             tipus = Tipus;
