@@ -372,3 +372,9 @@ public partial class munkavallalo {
         }
     }
 }
+
+/// <remarks>The package operation of csomaginformacio; no caller sets it, so muveletSpecified stays false and it is never written.</remarks>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.apeh.hu/abev/nyomtatvanyok/2005/01")]
+[System.SerializableAttribute()]
+public enum muvelet {
+}

@@ -103,7 +103,7 @@ namespace Ber
             }
 
             OsszesitoSzamitas szum = new OsszesitoSzamitas();
-            szum.Szamol(false);
+            szum.Szamol(false, "");
             Program.foForm.progressBar.Value++;
             // In this mode only the company and personal pages are stored, so all totals are
             // skipped.

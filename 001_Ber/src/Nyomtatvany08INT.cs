@@ -163,7 +163,7 @@ namespace Ber
         /// </summary>
         public override int Letrehoz()
         {
-            if (!this.Szamfejtes.TBJ56ASzerint())
+            if (!Szamfejtes.TBJ56ASzerint())
             {
                 this.hibaLista.Add("Nem TBJ56A szerint adózó cég!");
                 return this.hibaLista.Count();

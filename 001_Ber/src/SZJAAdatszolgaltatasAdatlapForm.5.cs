@@ -324,8 +324,8 @@ namespace Ber
                 return;
             }
 
-            DateTime SzulDat;
-            if (!Segedeszkoz.AdoAzonositoEllenorzes((sender as MaskedTextBox).Text, out SzulDat))
+            DateTime SzulDat = DateTime.MinValue;
+            if (!Segedeszkoz.AdoAzonositoEllenorzes((sender as MaskedTextBox).Text, ref SzulDat))
             {
                 errorProviderAll.SetError(sender as MaskedTextBox, "Hibás azonosító");
             }

@@ -317,7 +317,7 @@ namespace Ber
             AdatokMentese();
             Cursor = Cursors.Default;
             // The callback runs on both OK and Cancel before the form closes.
-            coi.Invoke();
+            BezarEvent?.Invoke();
             Close();
 
         }
@@ -326,7 +326,7 @@ namespace Ber
         {
             if (MsgBox.Show("Biztosan kilép mentés nélkül?", "Bezárás", MsgButtons.YesNo, MsgBoxIcon.Question, MessageBoxDefaultButton.Button2) != MsgBoxDialogResult.Yes) return;
 
-            coi.Invoke();
+            BezarEvent?.Invoke();
             Close();
         }
 
