@@ -200,7 +200,7 @@ namespace Ber
         /// The tax ID is set only when the sole trader has a main employment relationship.
         /// Companies get only the tax number and the name.
         /// </summary>
-        private void FejlecKitoltes(nyomtatvany ny)
+        protected void FejlecKitoltes(nyomtatvany ny)
         {
             ny.nyomtatvanyinformacio = new nyomtatvanyinformacio();
             ny.nyomtatvanyinformacio.nyomtatvanyazonosito = "1501";
