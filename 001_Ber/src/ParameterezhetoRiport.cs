@@ -33,6 +33,19 @@ namespace Ber
         }
 
 
+        private static object ParameterErtek(string relacio, string ertek)
+        {
+            int egesz;
+            decimal szam;
+            DateTime datum;
+            if (relacio == "LIKE") return ertek;
+            if (int.TryParse(ertek, out egesz)) return egesz;
+            if (decimal.TryParse(ertek, out szam)) return szam;
+            if (DateTime.TryParse(ertek, out datum)) return datum;
+            if (ertek.ToUpper() == "IGEN" || ertek.ToUpper() == "NEM") return ertek.ToUpper() == "IGEN";
+            return ertek;
+        }
+
         public override List<Microsoft.Reporting.WinForms.ReportDataSource> AdatForras()
         {
             var adatForras = new Microsoft.Reporting.WinForms.ReportDataSource();
@@ -63,6 +76,16 @@ namespace Ber
                 int sorszam = 1;
                 var reader = Adatbazis.DB.DbGalnoDor.Connection.CreateCommand();
                 reader.CommandText = SQL;
+                // The condition values of the report's fields go in as the parameters @p0, @p1 …
+                // in field order, as ParameterezhetoRiportSzerkeszto.SQLSzkript names them.
+                int p = 0;
+                foreach (var mezo in riportMezok.Where(m => m.RelacioAzonosito != null && m.RelacioAzonosito != "").ToList().OrderBy(m => m.Sorszam))
+                {
+                    var parameter = reader.CreateParameter();
+                    parameter.ParameterName = "p" + p++;
+                    parameter.Value = ParameterErtek(mezo.RelacioAzonosito, mezo.RelacioErtek ?? "");
+                    reader.Parameters.Add(parameter);
+                }
                 // With SequentialAccess each row's values must be read in increasing column order,
                 // and each value at most once. The loop reads column col once, after the earlier
                 // columns. GetName and GetDataTypeName are metadata, so they can be called again.
