@@ -33,7 +33,7 @@ namespace Ber
       this.CtrlEnterGomb = this.NyomtatvanyButton;
 
       GridView.Kivalasztas = true;
-      GridView.GridBetoltese(Adatbazis.DB.DbGalnoDor.SzemelySZJAAdat.Where(s => s.SZEMELY.VAzon == Globalis.AktualisVAzon).ToList());
+      GridView.GridBetoltese(Adatbazis.DB.DbGalnoDor.SzemelySZJAAdat.Where(s => s.SZEMELY.VAzon == Globalis.AktualisVAzon && s.MunkaltatoiElszamolas).ToList());
       GridView.MindentKivalaszt(true);
     }
 
