@@ -373,8 +373,11 @@ public partial class munkavallalo {
     }
 }
 
-/// <remarks>The package operation of csomaginformacio; no caller sets it, so muveletSpecified stays false and it is never written.</remarks>
+/// <remarks>The package operation of csomaginformacio. No caller sets it, so muveletSpecified stays
+/// false and it is never written; the schema's value names are not known here, and the one member
+/// only lets XmlSerializer map the type (an enum without members makes every return file fail).</remarks>
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.apeh.hu/abev/nyomtatvanyok/2005/01")]
 [System.SerializableAttribute()]
 public enum muvelet {
+    nincs,
 }
