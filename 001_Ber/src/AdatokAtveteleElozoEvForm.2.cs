@@ -213,8 +213,8 @@ namespace Ber
                         // date and mother's name. Any difference means the person is skipped with
                         // a message, and the carry-over goes on.
                         ujSzemely = ujVallalat.SZEMELY.Where(sz => sz.VEZNEV == szemely.VEZNEV && sz.UTONEV == szemely.UTONEV
-                                                                   && sz.ADOAZONOSITOJEL == szemely.ADOAZONOSITOJEL && sz.NEM == szemely.NEM
-                                                                   && sz.SZULDATUM == szemely.SZULDATUM && sz.ANYJA == szemely.ANYJA).FirstOrDefault();
+                                                                   && sz.ADOAZON == szemely.ADOAZON && sz.NEME == szemely.NEME
+                                                                   && sz.SZULIDO == szemely.SZULIDO && sz.AVEZNEV == szemely.AVEZNEV && sz.AUTONEV == szemely.AUTONEV).FirstOrDefault();
 
                         if (ujSzemely == null)
                         {
@@ -382,7 +382,7 @@ namespace Ber
                             }
                             // Only this employment record's runs are passed on, so the summaries
                             // cover just its own figures.
-                            List<Ber.ElozoEviDB.SZAMFEJT> izeElozoEviSzamfejtesek = szamfejtesek.Where(e => e.JOGVISZONYAZON == jogviszony.JOGVISZONYAZ).ToList();
+                            List<Ber.ElozoEviDB.SZAMFEJT> izeElozoEviSzamfejtesek = szamfejtesek.Where(e => e.JOGAZON == jogviszony.JOGAZON).ToList();
                             EGBiztJarulekElozoEvSzamol(jogviszony, ujJogviszony, izeElozoEviSzamfejtesek);
                             NemRendszeresElozoEvSzamol(jogviszony, ujJogviszony, izeElozoEviSzamfejtesek);
                             ElozoTavolletSzamol(jogviszony, ujJogviszony, izeElozoEviSzamfejtesek);

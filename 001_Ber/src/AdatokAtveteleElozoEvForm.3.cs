@@ -99,7 +99,7 @@ namespace Ber
                         // An existing current-year person is reused, and only new people get their
                         // dependants and reminders copied, so these are never duplicated on a
                         // repeated run.
-                        SZEMELY ujSzemely = ujVallalat.SZEMELY.FirstOrDefault(sz => sz.SZEMAZON == szemely.SZEMAZON);
+                        SZEMELY ujSzemely = ujVallalat.SZEMELY.FirstOrDefault(sz => sz.SZEMELYAZ == szemely.SZEMELYAZ);
                         if (ujSzemely == null)
                         {
                             ujSzemely = new SZEMELY();
@@ -120,7 +120,7 @@ namespace Ber
                         // already existed, so running this twice for the same company adds the
                         // employments again.
                         JOGVISZONY ujJogviszony;
-                        foreach (ElozoEviDB.JOGVISZONY jogviszony in elozoEviEgyszerusitettFoglTipusuJogviszonyok.Where(j => j.SZEMELY.SZEMAZON == szemely.SZEMAZON))
+                        foreach (ElozoEviDB.JOGVISZONY jogviszony in elozoEviEgyszerusitettFoglTipusuJogviszonyok.Where(j => j.SZEMELY.SZEMELYAZ == szemely.SZEMELYAZ))
                         {
                             ujJogviszony = null;
                             ujJogviszony = new JOGVISZONY();

@@ -71,7 +71,7 @@ namespace Ber
       try
       {
         GridView.Rows.Clear();
-        foreach (VALLAL item in elozoEviDB.VALLAL.OrderBy(v => v.VAzon))
+        foreach (ElozoEviDB.VALLAL item in elozoEviDB.VALLAL.OrderBy(v => v.VAzon))
         {
           // Employers whose identifier starts with "1", and the "0000" entry, are never offered
           // for takeover.
@@ -92,7 +92,7 @@ namespace Ber
       }
     }
 
-    private string TeljesCim(VALLAL v)
+    private string TeljesCim(ElozoEviDB.VALLAL v)
     {
       if (v == null) return "";
       return v.IRSZAM + " " + v.HELYSEG + ", " + v.UTCA + " " + v.KOZTER + " " + v.HAZSZAM
@@ -178,7 +178,7 @@ namespace Ber
           Program.foForm.progressBar.Value++;
           // If the identifier is no longer in the previous-year database, vallal is null and is
           // passed on as it is.
-          VALLAL vallal = elozoEviDB.VALLAL.FirstOrDefault(v => v.VAzon == vallalt);
+          ElozoEviDB.VALLAL vallal = elozoEviDB.VALLAL.FirstOrDefault(v => v.VAzon == vallalt);
 
           VallaltAtvetele(vallal, cegTorzsadatChBox.Checked, SzamfejtesAdatokChBox.Checked, EgyszFoglChBox.Checked);
         }

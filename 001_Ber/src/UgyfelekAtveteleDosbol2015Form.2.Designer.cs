@@ -9,8 +9,8 @@ namespace Ber
 
         public event BezarEventHandler BezarEvent
         {
-            add { dqs += value; }
-            remove { dqs -= value; }
+            add { bezarEventHandler += value; }
+            remove { bezarEventHandler -= value; }
         }
 
         List<Visszatoltes.AzonCsere> azonCsereLista = new List<Visszatoltes.AzonCsere>();
@@ -32,9 +32,9 @@ namespace Ber
 
         private void nincsAtvetelButton_Click(object sender, EventArgs e)
         {
-            if (dqs != null)
+            if (bezarEventHandler != null)
             {
-                dqs();
+                bezarEventHandler();
             }
             Close();
         }

@@ -332,7 +332,7 @@ namespace Ber
                 uj.MODDATE = DateTime.Now;
                 uj.MODNEV = Globalis.Felhasznalo.Nev;
 
-                if (!TorzsEllenorzese(Allando.TorzsTipus.Levonas, uj, Adatbazis.DB.DbGalnoDor.Levonas, "levonás")) continue;
+                TorzsEllenorzese(Allando.TorzsTipus.Levonas, uj, Adatbazis.DB.DbGalnoDor.Levonas, "levonás");
             }
         }
 
@@ -360,7 +360,7 @@ namespace Ber
                 uj.MODDATE = DateTime.Now;
                 uj.MODNEV = Globalis.Felhasznalo.Nev;
 
-                if (!TorzsEllenorzese(Allando.TorzsTipus.Biztosito, uj, Adatbazis.DB.DbGalnoDor.Biztosito, "biztosítók adatai")) continue;
+                TorzsEllenorzese(Allando.TorzsTipus.Biztosito, uj, Adatbazis.DB.DbGalnoDor.Biztosito, "biztosítók adatai");
             }
         }
 
@@ -406,7 +406,7 @@ namespace Ber
                 uj.MODDATE = DateTime.Now;
                 uj.MODNEV = Globalis.Felhasznalo.Nev;
 
-                if (!TorzsEllenorzese(Allando.TorzsTipus.NemRendszeresJovedelem, uj, Adatbazis.DB.DbGalnoDor.NemRend, "nem rendszeres juttatás")) continue;
+                TorzsEllenorzese(Allando.TorzsTipus.NemRendszeresJovedelem, uj, Adatbazis.DB.DbGalnoDor.NemRend, "nem rendszeres juttatás");
             }
         }
 
@@ -500,7 +500,7 @@ namespace Ber
                 uj.MODDATE = DateTime.Now;
                 uj.MODNEV = Globalis.Felhasznalo.Nev;
 
-                if (!TorzsEllenorzese(Allando.TorzsTipus.Berpotlek, uj, Adatbazis.DB.DbGalnoDor.POTLEK, "bérpótlék")) continue;
+                TorzsEllenorzese(Allando.TorzsTipus.Berpotlek, uj, Adatbazis.DB.DbGalnoDor.POTLEK, "bérpótlék");
             }
         }
     }
