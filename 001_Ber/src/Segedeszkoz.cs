@@ -1844,29 +1844,14 @@ namespace Ber
 
         public static System.Data.DataTable BeolvasDFBTable(string Path, string SQL)
         {
-            System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=dBASE III;");
-            conn.Open();
-
-            System.Data.OleDb.OleDbDataAdapter cmd = new System.Data.OleDb.OleDbDataAdapter(SQL, conn);
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            cmd.FillSchema(dataTable, System.Data.SchemaType.Mapped);
-            cmd.Fill(dataTable);
-
-            return dataTable;
+            // The Jet dBASE provider is a Windows part: the dBASE stand-in (stubs/DbfReader) reads the tables.
+            return DbfReader.DbfTabla.Lekerdez(Path, SQL);
         }
 
         public static System.Data.DataTable BeolvasFoxProDFBTable(string Path, string SQL)
         {
-            // Code page 852 is set so the dBASE text decodes with the right characters.
-            System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection("Provider=VFPOLEDB;Data Source=" + Path + ";Extended Properties=dBASE IV;Locale Identifier=852;");
-            conn.Open();
-
-            System.Data.OleDb.OleDbDataAdapter cmd = new System.Data.OleDb.OleDbDataAdapter(SQL, conn);
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            cmd.FillSchema(dataTable, System.Data.SchemaType.Mapped);
-            cmd.Fill(dataTable);
-
-            return dataTable;
+            // Code page 852 is set so the dBASE text decodes with the right characters (the stand-in's default).
+            return DbfReader.DbfTabla.Lekerdez(Path, SQL);
         }
 
         public static string CleanFileName(string fileName)
