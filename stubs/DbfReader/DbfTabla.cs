@@ -307,8 +307,6 @@ namespace DbfReader
 
             static int? Hasonlit(object x, object y)
             {
-                // A blank text field (NULL) equals the empty string, as the callers' '' lookups expect.
-                if (x == DBNull.Value && y is string && ((string)y).Trim().Length == 0) return 0;
                 if (x == DBNull.Value || y == DBNull.Value || x == null || y == null) return null;
                 if (x is bool || y is bool)
                     return Convert.ToBoolean(x is string ? (object)((string)x == "I" || (string)x == "T") : x)
