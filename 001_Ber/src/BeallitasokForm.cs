@@ -9,6 +9,7 @@ using System.IO;
 using System.Windows.Forms;
 using log4net;
 using ErikEJ.SqlCeScripting;
+using BerRendszerMegrendeles;
 
 
 namespace Ber

@@ -333,10 +333,10 @@ namespace ClassExtensions
         return "".PadLeft(szelesseg, ' ');
       return toStringHu(d.Value, szelesseg, tizedesjegy, Forint);
     }
-    public static string toStringHu(this decimal d, int szelesseg = 0, int tizedesjegyek = 0, bool Forint = false)
+    public static string toStringHu(this decimal d, int szelesseg = 0, int tizedesjegy = 0, bool Forint = false)
     {
 
-      string ret = d.ToString("N" + tizedesjegyek.ToString(), System.Globalization.CultureInfo.CreateSpecificCulture("hu-HU"));
+      string ret = d.ToString("N" + tizedesjegy.ToString(), System.Globalization.CultureInfo.CreateSpecificCulture("hu-HU"));
       // Turns any remaining period into a comma, so the decimal separator is always a comma.
       ret = ret.Replace(".", ",");
 

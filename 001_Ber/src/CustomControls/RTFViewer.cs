@@ -658,7 +658,7 @@ namespace Ber.CustomControls
                 }
                 else if (cserelendo == "HETI_MUNKAIDO")
                 {
-                    eredmeny = new Decimal(jogviszony.HETIMIDO).toStringHu(6, 2);
+                    eredmeny = jogviszony.HETIMIDO.toStringHu(6, 2);
                 }
                 else if (cserelendo == "SZEMELY_ADOSZAM")
                 {
