@@ -21,3 +21,4 @@ using System.Runtime.InteropServices;
 
 // log4net beállítása a Ber.exe.config log4net szakaszából, a változásait figyelve.
 [assembly: log4net.Config.XmlConfigurator(Watch = true)]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Ber.Tests")]

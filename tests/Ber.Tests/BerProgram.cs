@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Test helper: starts Ber.exe's own Main once in the test process, on its own UI thread, over a fresh copy of the
+    /// new database (GalnoDor.sdf) in a temporary data folder, and lets tests act on the UI thread. Message boxes of the
+    /// program (MsgBox) are answered from a queue of button labels (else their first button) and their texts recorded.
+    /// </summary>
+    public sealed class BerProgram : IDisposable
+    {
+        private const string KozosIni = "/usr/share/ElviTo/Ber2015/beallitasok.ini";
+        private readonly Thread uiSzal;
+        private readonly string iniMentes;
+        public string Mappa { get; private set; }
+        public List<string> Uzenetek { get; private set; }
+        public Queue<string> Valaszok { get; private set; }
+
+        public BerProgram()
+        {
+            Uzenetek = new List<string>();
+            Valaszok = new Queue<string>();
+            Mappa = Path.Combine(Path.GetTempPath(), "ber-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(Mappa, "Ber"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Mappa);
+            string bin = Path.GetDirectoryName(new Uri(typeof(BerProgram).Assembly.CodeBase).LocalPath);
+            File.Copy(Path.Combine(bin, "GalnoDor.sdf"), Path.Combine(Mappa, "Ber", "GalnoDor.sdf"));
+            // The shared settings file names the database; a new one is made with the default path (the data folder).
+            if (File.Exists(KozosIni))
+            {
+                iniMentes = File.ReadAllText(KozosIni);
+                File.Delete(KozosIni);
+            }
+            var kesz = new ManualResetEvent(false);
+            uiSzal = new Thread(() =>
+            {
+                var figyelo = new System.Windows.Forms.Timer { Interval = 50 };
+                bool figyelve = false;
+                figyelo.Tick += (s, e) =>
+                {
+                    // FoForm's own Shown handler runs first; this one marks the end of the start.
+                    if (Program.foForm != null && !figyelve)
+                    {
+                        figyelve = true;
+                        Program.foForm.Shown += (o, a) => kesz.Set();
+                    }
+                    UzenetekMegvalaszolasa();
+                };
+                figyelo.Start();
+                typeof(Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            });
+            uiSzal.SetApartmentState(ApartmentState.STA);
+            uiSzal.IsBackground = true;
+            uiSzal.Start();
+            if (!kesz.WaitOne(TimeSpan.FromSeconds(60)))
+                throw new TimeoutException("Ber did not start; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text))
+                    + "; messages: " + string.Join(" | ", Uzenetek));
+            Varakozas(500);
+        }
+
+        private void UzenetekMegvalaszolasa()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name != "UzenetForm" || !f.Visible || f.Tag as string == "megvalaszolva")
+                    continue;
+                f.Tag = "megvalaszolva";
+                Uzenetek.Add(string.Join(" ", f.Controls.OfType<Label>().Select(l => l.Text)));
+                var gombok = f.Controls.OfType<Button>().ToList();
+                string valasz = Valaszok.Count > 0 ? Valaszok.Dequeue() : null;
+                Button gomb = gombok.FirstOrDefault(g => g.Text == valasz) ?? gombok.First();
+                f.BeginInvoke(new Action(gomb.PerformClick));
+            }
+        }
+
+        /// <summary> Runs an action on the program's UI thread. </summary>
+        public void Ui(Action action)
+        {
+            Program.foForm.Invoke(action);
+        }
+
+        public T Ui<T>(Func<T> func)
+        {
+            return (T)Program.foForm.Invoke(func);
+        }
+
+        /// <summary> Lets the UI thread work (animations, shown events) for a while. </summary>
+        public void Varakozas(int ms)
+        {
+            Thread.Sleep(ms);
+            Ui(() => Application.DoEvents());
+        }
+
+        /// <summary> The open form of the given type (MDI child or owned window), waiting for it to appear. </summary>
+        public T Ablak<T>() where T : Form
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                T form = Ui(() => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible));
+                if (form != null)
+                    return form;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException(typeof(T).Name + " did not open");
+        }
+
+        /// <summary> Chooses a main or company menu item by its text, as the menu tree does. </summary>
+        public void Menu(string szoveg)
+        {
+            Ui(() => Program.foForm.MenuKivalasztas(szoveg, 0));
+            Varakozas(300);
+        }
+
+        /// <summary> A control of a form by its field name. </summary>
+        public static T Mezo<T>(object form, string nev)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, nev);
+        }
+
+        public void Dispose()
+        {
+            if (iniMentes != null)
+                File.WriteAllText(KozosIni, iniMentes);
+            try { Directory.Delete(Mappa, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("Ber")]
+    public class BerGyujtemeny : ICollectionFixture<BerProgram> { }
+}
