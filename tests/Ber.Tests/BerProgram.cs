@@ -49,6 +49,7 @@ namespace Ber.Tests
                     if (Program.foForm != null && !figyelve)
                     {
                         figyelve = true;
+                        Ber.Properties.Settings.Default.EnableAnimations = false;
                         Program.foForm.Shown += (o, a) => kesz.Set();
                     }
                     UzenetekMegvalaszolasa();
@@ -63,7 +64,11 @@ namespace Ber.Tests
                 throw new TimeoutException("Ber did not start; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text))
                     + "; messages: " + string.Join(" | ", Uzenetek));
             Varakozas(500);
+            Indulaskor = Ui(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name).ToList());
         }
+
+        /// <summary> The visible windows right after the start. </summary>
+        public List<string> Indulaskor { get; private set; }
 
         private void UzenetekMegvalaszolasa()
         {
@@ -108,7 +113,8 @@ namespace Ber.Tests
                     return form;
                 Thread.Sleep(100);
             }
-            throw new TimeoutException(typeof(T).Name + " did not open");
+            throw new TimeoutException(typeof(T).Name + " did not open; open: " + Ui(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "+" : "-"))))
+                + "; messages: " + string.Join(" | ", Uzenetek));
         }
 
         /// <summary> Chooses a main or company menu item by its text, as the menu tree does. </summary>
@@ -116,6 +122,31 @@ namespace Ber.Tests
         {
             Ui(() => Program.foForm.MenuKivalasztas(szoveg, 0));
             Varakozas(300);
+        }
+
+        /// <summary> Back to the main menu (no company chosen), as "Új ügyfél/hónap választás" leaves it. </summary>
+        public void Fomenu()
+        {
+            Ui(() => typeof(FoForm).GetMethod("FoMenuMegjelintese", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Program.foForm, null));
+            for (int i = 0; i < 50 && Ui(() => Application.OpenForms.OfType<UgyfelKivalasztForm>().Any(f => f.Visible)); i++)
+                Varakozas(100);
+        }
+
+        /// <summary> Enters a company's menu for a month through the client picker (job B1). </summary>
+        public void Belepes(string vazon, int honap)
+        {
+            Fomenu();
+            Menu("Ügyfél, év kiválasztása");
+            UgyfelKivalasztForm picker = Ablak<UgyfelKivalasztForm>();
+            Ui(() =>
+            {
+                var grid = Mezo<DataGridView>(picker, "GridView");
+                DataGridViewRow sor = grid.Rows.Cast<DataGridViewRow>().First(r => ((VALLAL)r.Tag).VAzon == vazon);
+                grid.CurrentCell = sor.Cells[0];
+                Mezo<ComboBox>(picker, "honapComboBox").SelectedIndex = honap - 1;
+                Mezo<Button>(picker, "belepesButton").PerformClick();
+            });
+            Varakozas(500);
         }
 
         /// <summary> A control of a form by its field name. </summary>

@@ -1,0 +1,77 @@
+using System;
+using System.Data.Objects.DataClasses;
+using System.Linq;
+using System.Reflection;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Test helper: sample data written through the program's own EF context (Adatbazis.DB), on the UI thread:
+    /// a company copied from the template company 1000 (with its calendar) and people with employment relationships.
+    /// Required text and date columns that a test does not set get plain values.
+    /// </summary>
+    public static class PeldaAdatok
+    {
+        public static readonly DateTime EvEleje = new DateTime(2015, 1, 1);
+
+        /// <summary> Fills every non-nullable string (with "") and DateTime (with 2015-01-01) property left empty. </summary>
+        public static T Kitolt<T>(T entitas) where T : EntityObject
+        {
+            foreach (PropertyInfo p in typeof(T).GetProperties())
+            {
+                var attr = p.GetCustomAttributes(typeof(EdmScalarPropertyAttribute), true).Cast<EdmScalarPropertyAttribute>().FirstOrDefault();
+                if (attr == null || attr.IsNullable || !p.CanWrite)
+                    continue;
+                if (p.PropertyType == typeof(string) && p.GetValue(entitas, null) == null)
+                    p.SetValue(entitas, "", null);
+                else if (p.PropertyType == typeof(DateTime) && (DateTime)p.GetValue(entitas, null) == DateTime.MinValue)
+                    p.SetValue(entitas, EvEleje, null);
+            }
+            return entitas;
+        }
+
+        /// <summary> A new company (VAzon, name) with the template company's settings and calendar. </summary>
+        public static VALLAL Ceg(BerProgram ber, string vazon, string nev)
+        {
+            return ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                VALLAL minta = db.VALLAL.First(v => v.VAzon == Adatbazis.DB.PeldaCegVAzon);
+                var ceg = new VALLAL();
+                foreach (PropertyInfo p in typeof(VALLAL).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(EdmScalarPropertyAttribute), true).Any()))
+                    p.SetValue(ceg, p.GetValue(minta, null), null);
+                ceg.VAzon = vazon;
+                ceg.VNEV = nev;
+                db.VALLAL.AddObject(ceg);
+                foreach (NAPTAR n in db.NAPTAR.Where(n => n.VAzon == Adatbazis.DB.PeldaCegVAzon).ToList())
+                {
+                    var uj = new NAPTAR();
+                    foreach (PropertyInfo p in typeof(NAPTAR).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(EdmScalarPropertyAttribute), true).Any()))
+                        p.SetValue(uj, p.GetValue(n, null), null);
+                    uj.VAzon = vazon;
+                    db.NAPTAR.AddObject(uj);
+                }
+                db.SaveChanges();
+                return ceg;
+            });
+        }
+
+        /// <summary> A person of the company with one employment relationship of the given kind (Allando.FoglalkoztatasJellege) from 2015-01-01. </summary>
+        public static JOGVISZONY Szemely(BerProgram ber, string vazon, string vezeteknev, string utonev, string jelleg, Action<SZEMELY, JOGVISZONY> beallitas = null)
+        {
+            return ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                var sz = new SZEMELY { VAzon = vazon, VEZNEV = vezeteknev, UTONEV = utonev };
+                var j = new JOGVISZONY { FoglalkozasJellege = jelleg, SZEMELY = sz };
+                if (beallitas != null)
+                    beallitas(sz, j);
+                Kitolt(sz);
+                Kitolt(j);
+                db.SZEMELY.AddObject(sz);
+                db.SaveChanges();
+                return j;
+            });
+        }
+    }
+}
