@@ -165,6 +165,8 @@ namespace Ber.Tests
         {
             if (iniMentes != null)
                 File.WriteAllText(KozosIni, iniMentes);
+            else
+                File.Delete(KozosIni);
             try { Directory.Delete(Mappa, true); } catch (IOException) { }
         }
     }
