@@ -1023,7 +1023,8 @@ namespace Ber
                 
                 try
                 {
-                    t.Commit();
+                    if ( !sikereslett )
+                        t.Commit();
                 }
                 catch (Exception exc)
                 {
