@@ -86,7 +86,7 @@ namespace Ber
                         vTeljesCim = Segedeszkoz.TeljesCim(va);
                     }
                     string alakulas = va.ALAKUL.toStringSpecHu();
-                    int j = GridView.Rows.Add(Globalis.Tulajdonos.Egyceges ? 1 : 0, vAzon, va.VNEV, vTeljesCim, alakulas, Segedeszkoz.AdoszamFormazasa(va.ADOSZAM));
+                    int j = GridView.Rows.Add(Globalis.Tulajdonos.Egyceges ? true : false, vAzon, va.VNEV, vTeljesCim, alakulas, Segedeszkoz.AdoszamFormazasa(va.ADOSZAM));
                     // The row Tag holds the company code in its database form; the selection logic
                     // reads it back as a string.
                     GridView.Rows[j].Tag = va.VAzon;
@@ -425,7 +425,7 @@ namespace Ber
                 // disabled to show that the selection no longer applies.
                 for (int i = 0; i < GridView.Rows.Count; i++)
                 {
-                    GridView.Rows[i].Cells["KIVALASZT"].Value = 1;
+                    GridView.Rows[i].Cells["KIVALASZT"].Value = true;
                 }
                 ActiveControl = kivalasztButton;
                 GridView.CurrentCell = null;

@@ -48,6 +48,8 @@ namespace Ber.Tests
         {
             ber.Ui(() =>
             {
+                // the dialog opens in the chosen file's folder (Mono's dialog stops with a message on a missing Desktop folder)
+                dialog.InitialDirectory = Path.GetDirectoryName(fajl);
                 var idozito = new Timer { Interval = 100 };
                 idozito.Tick += (s, e) =>
                 {
@@ -329,6 +331,198 @@ namespace Ber.Tests
             {
                 belepett.SetValue(Globalis.Felhasznalo, null);
                 hierarchia.Root.RemoveAppender(naplo);
+            }
+        }
+
+        /// <summary>
+        /// Mentes copies backup.sdf from Application.StartupPath, which in this test process is the test host's folder,
+        /// not the folder of Ber.exe: the empty template is put there for the test, as the installer puts it next to Ber.exe.
+        /// </summary>
+        private sealed class SablonAProgramMellett : IDisposable
+        {
+            private readonly string cel = Path.Combine(Application.StartupPath, "backup.sdf");
+            private readonly bool masolt;
+
+            public SablonAProgramMellett()
+            {
+                string bin = Path.GetDirectoryName(new Uri(typeof(AdatbazisTests).Assembly.CodeBase).LocalPath);
+                if (!File.Exists(cel))
+                {
+                    File.Copy(Path.Combine(bin, "backup.sdf"), cel);
+                    masolt = true;
+                }
+            }
+
+            public void Dispose()
+            {
+                if (masolt)
+                    File.Delete(cel);
+            }
+        }
+
+        private AdatokArchivalasaForm Archivalas(string menu)
+        {
+            ber.Fomenu();
+            ber.Menu(menu);
+            return ber.Ablak<AdatokArchivalasaForm>();
+        }
+
+        private static string[] Cegek(string sdf)
+        {
+            using (var db = Megnyit(sdf))
+                return db.VALLAL.Select(v => v.VAzon).OrderBy(v => v).ToArray();
+        }
+
+        [Fact]
+        public void B13_BackupZipHoldsADatabaseWithTheChosenCompanies_AnExistingBackupOfTheSameNameIsKept()
+        {
+            PeldaAdatok.Ceg(ber, "0306", "Mentett Kft.");
+            PeldaAdatok.Ceg(ber, "0307", "Mentett Bt.");
+            PeldaAdatok.Szemely(ber, "0306", "Kovács", "Ákos", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Szemely(ber, "0307", "Nagy", "Írisz", Allando.FoglalkoztatasJellege.Alkalmazott);
+            string mappa = Ideiglenes();
+            AdatokArchivalasaForm form = Archivalas("Mentés készítése");
+            var valasztott = ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = mappa;
+                var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                return grid.Rows.Cast<DataGridViewRow>().Where(r => (bool)r.Cells["KIVALASZT"].FormattedValue).Select(r => (string)r.Tag).ToList();
+            });
+            Assert.Contains("0306", valasztott);
+            Assert.Contains("0307", valasztott);
+            using (new SablonAProgramMellett())
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick());
+            ber.Varakozas(300);
+
+            string zip = Directory.GetFiles(mappa, "GalnoDor2015_Mentes_*.zip").Single();
+            Assert.False(File.Exists(Path.ChangeExtension(zip, ".sdf")));
+            string kibontva = Path.Combine(mappa, "ki");
+            ZipFile.ExtractToDirectory(zip, kibontva);
+            string sdf = Directory.GetFiles(kibontva, "*.sdf").Single();
+            Assert.Equal(valasztott.OrderBy(v => v).ToArray(), Cegek(sdf));
+            using (var db = Megnyit(sdf))
+            {
+                Assert.Equal(21, db.VERZIO.Single().Verzio1);
+                Assert.Equal(new[] { "Kovács", "Nagy" }, db.SZEMELY.Where(sz => sz.VAzon == "0306" || sz.VAzon == "0307").Select(sz => sz.VEZNEV).OrderBy(n => n).ToArray());
+                Assert.True(db.NAPTAR.Any(n => n.VAzon == "0306"));
+            }
+
+            // a backup of the same name (same minute) already in the folder: it is not overwritten
+            string masodik = Ideiglenes();
+            foreach (DateTime ido in new[] { DateTime.Now, DateTime.Now.AddMinutes(1) })
+                File.WriteAllText(Path.Combine(masodik, "GalnoDor2015_Mentes_" + ido.ToString("yyyyMMdd_HHmm") + ".zip"), "régi");
+            form = Archivalas("Mentés készítése");
+            using (new SablonAProgramMellett())
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = masodik;
+                    BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+                });
+            ber.Varakozas(300);
+            Assert.StartsWith("A mentési útvonalon már létezik egy", ber.Uzenetek.Last());
+            Assert.True(ber.Ui(() => form.Visible));
+            Bezar(form);
+            Assert.All(Directory.GetFiles(masodik), f => Assert.Equal("régi", File.ReadAllText(f)));
+        }
+
+        [Fact]
+        public void B14_RestoreABackupUnderANewCompanyCode_AnExistingCodeIsRefused()
+        {
+            PeldaAdatok.Ceg(ber, "0308", "Visszatöltött Kft.");
+            PeldaAdatok.Szemely(ber, "0308", "Varga", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott);
+            string mappa = Ideiglenes();
+            using (new SablonAProgramMellett())
+                Assert.Equal("", ber.Ui(() => new Mentes(mappa, new System.Collections.Generic.List<string> { "0308" }).Ment()));
+            string zip = Directory.GetFiles(mappa, "*.zip").Single();
+
+            AdatokArchivalasaForm form = Archivalas("Mentés visszatöltése");
+            try
+            {
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = zip;
+                    BerProgram.Mezo<Button>(form, "BetoltButton").PerformClick();
+                });
+                ber.Ui(() =>
+                {
+                    var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                    Assert.Equal(new[] { "0308" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Tag));
+                    // the user clicks the company's checkbox: the code box opens with its code
+                    typeof(AdatokArchivalasaForm).GetMethod("GridView_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
+                    TextBox kod = BerProgram.Mezo<TextBox>(form, "VAzonTextBox");
+                    Assert.True(kod.Enabled);
+                    Assert.Equal("0308", Segedeszkoz.VAzonAdatbazisFormara(kod.Text));
+                    kod.Text = "1000";
+                    BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+                });
+                ber.Varakozas(300);
+                Assert.Equal("Létezik vállalat ezzel a kóddal az adatbázisban, nem lehetséges az átvétel!", ber.Uzenetek.Last());
+
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "VAzonTextBox").Text = "0309";
+                    BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+                });
+                ber.Varakozas(300);
+            }
+            finally
+            {
+                if (ber.Ui(() => form.Visible))
+                    Bezar(form);
+            }
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                Adatbazis.DB.Ujratolt(db.VALLAL);
+                Assert.Equal("Visszatöltött Kft.", db.VALLAL.First(v => v.VAzon == "0309").VNEV);
+                Assert.Equal(new[] { "Varga" }, db.SZEMELY.Where(sz => sz.VAzon == "0309").Select(sz => sz.VEZNEV).ToArray());
+                Assert.Equal(db.NAPTAR.Count(n => n.VAzon == "0308"), db.NAPTAR.Count(n => n.VAzon == "0309"));
+                Assert.Equal(1, db.JOGVISZONY.Count(j => j.SZEMELY.VAzon == "0309"));
+            });
+        }
+
+        [Fact]
+        public void A6_DatabaseThatCannotBeOpenedForcesTheSettingsUntilOneConnects()
+        {
+            PeldaAdatok.Ceg(ber, "0310", "Kényszer Kft.");
+            string eredeti = EredetiUtvonal();
+            ber.Fomenu();
+            try
+            {
+                // the start finds no database file where the settings point
+                Visszakapcsolas(Path.Combine(ber.Mappa, "nincs", "GalnoDor.sdf"));
+                Assert.Contains("Nem sikerült kapcsolódni az adatbázishoz!", ber.Uzenetek.Last());
+                ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => typeof(FoForm).GetMethod("FoForm_Shown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Program.foForm, new object[] { Program.foForm, EventArgs.Empty }))));
+                BeallitasokForm form = ber.Ablak<BeallitasokForm>();
+                Assert.False(ber.Ui(() => Application.OpenForms.OfType<UgyfelKivalasztForm>().Any(f => f.Visible)));
+
+                // OK without a connection: refused, the settings stay
+                ber.Ui(() => Kattint(form, "OKButton"));
+                ber.Varakozas(300);
+                Assert.Equal("Nincs adatbázsi kapcsolat!", ber.Uzenetek.Last());
+                Assert.True(ber.Ui(() => form.Visible));
+
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "DBUtvonalTextBox").Text = eredeti;
+                    Kattint(form, "CEKapcsolodasButton");
+                });
+                Assert.Equal("A kapcsolódás sikeres!", ber.Uzenetek.Last());
+                ber.Ui(() => Kattint(form, "OKButton"));
+                ber.Varakozas(500);
+                Assert.Equal("Szeretné érvényesíteni a beállításokat?", ber.Uzenetek.Last());
+                Assert.False(ber.Ui(() => form.Visible));
+                // the start goes on to the main menu and the client picker, over the connected database
+                ber.Ablak<UgyfelKivalasztForm>();
+                Assert.Equal("Kényszer Kft.", ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "0310").VNEV));
+            }
+            finally
+            {
+                if (!ber.Ui(() => Adatbazis.DB.VanAdatbaziskapcsolat()))
+                    Visszakapcsolas(eredeti);
+                ber.Fomenu();
             }
         }
     }
