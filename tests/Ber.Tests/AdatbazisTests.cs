@@ -487,6 +487,9 @@ namespace Ber.Tests
         {
             PeldaAdatok.Ceg(ber, "0310", "Kényszer Kft.");
             string eredeti = EredetiUtvonal();
+            // OK saves the shared settings file; it is put back as it was after the test
+            string ini = ber.Ui(() => Path.Combine(Globalis.kozoasApplikaciosAdatok.ApplicationFolderPath, Globalis.kozoasApplikaciosAdatok.BeallitasokFileNev));
+            string iniTartalom = File.Exists(ini) ? File.ReadAllText(ini) : null;
             ber.Fomenu();
             try
             {
@@ -523,6 +526,10 @@ namespace Ber.Tests
                 if (!ber.Ui(() => Adatbazis.DB.VanAdatbaziskapcsolat()))
                     Visszakapcsolas(eredeti);
                 ber.Fomenu();
+                if (iniTartalom != null)
+                    File.WriteAllText(ini, iniTartalom);
+                else
+                    File.Delete(ini);
             }
         }
     }
