@@ -261,8 +261,28 @@ namespace Ber.Tests
             }
             string szkript = File.ReadAllText(fajl);
             Assert.Contains("CREATE TABLE [VALLAL]", szkript);
-            Assert.Contains("Szkript Kft.", szkript);
-            Assert.Contains("Szabó", szkript);
+            // the script builds the same data in a new database
+            string uj = Path.Combine(Path.GetDirectoryName(fajl), "uj.db");
+            var sqlite = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("sqlite3", "-bail \"" + uj + "\" \".read " + fajl + "\" \"SELECT VNEV || '|' || (SELECT COUNT(*) FROM SZEMELY WHERE VAzon = '0304') FROM VALLAL WHERE VAzon = '0304'\"")
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            string kimenet = sqlite.StandardOutput.ReadToEnd() + sqlite.StandardError.ReadToEnd();
+            sqlite.WaitForExit();
+            Assert.Equal("Szkript Kft.|1", kimenet.Trim());
+
+            // without a database connection the script is refused
+            string eredeti = EredetiUtvonal();
+            form = Beallitasok(false);
+            try
+            {
+                Visszakapcsolas(Path.Combine(ber.Mappa, "nincs.sdf"));
+                ber.Ui(() => Kattint(form, "CESemaButton"));
+                Assert.Equal("Nincs adatbázsi kapcsolat!", ber.Uzenetek.Last());
+            }
+            finally
+            {
+                Visszakapcsolas(eredeti);
+                Bezar(form);
+            }
         }
 
         [Fact]
