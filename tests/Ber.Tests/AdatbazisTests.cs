@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.Objects;
 using System.IO;
 using System.Linq;
 using System.Reflection;
