@@ -99,7 +99,7 @@ namespace Ber
                 args = new object[] { true };
                 o_excel.GetType().InvokeMember("Visible", BindingFlags.SetProperty, null, o_excel, args);
                 o_excel.GetType().InvokeMember("UserControl", BindingFlags.SetProperty, null, o_excel, args);
-                Marshal.FinalReleaseComObject(o_excel);
+                if (Marshal.IsComObject(o_excel)) Marshal.FinalReleaseComObject(o_excel);
                 o_excel = null;
              }
             catch (Exception ex)

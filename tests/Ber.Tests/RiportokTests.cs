@@ -1,0 +1,122 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    [Collection("Ber")]
+    public class RiportokTests
+    {
+        private readonly BerProgram ber;
+
+        public RiportokTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> Clicks a print button (asynchronously: its print dialog waits), chooses the output in NyomtatasBeallitasForm and waits for the file. </summary>
+        private string Kimenet(Func<Button> gomb, NyomtatasBeallitasForm.KimenetTipus tipus, string nev)
+        {
+            string mappa = Path.Combine(ber.Mappa, "ki");
+            string kit = tipus == NyomtatasBeallitasForm.KimenetTipus.EXCEL ? ".xlsx" : tipus == NyomtatasBeallitasForm.KimenetTipus.WORD ? ".rtf" : ".pdf";
+            string file = Path.Combine(mappa, nev + kit);
+            for (int i = 0; i < 100 && !ber.Ui(() => gomb().Visible); i++)
+                ber.Varakozas(100);
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nb, tipus == NyomtatasBeallitasForm.KimenetTipus.EXCEL ? "ExcelRadioButton" : tipus == NyomtatasBeallitasForm.KimenetTipus.WORD ? "WordRadioButton" : "PDFRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
+                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            for (int i = 0; i < 100 && !File.Exists(file); i++)
+                ber.Varakozas(100);
+            Assert.True(File.Exists(file), file + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
+            ber.Varakozas(300);
+            return file;
+        }
+
+        private static string PdfSzoveg(string file)
+        {
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            File.Copy(file, "/tmp/i6/" + Path.GetFileName(file), true); // DEBUG
+            return s;
+        }
+
+        /// <summary> Closes the report window with its own close button. </summary>
+        private void ReportBezar()
+        {
+            var rf = ber.Ablak<ReportForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(rf, "OKButton").PerformClick());
+            ber.Varakozas(200);
+        }
+
+        private void Ceg(string vazon)
+        {
+            PeldaAdatok.Ceg(ber, vazon, "Riport " + vazon + " Kft.");
+            PeldaAdatok.Szemely(ber, vazon, "Kovács", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8123456789"; sz.TAJ = "123456789"; sz.SZULHELY = "Győr"; sz.SZULIDO = new DateTime(1980, 5, 6); });
+            PeldaAdatok.Szemely(ber, vazon, "Árva", "Űrszula", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8234567890"; });
+            PeldaAdatok.Szemely(ber, vazon, "Nagy", "Béla", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo);
+        }
+
+        [Fact]
+        public void C1d_PersonListPrintsEveryPersonToPdf()
+        {
+            Ceg("0601");
+            ber.Belepes("0601", 3);
+            ber.Menu("Személytörzs");
+            var form = ber.Ablak<SzemelyekListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "listaButton").PerformClick());
+            var rf = ber.Ablak<ReportForm>();
+            string pdf = Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "szemelyek0601");
+            string s = PdfSzoveg(pdf);
+            ReportBezar();
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
+            Assert.Contains("SZEMÉLYTÖRZS LISTA", s);
+            Assert.Contains("Kovács Ödön", s);
+            Assert.Contains("Árva Űrszula", s);
+            Assert.Contains("Nagy Béla", s);
+            Assert.Contains("8123456789", s);
+            Assert.True(s.IndexOf("Árva Űrszula") < s.IndexOf("Kovács Ödön"));
+        }
+
+        [Fact]
+        public void C1e_ExportPeopleWritesAWorkbookWithAHeaderAndOneRowEach()
+        {
+            Ceg("0602");
+            ber.Belepes("0602", 3);
+            ber.Menu("Személytörzs");
+            var form = ber.Ablak<SzemelyekListaForm>();
+            string konyvtar = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            var elotte = Directory.GetFiles(konyvtar, "*.xlsx");
+            int uzenetek = ber.Uzenetek.Count;
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "ExportButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
+            string file = Directory.GetFiles(konyvtar, "*.xlsx").Except(elotte).Single();
+            using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var ws = wb.Worksheet(1);
+                File.Delete(file);
+                Assert.Equal("VEZNEV", ws.Cell("B1").GetString());
+                Assert.Equal("ADOAZON", ws.Cell("H1").GetString());
+                var sorok = Enumerable.Range(2, 3).Select(r => ws.Cell(r, 2).GetString() + " " + ws.Cell(r, 3).GetString()).ToList();
+                Assert.Contains("Kovács Ödön", sorok);
+                Assert.Contains("Árva Űrszula", sorok);
+                Assert.Contains("Nagy Béla", sorok);
+                Assert.Equal("", ws.Cell(5, 2).GetString());
+                int kovacs = 2 + sorok.IndexOf("Kovács Ödön");
+                Assert.Equal("8123456789", ws.Cell(kovacs, 8).GetString());
+                Assert.Equal("1980.05.06", ws.Cell(kovacs, 14).GetString());
+            }
+            Assert.Equal("", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+        }
+    }
+}
