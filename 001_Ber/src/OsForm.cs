@@ -632,7 +632,16 @@ namespace Ber
             Type t = Kontrol.GetType();
             // Calls the framework's non-public validation method through reflection, so Validating
             // and Validated run as if focus had left the control. Disabled controls are skipped.
-            t.InvokeMember("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { true });
+            if (t.GetMethod("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+            {
+                t.InvokeMember("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { true });
+                return;
+            }
+            // Mono's Control has no PerformControlValidation: Validating, then (unless cancelled) Validated are raised directly.
+            var ce = new System.ComponentModel.CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Kontrol, new Object[] { ce });
+            if (!ce.Cancel)
+                typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Kontrol, new Object[] { EventArgs.Empty });
         }
 
         /// <summary>

@@ -118,5 +118,46 @@ namespace Ber.Tests
             }
             Assert.Equal("", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
         }
+
+        [Fact]
+        public void C1f_ContractIsFilledFromTheRelationshipAndTheFormAndSavedAsPdf()
+        {
+            PeldaAdatok.Ceg(ber, "0603", "Szerződés Kft.");
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0603", "Kovács", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8123456789"; sz.TAJ = "123456789"; j.HAVIBER = 350000; j.HETIMIDO = 40; j.MUNKATR = Allando.MunkaidoTipus.TeljesT; });
+            ber.Belepes("0603", 3);
+            ber.Menu("Személytörzs");
+            var form = ber.Ablak<SzemelyekListaForm>();
+            var tab = ber.Ui(() => BerProgram.Mezo<TabControl>(form, "tabControl"));
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => (c.Value ?? "").ToString().Contains("Kovács"))).Cells[0];
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "jogviszonyTabPage");
+                var jgrid = BerProgram.Mezo<DataGridView>(form, "jogviszonyGridView");
+                jgrid.CurrentCell = jgrid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Tag == jv.JOGAZON).Cells[0];
+                form.BeginInvoke(new Action(() => tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "szerzodesTabPage")));
+            });
+            var szf = ber.Ablak<SzerzodesForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(szf, "birosagTextBox").Text = "Győri Törvényszék";
+                BerProgram.Mezo<NumericUpDown>(szf, "UpDown").Value = 2;
+                BerProgram.Mezo<Button>(szf, "OKbutton").PerformClick();
+            });
+            ber.Varakozas(500);
+            string pdf = Kimenet(() => BerProgram.Mezo<Button>(form, "szerzodesNyomtatbutton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "szerzodes0603");
+            string s = PdfSzoveg(pdf);
+            ber.Ui(() => tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "szemelyekTabPage"));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
+            Assert.Contains("MUNKASZERZŐDÉS", s);
+            Assert.Contains("Szerződés Kft.", s);
+            Assert.Contains("Kovács Ödön", s);
+            Assert.Contains("8123456789", s);
+            Assert.Contains("alapbére: 350000 Ft/hó", s);
+            Assert.Contains("napi 8 óra, általános teljes napi munkaidő", s);
+            Assert.Contains("2 eredeti példányban", s);
+            Assert.Contains("Győri Törvényszék", s);
+            Assert.DoesNotContain("[!", s);
+        }
     }
 }
