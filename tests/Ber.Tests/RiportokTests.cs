@@ -159,5 +159,84 @@ namespace Ber.Tests
             Assert.Contains("Győri Törvényszék", s);
             Assert.DoesNotContain("[!", s);
         }
+
+        private ReportForm UgyfelLista(string vazon, string nev)
+        {
+            PeldaAdatok.Ceg(ber, vazon, nev);
+            ber.Ui(() => { var v = Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == vazon); v.ADOSZAM = "12345678213"; v.TELEFON = "96/123-456"; Adatbazis.DB.DbGalnoDor.SaveChanges(); });
+            ber.Fomenu();
+            ber.Menu("Ügyféltörzs");
+            var form = ber.Ablak<UgyfelListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "listaButton").PerformClick());
+            return ber.Ablak<ReportForm>();
+        }
+
+        private void UgyfelListaBezar()
+        {
+            ReportBezar();
+            var form = ber.Ablak<UgyfelListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
+            ber.Varakozas(200);
+        }
+
+        [Fact]
+        public void B2d_ClientListPrintsTheCompaniesButNotTheTemplateToPdf()
+        {
+            var rf = UgyfelLista("0604", "Ügyféllista Bt.");
+            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "ugyfelek0604"));
+            UgyfelListaBezar();
+            Assert.Contains("Ügyféllista Bt.", s);
+            Assert.Contains("12345678-2-13", s);
+            Assert.Contains("96/123-456", s);
+            Assert.DoesNotContain(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == "1000").VNEV), s);
+        }
+
+        [Fact]
+        public void B2d_ClientListSentToThePrinterComesOutOfTheCupsPdfPrinter()
+        {
+            string kimenet = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            var elotte = Directory.Exists(kimenet) ? Directory.GetFiles(kimenet) : new string[0];
+            var rf = UgyfelLista("0605", "Nyomtatott Zrt.");
+            for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").Visible); i++)
+                ber.Varakozas(100);
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").PerformClick())));
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            ber.Ui(() =>
+            {
+                var nyomtatok = BerProgram.Mezo<ComboBox>(nb, "NyomtatoComboBox");
+                Assert.Contains("PDF", nyomtatok.Items.Cast<string>());
+                nyomtatok.SelectedItem = "PDF";
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            string file = null;
+            for (int i = 0; i < 150 && file == null; i++)
+            {
+                ber.Varakozas(100);
+                file = Directory.Exists(kimenet) ? Directory.GetFiles(kimenet).Except(elotte).FirstOrDefault() : null;
+            }
+            UgyfelListaBezar();
+            Assert.True(file != null, "nothing printed; messages: " + string.Join(" | ", ber.Uzenetek));
+            Thread.Sleep(500);
+            // The page goes to the printer as one page-sized image (ReportPrintDocument): its ink sits in the title and one row.
+            string kepek = Path.Combine(ber.Mappa, "nyomtatott");
+            Process.Start("pdfimages", "-png \"" + file + "\" \"" + kepek + "\"").WaitForExit();
+            File.Delete(file);
+            string[] oldalak = Directory.GetFiles(ber.Mappa, "nyomtatott*.png");
+            Assert.Single(oldalak);
+            using (var kep = new System.Drawing.Bitmap(oldalak[0]))
+            {
+                Assert.True(kep.Height > kep.Width);
+                Func<int, int, int> festek = (tol, ig) =>
+                {
+                    int n = 0;
+                    for (int y = tol; y < ig; y += 2)
+                        for (int x = 0; x < kep.Width; x += 2)
+                            if (kep.GetPixel(x, y).GetBrightness() < 0.5) n++;
+                    return n;
+                };
+                Assert.True(festek(0, kep.Height / 10) > 200);
+                Assert.Equal(0, festek(kep.Height / 5, kep.Height));
+            }
+        }
     }
 }
