@@ -48,7 +48,6 @@ namespace Ber.Tests
             var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
             string s = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
-            File.Copy(file, "/tmp/i6/" + Path.GetFileName(file), true); // DEBUG
             return s;
         }
 
@@ -332,13 +331,23 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C36_ContributionsPerPersonListTheSimplifiedEmploymentSettlement()
+        public void C36_ContributionsPerPersonListTheSimplifiedEmploymentSettlementInExcel()
         {
             SzamfejtettCeg();
-            string s = MenuRiport("Járulékok személyenként", "jarulekok0610");
-            Assert.Matches(@"Alkalmi Ádám +Egysz\. fogl\. +Fő +333 444 555 +10 000 +2 700 +0 +2 700 +10 000 +1 000", s);
-            Assert.DoesNotContain("Fekete Ödön", s);
-            Assert.DoesNotContain("Fehér Éva", s);
+            ber.Menu("Járulékok személyenként");
+            var rf = ber.Ablak<ReportForm>();
+            string file = Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.EXCEL, "jarulekok0610");
+            ReportBezar();
+            using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var ws = wb.Worksheet(1);
+                var sorok = ws.RowsUsed().Select(r => string.Join("|", r.Cells(1, r.LastCellUsed().Address.ColumnNumber).Select(c => c.GetString()))).ToList();
+                Assert.Contains("Név|Jelleg|Mód|TAJ|Szocho alap|Szocho 27%|Kedvezmény|Fizetendő szocho|Nyugdíjjár. alap|Nyugdíjjárulék|Eb. jár. alap|Eb. járulék|EHO 27%|EHO 14%", sorok);
+                // The name is joined from title, surname and first name (an empty title leaves the leading space).
+                Assert.Contains(" Alkalmi Ádám|Egysz. fogl.|Fő|333 444 555|10000|2700|0|2700|10000|1000|0|0|0|0", sorok);
+                Assert.Contains("Összesen||||10000|2700|0|2700|10000|1000|0|0|0|0", sorok);
+                Assert.DoesNotContain(sorok, r => r.Contains("Fekete") || r.Contains("Fehér"));
+            }
         }
 
         [Fact]
@@ -425,24 +434,31 @@ namespace Ber.Tests
             Assert.DoesNotContain("Alkalmi Ádám", s);
         }
 
-        private string SzabadsagRiport(string menu, string nev)
+        private string SzabadsagRiport(string menu, string nev, NyomtatasBeallitasForm.KimenetTipus tipus = NyomtatasBeallitasForm.KimenetTipus.PDF)
         {
             SzamfejtettCeg();
             ber.Menu(menu);
             var sf = ber.Ablak<SzabadsagForm>();
             ber.Ui(() => sf.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(sf, "OKbutton").PerformClick())));
             var rf = ber.Ablak<ReportForm>();
-            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, nev));
+            string file = Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), tipus, nev);
             ReportBezar();
-            return s;
+            if (tipus == NyomtatasBeallitasForm.KimenetTipus.PDF)
+                return PdfSzoveg(file);
+            // Word output is RTF: its text with cells apart by "|" (\\cell) and rows and paragraphs on lines of their own.
+            string rtf = File.ReadAllText(file, System.Text.Encoding.ASCII).Replace("\r", "").Replace("\n", "");
+            rtf = Regex.Replace(rtf, @"\\u(-?\d+)\??", m => ((char)(short)int.Parse(m.Groups[1].Value)).ToString());
+            rtf = Regex.Replace(rtf, @"\\'([0-9a-f]{2})", m => System.Text.Encoding.GetEncoding(1250).GetString(new[] { Convert.ToByte(m.Groups[1].Value, 16) }));
+            rtf = Regex.Replace(rtf, @"\\(cell|row|par)\b ?", m => m.Groups[1].Value == "cell" ? "|" : "\n");
+            return Regex.Replace(Regex.Replace(rtf, @"\\[a-z]+-?\d* ?", ""), @"[{}\r]", "").Replace('\u00a0', ' ');
         }
 
         [Fact]
-        public void C19_LeaveSummaryAddsUpTheLeaveDaysHoursAndPay()
+        public void C19_LeaveSummaryAddsUpTheLeaveDaysHoursAndPayInWord()
         {
-            string s = SzabadsagRiport("Szabadság összesítés", "szabadsag0610");
-            Assert.Matches(@"Fehér Éva +3 +24 +34 090,91", s);
-            Assert.Matches(@"Fekete Ödön +3 +24 +40 909,09", s);
+            string s = SzabadsagRiport("Szabadság összesítés", "szabadsag0610", NyomtatasBeallitasForm.KimenetTipus.WORD);
+            Assert.Contains("Fehér Éva|3|24|34 090,91|", s);
+            Assert.Contains("Fekete Ödön|3|24|40 909,09|", s);
             Assert.DoesNotContain("Alkalmi Ádám", s);
         }
 
