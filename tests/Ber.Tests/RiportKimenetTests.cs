@@ -434,6 +434,46 @@ namespace Ber.Tests
             Assert.DoesNotContain("Alkalmi Ádám", s);
         }
 
+        [Fact]
+        public void C7_ContractorRecordSheetShowsTheMonthsFeeAndCharges()
+        {
+            PeldaAdatok.Ceg(ber, "0611", "Vállalkozói Bt.");
+            PeldaAdatok.Szemely(ber, "0611", "Vállalkozó", "Győző", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "444555666"; sz.ADOAZON = "8444444444"; Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
+            ber.Belepes("0611", 3);
+            // As the contractor's payroll screen (SzamfejtesVallakozoForm) calculates a fee entered by hand.
+            ber.Ui(() =>
+            {
+                JOGVISZONY j = Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(x => x.SZEMELY.VAzon == "0611");
+                var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                var v = new SzamfejtesVallakozo(sz, 3);
+                sz.KeziAlapBer = 200000;
+                v.Szamol();
+                sz.MODDATE = DateTime.Now;
+                sz.MODNEV = Globalis.Felhasznalo.Nev;
+                Adatbazis.DB.SaveDB(true, true);
+            });
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Nyilvántartó lap", (int)Szamfejtes.Tipus.Vallalkozo));
+            var form = ber.Ablak<NyilvantartoLapForm>();
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "JogviszonyGridView");
+                foreach (DataGridViewRow r in grid.Rows)
+                    r.Cells["KIVALASZT"].Value = true;
+            });
+            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(form, "nyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "nyilvantarto0611"));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Contains("VÁLLALKOZÓI JÖVEDELEM-NYILVÁNTARTÓ LAP", s);
+            Assert.Contains("Név: Vállalkozó Győző", s);
+            // 16% SZJA, 10% pension, 4% + 3% health and 1.5% labour-market contribution, 27% social tax on a 200 000 fee.
+            Assert.Matches(@"Bruttó jövedelem +200 000 +200 000", s);
+            Assert.Matches(@"SZJA +32 000 +32 000", s);
+            Assert.Matches(@"Nyugdíjjárulék 10% +20 000 +20 000", s);
+            Assert.Matches(@"Egészségbiztosítási és munkaerő-piaci já… +17 000 +17 000", s);
+            Assert.Matches(@"Szociális hozzájárulási adó 27% +54 000 +54 000", s);
+            Assert.Matches(@"Kifizetendő +131 000 +131 000", s);
+        }
+
         private string SzabadsagRiport(string menu, string nev, NyomtatasBeallitasForm.KimenetTipus tipus = NyomtatasBeallitasForm.KimenetTipus.PDF)
         {
             SzamfejtettCeg();
