@@ -474,6 +474,48 @@ namespace Ber.Tests
             Assert.Matches(@"Kifizetendő +131 000 +131 000", s);
         }
 
+        [Fact]
+        public void C15_PrintWithNoEmployeeChosenWarnsAndAsksNothing()
+        {
+            SzamfejtettCeg();
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Nyilvántartó lap", (int)Szamfejtes.Tipus.Alkalmazott));
+            var form = ber.Ablak<NyilvantartoLapForm>();
+            int uzenetek = ber.Uzenetek.Count;
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "nyomtatButton").PerformClick());
+            ber.Varakozas(300);
+            bool parbeszed = ber.Ui(() => Application.OpenForms.OfType<NyomtatasBeallitasForm>().Any(f => f.Visible));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Contains("Nincs kiválasztott nyomtatandó dokumentum!", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+            Assert.False(parbeszed);
+        }
+
+        [Fact]
+        public void B2d_PrintDialogWantsAFileNameAndCancelWritesNothing()
+        {
+            var rf = UgyfelLista("0606", "Mégse Kft.");
+            string mappa = Path.Combine(ber.Mappa, "megse");
+            for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").Visible); i++)
+                ber.Varakozas(100);
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").PerformClick())));
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            int uzenetek = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nb, "ExcelRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = " ";
+                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.Contains("Adja meg az állomány nevét és mappáját!", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+            Assert.True(ber.Ui(() => nb.Visible));
+            ber.Ui(() => BerProgram.Mezo<Button>(nb, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+            Assert.True(ber.Ui(() => rf.Enabled));
+            UgyfelListaBezar();
+            Assert.False(Directory.Exists(mappa) && Directory.GetFiles(mappa).Any());
+        }
+
         private string SzabadsagRiport(string menu, string nev, NyomtatasBeallitasForm.KimenetTipus tipus = NyomtatasBeallitasForm.KimenetTipus.PDF)
         {
             SzamfejtettCeg();
