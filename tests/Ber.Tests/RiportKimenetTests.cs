@@ -396,6 +396,49 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C50_ByCostCentreListsOnlyThatCentresEmployees()
+        {
+            PeldaAdatok.Ceg(ber, "0612", "Költséghelyes Kft.");
+            int uzem = ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                db.VALLAL.First(v => v.VAzon == "0612").KELLKTG = Allando.KoltseghelyTipusa.FelosztasNelkul2;
+                var k = new KTGHELY { VAzon = "0612", Kod = "7", KTGNEV = "Üzem" };
+                db.KTGHELY.AddObject(k);
+                db.SaveChanges();
+                return k.KTGHELYAZON;
+            });
+            PeldaAdatok.Szemely(ber, "0612", "Üzemi", "Ubul", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8555555555"; Alkalmazott(j, 240000); j.KTGHELY = uzem; });
+            PeldaAdatok.Szemely(ber, "0612", "Irodai", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8666666666"; Alkalmazott(j, 260000); });
+            ber.Belepes("0612", 3);
+            ber.Ui(() =>
+            {
+                foreach (JOGVISZONY j in Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == "0612").ToList())
+                {
+                    var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                    Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    new SzamfejtesAlkalmazott(sz, 3, false).Szamol();
+                    sz.MODDATE = DateTime.Now;
+                    sz.MODNEV = Globalis.Felhasznalo.Nev;
+                }
+                Adatbazis.DB.SaveDB(true, true);
+            });
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => Program.foForm.MenuKivalasztas("Lista órákról, jövedelmekről", 0))));
+            var kf = ber.Ablak<KoltseghelyKivalasztoForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<Control>(kf, "KoltseghelyChBox").Text = "I";
+                BerProgram.Mezo<ListaUserControl>(kf, "kltsHelyListaControl").KivalasztottAzon = "7";
+                BerProgram.Mezo<Button>(kf, "OKbutton").PerformClick();
+            });
+            var rf = ber.Ablak<ReportForm>();
+            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "orak0612"));
+            ReportBezar();
+            Assert.Matches(@"8555555555 +Üzemi Ubul +Üzem +Összes óra +176", s);
+            Assert.DoesNotContain("Irodai Ilona", s);
+        }
+
+        [Fact]
         public void C15_RecordSheetsOfTheChosenEmployeesAreJoinedIntoOnePdf()
         {
             SzamfejtettCeg();
