@@ -528,14 +528,18 @@ namespace Ber
         protected bool VaneHiba(Control element, ErrorProvider provider, out Control HibasKontrol)
         {
             HibasKontrol = null;
-            foreach (var item in element.Controls)
+            // A copy of the list: Mono's ErrorProvider.GetError adds its icon control to the parent while this loop runs.
+            foreach (var item in element.Controls.Cast<Control>().ToList())
             {
                 if (((Control)item).Controls.Count != 0)
                 {
                     if (!VaneHiba((Control)item, provider, out HibasKontrol))
                         return false;
                 }
-                if (!String.IsNullOrEmpty(provider.GetError((Control)item)))
+                // Mono's GetError puts an icon window beside the control, which a TabControl refuses for its tab pages (they carry no error).
+                string hiba;
+                try { hiba = provider.GetError((Control)item); } catch (ArgumentException) { hiba = null; }
+                if (!String.IsNullOrEmpty(hiba))
                 {
                     HibasKontrol = (Control)item;
                     return false;
@@ -632,7 +636,16 @@ namespace Ber
             Type t = Kontrol.GetType();
             // Calls the framework's non-public validation method through reflection, so Validating
             // and Validated run as if focus had left the control. Disabled controls are skipped.
-            t.InvokeMember("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { true });
+            if (t.GetMethod("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+            {
+                t.InvokeMember("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { true });
+                return;
+            }
+            // Mono's Control has no PerformControlValidation: Validating, then (unless cancelled) Validated are raised directly.
+            var ce = new System.ComponentModel.CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Kontrol, new Object[] { ce });
+            if (!ce.Cancel)
+                typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Kontrol, new Object[] { EventArgs.Empty });
         }
 
         /// <summary>

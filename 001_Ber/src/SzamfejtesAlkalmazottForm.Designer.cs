@@ -566,7 +566,7 @@ namespace Ber
             this.betSzabKorrNapCalcBox.Name = "betSzabKorrNapCalcBox";
             this.betSzabKorrNapCalcBox.Size = new System.Drawing.Size(110, 23);
             this.betSzabKorrNapCalcBox.EgysegLathato = false;
-            this.betSzabKorrNapCalcBox.MaxTizedesJegy = 2;
+            this.betSzabKorrNapCalcBox.MaxTizedesJegy = 0;
             this.betSzabKorrNapCalcBox.LehetUres = true;
             this.betSzabKorrNapCalcBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.betSzabKorrNapCalcBox.Validated += new System.EventHandler(this.betSzabKorrNapCalcBox_Validated);

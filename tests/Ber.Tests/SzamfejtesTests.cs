@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    [Collection("Ber")]
+    public class SzamfejtesTests
+    {
+        private readonly BerProgram ber;
+
+        public SzamfejtesTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> Opens the payroll list of the menu, "new", picks the person's row and returns the payroll screen. </summary>
+        private T UjSzamfejtes<T>(string menu, string vezeteknev) where T : Form
+        {
+            ber.Menu(menu);
+            SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "felvitelButton").PerformClick());
+            SzamfejtesFelvitelForm felvitel = ber.Ablak<SzamfejtesFelvitelForm>();
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(felvitel, "SzemelyDataGridView");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((string)r.Cells[1].Value).Contains(vezeteknev)).Cells[1];
+                BerProgram.Mezo<Button>(felvitel, "OKButton").PerformClick();
+            });
+            ber.Varakozas(500);
+            return ber.Ablak<T>();
+        }
+
+        /// <summary> The values the relationship screens give a new relationship (as EgyszTablazatosRogzitesForm sets them). </summary>
+        private static void Alapertekek(JOGVISZONY j)
+        {
+            j.FOGMOD = j.FOGMOD ?? Allando.FoglalkoztatasModja.FoFoglalkozas;
+            j.BELEPES = new DateTime(2015, 1, 1);
+            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            j.HETIMIDO = 40;
+            j.KERETHO = 1;
+            j.BERFORM = Allando.BerezesiForma.Ido1;
+            j.HAVIBER = j.HAVIBER ?? 0;
+            j.ORABER = j.ORABER ?? 0;
+            j.ONALLSZAZ = 0;
+            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
+            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
+            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
+            j.EVATBALAP = 0;
+            j.OSTHAVI = 0;
+            j.TAVDIJNAP = 0;
+            j.TAVDIJORA = 0;
+            j.IALAPSZAB = true;
+            j.ALAPSZAB = 20;
+            j.SZABELEV = 0;
+            j.SZABGYER = 0;
+            j.SZABEGY = 0;
+            j.SzabadsagEgyebAranyositando = 0;
+            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
+            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
+            j.EltartottakSzama = j.EltartottakSzama ?? 0;
+            j.KedvezEltartottakSzama = j.KedvezEltartottakSzama ?? 0;
+            j.EltartottKedvMegosztasErteke = 0;
+            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
+            j.NemEKHOSzerintAdozoOsszeg = 0;
+            j.MunkakepessegCsokkenesSzazalek = 0;
+            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
+            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
+            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
+            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+            // Text fields the screens leave empty rather than null.
+            foreach (object o in new object[] { j, j.SZEMELY })
+                foreach (var p in o.GetType().GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite
+                    && p.GetCustomAttributes(typeof(System.Data.Objects.DataClasses.EdmScalarPropertyAttribute), true).Any()))
+                    if (p.GetValue(o, null) == null)
+                        p.SetValue(o, "", null);
+        }
+
+        /// <summary> A company as the company screen leaves a domestic one: no Tbj. 56/A type (the template's column is NULL). </summary>
+        private void Ceg(string vazon, string nev)
+        {
+            VALLAL ceg = PeldaAdatok.Ceg(ber, vazon, nev);
+            ber.Ui(() => { ceg.TBj56ATipus = ""; Adatbazis.DB.DbGalnoDor.SaveChanges(); });
+        }
+
+        private SZAMFEJT Szamfejtes(int jogazon, bool hokozi = false)
+        {
+            return ber.Ui(() =>
+            {
+                var q = Adatbazis.DB.DbGalnoDor.SZAMFEJT.Where(s => s.JOGAZON == jogazon && s.HOKOZI == hokozi && s.AKTUALIS);
+                Adatbazis.DB.Ujratolt(q);
+                return q.FirstOrDefault();
+            });
+        }
+
+        [Fact]
+        public void C11_MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed()
+        {
+            Ceg("0811", "Bér Kft.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0811", "Nagy", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            {
+                sz.ADOAZON = "8123456789";
+                sz.SZULIDO = new DateTime(1980, 5, 5);
+                jv.HAVIBER = 300000;
+                Alapertekek(jv);
+            });
+            ber.Belepes("0811", 3);
+
+            var form = UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Nagy");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+
+            // 300 000 Ft monthly wage, 2015 rules in the code: SZJA 16 %, pension 10 %, health 4 % + 3 %, labour market 1,5 %;
+            // social tax 27 % less the unskilled-job allowance (27 % - 12,5 % on the first 100 000 Ft).
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            Assert.Equal(300000m, szf.OsszesBer);
+            Assert.Equal(48000m, szf.SZJAMerteke);
+            Assert.Equal(30000m, szf.NyugdijjJarulekOsszeg);
+            Assert.Equal(12000m, szf.TermEgeszsegBiztJarulekOsszeg);
+            Assert.Equal(9000m, szf.PenzbeliEgeszsegBiztJarulekOsszeg);
+            Assert.Equal(4500m, szf.MunkaeroPiaciJarulekOsszeg);
+            Assert.Equal(196500m, szf.KifizetedoOsszeg);
+            Assert.Equal(81000m - 14500m, szf.SzocHoOsszeg);
+
+            // The list shows the saved run; its payslip opens as a report.
+            SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(lista, "SzamfejtesGridView");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(196500m.ToString("N0"), grid.Rows[0].Cells["KIFIZETENDO"].Value);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                BerProgram.Mezo<Button>(lista, "berlapButton").PerformClick();
+            });
+            ReportForm riport = ber.Ablak<ReportForm>();
+            ber.Ui(() => riport.Close());
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "bezarButton").PerformClick());
+        }
+    }
+}
