@@ -139,5 +139,47 @@ namespace Ber.Tests
             ber.Ui(() => riport.Close());
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "bezarButton").PerformClick());
         }
+
+        [Fact]
+        public void C75_LockedMonthRefusesNewPayrollAndUnlockingAsksFirst()
+        {
+            Ceg("0875", "Zárt Kft.");
+            PeldaAdatok.Szemely(ber, "0875", "Zár", "Ede", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 200000; Alapertekek(jv); });
+            ber.Belepes("0875", 3);
+
+            ber.Menu("Hónap lezárása");
+            HonapLezarasaForm lezaras = ber.Ablak<HonapLezarasaForm>();
+            ber.Ui(() =>
+            {
+                Assert.Equal(3m, BerProgram.Mezo<NumericUpDown>(lezaras, "honapUpDown").Value);
+                BerProgram.Mezo<Button>(lezaras, "OKButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.Equal((short)3, ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "0875").LEZARTHO));
+
+            // The payroll list of the locked month says so and refuses a new run.
+            ber.Menu("Hó végi számfejtés");
+            SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
+            Assert.Contains("(Zárolt)", ber.Ui(() => BerProgram.Mezo<Label>(lista, "cimLabel").Text));
+            int elotte = ber.Uzenetek.Count;
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "felvitelButton").PerformClick());
+            ber.Varakozas(300);
+            Assert.Contains(ber.Uzenetek.Skip(elotte), u => u.Contains("le van zárva"));
+            Assert.False(ber.Ui(() => Application.OpenForms.OfType<SzamfejtesFelvitelForm>().Any(f => f.Visible)));
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "bezarButton").PerformClick());
+
+            // Unlocking from an earlier month asks first; "Nem" keeps the lock.
+            ber.Menu("Hónap lezárása");
+            lezaras = ber.Ablak<HonapLezarasaForm>();
+            ber.Valaszok.Enqueue("Nem");
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<NumericUpDown>(lezaras, "honapUpDown").Value = 1;
+                lezaras.BeginInvoke(new Action(BerProgram.Mezo<Button>(lezaras, "OKButton").PerformClick));
+            });
+            ber.Varakozas(800);
+            Assert.Equal((short)3, ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "0875").LEZARTHO));
+            ber.Ui(() => BerProgram.Mezo<Button>(lezaras, "MegseButton").PerformClick());
+        }
     }
 }
