@@ -84,6 +84,17 @@ namespace Ber.Tests
             ber.Ui(() => { ceg.TBj56ATipus = ""; Adatbazis.DB.DbGalnoDor.SaveChanges(); });
         }
 
+        /// <summary> Types a value into a box and leaves it (its Validating and Validated run, as on Tab). </summary>
+        private static void Beir(Control mezo, string szoveg)
+        {
+            mezo.Text = szoveg;
+            var ce = new System.ComponentModel.CancelEventArgs();
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Control).GetMethod("OnValidating", flags).Invoke(mezo, new object[] { ce });
+            if (!ce.Cancel)
+                typeof(Control).GetMethod("OnValidated", flags).Invoke(mezo, new object[] { EventArgs.Empty });
+        }
+
         private SZAMFEJT Szamfejtes(int jogazon, bool hokozi = false)
         {
             return ber.Ui(() =>
@@ -180,6 +191,44 @@ namespace Ber.Tests
             ber.Varakozas(800);
             Assert.Equal((short)3, ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "0875").LEZARTHO));
             ber.Ui(() => BerProgram.Mezo<Button>(lezaras, "MegseButton").PerformClick());
+        }
+
+        /// <summary> A contractor's run for March with the given income typed on the contractor screen, calculated and saved. </summary>
+        private SZAMFEJT VallalkozoSzamfejtes(string vazon, string nev, string jovedelem)
+        {
+            Ceg(vazon, "Vállalkozó Bt.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, vazon, nev, "Vilma", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, jv) => { sz.SZULIDO = new DateTime(1975, 1, 1); Alapertekek(jv); });
+            ber.Belepes(vazon, 3);
+            var form = UjSzamfejtes<SzamfejtesVallakozoForm>("Vállalkozók jövedelem számfejtés", nev);
+            ber.Ui(() => Beir(BerProgram.Mezo<Control>(form, "BruttoJovedelemCalcBox"), jovedelem));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+            return Szamfejtes(j.JOGAZON);
+        }
+
+        [Fact]
+        public void C5_ContractorPayrollIsCalculatedAndSaved()
+        {
+            // 200 000 Ft drawn: contributions 10 + 4 + 3 + 1,5 %, SZJA 16 %, social tax 27 %.
+            SZAMFEJT szf = VallalkozoSzamfejtes("0805", "Kovács", "200000");
+            Assert.NotNull(szf);
+            Assert.Equal(37000m, szf.VallalkozoLevontEgyeniJarulekok);
+            Assert.Equal(32000m, szf.SZJAMerteke);
+            Assert.Equal(131000m, szf.KifizetedoOsszeg);
+            Assert.Equal(54000m, szf.SzocHoOsszeg);
+        }
+
+        [Fact]
+        public void C5_ContractorWithoutIncomePaysOnTheMinimumBase()
+        {
+            // No income: contributions on the 2015 minimum wage (105 000 Ft), social tax on 112,5 % of it.
+            SZAMFEJT szf = VallalkozoSzamfejtes("0806", "Szabó", "0");
+            Assert.Equal(105000m, szf.NyugdijJarulekAlap);
+            Assert.Equal(19425m, szf.VallalkozoLevontEgyeniJarulekok);
+            Assert.Equal(118125m, szf.SzocHoAdoAlap);
+            Assert.Equal(31894m, szf.SzocHoOsszeg);
         }
     }
 }
