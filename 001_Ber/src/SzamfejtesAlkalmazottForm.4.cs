@@ -287,6 +287,9 @@ namespace Ber
             // The advance deduction code is stored only when an advance is involved.
             if (berEloleg)
             {
+                // A remembered code that is no longer in the list leaves the box empty: the run is not saved without a deduction kind.
+                errorProviderAll.SetError(berElolegLevonasJogcimListaControl, berElolegLevonasJogcimListaControl.KivalasztottAzon == "" ? "A mező nem lehet üres!" : "");
+                if (berElolegLevonasJogcimListaControl.KivalasztottAzon == "") return;
                 szamfejtes.szDB.BerelolegLevonasAzonosito = (int)Segedeszkoz.toDecimal(berElolegLevonasJogcimListaControl.KivalasztottAzon);
                 // The chosen code is remembered in user settings for the next session. A null code
                 // is saved as 1.

@@ -410,6 +410,7 @@ namespace Ber
             // 
             this.LedolgozottNapokCalcBox.Location = new System.Drawing.Point(218, 97);
             this.LedolgozottNapokCalcBox.Name = "LedolgozottNapokCalcBox";
+            this.LedolgozottNapokCalcBox.KeziModEngedelyezett = true;
             this.LedolgozottNapokCalcBox.Size = new System.Drawing.Size(110, 23);
             this.LedolgozottNapokCalcBox.EgysegLathato = false;
             this.LedolgozottNapokCalcBox.MaxTizedesJegy = 2;
@@ -430,6 +431,7 @@ namespace Ber
             // 
             this.LedolgozottOrakCalcBox.Location = new System.Drawing.Point(218, 126);
             this.LedolgozottOrakCalcBox.Name = "LedolgozottOrakCalcBox";
+            this.LedolgozottOrakCalcBox.KeziModEngedelyezett = true;
             this.LedolgozottOrakCalcBox.Size = new System.Drawing.Size(110, 23);
             this.LedolgozottOrakCalcBox.Egyseg = CalcBox.Mertekegyseg.Ora;
             this.LedolgozottOrakCalcBox.EgysegLathato = false;
@@ -451,6 +453,7 @@ namespace Ber
             // 
             this.LedolgozotIdoreCalcBox.Location = new System.Drawing.Point(218, 155);
             this.LedolgozotIdoreCalcBox.Name = "LedolgozotIdoreCalcBox";
+            this.LedolgozotIdoreCalcBox.KeziModEngedelyezett = true;
             this.LedolgozotIdoreCalcBox.Size = new System.Drawing.Size(110, 23);
             this.LedolgozotIdoreCalcBox.Egyseg = CalcBox.Mertekegyseg.Forint;
             this.LedolgozotIdoreCalcBox.EgysegLathato = false;

@@ -87,9 +87,11 @@ namespace Ber.Tests
         /// <summary> Types a value into a box and leaves it (its Validating and Validated run, as on Tab). </summary>
         private static void Beir(Control mezo, string szoveg)
         {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            // A digit key first: a calculated box takes a typed value as a manual one.
+            typeof(Control).GetMethod("OnKeyDown", flags).Invoke(mezo, new object[] { new KeyEventArgs(Keys.D0) });
             mezo.Text = szoveg;
             var ce = new System.ComponentModel.CancelEventArgs();
-            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             typeof(Control).GetMethod("OnValidating", flags).Invoke(mezo, new object[] { ce });
             if (!ce.Cancel)
                 typeof(Control).GetMethod("OnValidated", flags).Invoke(mezo, new object[] { EventArgs.Empty });
@@ -229,6 +231,46 @@ namespace Ber.Tests
             Assert.Equal(19425m, szf.VallalkozoLevontEgyeniJarulekok);
             Assert.Equal(118125m, szf.SzocHoAdoAlap);
             Assert.Equal(31894m, szf.SzocHoOsszeg);
+        }
+
+        [Fact]
+        public void C13_WageAdvanceIsSavedAsAMidMonthRun()
+        {
+            Ceg("0813", "Előleg Kft.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0813", "Előd", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 300000; Alapertekek(jv); });
+            // The new database has no deduction kinds; the advance is deducted under kind 1 (as the code-table screen would add it).
+            ber.Ui(() =>
+            {
+                if (!Adatbazis.DB.DbGalnoDor.Levonas.Any(l => l.LEVAZON == 1))
+                {
+                    Adatbazis.DB.DbGalnoDor.Levonas.AddObject(PeldaAdatok.Kitolt(new Levonas { LEVAZON = 1, LEVNEV = "Munkabérelőleg" }));
+                    Adatbazis.DB.DbGalnoDor.SaveChanges();
+                }
+            });
+            ber.Belepes("0813", 3);
+
+            var form = UjSzamfejtes<SzamfejtesAlkalmazottForm>("Bérelőleg", "Előd");
+            ber.Ui(() => Beir(BerProgram.Mezo<Control>(form, "LedolgozotIdoreCalcBox"), "50000"));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            // No deduction kind chosen: the screen marks the box and stays open.
+            var jogcim = ber.Ui(() => BerProgram.Mezo<ListaUserControl>(form, "berElolegLevonasJogcimListaControl"));
+            ber.Ui(() => { jogcim.KivalasztottAzon = ""; BerProgram.Mezo<Button>(form, "MentesButton").PerformClick(); });
+            ber.Varakozas(300);
+            Assert.True(ber.Ui(() => form.Visible));
+            Assert.NotEqual("", ber.Ui(() => BerProgram.Mezo<ErrorProvider>(form, "errorProviderAll").GetError(jogcim)));
+            ber.Ui(() => { jogcim.KivalasztottAzon = "1"; BerProgram.Mezo<Button>(form, "MentesButton").PerformClick(); });
+            ber.Varakozas(500);
+            Assert.False(ber.Ui(() => form.Visible));
+
+            // The 50 000 Ft advance typed on the screen is paid as wage: SZJA 16 %, contributions 10 + 4 + 3 + 1,5 %.
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON, true);
+            Assert.NotNull(szf);
+            Assert.Equal(50000m, szf.OsszesBer);
+            Assert.Equal(8000m, szf.SZJAMerteke);
+            Assert.Equal(32750m, szf.KifizetedoOsszeg);
+            Assert.Equal(1, szf.BerelolegLevonasAzonosito);
+            Assert.Null(Szamfejtes(j.JOGAZON, false));
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
         }
     }
 }
