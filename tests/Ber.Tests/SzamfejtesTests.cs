@@ -97,6 +97,20 @@ namespace Ber.Tests
                 typeof(Control).GetMethod("OnValidated", flags).Invoke(mezo, new object[] { EventArgs.Empty });
         }
 
+        /// <summary> Code-table rows the new database lacks and the runs refer to: absence kind 18 (the paid public holiday of the calendar), deduction kind 1. </summary>
+        private void Torzsadatok()
+        {
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                if (!db.TAVOK.Any(t => t.TAVOKAZ == 18))
+                    db.TAVOK.AddObject(PeldaAdatok.Kitolt(new TAVOK { TAVOKAZ = 18, NEV = "Fizetett ünnep", FIZETETT = true }));
+                if (!db.Levonas.Any(l => l.LEVAZON == 1))
+                    db.Levonas.AddObject(PeldaAdatok.Kitolt(new Levonas { LEVAZON = 1, LEVNEV = "Munkabérelőleg" }));
+                db.SaveChanges();
+            });
+        }
+
         private SZAMFEJT Szamfejtes(int jogazon, bool hokozi = false)
         {
             return ber.Ui(() =>
@@ -111,6 +125,8 @@ namespace Ber.Tests
         public void C11_MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed()
         {
             Ceg("0811", "Bér Kft.");
+            Torzsadatok();
+            int elotte = ber.Uzenetek.Count;
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0811", "Nagy", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
             {
                 sz.ADOAZON = "8123456789";
@@ -151,6 +167,7 @@ namespace Ber.Tests
             ReportForm riport = ber.Ablak<ReportForm>();
             ber.Ui(() => riport.Close());
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "bezarButton").PerformClick());
+            Assert.Empty(ber.Uzenetek.Skip(elotte));
         }
 
         [Fact]
@@ -238,15 +255,7 @@ namespace Ber.Tests
         {
             Ceg("0813", "Előleg Kft.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0813", "Előd", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 300000; Alapertekek(jv); });
-            // The new database has no deduction kinds; the advance is deducted under kind 1 (as the code-table screen would add it).
-            ber.Ui(() =>
-            {
-                if (!Adatbazis.DB.DbGalnoDor.Levonas.Any(l => l.LEVAZON == 1))
-                {
-                    Adatbazis.DB.DbGalnoDor.Levonas.AddObject(PeldaAdatok.Kitolt(new Levonas { LEVAZON = 1, LEVNEV = "Munkabérelőleg" }));
-                    Adatbazis.DB.DbGalnoDor.SaveChanges();
-                }
-            });
+            Torzsadatok();
             ber.Belepes("0813", 3);
 
             var form = UjSzamfejtes<SzamfejtesAlkalmazottForm>("Bérelőleg", "Előd");
