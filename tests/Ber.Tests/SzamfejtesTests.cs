@@ -281,5 +281,38 @@ namespace Ber.Tests
             Assert.Null(Szamfejtes(j.JOGAZON, false));
             ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
         }
+
+        [Fact]
+        public void C29_SimplifiedEmploymentDayIsCalculatedAndSaved()
+        {
+            Ceg("0829", "Idény Kft.");
+            Torzsadatok();
+            int elotte = ber.Uzenetek.Count;
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0829", "Alkalmi", "Áron", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, jv) =>
+            {
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.FOGMOD = "6";
+                jv.HAVIBER = 8000;
+                Alapertekek(jv);
+                jv.BELEPES = new DateTime(2015, 3, 10);
+                jv.KILEPES = new DateTime(2015, 3, 10);
+            });
+            ber.Belepes("0829", 3);
+
+            var form = UjSzamfejtes<SzamfejtesEgyszerusitettForm>("Egysz. fogl. jövedelem számfejtés", "Alkalmi");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+
+            // One day of casual work (alkalmi munka) for 8 000 Ft: 1 000 Ft public charge per day, the wage paid in full.
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            Assert.Equal(8000m, szf.AlapBer);
+            Assert.Equal(1m, szf.LedolgozottNapokSzama);
+            Assert.Equal(1000m, szf.EgyszerusitettKozteher);
+            Assert.Equal(8000m, szf.KifizetedoOsszeg);
+            Assert.Empty(ber.Uzenetek.Skip(elotte));
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+        }
     }
 }
