@@ -314,5 +314,37 @@ namespace Ber.Tests
             Assert.Empty(ber.Uzenetek.Skip(elotte));
             ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
         }
+
+        [Fact]
+        public void C30_GridEntryCreatesTheRelationshipAndItsRun()
+        {
+            Ceg("0830", "Táblázat Kft.");
+            Torzsadatok();
+            PeldaAdatok.Szemely(ber, "0830", "Napos", "Nándor", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1985, 1, 1); sz.ADOAZON = "8111111111"; jv.HAVIBER = 200000; Alapertekek(jv); });
+            int szemelyAzon = ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZEMELY.First(s => s.VAzon == "0830").SZEMELYAZ);
+            ber.Belepes("0830", 3);
+
+            ber.Menu("Táblázatos rögzítés");
+            EgyszTablazatosRogzitesForm form = ber.Ablak<EgyszTablazatosRogzitesForm>();
+            // Two days of casual work (10th-11th) for 12 000 Ft.
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                grid.Rows.Add(szemelyAzon, Allando.FoglalkoztatasModja.Alkalmi6.Azon, "10", "11", "12000");
+                BerProgram.Mezo<Button>(form, "okButton").PerformClick();
+            });
+            ber.Varakozas(500);
+
+            JOGVISZONY j = ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.FirstOrDefault(x => x.SZEMELYAZ == szemelyAzon && x.FoglalkozasJellege == Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats));
+            Assert.NotNull(j);
+            Assert.Equal(new DateTime(2015, 3, 10), j.BELEPES);
+            Assert.Equal(new DateTime(2015, 3, 11), j.KILEPES);
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            Assert.Equal(2m, szf.LedolgozottNapokSzama);
+            Assert.Equal(2000m, szf.EgyszerusitettKozteher);
+            Assert.Equal(12000m, szf.KifizetedoOsszeg);
+            Assert.Equal("A számfejtések elkészültek!", ber.Uzenetek.Last());
+        }
     }
 }
