@@ -528,14 +528,18 @@ namespace Ber
         protected bool VaneHiba(Control element, ErrorProvider provider, out Control HibasKontrol)
         {
             HibasKontrol = null;
-            foreach (var item in element.Controls)
+            // A copy of the list: Mono's ErrorProvider.GetError adds its icon control to the parent while this loop runs.
+            foreach (var item in element.Controls.Cast<Control>().ToList())
             {
                 if (((Control)item).Controls.Count != 0)
                 {
                     if (!VaneHiba((Control)item, provider, out HibasKontrol))
                         return false;
                 }
-                if (!String.IsNullOrEmpty(provider.GetError((Control)item)))
+                // Mono's GetError puts an icon window beside the control, which a TabControl refuses for its tab pages (they carry no error).
+                string hiba;
+                try { hiba = provider.GetError((Control)item); } catch (ArgumentException) { hiba = null; }
+                if (!String.IsNullOrEmpty(hiba))
                 {
                     HibasKontrol = (Control)item;
                     return false;
