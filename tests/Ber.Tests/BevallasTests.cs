@@ -1,0 +1,144 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Returns and notifications for the ÁNYK program (issue 10): each form file is written into ÁNYK's import folder
+    /// by the screen the menu opens, then read back. Companies 1100-1199.
+    /// </summary>
+    [Collection("Ber")]
+    public class BevallasTests
+    {
+        private readonly BerProgram ber;
+
+        public BevallasTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> A company with one employee whose month is calculated through "Hó végi számfejtés" › "Automatikus számf.". </summary>
+        private void SzamfejtettCeg(string vazon, int honap, decimal haviber = 300000m)
+        {
+            PeldaAdatok.Ceg(ber, vazon, "Bevallás " + vazon + " Kft.");
+            PeldaAdatok.Szemely(ber, vazon, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+            {
+                sz.ADOAZON = "8123456789";
+                sz.TAJ = "123456788";
+                sz.SZULIDO = new DateTime(1980, 5, 6);
+                foreach (var p in typeof(JOGVISZONY).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(j, null) == null))
+                    p.SetValue(j, "", null);
+                j.KTGHELY = null;
+                j.FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott;
+                j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas;
+                j.BERFORM = "1";
+                j.TavolletiDijSzamitasiMod = "T";
+                j.BELEPES = PeldaAdatok.EvEleje;
+                j.HAVIBER = haviber;
+            });
+            ber.Belepes(vazon, honap);
+            // As AutoSzamfejtesForm's OK button does (its grid's tick cast fails under Mono).
+            ber.Ui(() =>
+            {
+                foreach (JOGVISZONY j in Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == vazon).ToList())
+                {
+                    var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                    Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    var szamfejtes = new SzamfejtesAlkalmazott(sz, (short)honap, false);
+                    szamfejtes.Szamol();
+                    sz.MODDATE = DateTime.Now;
+                    sz.MODNEV = Globalis.Felhasznalo.Nev;
+                }
+                Adatbazis.DB.SaveDB(true, true);
+            });
+            Assert.Equal(1, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == vazon && s.IDOSZAK == honap)));
+            ber.Belepes(vazon, honap);
+        }
+
+        /// <summary> The fields (eazon → value) of the form sheets with the given id in a written form file. </summary>
+        private static XElement[] Lapok(string file, string azonosito)
+        {
+            XDocument doc = XDocument.Parse(File.ReadAllText(file));
+            return doc.Descendants().Where(e => e.Name.LocalName == "nyomtatvany"
+                && e.Descendants().Any(d => d.Name.LocalName == "nyomtatvanyazonosito" && d.Value == azonosito)).ToArray();
+        }
+
+        private static string Mezo(XElement lap, string eazon)
+        {
+            return lap.Descendants().Where(d => d.Name.LocalName == "mezo" && (string)d.Attribute("eazon") == eazon).Select(d => d.Value).FirstOrDefault();
+        }
+
+        /// <summary> Opens "Havi járulékbevallás '08\\'58", ticks the '08 form and presses "Bevallás"; the file written and the listed messages. </summary>
+        private string Bevallas08(Action<HaviJarulekbevallasForm> beallitas, out List<string> uzenetek)
+        {
+            ber.Menu("Havi járulékbevallás '08\\'58");
+            var form = ber.Ablak<HaviJarulekbevallasForm>();
+            var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
+            ber.Ui(() => BerProgram.Mezo<RadioButton>(form, "radioButton08").Checked = true);
+            beallitas?.Invoke(form);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "bevallButton").PerformClick());
+            string file = ber.Ui(() => anyk.FileNev);
+            uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.True(File.Exists(file), file);
+            return file;
+        }
+
+        [Fact]
+        public void C53_MonthlyReturn08IsWrittenIntoTheAnykImportFolder()
+        {
+            SzamfejtettCeg("1101", 3);
+            List<string> uzenetek;
+            string file = Bevallas08(null, out uzenetek);
+
+            Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
+            Assert.EndsWith("1508_03_101_Bevallás_1101_Kft.xml", file.Replace('\\', '/'));
+            XElement a = Lapok(file, "1508A").Single();
+            Assert.Equal("Bevallás 1101 Kft.", Mezo(a, "vallalat_nev"));
+            Assert.Equal("20150301", Mezo(a, "kezdo_datum"));
+            Assert.Equal("1", Mezo(a, "maganszemelyek_szama"));
+            XElement m = Lapok(file, "1508M").Single();
+            Assert.Equal("8123456789", Mezo(m, "szemely_adoazon_jel"));
+            Assert.Equal("300000", Mezo(m, "osszevont_adoalap_berjovedelem"));
+            // 16 % personal income tax advance and 27 % social contribution tax of the 300 000 wage, as calculated.
+            Assert.Equal("48000", Mezo(m, "levont_adoeloleg"));
+            Assert.Equal("81000", Mezo(m, "szocho_osszeg_0001"));
+        }
+
+        [Fact]
+        public void C53_SelfRevisionWritesTheRevisionSheetOnlyAndKeepsItsFigures()
+        {
+            SzamfejtettCeg("1102", 3);
+            List<string> uzenetek;
+            string file = Bevallas08(form =>
+            {
+                // Typing "I" opens the self-revision sheet (a locking popup), so it is typed without waiting.
+                ber.Ui(() => form.BeginInvoke(new Action(() => BerProgram.Mezo<ChooseBox>(form, "onellenorzesCooseBox").Text = "I")));
+                var onell = ber.Ablak<OnellenorzesForm>();
+                ber.Ui(() =>
+                {
+                    var grid = BerProgram.Mezo<DataGridView>(onell, "GridView");
+                    Assert.Equal(6, grid.Rows.Count);
+                    grid.Rows[0].Cells[2].Value = "10000";
+                    grid.Rows[0].Cells[3].Value = "1600";
+                    BerProgram.Mezo<Button>(onell, "okButton").PerformClick();
+                });
+                ber.Varakozas(300);
+            }, out uzenetek);
+
+            Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
+            XElement a = Lapok(file, "1508A").Single();
+            Assert.Equal("O", Mezo(a, "bevallas_jelleg"));
+            Assert.Equal("10000", Mezo(a, "onell_szja_alap"));
+            Assert.Equal("1600", Mezo(a, "onell_szja_osszeg"));
+            // A self-revision alone carries no personal sheets.
+            Assert.Empty(Lapok(file, "1508M"));
+            Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OnellenorzesAdatlapAdat.Count(o => o.VAzon == "1102" && o.Idoszak == 3)));
+        }
+    }
+}
