@@ -31,6 +31,11 @@ namespace Ber.Tests
                 sz.ADOAZON = "8123456789";
                 sz.TAJ = "123456788";
                 sz.SZULIDO = new DateTime(1980, 5, 6);
+                sz.SZULHELY = "Szeged";
+                sz.LVEZNEV = "Kovács";
+                sz.LUTONEV = "Béla";
+                sz.AVEZNEV = "Tóth";
+                sz.AUTONEV = "Mária";
                 foreach (var p in typeof(JOGVISZONY).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(j, null) == null))
                     p.SetValue(j, "", null);
                 j.KTGHELY = null;
@@ -139,6 +144,38 @@ namespace Ber.Tests
             // A self-revision alone carries no personal sheets.
             Assert.Empty(Lapok(file, "1508M"));
             Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OnellenorzesAdatlapAdat.Count(o => o.VAzon == "1102" && o.Idoszak == 3)));
+        }
+
+        [Fact]
+        public void C51_InsuredPersonsNotificationT1041AndItsCertificate()
+        {
+            SzamfejtettCeg("1103", 1);
+            ber.Menu("Bejelentés a biztosítottakról");
+            var form = ber.Ablak<BejelentesBiztForm>();
+            ber.Varakozas(300);
+            var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
+            // The hiring on 1 January is the change of the month; the grid ticks it.
+            Assert.Equal(1, ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "JogviszonyGridView").Rows.Count));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "NyomtatvanyButton").PerformClick());
+            string file = ber.Ui(() => anyk.FileNev);
+            var uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
+
+            Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
+            XElement ny = Lapok(file, "16T1041").Single();
+            Assert.Equal("Bevallás 1103 Kft.", Mezo(ny, "adózó_neve"));
+            Assert.Equal("1", Mezo(ny, "potlapok_szama"));
+            Assert.Equal(ber.Ui(() => Globalis.AktualisSzamfejtesiDatum), ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(j => j.SZEMELY.VAzon == "1103").UtolsoBiztBejelentesDatum));
+
+            // The certificate of the chosen row is filled on its tab.
+            string igazolas = ber.Ui(() =>
+            {
+                var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "IgazolasTabPage");
+                return BerProgram.Mezo<TXTextControl.TextControl>(BerProgram.Mezo<CustomControls.RTFViewer>(form, "RTFViewer"), "textControl").Text;
+            });
+            Assert.Contains("Kovács Béla", igazolas);
+            Assert.Contains("8123456789", igazolas);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
         }
     }
 }

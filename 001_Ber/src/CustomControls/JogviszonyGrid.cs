@@ -497,9 +497,8 @@ namespace Ber.CustomControls
 
                 for (int i = 0; i < Rows.Count; i++)
                 {
-                    // The values are stored as 1 or 0. Readers go through FormattedValue, which
-                    // converts them to true or false.
-                    Rows[i].Cells["KIVALASZT"].Value = Kivalaszt ? 1 : 0;
+                    // The values are stored as true or false, which readers cast from FormattedValue.
+                    Rows[i].Cells["KIVALASZT"].Value = Kivalaszt;
                 }
 
                 CurrentCell = currentCell;
