@@ -35,14 +35,14 @@ namespace Ber
             nyomtatvanyLista.Add(ny);
             FejlecKitoltes(ny);
             LetrehozFoLap(nyE);
-            NyomtatvanybaFeltolt(ref ny, ref nyE);
+            NyomtatvanybaFeltolt(ref ny, ref nyE, null, true);
             // Sheet numbers start at 1 and follow the list order. The same element dictionary is
             // reused, retargeted by JogviszonySorszam.
             int sorszam = 1;
             foreach (var jv in jogviszonyok)
             {
                 LetrehozFoLap(nyE, sorszam++, jv);
-                NyomtatvanybaFeltolt(ref ny, ref nyE, jv.SZEMELY);
+                NyomtatvanybaFeltolt(ref ny, ref nyE, jv.SZEMELY, true);
             }
             DB.SaveDB();
             return hibaLista.Count;

@@ -177,5 +177,38 @@ namespace Ber.Tests
             Assert.Contains("8123456789", igazolas);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
         }
+
+        [Fact]
+        public void C52_SimplifiedEmploymentNotificationT1042()
+        {
+            SzamfejtettCeg("1104", 2);
+            foreach (var nev in new[] { "Fekete", "Fehér" })
+                PeldaAdatok.Szemely(ber, "1104", nev, "Ede", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) =>
+                {
+                    sz.ADOAZON = nev == "Fekete" ? "8111111111" : "8222222222";
+                    sz.TAJ = "111111110";
+                    j.FOGMOD = "1";
+                    j.BELEPES = new DateTime(2015, 2, 10);
+                    j.KILEPES = new DateTime(2015, 2, 11);
+                });
+            ber.Belepes("1104", 2);
+            ber.Menu("Bejelentés egysz. foglalkozt.");
+            var form = ber.Ablak<BejelentesEgyszFoglForm>();
+            ber.Varakozas(300);
+            var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "NyomtatvanyButton").PerformClick());
+            string file = ber.Ui(() => anyk.FileNev);
+            var uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+
+            Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
+            XElement ny = Lapok(file, "16T1042E").Single();
+            // Only the two simplified employments that began in February, one sheet each, the company block once.
+            Assert.Equal("2", Mezo(ny, "lap26_szama"));
+            Assert.Single(ny.Descendants().Where(d => (string)d.Attribute("eazon") == "lap26_szama"));
+            Assert.Equal(new[] { "8111111111", "8222222222" }, new[] { Mezo(ny, "munkavallalo_adoazon_0001"), Mezo(ny, "munkavallalo_adoazon_0002") }.OrderBy(a => a));
+            Assert.Equal("20150210", Mezo(ny, "fogl_kezdet_0001"));
+            Assert.Equal("2", Mezo(ny, "napok_szama_0001"));
+        }
     }
 }
