@@ -210,5 +210,35 @@ namespace Ber.Tests
             Assert.Equal("20150210", Mezo(ny, "fogl_kezdet_0001"));
             Assert.Equal("2", Mezo(ny, "napok_szama_0001"));
         }
+
+        [Fact]
+        public void C54_Return01AndNyReturn()
+        {
+            SzamfejtettCeg("1105", 3);
+            ber.Menu("'01, NY bevallás");
+            var form = ber.Ablak<NY01BevallasForm>();
+            var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
+            var fileok = new List<string>();
+            foreach (string radio in new[] { "radioButton01", "radioButtonNY" })
+            {
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<RadioButton>(form, radio).Checked = true;
+                    BerProgram.Mezo<Button>(form, "bevallButton").PerformClick();
+                });
+                fileok.Add(ber.Ui(() => anyk.FileNev));
+                Assert.Empty(ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().Where(h => h.StartsWith("Hiba")).ToList()));
+            }
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            // The quarter of March (the screen's default frequency), on both forms.
+            foreach (XElement lap in new[] { Lapok(fileok[0], "1501").Single(), Lapok(fileok[1], "15NY").Single() })
+            {
+                Assert.Equal("Bevallás 1105 Kft.", Mezo(lap, "adozo_neve"));
+                Assert.Equal("20150101", Mezo(lap, "bev_kezdet"));
+                Assert.Equal("20150331", Mezo(lap, "bev_veg"));
+            }
+            Assert.Contains("1501_03_", fileok[0]);
+            Assert.Contains("NY_03_", fileok[1]);
+        }
     }
 }
