@@ -240,5 +240,29 @@ namespace Ber.Tests
             Assert.Contains("1501_03_", fileok[0]);
             Assert.Contains("NY_03_", fileok[1]);
         }
+
+        [Fact]
+        public void C55_PayingAgentSettlementIsFilledFromTheMonth()
+        {
+            SzamfejtettCeg("1106", 3);
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "1106").TBKIFHELY = "I";
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            ber.Belepes("1106", 3);
+            ber.Menu("TB kifizetőhelyi elszámolás");
+            var form = ber.Ablak<TBKifizetohelyiElszamolasForm>();
+            ber.Varakozas(500);
+            string szoveg = ber.Ui(() => BerProgram.Mezo<TXTextControl.TextControl>(BerProgram.Mezo<CustomControls.RTFViewer>(form, "RTFViewer"), "textControl").Text);
+            // Opening fills every computed field and warns about it; without sick-pay benefits the totals are 0.
+            Assert.Contains("A program kitöltötte az összes számított mezőt", ber.Uzenetek.Last());
+            Assert.Contains("Munkáltató: Bevallás 1106 Kft.", szoveg);
+            Assert.Contains("Hónap       : 03", szoveg);
+            Assert.Contains("E32         : 0", szoveg);
+            Assert.Contains("F19         : 0", szoveg);
+            Assert.DoesNotContain("HIBA!", szoveg);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+        }
     }
 }
