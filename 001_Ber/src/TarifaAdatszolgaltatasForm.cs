@@ -25,7 +25,6 @@ namespace Ber
         private System.Windows.Forms.Label letszamLabel;
         private System.Windows.Forms.Button KeszitButton;
         private System.Windows.Forms.Button megseButton;
-        private System.Windows.Forms.SaveFileDialog saveFileDialog;
 
         public TarifaAdatszolgaltatasForm()
         {
@@ -47,6 +46,9 @@ namespace Ber
         {
             return new field { name = nev, Value = ertek == null ? "" : ertek.ToString() };
         }
+
+        /// <summary> The file last written (null: none yet). </summary>
+        public string FileNev { get; private set; }
 
         private List<JOGVISZONY> Jogviszonyok()
         {
@@ -110,18 +112,21 @@ namespace Ber
                 return;
             }
 
-            saveFileDialog.FileName = "tarifa_" + Globalis.szamfejtesiEv + ((int)HonapUpDown.Value).ToString("D2") + "_" + Adatbazis.DB.vallalat.VAzon + ".xml";
-            if (saveFileDialog.ShowDialog() != DialogResult.OK)
-                return;
+            // Written into ÁNYK's import folder, as the other returns (ANYKControl.ImportMappa's rule).
+            string mappa = Segedeszkoz.ANYKPath();
+            if (mappa == "")
+                mappa = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "abevjava"), "import");
+            Directory.CreateDirectory(mappa);
+            FileNev = Path.Combine(mappa, "tarifa_" + Globalis.szamfejtesiEv + ((int)HonapUpDown.Value).ToString("D2") + "_" + Adatbazis.DB.vallalat.VAzon + ".xml");
 
             Cursor = Cursors.WaitCursor;
             tarifa_2008 tarifa = Letrehoz(jogviszonyok);
-            using (StreamWriter writer = new StreamWriter(saveFileDialog.FileName, false, System.Text.Encoding.UTF8))
+            using (StreamWriter writer = new StreamWriter(FileNev, false, System.Text.Encoding.UTF8))
             {
                 new XmlSerializer(typeof(tarifa_2008)).Serialize(writer, tarifa);
             }
             Cursor = Cursors.Default;
-            MsgBox.Show("Az adatszolgáltatás elkészült:\n" + saveFileDialog.FileName, "Tarifa adatszolgáltatás", MsgButtons.OK, MsgBoxIcon.Information);
+            MsgBox.Show("Az adatszolgáltatás elkészült:\n" + FileNev, "Tarifa adatszolgáltatás", MsgButtons.OK, MsgBoxIcon.Information);
         }
 
         #region Tervező által generált kód
@@ -144,7 +149,6 @@ namespace Ber
             this.letszamLabel = new System.Windows.Forms.Label();
             this.KeszitButton = new System.Windows.Forms.Button();
             this.megseButton = new System.Windows.Forms.Button();
-            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.HonapUpDown)).BeginInit();
             this.SuspendLayout();
@@ -206,12 +210,6 @@ namespace Ber
             this.megseButton.Text = "Bezár (Esc)";
             this.megseButton.UseVisualStyleBackColor = false;
             this.megseButton.Click += new System.EventHandler(this.megseButton_Click);
-            // 
-            // saveFileDialog
-            // 
-            this.saveFileDialog.DefaultExt = "xml";
-            this.saveFileDialog.Filter = "XML fájl (*.xml)|*.xml";
-            this.saveFileDialog.InitialDirectory = Allando.AdatKonyvtar;
             // 
             // TarifaAdatszolgaltatasForm
             // 

@@ -264,5 +264,37 @@ namespace Ber.Tests
             Assert.DoesNotContain("HIBA!", szoveg);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
         }
+
+        [Fact]
+        public void C56_TariffDataReturnListsTheMonthsEmployees()
+        {
+            SzamfejtettCeg("1107", 3);
+            ber.Menu("Tarifa adatszolgáltatás");
+            var form = ber.Ablak<TarifaAdatszolgaltatasForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<NumericUpDown>(form, "HonapUpDown").Value = 3;
+                BerProgram.Mezo<Button>(form, "KeszitButton").PerformClick();
+            });
+            string file = ber.Ui(() => form.FileNev);
+            Assert.StartsWith("Az adatszolgáltatás elkészült:", ber.Uzenetek.Last());
+            var mezok = XDocument.Parse(File.ReadAllText(file)).Descendants().Where(e => e.Name.LocalName == "field")
+                .GroupBy(e => (string)e.Attribute("name")).ToDictionary(g => g.Key, g => g.First().Value);
+            Assert.Equal("Bevallás 1107 Kft.", mezok["nev"]);
+            Assert.Equal("03", mezok["targyho"]);
+            Assert.Equal("1", mezok["letszam"]);
+            Assert.Equal("8123456789", mezok["adoazonosito"]);
+            Assert.Equal("300000", mezok["havi_ber"]);
+
+            // Someone hired in June is not counted in March.
+            PeldaAdatok.Szemely(ber, "1107", "Később", "Jövő", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.BELEPES = new DateTime(2015, 6, 1));
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<NumericUpDown>(form, "HonapUpDown").Value = 3;
+                BerProgram.Mezo<Button>(form, "KeszitButton").PerformClick();
+            });
+            Assert.Equal("Létszám: 1", ber.Ui(() => BerProgram.Mezo<Label>(form, "letszamLabel").Text));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+        }
     }
 }
