@@ -296,5 +296,75 @@ namespace Ber.Tests
             Assert.Equal("Létszám: 1", ber.Ui(() => BerProgram.Mezo<Label>(form, "letszamLabel").Text));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
         }
+
+        [Fact]
+        public void B38_FieldTableFiltersAndCarriesFieldNamesToANewYearsForm()
+        {
+            ber.Fomenu();
+            ber.Ui(() =>
+            {
+                var uj = PeldaAdatok.Kitolt(new Nyomtatvany { Nyomtatvany1 = "17T1042E", Kod = "TAJ", Adoazon = "", Adattipus = "S", MaxHossz = 20, EAzon = "B0001" });
+                Adatbazis.DB.DbGalnoDor.Nyomtatvany.AddObject(uj);
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            Program.TestMod = true;
+            try
+            {
+                ber.Menu("Nyomtatvany DB");
+                var form = ber.Ablak<NyomtatvanyDBForm>();
+                ber.Varakozas(300);
+                int sorok = ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "NyomtatvanyTextBox").Text = "16T1042E";
+                    BerProgram.Mezo<TextBox>(form, "AkcioAzonTextBox").Text = "munk_";
+                    return BerProgram.Mezo<DataGridView>(form, "GridView").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                });
+                Assert.Equal(4, sorok);
+
+                string mappa = Directory.GetCurrentDirectory();
+                ber.Valaszok.Enqueue("Igen");
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "RegiNyTextBox").Text = "16T1042E";
+                    BerProgram.Mezo<TextBox>(form, "UjNyTextBox").Text = "17T1042E";
+                    BerProgram.Mezo<Button>(form, "DBBeButton").PerformClick();
+                });
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "KilepButton").PerformClick());
+                Assert.Equal("TAJ", ber.Ui(() => Adatbazis.DB.DbGalnoDor.Nyomtatvany.First(n => n.Nyomtatvany1 == "17T1042E").AkcioAzon));
+                string jelentes = File.ReadAllText(Path.Combine(mappa, NyomtatvanyHasonlit.FileNev));
+                Assert.Contains("nincs munkavallalo_adoazon kod a 17T1042E-ban", jelentes);
+                Assert.DoesNotContain("nincs TAJ kod", jelentes);
+                File.Delete(Path.Combine(mappa, NyomtatvanyHasonlit.FileNev));
+            }
+            finally
+            {
+                Program.TestMod = false;
+            }
+        }
+
+        [Fact]
+        public void C57_C66_AnnualSzjaBranchIsHiddenWithoutTheYearEndModule()
+        {
+            PeldaAdatok.Ceg(ber, "1108", "SZJA Kft.");
+            ber.Belepes("1108", 12);
+            var menupontok = ber.Ui(() =>
+            {
+                var lista = new List<string>();
+                var sor = new Queue<TreeNode>(Program.foForm.menuForm.menuTreeView.Nodes.Cast<TreeNode>());
+                while (sor.Count > 0)
+                {
+                    TreeNode n = sor.Dequeue();
+                    lista.Add(n.Text);
+                    foreach (TreeNode g in n.Nodes)
+                        sor.Enqueue(g);
+                }
+                return lista;
+            });
+            Assert.False(ber.Ui(() => Globalis.Tulajdonos.EVZARModul));
+            Assert.Contains("Havi járulékbevallás '08\\'58", menupontok);
+            foreach (string szja in new[] { "SZJA adatszolgáltatás", "Adatbevitel, módosítás", "M30 igazolás", "K37 nyomtatvány", "K71 nyomtatvány",
+                "K91 nyomtatvány", "M29 XML-fájl", "Adókülönbözet", "Kísérőjegyzék 1% nyilatkozat", "EKHO-s igazolás", "SZJA-bevallás (’53)" })
+                Assert.DoesNotContain(szja, menupontok);
+        }
     }
 }
