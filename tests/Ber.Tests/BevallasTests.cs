@@ -366,5 +366,56 @@ namespace Ber.Tests
                 "K91 nyomtatvány", "M29 XML-fájl", "Adókülönbözet", "Kísérőjegyzék 1% nyilatkozat", "EKHO-s igazolás", "SZJA-bevallás (’53)" })
                 Assert.DoesNotContain(szja, menupontok);
         }
+
+        /// <summary> The field table rows the returns read (loaded once per run), for a rule test to change and restore. </summary>
+        private Nyomtatvany Mezosor(string nyomtatvany, string akcioAzon)
+        {
+            return ber.Ui(() =>
+            {
+                new NyomtatvanyElemDictionary(nyomtatvany, null);
+                var cache = (List<Nyomtatvany>)typeof(NyomtatvanyElemDictionary).GetField("NyomtatvanyCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                return cache.Single(n => n.Nyomtatvany1 == nyomtatvany && n.AkcioAzon == akcioAzon);
+            });
+        }
+
+        [Fact]
+        public void C53_FieldRulesListMissingRequiredAndCutTooLongFieldsButStillWriteTheFile()
+        {
+            SzamfejtettCeg("1109", 3);
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.SZEMELY.First(sz => sz.VAzon == "1109").TAJ = "";
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            Nyomtatvany taj = Mezosor("1508M", "tajszam"), nev = Mezosor("1508A", "vallalat_nev");
+            try
+            {
+                ber.Ui(() => { taj.Kotelezo = true; nev.MaxHossz = 8; });
+                List<string> uzenetek;
+                string file = Bevallas08(null, out uzenetek);
+
+                Assert.Contains(uzenetek, u => u.StartsWith("Hiba: Kötelező mező: tajszam személy:Kovács Béla"));
+                Assert.Contains(uzenetek, u => u.StartsWith("Figyelmeztetés: Túl hosszú szöveg a 'vallalat_nev' mezőben (max.8), rövidítve lett!"));
+                Assert.Equal("Bevallás", Mezo(Lapok(file, "1508A").Single(), "vallalat_nev"));
+                Assert.Null(Mezo(Lapok(file, "1508M").Single(), "tajszam"));
+            }
+            finally
+            {
+                ber.Ui(() => { taj.Kotelezo = false; nev.MaxHossz = 4000; });
+            }
+        }
+
+        [Fact]
+        public void C53_PeopleWithoutPayrollInTheMonthAreLeftOffTheReturn()
+        {
+            SzamfejtettCeg("1110", 3);
+            PeldaAdatok.Szemely(ber, "1110", "Nagy", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8333333333"; j.BELEPES = PeldaAdatok.EvEleje; });
+            ber.Belepes("1110", 3);
+            List<string> uzenetek;
+            string file = Bevallas08(null, out uzenetek);
+
+            Assert.Equal("1", Mezo(Lapok(file, "1508A").Single(), "maganszemelyek_szama"));
+            Assert.Equal("8123456789", Mezo(Lapok(file, "1508M").Single(), "szemely_adoazon_jel"));
+        }
     }
 }
