@@ -82,7 +82,7 @@ namespace Ber
                 {
 
                     // The first value, 1, makes every row start checked.
-                    int index = this.GridView.Rows.Add(1, Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani),foglmod.KeresSzoveg(jv.FOGMOD));
+                    int index = this.GridView.Rows.Add(true, Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani),foglmod.KeresSzoveg(jv.FOGMOD));
                     // The tag holds the person, not the employment, so a person with several
                     // employments appears on several rows.
                     this.GridView.Rows[index].Tag = jv.SZEMELY;

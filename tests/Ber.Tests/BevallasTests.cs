@@ -22,17 +22,20 @@ namespace Ber.Tests
             this.ber = ber;
         }
 
-        /// <summary> A company with one employee whose month is calculated through "Hó végi számfejtés" › "Automatikus számf.". </summary>
-        private void SzamfejtettCeg(string vazon, int honap, decimal haviber = 300000m)
+        /// <summary> A company with employees (Kovács Béla, 8123456789, and any others named, with tax ids 81000000nn) whose month is
+        /// calculated as "Hó végi számfejtés" › "Automatikus számf." does. </summary>
+        private void SzamfejtettCeg(string vazon, int honap, params string[] tovabbiak)
         {
             PeldaAdatok.Ceg(ber, vazon, "Bevallás " + vazon + " Kft.");
-            PeldaAdatok.Szemely(ber, vazon, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+            var nevek = new[] { "Kovács" }.Concat(tovabbiak).ToList();
+            foreach (string vezeteknev in nevek)
+            PeldaAdatok.Szemely(ber, vazon, vezeteknev, "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
             {
-                sz.ADOAZON = "8123456789";
+                sz.ADOAZON = vezeteknev == "Kovács" ? "8123456789" : "81000000" + nevek.IndexOf(vezeteknev).ToString("D2");
                 sz.TAJ = "123456788";
                 sz.SZULIDO = new DateTime(1980, 5, 6);
                 sz.SZULHELY = "Szeged";
-                sz.LVEZNEV = "Kovács";
+                sz.LVEZNEV = vezeteknev;
                 sz.LUTONEV = "Béla";
                 sz.AVEZNEV = "Tóth";
                 sz.AUTONEV = "Mária";
@@ -44,7 +47,7 @@ namespace Ber.Tests
                 j.BERFORM = "1";
                 j.TavolletiDijSzamitasiMod = "T";
                 j.BELEPES = PeldaAdatok.EvEleje;
-                j.HAVIBER = haviber;
+                j.HAVIBER = 300000m;
             });
             ber.Belepes(vazon, honap);
             // As AutoSzamfejtesForm's OK button does (its grid's tick cast fails under Mono).
@@ -61,7 +64,7 @@ namespace Ber.Tests
                 }
                 Adatbazis.DB.SaveDB(true, true);
             });
-            Assert.Equal(1, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == vazon && s.IDOSZAK == honap)));
+            Assert.Equal(nevek.Count, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == vazon && s.IDOSZAK == honap)));
             ber.Belepes(vazon, honap);
         }
 
@@ -415,6 +418,44 @@ namespace Ber.Tests
             string file = Bevallas08(null, out uzenetek);
 
             Assert.Equal("1", Mezo(Lapok(file, "1508A").Single(), "maganszemelyek_szama"));
+            Assert.Equal("8123456789", Mezo(Lapok(file, "1508M").Single(), "szemely_adoazon_jel"));
+        }
+
+        [Fact]
+        public void C53_CorrectionCoversOnlyThePeoplePicked()
+        {
+            SzamfejtettCeg("1111", 3, "Szabó");
+            ber.Menu("Havi járulékbevallás '08\\'58");
+            var form = ber.Ablak<HaviJarulekbevallasForm>();
+            var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(form, "radioButton08").Checked = true;
+                BerProgram.Mezo<ChooseBox>(form, "helyesbitesCooseBox").Text = "I";
+                // Leaving the box (its Validating event) shows the picker button.
+                typeof(HaviJarulekbevallasForm).GetMethod("helyesbitesCooseBox_Validating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { null, new System.ComponentModel.CancelEventArgs() });
+                // The picker opens from the button press and waits, so the press is not waited for.
+                form.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, "bevallButton").PerformClick));
+            });
+            var valaszto = ber.Ablak<HaviJarulekbevallasKivalasztForm>();
+            ber.Varakozas(300);
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(valaszto, "GridView");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.Rows.Cast<DataGridViewRow>().First(r => ((SZEMELY)r.Tag).VEZNEV == "Szabó").Cells["KIVALASZT"].Value = false;
+                BerProgram.Mezo<Button>(valaszto, "OKButton").PerformClick();
+            });
+            string file = null;
+            for (int i = 0; i < 50 && file == null; i++)
+            {
+                ber.Varakozas(100);
+                file = ber.Ui(() => anyk.FileNev);
+            }
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+
+            Assert.Equal("H", Mezo(Lapok(file, "1508A").Single(), "bevallas_jelleg"));
             Assert.Equal("8123456789", Mezo(Lapok(file, "1508M").Single(), "szemely_adoazon_jel"));
         }
     }
