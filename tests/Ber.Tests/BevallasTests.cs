@@ -82,7 +82,7 @@ namespace Ber.Tests
         }
 
         /// <summary> Opens "Havi járulékbevallás '08\\'58", ticks the '08 form and presses "Bevallás"; the file written and the listed messages. </summary>
-        private string Bevallas08(Action<HaviJarulekbevallasForm> beallitas, out List<string> uzenetek)
+        private string Bevallas08(Action<HaviJarulekbevallasForm> beallitas, out List<string> uzenetek, Action<CustomControls.ANYKControl> utana = null)
         {
             ber.Menu("Havi járulékbevallás '08\\'58");
             var form = ber.Ablak<HaviJarulekbevallasForm>();
@@ -92,6 +92,7 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(form, "bevallButton").PerformClick());
             string file = ber.Ui(() => anyk.FileNev);
             uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
+            utana?.Invoke(anyk);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.True(File.Exists(file), file);
             return file;
@@ -102,7 +103,9 @@ namespace Ber.Tests
         {
             SzamfejtettCeg("1101", 3);
             List<string> uzenetek;
-            string file = Bevallas08(null, out uzenetek);
+            // The control's "Ellenőriz" button checks the written file as XML.
+            string file = Bevallas08(null, out uzenetek, anyk => ber.Ui(() => anyk.ANYEllenorizButton.PerformClick()));
+            Assert.Equal("A nyomtatvány formailag helyes XML állomány.", ber.Uzenetek.Last().Trim());
 
             Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
             Assert.EndsWith("1508_03_101_Bevallás_1101_Kft.xml", file.Replace('\\', '/'));

@@ -150,7 +150,10 @@ namespace Ber.CustomControls
                 return;
             try
             {
-                new XmlDocument().Load(FileNev);
+                // Read through a stream: Load(string) takes the name as a URI, which turns the
+                // callers' backslash separators into slashes.
+                using (FileStream f = File.OpenRead(FileNev))
+                    new XmlDocument().Load(f);
                 hibaListBox.Items.Add("Ellenőrzés: a nyomtatvány formailag helyes XML állomány.");
                 MsgBox.Informacio("A nyomtatvány formailag helyes XML állomány.", "Információ");
             }
