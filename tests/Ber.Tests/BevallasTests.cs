@@ -13,9 +13,17 @@ namespace Ber.Tests
     /// by the screen the menu opens, then read back. Companies 1100-1199.
     /// </summary>
     [Collection("Ber")]
-    public class BevallasTests
+    public class BevallasTests : IDisposable
     {
         private readonly BerProgram ber;
+        /// <summary> The form files a test had written into the user's ÁNYK import folder, removed after it. </summary>
+        private readonly List<string> irtFileok = new List<string>();
+
+        public void Dispose()
+        {
+            foreach (string file in irtFileok.Where(f => f != null))
+                File.Delete(file);
+        }
 
         public BevallasTests(BerProgram ber)
         {
@@ -91,6 +99,7 @@ namespace Ber.Tests
             beallitas?.Invoke(form);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "bevallButton").PerformClick());
             string file = ber.Ui(() => anyk.FileNev);
+            irtFileok.Add(file);
             uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
             utana?.Invoke(anyk);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
@@ -164,6 +173,7 @@ namespace Ber.Tests
             Assert.Equal(1, ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "JogviszonyGridView").Rows.Count));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "NyomtatvanyButton").PerformClick());
             string file = ber.Ui(() => anyk.FileNev);
+            irtFileok.Add(file);
             var uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
 
             Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
@@ -204,6 +214,7 @@ namespace Ber.Tests
             var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "NyomtatvanyButton").PerformClick());
             string file = ber.Ui(() => anyk.FileNev);
+            irtFileok.Add(file);
             var uzenetek = ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().ToList());
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
 
@@ -233,6 +244,7 @@ namespace Ber.Tests
                     BerProgram.Mezo<Button>(form, "bevallButton").PerformClick();
                 });
                 fileok.Add(ber.Ui(() => anyk.FileNev));
+                irtFileok.Add(fileok.Last());
                 Assert.Empty(ber.Ui(() => BerProgram.Mezo<ListBox>(anyk, "hibaListBox").Items.Cast<string>().Where(h => h.StartsWith("Hiba")).ToList()));
             }
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
@@ -283,6 +295,7 @@ namespace Ber.Tests
                 BerProgram.Mezo<Button>(form, "KeszitButton").PerformClick();
             });
             string file = ber.Ui(() => form.FileNev);
+            irtFileok.Add(file);
             Assert.StartsWith("Az adatszolgáltatás elkészült:", ber.Uzenetek.Last());
             var mezok = XDocument.Parse(File.ReadAllText(file)).Descendants().Where(e => e.Name.LocalName == "field")
                 .GroupBy(e => (string)e.Attribute("name")).ToDictionary(g => g.Key, g => g.First().Value);
@@ -456,6 +469,7 @@ namespace Ber.Tests
                 ber.Varakozas(100);
                 file = ber.Ui(() => anyk.FileNev);
             }
+            irtFileok.Add(file);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
 
             Assert.Equal("H", Mezo(Lapok(file, "1508A").Single(), "bevallas_jelleg"));
