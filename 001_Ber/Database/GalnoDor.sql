@@ -2088,4 +2088,7 @@ INSERT INTO [OnellenorzesAdatlap] ([Azonosito], [Sorszam], [Megnevezes], [Kepern
 ('304', 4, 'Természetbeni egészségbiztosítási járulék', '304', 'onell_termeg_alap', 'onell_termeg_osszeg', 'onell_termeg_potlek', '08'),
 ('305', 5, 'Pénzbeli egészségbiztosítási járulék', '305', 'onell_penzeg_alap', 'onell_penzeg_osszeg', 'onell_penzeg_potlek', '08'),
 ('306', 6, 'Munkaerőpiaci járulék', '306', 'onell_mpj_alap', 'onell_mpj_osszeg', 'onell_mpj_potlek', '08');
+-- The template company is not taxed under Tbj. 56/A (the code reads '' as "not", as the imports write it), so the
+-- '08 screen offers the plain '08 return for the companies copied from it.
+UPDATE [VALLAL] SET [TBj56ATipus] = '' WHERE [VAzon] = '1000';
 COMMIT;

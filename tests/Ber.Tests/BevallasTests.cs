@@ -95,6 +95,8 @@ namespace Ber.Tests
             ber.Menu("Havi járulékbevallás '08\\'58");
             var form = ber.Ablak<HaviJarulekbevallasForm>();
             var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
+            // An ordinary company (not under Tbj. 56/A) is offered the plain '08 form, not '08INT.
+            Assert.False(ber.Ui(() => BerProgram.Mezo<RadioButton>(form, "radioButton08INT").Visible));
             ber.Ui(() => BerProgram.Mezo<RadioButton>(form, "radioButton08").Checked = true);
             beallitas?.Invoke(form);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "bevallButton").PerformClick());
@@ -127,7 +129,7 @@ namespace Ber.Tests
             Assert.Equal("300000", Mezo(m, "osszevont_adoalap_berjovedelem"));
             // 16 % personal income tax advance and 27 % social contribution tax of the 300 000 wage, as calculated.
             Assert.Equal("48000", Mezo(m, "levont_adoeloleg"));
-            Assert.Equal("81000", Mezo(m, "szocho_osszeg_0001"));
+            Assert.Equal("81000", Mezo(m, "szocho_osszeg_kedv_0001"));
         }
 
         [Fact]
