@@ -437,9 +437,8 @@ namespace Ber.CustomControls
                 for (int i = 0; i < Rows.Count; i++)
                 {
 
-                    // Stores 1 or 0 rather than a bool. Readers use FormattedValue, which the
-                    // check box cell turns into true or false.
-                    Rows[i].Cells["KIVALASZT"].Value = Kivalaszt ? 1 : 0;
+                    // Stores a bool, which readers cast from FormattedValue (Mono does not convert 1 or 0).
+                    Rows[i].Cells["KIVALASZT"].Value = Kivalaszt;
 
                 }
             }
@@ -457,7 +456,7 @@ namespace Ber.CustomControls
             {
                 // Needs a KIVALASZT column. There is no check here as there is in
                 // MindentKivalaszt.
-                sor.Cells["KIVALASZT"].Value = Kivalaszt ? 1 : 0;
+                sor.Cells["KIVALASZT"].Value = Kivalaszt;
             }
 
         }
