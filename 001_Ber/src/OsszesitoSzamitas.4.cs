@@ -68,7 +68,7 @@ namespace Ber
 
                 // Account data is taken from the first row matching only the identifier, and only
                 // when both account fields are non-empty.
-                if ((kontirElem.Dinamikus ?? false) == false)
+                if (kontirElem != null && (kontirElem.Dinamikus ?? false) == false)
                 {
                     var k = adatok.FirstOrDefault(a => a.KontirAzon == kontirElem.Azonosito);
 

@@ -499,7 +499,7 @@ namespace Ber.CustomControls
                 {
                     // The values are stored as 1 or 0. Readers go through FormattedValue, which
                     // converts them to true or false.
-                    Rows[i].Cells["KIVALASZT"].Value = Kivalaszt ? 1 : 0;
+                    Rows[i].Cells["KIVALASZT"].Value = Kivalaszt;
                 }
 
                 CurrentCell = currentCell;

@@ -1,0 +1,152 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Jobs C70–C74 (general-ledger posting and the exports to accounting programs) and C76 (OLM employee file):
+    /// each export is made through its form's own button and the file is read back.
+    /// </summary>
+    [Collection("Ber")]
+    public class FokonyviAtadasTests
+    {
+        private readonly BerProgram ber;
+
+        public FokonyviAtadasTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> The header rows of the summary definition that its calculation marks visible. </summary>
+        private static readonly string[] Fejlecsorok = { "f1_tag", "f1_kivet", "f3", "f6", "f7", "f8", "f15", "f20", "f21" };
+
+        /// <summary> A company whose posting entry "telszamla_osszeg" (debit 5291, credit 4791) holds 12 345 in March. </summary>
+        private void KontirCeg(string vazon)
+        {
+            PeldaAdatok.Ceg(ber, vazon, "Könyvelt " + vazon + " Kft.");
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                foreach (string f in Fejlecsorok.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
+                if (!db.KontirElem.Any(k => k.Azonosito == "telszamla_osszeg"))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = "telszamla_osszeg", KepernyoSorrend = "0100", Megnevezes = "Telefonszámla összege", Adatbevitel = true });
+                var adat = new KontirElemAdat { Vazon = vazon, KontirAzon = "telszamla_osszeg", DinamukisAzon = "", TartozikSzamla = "5291", KovetelSzamla = "4791", Szoveg = "Telefon" };
+                adat.KontirElemAdatErtek.Add(new KontirElemAdatErtek { Honap = 3, Ertek = 12345m });
+                db.KontirElemAdat.AddObject(adat);
+                db.SaveChanges();
+            });
+            ber.Belepes(vazon, 3);
+        }
+
+        private string Mappa(string nev)
+        {
+            return Path.Combine(ber.Mappa, nev);
+        }
+
+        private static string[] Olvas(string fajl)
+        {
+            return File.ReadAllLines(fajl, Encoding.GetEncoding("windows-1250"));
+        }
+
+        /// <summary> Opens the export form by its menu text, sets its folder and presses its OK button. </summary>
+        private T Atadas<T>(string menu, string mappa) where T : Form
+        {
+            ber.Menu(menu);
+            T form = ber.Ablak<T>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "programHelyeTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            return form;
+        }
+
+        private void Bezar(Form form, string gomb)
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(form, gomb).PerformClick());
+        }
+
+        [Fact]
+        public void C70_LedgerPostingWritesTheMonthsEntries()
+        {
+            KontirCeg("1201");
+            string mappa = Mappa("fokonyv");
+            var form = Atadas<AtadasFokonyvbeForm>("Átadás a főkönyvbe", mappa);
+            Assert.True(1 == ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "TetelGridView").Rows.Count), string.Join("|", ber.Uzenetek));
+            Bezar(form, "MegseButton");
+
+            string[] sorok = Olvas(Path.Combine(mappa, "feladas_1201_" + ber.Ui(() => Globalis.szamfejtesiEv) + "03.csv"));
+            Assert.Equal(2, sorok.Length);
+            Assert.EndsWith(";Bérfelad03;5291;4791;Telefon;12345;", sorok[1]);
+        }
+
+        [Fact]
+        public void C71_InfotekaExportWritesOneRecordPerEntry()
+        {
+            KontirCeg("1202");
+            string mappa = Mappa("infoteka");
+            var form = Atadas<AtadasFokonyvbeInfotekaForm>("Infotéka", mappa);
+            Bezar(form, "MegseButton");
+
+            string[] sorok = Olvas(Path.Combine(mappa, " feladas.txt"));
+            Assert.Contains("^firmname     Könyvelt 1202 Kft.", sorok);
+            Assert.Contains("^field s25       5291", sorok);
+            Assert.Contains("^field s27       4791", sorok);
+            Assert.Contains("^field s60       12345,00", sorok);
+            Assert.Equal(1, sorok.Count(s => s == "^startrecord"));
+        }
+
+        [Fact]
+        public void C72_C73_C74_AccountingExportsWriteTheirFiles()
+        {
+            KontirCeg("1203");
+            string ev = ber.Ui(() => Globalis.szamfejtesiEv.ToString());
+            Bezar(Atadas<AtadasFokonyvbeVectoryForm>("Vectory", Mappa("vectory")), "MegseButton");
+            Bezar(Atadas<AtadasFokonyvbeQualitySoftForm>("QualitySoft", Mappa("qs")), "MegseButton");
+            Bezar(Atadas<AtadasFokonyvbePRECIZForm>("PRECÍZ - Clean-Soft", Mappa("preciz")), "MegseButton");
+
+            foreach (string fajl in new[] { Path.Combine(Mappa("vectory"), "vectory_feladas_1203_" + ev + "03.csv") })
+                Assert.Contains(Olvas(fajl), s => s.EndsWith(";5291;4791;Telefon;12345;"));
+            Assert.Single(Directory.GetFiles(Mappa("qs")));
+            Assert.Contains(Olvas(Directory.GetFiles(Mappa("qs")).Single()), s => s.Contains("5291") && s.Contains("12345"));
+            Assert.Single(Directory.GetFiles(Mappa("preciz")));
+            Assert.Contains(Olvas(Directory.GetFiles(Mappa("preciz")).Single()), s => s.Contains("4791") && s.Contains("12345"));
+        }
+
+        [Fact]
+        public void C76_OlmExportWritesTheEmployees()
+        {
+            PeldaAdatok.Ceg(ber, "1204", "OLM Kft.");
+            PeldaAdatok.Szemely(ber, "1204", "Kovács", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+            {
+                sz.ADOAZON = "8123456789";
+                j.MUNKAKOR = "könyvelő";
+                j.HETIMIDO = 40;
+                j.BELEPES = new DateTime(2015, 1, 1);
+            });
+            ber.Belepes("1204", 3);
+            ber.Menu("OLM dolgozói import készítése");
+            var form = ber.Ablak<OLMExportForm>();
+            string mappa = Mappa("olm");
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(form, "letrehozButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Bezar(form, "nincsAtvetelButton");
+
+            string fajl = Directory.GetFiles(mappa, "*.csv").Single();
+            Assert.StartsWith("204_OLM Kft._", Path.GetFileName(fajl));
+            string[] sorok = File.ReadAllLines(fajl);
+            Assert.Equal(2, sorok.Length);
+            Assert.Contains(";Kovács Éva;könyvelő;8123456789;8;", sorok[1]);
+        }
+    }
+}
