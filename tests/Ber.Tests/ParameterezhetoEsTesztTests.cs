@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Jobs B36 and C1h (parameterisable report and person list), B37 (company delete) and B39 (character-encoding
+    /// repair), as the main menu's test items and the person list open them.
+    /// </summary>
+    [Collection("Ber")]
+    public class ParameterezhetoEsTesztTests
+    {
+        private readonly BerProgram ber;
+
+        public ParameterezhetoEsTesztTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> Field types of the person/relationship query (the editor offers these; none ship with a new database). </summary>
+        private void MezoTipusok()
+        {
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                if (db.ParamRiportMezoTipus.Any(t => t.LekerdzesAzonosito == "JOGVISZONY"))
+                    return;
+                db.ParamRiportMezoTipus.AddObject(new ParamRiportMezoTipus { Azonosito = 1, LekerdzesAzonosito = "JOGVISZONY", OszlopSQL = "SZEMELY.VEZNEV", ASNev = "SZEMELY_VEZNEV", MegjelenitettNev = "Vezetéknév", Tipus = "S", ListabanLatszik = true });
+                db.ParamRiportMezoTipus.AddObject(new ParamRiportMezoTipus { Azonosito = 2, LekerdzesAzonosito = "JOGVISZONY", OszlopSQL = "JOGVISZONY.MUNKAKOR", ASNev = "JOGVISZONY_MUNKAKOR", MegjelenitettNev = "Munkakör", Tipus = "S", ListabanLatszik = true });
+                db.SaveChanges();
+            });
+        }
+
+        /// <summary> A new report with the two field types, the second with condition "= munkakor"; then the viewer tab: the report's cells. </summary>
+        private string[] RiportKeszites(ParameterezhetoRiportForm form, string munkakor)
+        {
+            return ber.Ui(() =>
+            {
+                var szerk = BerProgram.Mezo<ParameterezhetoRiportSzerkeszto>(form, "JogviszonyRiportSzerkeszto");
+                szerk.FelviteButton.PerformClick();
+                var tipusok = BerProgram.Mezo<ListBox>(szerk, "MezoTipusListBox");
+                var mezok = BerProgram.Mezo<DataGridView>(szerk, "MezokGridView");
+                foreach (object t in tipusok.Items.Cast<object>().ToList())
+                {
+                    tipusok.SelectedItem = t;
+                    typeof(ParameterezhetoRiportSzerkeszto).GetMethod("MezoTipusListBox_DoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(szerk, new object[] { tipusok, EventArgs.Empty });
+                }
+                mezok.Rows[1].Cells["Relacio"].Value = "=";
+                mezok.Rows[1].Cells["RelacioErtek"].Value = munkakor;
+                szerk.OKButton.PerformClick();
+                var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "ViewerTabPage");
+                var riport = BerProgram.Mezo<Ber.CustomControls.ReportViewerEx>(form, "reportViewer").AlRiport;
+                var elemek = BerProgram.Mezo<IList>(riport, "Elemek").Cast<ParameterezhetoRiport.ParameterezhetoRiportAdat>();
+                return elemek.Select(e => e.OszlopNev + "=" + e.SErtek).ToArray();
+            });
+        }
+
+        [Fact]
+        public void C1h_PersonListReportListsTheChosenFieldsUnderItsCondition()
+        {
+            PeldaAdatok.Ceg(ber, "1220", "Paraméter Kft.");
+            PeldaAdatok.Szemely(ber, "1220", "Tóth", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "raktáros");
+            PeldaAdatok.Szemely(ber, "1220", "Szabó", "Ede", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "sofőr");
+            MezoTipusok();
+            ber.Belepes("1220", 3);
+            ber.Menu("Személytörzs");
+            var lista = ber.Ablak<SzemelyekListaForm>();
+            ber.Ui(() => lista.BeginInvoke(new Action(BerProgram.Mezo<Button>(lista, "ParameterezhetoButton").PerformClick)));
+            var form = ber.Ablak<ParameterezhetoRiportForm>();
+
+            string[] cellak = RiportKeszites(form, "sofőr");
+
+            Assert.Equal(new[] { "Vezetéknév=Szabó", "Munkakör=sofőr" }, cellak);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            ber.Varakozas(300);
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+        }
+
+        [Fact]
+        public void B36_TestReportRunsOnCompany0100()
+        {
+            if (!ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "0100")))
+                PeldaAdatok.Ceg(ber, "0100", "Teszt riport cége");
+            PeldaAdatok.Szemely(ber, "0100", "Nagy", "Ida", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "tesztelő");
+            MezoTipusok();
+            ber.Fomenu();
+            ber.Menu("Teszt riport");
+            var form = ber.Ablak<ParameterezhetoRiportForm>();
+
+            string[] cellak = RiportKeszites(form, "tesztelő");
+
+            Assert.Equal("0100", ber.Ui(() => Globalis.AktualisVAzon));
+            Assert.Equal(new[] { "Vezetéknév=Nagy", "Munkakör=tesztelő" }, cellak);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+        }
+
+        [Fact]
+        public void B37_CompanyDeleteAsksAndRemovesTheCompanyWithItsPeople()
+        {
+            PeldaAdatok.Ceg(ber, "1230", "Törlendő Kft.");
+            PeldaAdatok.Szemely(ber, "1230", "Fekete", "Ottó", Allando.FoglalkoztatasJellege.Alkalmazott);
+            ber.Fomenu();
+            ber.Menu("Cég törlés");
+            var form = ber.Ablak<CegTorlesForm>();
+            Action torles = () => ber.Ui(() =>
+            {
+                var lista = BerProgram.Mezo<ListBox>(form, "cegListBox");
+                lista.SelectedIndex = lista.Items.IndexOf("1230 - Törlendő Kft.");
+                BerProgram.Mezo<Button>(form, "torlesButton").PerformClick();
+            });
+
+            ber.Valaszok.Enqueue("Nem");
+            torles();
+            Assert.True(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "1230")));
+
+            ber.Valaszok.Enqueue("Igen");
+            torles();
+            Assert.False(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "1230")));
+            Assert.False(ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZEMELY.Any(s => s.VAzon == "1230")));
+            Assert.DoesNotContain("1230 - Törlendő Kft.", ber.Ui(() => BerProgram.Mezo<ListBox>(form, "cegListBox").Items.Cast<string>().ToList()));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "bezarButton").PerformClick());
+        }
+
+        [Fact]
+        public void B39_EncodingRepairMendsDosCharactersWithoutSaving()
+        {
+            PeldaAdatok.Ceg(ber, "1239", "Kódolás Kft.");
+            var j = PeldaAdatok.Szemely(ber, "1239", "K\u201Aes", "R\u00A2za", Allando.FoglalkoztatasJellege.Alkalmazott);
+            ber.Fomenu();
+            ber.Menu("Karakter hiba javítás");
+
+            ber.Ui(() =>
+            {
+                Assert.Equal("Kées", j.SZEMELY.VEZNEV);
+                Assert.Equal("Róza", j.SZEMELY.UTONEV);
+                Assert.Equal(EntityState.Modified, j.SZEMELY.EntityState);
+                // The repair only changes the loaded rows; the stored ones stay until something saves.
+                Adatbazis.DB.DbGalnoDor.Refresh(System.Data.Objects.RefreshMode.StoreWins, j.SZEMELY);
+                Assert.Equal("K\u201Aes", j.SZEMELY.VEZNEV);
+            });
+        }
+    }
+}
