@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Imports from other programs' files: B18 (ÉVZÁR dBASE table), B16/B17 (DOS programs' dBASE folders),
+    /// B19 ('08 return file), B15 (previous-year database). Input is made here in each program's layout.
+    /// </summary>
+    [Collection("Ber")]
+    public class AtvetelTests
+    {
+        private readonly BerProgram ber;
+
+        public AtvetelTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary>
+        /// Test helper: writes a dBASE III table (code page 852). A field is "NAME:C20", "NAME:N10", "NAME:N10.2", "NAME:D8" or "NAME:L1";
+        /// a value is a string, a number, a DateTime, a bool or null (blank).
+        /// </summary>
+        public static void Dbf(string mappa, string tabla, string[] mezok, params object[][] sorok)
+        {
+            Directory.CreateDirectory(mappa);
+            Encoding kod = Encoding.GetEncoding(852);
+            var leiras = mezok.Select(m =>
+            {
+                string[] r = m.Split(':');
+                string[] h = r[1].Substring(1).Split('.');
+                return new { Nev = r[0], Tipus = r[1][0], Hossz = int.Parse(h[0]), Tizedes = h.Length > 1 ? int.Parse(h[1]) : 0 };
+            }).ToList();
+            int sorHossz = 1 + leiras.Sum(l => l.Hossz);
+            using (var w = new BinaryWriter(File.Create(Path.Combine(mappa, tabla + ".dbf"))))
+            {
+                w.Write((byte)0x03); w.Write((byte)115); w.Write((byte)1); w.Write((byte)1);
+                w.Write(sorok.Length); w.Write((ushort)(32 + 32 * leiras.Count + 1)); w.Write((ushort)sorHossz);
+                w.Write(new byte[17]); w.Write((byte)0x64); w.Write(new byte[2]);
+                foreach (var l in leiras)
+                {
+                    byte[] nev = new byte[11];
+                    Encoding.ASCII.GetBytes(l.Nev).CopyTo(nev, 0);
+                    w.Write(nev); w.Write((byte)l.Tipus); w.Write(new byte[4]); w.Write((byte)l.Hossz); w.Write((byte)l.Tizedes); w.Write(new byte[14]);
+                }
+                w.Write((byte)0x0D);
+                foreach (object[] sor in sorok)
+                {
+                    w.Write((byte)' ');
+                    for (int i = 0; i < leiras.Count; i++)
+                    {
+                        var l = leiras[i];
+                        object v = sor[i];
+                        string s;
+                        if (v == null) s = "";
+                        else if (v is DateTime) s = ((DateTime)v).ToString("yyyyMMdd");
+                        else if (v is bool) s = (bool)v ? "T" : "F";
+                        else if (l.Tipus == 'N') s = Convert.ToDecimal(v).ToString("F" + l.Tizedes, System.Globalization.CultureInfo.InvariantCulture);
+                        else s = v.ToString();
+                        s = l.Tipus == 'N' ? s.PadLeft(l.Hossz) : s.PadRight(l.Hossz);
+                        w.Write(kod.GetBytes(s.Substring(0, l.Hossz)));
+                    }
+                }
+                w.Write((byte)0x1A);
+            }
+        }
+
+        [Fact]
+        public void B18_EvzarImportSetsLastYearsTaxDataAndListsUnknownCompanies()
+        {
+            PeldaAdatok.Ceg(ber, "1240", "Évzáró Kft.");
+            var j = PeldaAdatok.Szemely(ber, "1240", "Varga", "Zsófia", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => sz.ADOAZON = "8111111111");
+            string ev = ber.Ui(() => Globalis.ElozoSzamfejtesiEvInt.ToString().Substring(2));
+            string mappa = Path.Combine(ber.Mappa, "evzar");
+            var mezok = new List<string> { "VKOD:C4", "SZEMSZAM:C10", "VEZNEV:C20", "UTONEV:C20", "MADAM:C1", "M29HO:N2", "EVIADO08:N10", "EVILEV08:N10" };
+            mezok.AddRange(Enumerable.Range(2, 7).Select(h => "KOVLEV0" + h + ":N10"));
+            mezok.AddRange(Enumerable.Range(2, 7).Select(h => "APHAJT0" + h + ":N10"));
+            Func<string, string, object[]> sor = (vkod, adoazon) => new object[] { vkod, adoazon, "Varga", "Zsófia", "I", 5, 250000, 240000 }
+                .Concat(Enumerable.Range(2, 7).Select(h => (object)(h == 5 ? 10000 : 0))).Concat(Enumerable.Range(2, 7).Select(h => (object)0)).ToArray();
+            Dbf(mappa, "evzar" + ev, mezok.ToArray(), sor("1240", "8111111111"), sor("1299", "8222222222"));
+
+            ber.Fomenu();
+            ber.Menu("Átvétel az ÉVZÁR programból");
+            var form = ber.Ablak<AtvetelEVZARbolForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(form, "atvetelButton").PerformClick();
+            });
+            ber.Varakozas(300);
+
+            ber.Ui(() =>
+            {
+                SZEMELY sz = j.SZEMELY;
+                Adatbazis.DB.DbGalnoDor.Refresh(System.Data.Objects.RefreshMode.StoreWins, sz);
+                Assert.True(sz.MunkaltatoiAdomegallapitasValasztott);
+                Assert.Equal(5, sz.ElozoEviAdomegallapitasHonapja);
+                Assert.Equal(250000m, sz.ElozoEviSZJAOsszege);
+                Assert.Equal(240000m, sz.ElozoEviLevontSZJAOsszege);
+                Assert.Equal(10000m, sz.ElozoEviSZJALevontHaviOsszeg05);
+                var hibak = BerProgram.Mezo<DataGridView>(form, "HibaGridView").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[2].Value)).ToList();
+                Assert.Equal(new[] { "Nem található a 1299 azonosítójú vállalat az adatbázisban!" }, hibak);
+            });
+
+            // A wrong folder (no evzarYY table) is reported and changes nothing.
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = ber.Mappa;
+                BerProgram.Mezo<Button>(form, "atvetelButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.Contains("Hiba, az ÉVZÁR adatok átvétele közben!", ber.Uzenetek.Last());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
+        }
+    }
+}
