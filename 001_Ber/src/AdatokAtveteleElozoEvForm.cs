@@ -81,7 +81,7 @@ namespace Ber
           // Without a postcode the address column stays empty.
           if (item.IRSZAM != "") ACim = TeljesCim(item);
           string ALakulas = item.ALAKUL.toStringSpecHu();
-          int i = GridView.Rows.Add(1, AVAzon, item.VNEV, ACim, ALakulas, Segedeszkoz.AdoszamFormazasa(item.ADOSZAM));
+          int i = GridView.Rows.Add(true, AVAzon, item.VNEV, ACim, ALakulas, Segedeszkoz.AdoszamFormazasa(item.ADOSZAM));
           GridView.Rows[i].Tag = item.VAzon;
         }
       }

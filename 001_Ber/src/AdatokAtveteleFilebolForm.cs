@@ -539,7 +539,7 @@ namespace Ber
                     {
                         // The value 1 ticks every person by default. The tax ID is also kept in
                         // Tag, so the selection still works after the user reorders columns.
-                        int SorI = SzemelyGridView.Rows.Add(new object[] { 1, adozo.Nev, adozo.Adozonosito, adozo.TAJ, adozo.SzuletesiIdo, });
+                        int SorI = SzemelyGridView.Rows.Add(new object[] { true, adozo.Nev, adozo.Adozonosito, adozo.TAJ, adozo.SzuletesiIdo, });
                         SzemelyGridView.Rows[SorI].Tag = adozo.Adozonosito;
                     }
 

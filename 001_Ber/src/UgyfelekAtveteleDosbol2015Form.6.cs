@@ -367,7 +367,7 @@ namespace Ber
                         szulDatum = "";
                     }
 
-                    int sorIndex=SzemelyGridView.Rows.Add(1, dr["NEV"], dr["SZEMSZAM"], foglJelleges.KeresSzoveg(dr["FOGJEL"].ToString()), dr["TAJ"], szulDatum, dr["IRSZAM"] + " " + dr["HELYSEG"] + " " + dr["UTCA"]);
+                    int sorIndex=SzemelyGridView.Rows.Add(true, dr["NEV"], dr["SZEMSZAM"], foglJelleges.KeresSzoveg(dr["FOGJEL"].ToString()), dr["TAJ"], szulDatum, dr["IRSZAM"] + " " + dr["HELYSEG"] + " " + dr["UTCA"]);
                     // The tag joins tax number, employment type and entry date, so one person with
                     // several employments gets a separate tag per row.
                     SzemelyGridView.Rows[sorIndex].Tag = dr["SZEMSZAM"].ToString() + dr["FOGJEL"].ToString() + dr["BELEPES"].ToString();

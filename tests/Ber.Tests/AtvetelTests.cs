@@ -117,5 +117,97 @@ namespace Ber.Tests
             Assert.Contains("Hiba, az ÉVZÁR adatok átvétele közben!", ber.Uzenetek.Last());
             ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
         }
+            /// <summary> The field codes of the '08 return that the import asks for (a new database holds no form field map). </summary>
+        private void Nyomtatvany08Mezok()
+        {
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                var mezok = new[]
+                {
+                    new[] { "1508A", "vallalat_nev", "0A0001C001A" }, new[] { "1508A", "adoszam", "0A0001C002A" }, new[] { "1508A", "szekhely_varos", "0A0001C003A" },
+                    new[] { "1508M", "csaladi_vnev", "0B0001C001A" }, new[] { "1508M", "csaladi_knev", "0B0001C002A" }, new[] { "1508M", "szemely_adoazon_jel", "0B0001C003A" },
+                    new[] { "1508M", "tajszam", "0B0001C004A" }, new[] { "1508M", "szuletesi_ido", "0B0001C005A" },
+                    new[] { "1508M", "alk_minosege_azonosito8", "0B0001XXXXD001A" }, new[] { "1508M", "jogviszony_tol_rovid_fejlec8", "0B0001XXXXD002A" },
+                    new[] { "1508M", "nyugdijkod8", "0B0001XXXXD003A" }, new[] { "1508M", "heti_munkaido_teljes", "0B0001XXXXD004A" },
+                };
+                foreach (string[] m in mezok)
+                {
+                    string lap = m[0], eazon = m[2];
+                    if (!db.Nyomtatvany.Any(n => n.Nyomtatvany1 == lap && n.Kod == eazon))
+                        db.Nyomtatvany.AddObject(new Nyomtatvany { Nyomtatvany1 = m[0], Kod = m[2], Adoazon = "", Adattipus = "A", MaxHossz = 50, Lap = m[0], Dinamikus = "", EAzon = m[2], AkcioAzon = m[1] });
+                }
+                db.SaveChanges();
+            });
+        }
+
+        private static string Lap(string azonosito, string nev, string mezok)
+        {
+            return "<nyomtatvany><nyomtatvanyinformacio><nyomtatvanyazonosito>" + azonosito + "</nyomtatvanyazonosito><nyomtatvanyverzio>1.0</nyomtatvanyverzio>"
+                + "<adozo><nev>" + nev + "</nev><adoszam>12345678-2-41</adoszam></adozo><idoszak><tol>20150801</tol><ig>20150831</ig></idoszak></nyomtatvanyinformacio>"
+                + "<mezok>" + mezok + "</mezok></nyomtatvany>";
+        }
+
+        [Fact]
+        public void B19_Import08ReturnMakesTheCompanyWithItsEmployees()
+        {
+            Nyomtatvany08Mezok();
+            string fajl = Path.Combine(ber.Mappa, "bevallas1508.xml");
+            Func<string, string, string, string> dolgozo = (vnev, knev, adoazon) => Lap("1508M", "Bevalló Kft.",
+                "<mezo eazon=\"0B0001C001A\">" + vnev + "</mezo><mezo eazon=\"0B0001C002A\">" + knev + "</mezo><mezo eazon=\"0B0001C003A\">" + adoazon + "</mezo>"
+                + "<mezo eazon=\"0B0001C004A\">123456788</mezo><mezo eazon=\"0B0001C005A\">19800315</mezo>"
+                + "<mezo eazon=\"0B00010001D001A\">20</mezo><mezo eazon=\"0B00010001D002A\">150201</mezo><mezo eazon=\"0B00010001D003A\">0</mezo><mezo eazon=\"0B00010001D004A\">40</mezo>");
+            File.WriteAllText(fajl, "<?xml version=\"1.0\" encoding=\"utf-8\"?><nyomtatvanyok xmlns=\"http://www.apeh.hu/abev/nyomtatvanyok/2005/01\">"
+                + "<abev><hibakszama>0</hibakszama><hash>-</hash><programverzio>1</programverzio></abev>"
+                + Lap("1508A", "Bevalló Kft.", "<mezo eazon=\"0A0001C001A\">Bevalló Kft.</mezo><mezo eazon=\"0A0001C002A\">12345678241</mezo><mezo eazon=\"0A0001C003A\">Győr</mezo>")
+                + dolgozo("Lakatos", "Ödön", "8333333333") + dolgozo("Pintér", "Ágota", "8444444444") + "</nyomtatvanyok>", Encoding.UTF8);
+
+            ber.Fomenu();
+            ber.Menu("Átvétel '08-as nyomtatványból");
+            var form = ber.Ablak<AdatokAtveteleFilebolForm>();
+
+            // A missing file is reported and opens nothing.
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = Path.Combine(ber.Mappa, "nincs.xml");
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+            });
+            ber.Varakozas(200);
+            Assert.Contains("Hiba a nyomtatvány betöltése közben!", ber.Uzenetek.Last());
+            Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(form, "atvetelButton").Enabled));
+
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = fajl;
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+            });
+            var szemelyek = ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "SzemelyGridView").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + "/" + r.Cells[2].Value).ToList());
+            Assert.Equal(new[] { "Lakatos Ödön/8333333333", "Pintér Ágota/8444444444" }, szemelyek);
+            // The new company's id is typed in its three-digit form (the program's mask), so this test's company is 0125.
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "SzemelyGridView");
+                grid.Rows[1].Cells[0].Value = false;
+                BerProgram.Mezo<MaskedTextBox>(form, "TesztUjVAzonTextBox").Text = "125";
+                BerProgram.Mezo<Button>(form, "atvetelButton").PerformClick();
+            });
+            ber.Varakozas(300);
+
+            ber.Ui(() =>
+            {
+                VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == "0125");
+                Assert.Equal("Bevalló Kft.", v.VNEV);
+                Assert.Equal("Győr", v.HELYSEG);
+                SZEMELY sz = v.SZEMELY.Single();
+                Assert.Equal("Lakatos", sz.VEZNEV);
+                Assert.Equal(new DateTime(1980, 3, 15), sz.SZULIDO);
+                JOGVISZONY j = sz.JOGVISZONY.Single();
+                Assert.Equal(new DateTime(2015, 2, 1), j.BELEPES);
+                Assert.Equal(Allando.FoglalkoztatasJellege.Alkalmazott2, j.FoglalkozasJellege);
+                Assert.Equal(40m, j.HETIMIDO);
+                Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == "0125"));
+            });
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
+        }
     }
 }
