@@ -209,5 +209,112 @@ namespace Ber.Tests
             });
             ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
         }
+            /// <summary> Copies the scalar properties of a this-year row into a previous-year entity of the same shape. </summary>
+        private static T Masol<T>(object forras, T cel)
+        {
+            foreach (var p in typeof(T).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(System.Data.Objects.DataClasses.EdmScalarPropertyAttribute), true).Any()))
+            {
+                var q = forras.GetType().GetProperty(p.Name);
+                if (q != null && q.PropertyType == p.PropertyType) p.SetValue(cel, q.GetValue(forras, null), null);
+            }
+            return cel;
+        }
+
+        /// <summary>
+        /// A previous-year database (schema from its model, version 35) with the companies given (copies of this year's template
+        /// company with their own id, name and one person each), and the previous-year program's settings file naming it.
+        /// </summary>
+        private string ElozoEviAdatbazis(string mappa, short verzio, params string[] cegek)
+        {
+            Directory.CreateDirectory(mappa);
+            string sdf = Path.Combine(mappa, "GalnoDor.sdf");
+            ber.Ui(() =>
+            {
+                var kapcsolat = new System.Data.EntityClient.EntityConnectionStringBuilder
+                {
+                    Provider = "System.Data.SqlServerCe.4.0",
+                    ProviderConnectionString = "Data source =" + sdf,
+                    Metadata = "res://*/ElozoEviDB.DBGalnoDorElozoEv.csdl|res://*/ElozoEviDB.DBGalnoDorElozoEv.ssdl|res://*/ElozoEviDB.DBGalnoDorElozoEv.msl"
+                };
+                using (var db = new Ber.ElozoEviDB.DBGalnoDorElozoEvEntities(kapcsolat.ToString()))
+                {
+                    db.CreateDatabase();
+                    db.VERZIO.AddObject(PeldaAdatok.Kitolt(new Ber.ElozoEviDB.VERZIO { Verzio1 = verzio }));
+                    VALLAL minta = Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == Adatbazis.DB.PeldaCegVAzon);
+                    db.MEP.AddObject(Masol(Adatbazis.DB.DbGalnoDor.MEP.First(m => m.MEPAZON == minta.MEP), new Ber.ElozoEviDB.MEP()));
+                    foreach (string ceg in cegek)
+                    {
+                        string[] r = ceg.Split('|');
+                        var v = Masol(minta, new Ber.ElozoEviDB.VALLAL());
+                        v.VAzon = r[0];
+                        v.VNEV = r[1];
+                        PeldaAdatok.Kitolt(v);
+                        var sz = PeldaAdatok.Kitolt(new Ber.ElozoEviDB.SZEMELY { VAzon = r[0], VEZNEV = r[2], UTONEV = "Tavalyi", ADOAZON = r[3] });
+                        sz.JOGVISZONY.Add(PeldaAdatok.Kitolt(new Ber.ElozoEviDB.JOGVISZONY { FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2, FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1, BELEPES = new DateTime(2014, 1, 1), HETIMIDO = 40 }));
+                        v.SZEMELY.Add(sz);
+                        db.VALLAL.AddObject(v);
+                    }
+                    db.SaveChanges();
+                }
+            });
+            string ini = Path.Combine(mappa, "beallitasok.ini");
+            File.WriteAllText(ini, "[Beallitasok]\nLokalisHasznalat=1\nSQLCEDBEleresiUt=" + sdf + "\n", Encoding.UTF8);
+            return ini;
+        }
+
+        [Fact]
+        public void B15_PreviousYearImportTakesTheChosenCompaniesWithTheirPeople()
+        {
+            string ini = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozo"), 35, "0261|Tavalyi Egy Kft.|Molnár|8555555555", "0262|Tavalyi Kettő Bt.|Balogh|8666666666");
+            try
+            {
+                // A previous-year program not updated to its last version (35): refused, nothing can be taken.
+                string regi = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozo34"), 34, "0263|Régi Kft.|Hajdu|8777777777");
+                ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = regi);
+                ber.Fomenu();
+                ber.Menu("Átvétel az előző évi programból");
+                var hibas = ber.Ablak<AdatokAtveteleElozoEvForm>();
+                ber.Varakozas(300);
+                Assert.Contains("Az előző évi program verziója nem az aktuális", ber.Uzenetek.Last());
+                Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(hibas, "OKButton").Enabled));
+                Assert.Equal(0, ber.Ui(() => BerProgram.Mezo<DataGridView>(hibas, "GridView").Rows.Count));
+                ber.Ui(() => BerProgram.Mezo<Button>(hibas, "megseButton").PerformClick());
+
+                ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = ini);
+                ber.Fomenu();
+                ber.Menu("Átvétel az előző évi programból");
+                var form = ber.Ablak<AdatokAtveteleElozoEvForm>();
+                ber.Varakozas(300);
+                ber.Ui(() =>
+                {
+                    var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                    Assert.Equal(new[] { "0261", "0262" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Tag).ToArray());
+                    grid.Rows[1].Cells["KIVALASZT"].Value = false;
+                    BerProgram.Mezo<CheckBox>(form, "TorzsadatokChBox").Checked = false;
+                    BerProgram.Mezo<CheckBox>(form, "TorzsadatokTolreseChBox").Checked = false;
+                    BerProgram.Mezo<CheckBox>(form, "cegTorzsadatChBox").Checked = true;
+                    BerProgram.Mezo<CheckBox>(form, "SzamfejtesAdatokChBox").Checked = false;
+                    BerProgram.Mezo<CheckBox>(form, "EgyszFoglChBox").Checked = false;
+                    BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+                });
+                ber.Varakozas(300);
+
+                ber.Ui(() =>
+                {
+                    var db = Adatbazis.DB.DbGalnoDor;
+                    VALLAL v = db.VALLAL.FirstOrDefault(c => c.VAzon == "0261");
+                    Assert.True(v != null, string.Join(" | ", ber.Uzenetek));
+                    Assert.Equal("Tavalyi Egy Kft.", v.VNEV);
+                    Assert.Equal("Molnár", v.SZEMELY.Single().VEZNEV);
+                    Assert.True(db.NAPTAR.Any(n => n.VAzon == "0261"));
+                    Assert.False(db.VALLAL.Any(c => c.VAzon == "0262"));
+                });
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            }
+            finally
+            {
+                ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = "");
+            }
+        }
     }
 }
