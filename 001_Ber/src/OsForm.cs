@@ -528,7 +528,7 @@ namespace Ber
         protected bool VaneHiba(Control element, ErrorProvider provider, out Control HibasKontrol)
         {
             HibasKontrol = null;
-            foreach (var item in element.Controls)
+            foreach (var item in element.Controls.Cast<Control>().ToList())
             {
                 if (((Control)item).Controls.Count != 0)
                 {

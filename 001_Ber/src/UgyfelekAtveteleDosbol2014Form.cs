@@ -120,7 +120,7 @@ namespace Ber
         {
             ValidateChildren();
             Control hibaVezerlo;
-            if (VaneHiba(this, errorProviderAll, out hibaVezerlo))
+            if (!VaneHiba(this, errorProviderAll, out hibaVezerlo))
             {
                 HibasKontrolKezeles(hibaVezerlo);
                 return;

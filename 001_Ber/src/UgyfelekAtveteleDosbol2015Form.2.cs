@@ -21,7 +21,7 @@ namespace Ber
 
             Control elsoHibasControl;
 
-            if (VaneHiba(this, errorProviderAll, out elsoHibasControl))
+            if (!VaneHiba(this, errorProviderAll, out elsoHibasControl))
             {
                 HibasKontrolKezeles(elsoHibasControl);
                 return;

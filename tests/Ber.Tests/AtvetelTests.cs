@@ -316,5 +316,108 @@ namespace Ber.Tests
                 ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = "");
             }
         }
+            /// <summary> Column names of the DOS program's tables as the import reads them (all character fields unless a value says otherwise). </summary>
+        private const string DosVallal = "VKOD,VNEV,SZVNEV,VTIPUS,ADOSZAM,IRSZAM,HELYSEG,UTCA,KOZTER,HAZSZAM,EPULET,LEPCSO,EMELET,AJTO,VANLEVCIM,IRSZAM2,HELYSEG2,UTCA2,KOZTER2,HAZSZAM2,EPULET2,LEPCSO2,EMELET2,AJTO2,ALLAM2,"
+            + "ADOFIZMOD,BANKSZ95,BETSZABSZ,CEGJEGYZ,CEGVEGE,EBNYILV,ELLJAZON,ELLJBIZ,ELLJEGYZ,ELLJNEV,EMAIL,FELSZKOD,FELVEG,FOREIGNID,KELLKTG,KSHSZAM,MAXTORA,NAPTARKUL,TBFOLYO,TBIG,TBJ56A,TBKIFHELY,TBSZAM8,TELEFON,UGYINT,VKEPV,ALAKUL";
+        private const string DosTagalk = "NEV,SZEMSZAM,VEZNEV,UTONEV,GROF,EVEZNEV,EUTONEV,EGROF,LVEZNEV,LUTONEV,AVEZNEV,AUTONEV,SZULHELY,SZULIDO,NEME,IRSZAM,HELYSEG,UTCA,KOZTNEV,KOZTER,HAZSZAM,EPULET,LEPCSO,EMELET,AJTO,"
+            + "TAJ,NYUGTSZ,NYUGKOD13,NYUGIDOK,NYUGIDOV,NYUGSZUN,EGTEKHO,ALLAMPOLG,ISKVEGZ,BANKSZ95,EKHOHAT,EGYHALLG,EMLEKSZ,EMLEKD,EMLEKSZ2,EMLEKD2,"
+            + "FOGJEL,FOMENY,BELEPES,KILEPES,KILEPOK,UTMUNKNAP,FEOR,FEOR93,MUNKAKOR,HUZAMTOL,HUZAMIG,HUZAMOK,TELJ_RESZ,NAPKEZD,NAPVEG,ELTERO,KERETHO,KIFNAP,BERFORM,HAVIBER,ORABER,KTGNYIL,FIZETADOT,MASHOLTAG,TVADOSZAM,TVELNEV,MASHOL36,ONALLSZAZ,"
+            + "EVATBALAP,OSTNEMH,OSTMAGAS,OSTHAVI,RSZMKEDV,RSZMKEZD,EGYHAZI,REHABK,REHABKTOL,REHABKIG,KARRHID,KARRHKEZD,KARRHVEGE,VSZAKKEPZ,TAVDIJNAP,TAVDIJORA,IALAPSZAB,ALAPSZAB,SZABELEV,SZABGYER,SZABTAN,SZABEGY,NYENYALK,OSTERMIG,CSALGAZD,REGSZAM,"
+            + "MGADOSZ,MEGJ1,MEGJ2,KERETKEZD,SZAKMTEBE,GYEREK,KUTAK,KATAS,KUTAKD,VZONAD,GYEDSZC,GYEDSZCD,GYEDSZCZ,VZONA,TARTAKD,TARTAK,PALYA,PALYAD,NEMEKHO,PFKEZD,VANEUHOZZ,KEDVGYER,GYERKORR,JARFOGYAT,FOGYATJK,FOGYATJV,KORKMD,KORKMENT,VESZMKOR,KORKMH,"
+            + "KEDV55,MINJARAL,BERMOD13,MKEPCS,EGYSZFOGL,EFMASALL,PK97MOD,KOZCELU,KULFDOLG,KULFDTOL,KULFDIG,ISKSZOV,OSZTFOGL,JELJC,JELJCDAT,HETIMIDO,VJMUNKV,AKERTAM,AKERMAX,HALLGMSZ,KTGHELY,BEDOLG,SZOCSZOV,SZOCSZOVD,"
+            + "NOLENDBER,SZABAREGY,CSJKNEM,DOKIJEL,DOKIJELD,GYEDMELLK,GYEDMELLV,GYESMELLK,GYESMELLV,EKHOT33C,SZOCHO457,KOZFOGL,FEOR9,MGSZC,EFGARBER,ELSOHAZK,ELSOHAZV,ELSOHAZFT";
+
+        /// <summary> The tagalk columns of the twelve deduction, nine supplement, nine benefit and six social-security groups. </summary>
+        private static IEnumerable<string> DosTagalkCsoportok()
+        {
+            foreach (int i in Enumerable.Range(1, 12))
+                foreach (string m in new[] { "LEVKOD", "LEVFT", "LEVSZAZ", "LEVSZMI", "LEVMAX", "LEVBANK", "LEVKEDV", "LEVKCIM", "LEVKOZL", "LEVHAT", "LETILT" })
+                    yield return m + i;
+            foreach (int i in Enumerable.Range(1, 9))
+                foreach (string m in new[] { "POTKOD", "POTMERT", "KTGKOD", "KTGOSSZ", "KTGALAP", "KTGSZAZ" })
+                    yield return m + i;
+            foreach (int i in Enumerable.Range(1, 6))
+                foreach (string m in new[] { "ELLKOD", "ELLATAS", "ELLTAJ", "ELLIDO" })
+                    yield return m + i;
+        }
+
+        /// <summary> A table whose rows give values by column name; a column is D for dates, N for numbers, else C. </summary>
+        private static void DosTabla(string mappa, string tabla, IEnumerable<string> oszlopok, params Dictionary<string, object>[] sorok)
+        {
+            List<string> nevek = oszlopok.Distinct().ToList();
+            string[] mezok = nevek.Select(n =>
+            {
+                object v = sorok.Select(r => r.ContainsKey(n) ? r[n] : null).FirstOrDefault(x => x != null);
+                return n + (v is DateTime ? ":D8" : v is int || v is decimal ? ":N12" : ":C40");
+            }).ToArray();
+            Dbf(mappa, tabla, mezok, sorok.Select(r => nevek.Select(n => r.ContainsKey(n) ? r[n] : null).ToArray()).ToArray());
+        }
+
+        /// <summary> The DOS program's data folder: vallal and BIZTOSIT, and the company's VKOD.yy and VKOD.yy-1 folders with two employees. </summary>
+        private static void DosMappa(string mappa, string vkod, string ev, string elozoEv)
+        {
+            DosTabla(mappa, "vallal", DosVallal.Split(','), new Dictionary<string, object> { { "VKOD", vkod }, { "VNEV", "DOS Kft." }, { "ADOSZAM", "11223344241" }, { "IRSZAM", "9700" }, { "HELYSEG", "Szombathely" }, { "UTCA", "Fő" }, { "KOZTER", "utca" }, { "HAZSZAM", "1" }, { "VTIPUS", "1" }, { "TBIG", "01" } });
+            DosTabla(mappa, "BIZTOSIT", new[] { "BIZTOSKOD", "BIZTOSNEV", "BIRSZAM", "BHELYSEG", "BUTCA", "BKOZTER", "BHAZSZAM", "BEPULET", "BLEPCSO", "BEMELET", "BAJTO" });
+            string ceg = Path.Combine(mappa, vkod + "." + ev), tavaly = Path.Combine(mappa, vkod + "." + elozoEv);
+            DosTabla(ceg, "KONSTANS", new[] { "VALT", "ERTEK" }, new Dictionary<string, object> { { "VALT", "Kszakkar" }, { "ERTEK", "1" } });
+            Func<string, string, string, DateTime, Dictionary<string, object>> dolgozo = (adoazon, vnev, knev, belepes) => new Dictionary<string, object>
+            {
+                { "NEV", vnev + " " + knev }, { "SZEMSZAM", adoazon }, { "VEZNEV", vnev }, { "UTONEV", knev }, { "SZULIDO", new DateTime(1975, 6, 1) }, { "NEME", "2" },
+                { "TAJ", "111222333" }, { "FOGJEL", "2" }, { "FOMENY", "1" }, { "BELEPES", belepes }, { "HAVIBER", 250000 }, { "HETIMIDO", 40 }, { "TELJ_RESZ", "T" }, { "BERFORM", "1" }, { "MUNKAKOR", "titkár" }
+            };
+            DosTabla(ceg, "tagalk", DosTagalk.Split(',').Concat(DosTagalkCsoportok()), dolgozo("8123123123", "Szűcs", "Anikó", new DateTime(2012, 5, 2)), dolgozo("8321321321", "Bodnár", "Géza", new DateTime(2015, 2, 1)));
+            foreach (string t in new[] { "levonas", "nemrend", "potlek", "ktgter", "TBELL", "KTGHELY", "EKARTYA", "TAVDIJ" })
+                DosTabla(ceg, t, new[] { "SZEMSZAM", "TAJ" });
+            DosTabla(tavaly, "ALKTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "NEMREND1", "NEMREND2", "NEMREND3", "NEMREND4", "NEMREND5", "NEMREND6", "EUJARP", "EUJARM", "TAVOL", "LEVONAS", "KIFIZ", "EZREGI" });
+            DosTabla(tavaly, "TAGTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "EUJARP", "KATA", "EZREGI" });
+        }
+
+        [Fact]
+        public void B17_Dos2015ImportMakesTheCompanyWithTheChosenEmployees()
+        {
+            string mappa = Path.Combine(ber.Mappa, "dos15");
+            DosMappa(mappa, "1271", "15", "14");
+            ber.Fomenu();
+            ber.Menu("Átvétel 2015-es DOS-os programból");
+            var form = ber.Ablak<UgyfelekAtveteleDosbol2015Form>();
+
+            // A wrong folder (no vallal table) is reported and lists nothing.
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = ber.Mappa;
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+            });
+            ber.Varakozas(200);
+            Assert.Contains("nem sikerült megnyitni a vállalat adatbázist", ber.Uzenetek.Last());
+
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+                var cegek = BerProgram.Mezo<DataGridView>(form, "VallalatGridView");
+                Assert.Equal(1, cegek.Rows.Count);
+                cegek.CurrentCell = cegek.Rows[0].Cells[0];
+                BerProgram.Mezo<Button>(form, "MegnyitButton").PerformClick();
+                var szemelyek = BerProgram.Mezo<DataGridView>(form, "SzemelyGridView");
+                Assert.Equal(new[] { "Bodnár Géza", "Szűcs Anikó" }, szemelyek.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SZNEV"].Value)).ToArray());
+                szemelyek.Rows[0].Cells["KELL"].Value = false;
+                BerProgram.Mezo<Button>(form, "atvetelButton").PerformClick();
+            });
+            ber.Varakozas(300);
+
+            ber.Ui(() =>
+            {
+                VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(c => c.VAzon == "1271");
+                Assert.True(v != null, string.Join(" | ", ber.Uzenetek));
+                Assert.Equal("DOS Kft.", v.VNEV);
+                SZEMELY sz = v.SZEMELY.Single();
+                Assert.Equal("Szűcs", sz.VEZNEV);
+                JOGVISZONY j = sz.JOGVISZONY.Single();
+                Assert.Equal(new DateTime(2012, 5, 2), j.BELEPES);
+                Assert.Equal(250000m, j.HAVIBER);
+                Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == "1271"));
+            });
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
+        }
     }
 }
