@@ -690,7 +690,7 @@ namespace Ber
 
                     int rowIndex = SzemelyGridView.Rows.Add(new object[]
                                           {
-                                              1, row["NEV"], row["SZEMSZAM"],
+                                              true, row["NEV"], row["SZEMSZAM"],
                                               fogliks.KeresSzoveg(row["FOGJEL"].ToString()),
                                               row["TAJ"],
                                               szulDatStr, 

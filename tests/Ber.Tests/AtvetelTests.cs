@@ -325,7 +325,7 @@ namespace Ber.Tests
             + "EVATBALAP,OSTNEMH,OSTMAGAS,OSTHAVI,RSZMKEDV,RSZMKEZD,EGYHAZI,REHABK,REHABKTOL,REHABKIG,KARRHID,KARRHKEZD,KARRHVEGE,VSZAKKEPZ,TAVDIJNAP,TAVDIJORA,IALAPSZAB,ALAPSZAB,SZABELEV,SZABGYER,SZABTAN,SZABEGY,NYENYALK,OSTERMIG,CSALGAZD,REGSZAM,"
             + "MGADOSZ,MEGJ1,MEGJ2,KERETKEZD,SZAKMTEBE,GYEREK,KUTAK,KATAS,KUTAKD,VZONAD,GYEDSZC,GYEDSZCD,GYEDSZCZ,VZONA,TARTAKD,TARTAK,PALYA,PALYAD,NEMEKHO,PFKEZD,VANEUHOZZ,KEDVGYER,GYERKORR,JARFOGYAT,FOGYATJK,FOGYATJV,KORKMD,KORKMENT,VESZMKOR,KORKMH,"
             + "KEDV55,MINJARAL,BERMOD13,MKEPCS,EGYSZFOGL,EFMASALL,PK97MOD,KOZCELU,KULFDOLG,KULFDTOL,KULFDIG,ISKSZOV,OSZTFOGL,JELJC,JELJCDAT,HETIMIDO,VJMUNKV,AKERTAM,AKERMAX,HALLGMSZ,KTGHELY,BEDOLG,SZOCSZOV,SZOCSZOVD,"
-            + "NOLENDBER,SZABAREGY,CSJKNEM,DOKIJEL,DOKIJELD,GYEDMELLK,GYEDMELLV,GYESMELLK,GYESMELLV,EKHOT33C,SZOCHO457,KOZFOGL,FEOR9,MGSZC,EFGARBER,ELSOHAZK,ELSOHAZV,ELSOHAZFT";
+            + "NOLENDBER,SZABAREGY,CSJKNEM,DOKIJEL,DOKIJELD,GYEDMELLK,GYEDMELLV,GYESMELLK,GYESMELLV,EKHOT33C,SZOCHO457,KOZFOGL,FEOR9,MGSZC,EFGARBER,ELSOHAZK,ELSOHAZV,ELSOHAZFT,SZABVEZ";
 
         /// <summary> The tagalk columns of the twelve deduction, nine supplement, nine benefit and six social-security groups. </summary>
         private static IEnumerable<string> DosTagalkCsoportok()
@@ -366,12 +366,64 @@ namespace Ber.Tests
                 { "TAJ", "111222333" }, { "FOGJEL", "2" }, { "FOMENY", "1" }, { "BELEPES", belepes }, { "HAVIBER", 250000 }, { "HETIMIDO", 40 }, { "TELJ_RESZ", "T" }, { "BERFORM", "1" }, { "MUNKAKOR", "titkár" }
             };
             DosTabla(ceg, "tagalk", DosTagalk.Split(',').Concat(DosTagalkCsoportok()), dolgozo("8123123123", "Szűcs", "Anikó", new DateTime(2012, 5, 2)), dolgozo("8321321321", "Bodnár", "Géza", new DateTime(2015, 2, 1)));
-            foreach (string t in new[] { "levonas", "nemrend", "potlek", "ktgter", "TBELL", "KTGHELY", "EKARTYA", "TAVDIJ" })
+            foreach (string t in new[] { "levonas", "nemrend", "potlek", "ktgter", "TBELL", "KTGHELY", "EKARTYA", "TAVDIJ", "WTAVDIJ" })
                 DosTabla(ceg, t, new[] { "SZEMSZAM", "TAJ" });
+            // The 2014 program keeps last year's monthly tables in its own folder.
+            var havi = new[] { "SZEMSZAM", "HONAP", "SZABNAP", "EBALAP", "NEMREND1", "NEMREND2", "NEMREND3", "NEMREND4", "NEMREND5", "NEMREND6", "EUJARP", "EUJARM", "TAVOL", "LEVONAS", "KIFIZ", "KATA", "EZREGI" }
+                .Concat(Enumerable.Range(1, 12).SelectMany(i => new[] { "LEVKOD" + i, "LEVFT" + i, "LEVSZ" + i }));
+            DosTabla(ceg, "ALKTB14", havi);
+            DosTabla(ceg, "TAGTB14", havi);
             DosTabla(tavaly, "ALKTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "NEMREND1", "NEMREND2", "NEMREND3", "NEMREND4", "NEMREND5", "NEMREND6", "EUJARP", "EUJARM", "TAVOL", "LEVONAS", "KIFIZ", "EZREGI" });
             DosTabla(tavaly, "TAGTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "EUJARP", "KATA", "EZREGI" });
         }
 
+        [Fact]
+        public void B16_Dos2014ImportMakesTheCompanyWithTheChosenEmployees()
+        {
+            string mappa = Path.Combine(ber.Mappa, "dos14");
+            DosMappa(mappa, "1272", "14", "13");
+            ber.Fomenu();
+            ber.Menu("Átvétel 2014-es DOS-os programból");
+            var form = ber.Ablak<UgyfelekAtveteleDosbol2014Form>();
+
+            // A wrong folder (no vallal table) is reported and lists nothing.
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = ber.Mappa;
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+            });
+            ber.Varakozas(200);
+            Assert.Contains("nem sikerült megnyitni a vállalat adatbázist", ber.Uzenetek.Last());
+
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+                var cegek = BerProgram.Mezo<DataGridView>(form, "VallalatGridView");
+                Assert.Equal(1, cegek.Rows.Count);
+                cegek.CurrentCell = cegek.Rows[0].Cells[0];
+                BerProgram.Mezo<Button>(form, "MegnyitButton").PerformClick();
+                var szemelyek = BerProgram.Mezo<DataGridView>(form, "SzemelyGridView");
+                Assert.Equal(new[] { "Bodnár Géza", "Szűcs Anikó" }, szemelyek.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SZNEV"].Value)).ToArray());
+                szemelyek.Rows[0].Cells["KELL"].Value = false;
+                BerProgram.Mezo<Button>(form, "atvetelButton").PerformClick();
+            });
+            ber.Varakozas(300);
+
+            ber.Ui(() =>
+            {
+                VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(c => c.VAzon == "1272");
+                Assert.True(v != null, string.Join(" | ", ber.Uzenetek));
+                Assert.Equal("DOS Kft.", v.VNEV);
+                SZEMELY sz = v.SZEMELY.Single();
+                Assert.Equal("Szűcs", sz.VEZNEV);
+                JOGVISZONY j = sz.JOGVISZONY.Single();
+                Assert.Equal(new DateTime(2012, 5, 2), j.BELEPES);
+                Assert.Equal(250000m, j.HAVIBER);
+                Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == "1272"));
+            });
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
+        }
         [Fact]
         public void B17_Dos2015ImportMakesTheCompanyWithTheChosenEmployees()
         {
