@@ -632,6 +632,15 @@ namespace Ber
             Type t = Kontrol.GetType();
             // Calls the framework's non-public validation method through reflection, so Validating
             // and Validated run as if focus had left the control. Disabled controls are skipped.
+            if (t.GetMethod("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            {
+                // Mono's Control has no such method: Validating, then Validated unless cancelled.
+                CancelEventArgs ce = new CancelEventArgs();
+                t.InvokeMember("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { ce });
+                if (!ce.Cancel)
+                    t.InvokeMember("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { EventArgs.Empty });
+                return;
+            }
             t.InvokeMember("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { true });
         }
 

@@ -1,0 +1,200 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary> Issue 3: the settings jobs of the start-up area (server guide, firewall, appearance, paths). </summary>
+    [Collection("Ber")]
+    public class BeallitasokFoablakTests
+    {
+        private readonly BerProgram ber;
+
+        public BeallitasokFoablakTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary>
+        /// Presses a button that opens a file or folder dialog (posted, as the dialog waits), then answers the dialog
+        /// with OK: a file dialog with the given name typed in, a folder dialog with its preset folder.
+        /// </summary>
+        private void ParbeszeddelKattint(Form form, string gomb, CommonDialog parbeszed, string fileNev = null)
+        {
+            ber.Ui(() => Lapra(form, gomb));
+            ParbeszeddelKattint(form, BerProgram.Mezo<Button>(form, gomb).PerformClick, parbeszed, fileNev);
+        }
+
+        private void ParbeszeddelKattint(Form form, Action kattintas, CommonDialog parbeszed, string fileNev)
+        {
+            ber.Ui(() => form.BeginInvoke(kattintas));
+            Form ablak = null;
+            for (int i = 0; i < 100 && ablak == null; i++)
+            {
+                ber.Varakozas(50);
+                ablak = ber.Ui(() => BerProgram.Mezo<Form>(parbeszed, "form"));
+                if (ablak != null && !ber.Ui(() => ablak.Visible))
+                    ablak = null;
+            }
+            Assert.NotNull(ablak);
+            ber.Ui(() =>
+            {
+                if (fileNev != null)
+                    BerProgram.Mezo<ComboBox>(parbeszed, "fileNameComboBox").Text = fileNev;
+                string ok = parbeszed is FileDialog ? "openSaveButton" : "okButton";
+                ablak.BeginInvoke(new Action(BerProgram.Mezo<Button>(parbeszed, ok).PerformClick));
+            });
+            ber.Varakozas(300);
+        }
+
+        /// <summary> Opens the tab page that holds the control, as the user does before pressing its button. </summary>
+        private static void Lapra(Form form, string mezo)
+        {
+            Control c = BerProgram.Mezo<Control>(form, mezo);
+            while (c != null && !(c is TabPage))
+                c = c.Parent;
+            if (c != null)
+                ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+        }
+
+        private BeallitasokForm Beallitasok()
+        {
+            ber.Fomenu();
+            ber.Menu("Beállítások");
+            return ber.Ablak<BeallitasokForm>();
+        }
+
+        private void Bezar(BeallitasokForm form)
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+            ber.Fomenu();
+        }
+
+        /// <summary> The click handler of a button that the DEMO licence hides, as a licensed server user reaches it. </summary>
+        private static Action Kezelo(Form form, string nev)
+        {
+            MethodInfo m = form.GetType().GetMethod(nev, BindingFlags.Instance | BindingFlags.NonPublic);
+            return () => m.Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void B24_InstallGuideIsHiddenInDemoAndItsHandlerSavesTheEmbeddedDocument()
+        {
+            BeallitasokForm form = Beallitasok();
+            // The guide and firewall buttons sit in the server group, which a local-only (DEMO) licence hides.
+            ber.Ui(() => Lapra(form, "TelepitesiUtmButton"));
+            Assert.False(ber.Ui(() => BerProgram.Mezo<Control>(form, "hallozatiGrBoxControl").Visible));
+            Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(form, "TelepitesiUtmButton").CanSelect));
+
+            string cel = Path.Combine(ber.Mappa, "Szerver telepítés.doc");
+            int elotte = ber.Uzenetek.Count;
+            var parbeszed = BerProgram.Mezo<SaveFileDialog>(form, "saveFileDialog");
+            ber.Ui(() => parbeszed.InitialDirectory = ber.Mappa);
+            ParbeszeddelKattint(form, Kezelo(form, "TelepitesiUtmButton_Click"), parbeszed, "Szerver telepítés.doc");
+
+            string szoveg = File.ReadAllText(cel);
+            Assert.StartsWith("{\\rtf1", szoveg);
+            Assert.Contains("Kapcsol\\u243?d\\u225?s (K)", szoveg);
+            // Opening it with the associated program is a Windows shell call: here it fails and says so.
+            Assert.Contains("Hiba a telepítési útmutató mentése közben!", string.Join("|", ber.Uzenetek.Skip(elotte)));
+            Bezar(form);
+        }
+
+        [Fact]
+        public void B25_FirewallHandlerRunsUpToNetshWhichIsMissingHereAndReportsIt()
+        {
+            BeallitasokForm form = Beallitasok();
+            int elotte = ber.Uzenetek.Count;
+            ber.Ui(() => Kezelo(form, "TuzfalButton_Click")());
+            ber.Varakozas(300);
+            Assert.Contains("Hiba a tűzfalszkript futtatása közben!", string.Join("|", ber.Uzenetek.Skip(elotte)));
+            Bezar(form);
+        }
+
+        [Fact]
+        public void B26_ChosenThemeIsSavedAndAppliedByTheNextMenu()
+        {
+            string eredeti = ber.Ui(() => Properties.Settings.Default.Theme);
+            try
+            {
+                BeallitasokForm form = Beallitasok();
+                ber.Valaszok.Enqueue("Igen");
+                ber.Ui(() =>
+                {
+                    var temak = BerProgram.Mezo<ListaUserControl>(form, "temakListaUserControl");
+                    temak.KivalasztottElem = "Zöld";
+                    typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(temak, new object[] { EventArgs.Empty });
+                    BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+                });
+                ber.Varakozas(500);
+
+                // Read back from the saved user settings, as the next start reads them.
+                ber.Ui(() => Properties.Settings.Default.Reload());
+                Assert.Equal("Zöld", ber.Ui(() => Properties.Settings.Default.Theme));
+                Assert.Equal(Color.FromArgb(193, 221, 199).ToArgb(), ber.Ui(() => Properties.Settings.Default.MenuColor.ToArgb()));
+                ber.Fomenu();
+                Assert.Equal(Color.FromArgb(193, 221, 199).ToArgb(), ber.Ui(() => Program.foForm.menuForm.menuTreeView.BackColor.ToArgb()));
+            }
+            finally
+            {
+                ber.Ui(() => { BeallitasokForm.Temak(eredeti); Properties.Settings.Default.Save(); });
+            }
+        }
+
+        [Fact]
+        public void B27_AnykFolderLogoAndPreviousYearFileAreTakenAndSaved()
+        {
+            string anyk = Path.Combine(ber.Mappa, "abevjava");
+            Directory.CreateDirectory(anyk);
+            File.WriteAllText(Path.Combine(anyk, "abevjava_start.bat"), "");
+            string logo = Path.Combine(ber.Mappa, "logo");
+            Directory.CreateDirectory(logo);
+            string elozoIni = Path.Combine(ber.Mappa, "beallitasok2014.ini");
+            ber.Ui(() =>
+            {
+                var elozo = new KozoasApplikaciosAdatok(elozoIni);
+                elozo.LokalisHasznalat = true;
+                elozo.SQLCEDBEleresiUt = Path.Combine(ber.Mappa, "GalnoDor2014.sdf");
+                elozo.AdatokMentese();
+            });
+
+            BeallitasokForm form = Beallitasok();
+            ber.Ui(() => BerProgram.Mezo<FolderBrowserDialog>(form, "folderBrowserDialog").SelectedPath = anyk);
+            ParbeszeddelKattint(form, "ANYKTallozButton", BerProgram.Mezo<FolderBrowserDialog>(form, "folderBrowserDialog"));
+            Assert.Equal(anyk, ber.Ui(() => BerProgram.Mezo<TextBox>(form, "ANYKPathTextBox").Text));
+            Assert.Equal(anyk + "\\", ber.Ui(() => Globalis.ANYKHelye));
+
+            ber.Ui(() => BerProgram.Mezo<CheckBox>(form, "LogochBox").Checked = true);
+            ber.Ui(() => BerProgram.Mezo<FolderBrowserDialog>(form, "LogoFolderBrowserDialog").SelectedPath = logo);
+            ber.Ui(() => BerProgram.Mezo<TextBox>(form, "LogoTextBox").Text = logo);
+            ParbeszeddelKattint(form, "LogoTallozButton", BerProgram.Mezo<FolderBrowserDialog>(form, "LogoFolderBrowserDialog"));
+            Assert.Equal(logo, ber.Ui(() => BerProgram.Mezo<TextBox>(form, "LogoTextBox").Text));
+
+            ber.Ui(() => BerProgram.Mezo<TextBox>(form, "ElozoEviIniFileTextBox").Text = "");
+            ParbeszeddelKattint(form, "ElozoeEviIniFileButton", BerProgram.Mezo<OpenFileDialog>(form, "openFileDialogINI"), elozoIni);
+            Assert.Equal(elozoIni, ber.Ui(() => BerProgram.Mezo<TextBox>(form, "ElozoEviIniFileTextBox").Text));
+            Assert.True(ber.Ui(() => BerProgram.Mezo<Control>(form, "ElozolokalisGrBoxControl").Visible));
+
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "OKButton").PerformClick());
+            ber.Varakozas(500);
+
+            var mentett = ber.Ui(() =>
+            {
+                var k = new KozoasApplikaciosAdatok();
+                k.AdatokBetoltese();
+                return k;
+            });
+            Assert.True(mentett.HasznalCegLogo);
+            Assert.Equal(logo, mentett.CegLogoEleresiUt);
+            Assert.Equal(elozoIni, mentett.ElozoEviINIFile);
+            Assert.Equal(anyk, ber.Ui(() => Properties.Settings.Default.UtolsoANYKBinUtvonal));
+            ber.Fomenu();
+        }
+    }
+}
