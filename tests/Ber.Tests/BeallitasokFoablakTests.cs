@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Issue 3: the settings jobs of the start-up area (server guide, firewall, appearance, paths). </summary>
+    /// <summary> Issue 3: the settings jobs of the start-up area (server guide, firewall, appearance, paths) and the exit. </summary>
     [Collection("Ber")]
     public class BeallitasokFoablakTests
     {
@@ -194,6 +194,57 @@ namespace Ber.Tests
             Assert.Equal(logo, mentett.CegLogoEleresiUt);
             Assert.Equal(elozoIni, mentett.ElozoEviINIFile);
             Assert.Equal(anyk, ber.Ui(() => Properties.Settings.Default.UtolsoANYKBinUtvonal));
+            ber.Fomenu();
+        }
+
+        [Fact]
+        public void B40_QuitFromTheMenuAnsweredNoKeepsTheProgramRunning()
+        {
+            ber.Fomenu();
+            int elotte = ber.Uzenetek.Count;
+            ber.Valaszok.Enqueue("Nem");
+            ber.Menu("Kilépés");
+            Assert.Contains("Biztos ki szeretne lépni a programból?", string.Join("|", ber.Uzenetek.Skip(elotte)));
+            Assert.True(ber.Ui(() => Program.foForm.Visible && !Program.foForm.IsDisposed));
+        }
+
+        [Fact]
+        public void A15_ExitWithQuickBackupZipsTheDatabaseAndLetsTheWindowClose()
+        {
+            string mappa = Path.Combine(ber.Mappa, "gyorsmentes");
+            Directory.CreateDirectory(mappa);
+            ber.Fomenu();
+            ber.Ui(() => Properties.Settings.Default.UtolsoMentesUtvonal = mappa);
+            // The closing handler itself, as Close() runs it; the window is not closed, so the program stays for the other tests.
+            var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            MethodInfo m = typeof(FoForm).GetMethod("FoForm_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic);
+            ber.Valaszok.Enqueue("Gyorsmentéssel");
+            ParbeszeddelKattint(Program.foForm, () => m.Invoke(Program.foForm, new object[] { Program.foForm, e }),
+                BerProgram.Mezo<FolderBrowserDialog>(Program.foForm, "folderBrowserDialog"), null);
+            string zip = null;
+            for (int i = 0; i < 50 && zip == null; i++)
+            {
+                ber.Varakozas(100);
+                zip = Directory.GetFiles(mappa, "GalnoDor2015_Mentes_*.zip").FirstOrDefault();
+            }
+            Assert.NotNull(zip);
+            Assert.False(e.Cancel);
+            using (var archiv = System.IO.Compression.ZipFile.OpenRead(zip))
+                Assert.Contains(archiv.Entries, z => z.Name.StartsWith("GalnoDor2015_Mentes_") && z.Name.EndsWith(".sdf") && z.Length > 0);
+            // The database works on after the backup.
+            Assert.Equal(21, ber.Ui(() => Adatbazis.DB.DbGalnoDor.VERZIO.First().Verzio1));
+        }
+
+        [Fact]
+        public void A15_ExitIsRefusedWhileACompanyIsOpen()
+        {
+            PeldaAdatok.Ceg(ber, "0221", "Nyitott Kft.");
+            ber.Belepes("0221", 1);
+            int elotte = ber.Uzenetek.Count;
+            var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            ber.Ui(() => typeof(FoForm).GetMethod("FoForm_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Program.foForm, new object[] { Program.foForm, e }));
+            Assert.True(e.Cancel);
+            Assert.Contains("Megnyitott vállalat esetén nem tud kilépni", string.Join("|", ber.Uzenetek.Skip(elotte)));
             ber.Fomenu();
         }
     }
