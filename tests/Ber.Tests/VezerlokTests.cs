@@ -136,34 +136,61 @@ namespace Ber.Tests
             ber.Menu("Nem rendszeres jogcímek");
             NemRendszeresForm lista = ber.Ablak<NemRendszeresForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "ListaButton").PerformClick());
-            ReportForm riport = ber.Ablak<ReportForm>();
-            for (int i = 0; i < 50 && !ber.Ui(() => BerProgram.Mezo<Button>(riport, "NyomtatButton").Visible); i++)
-                ber.Varakozas(100);
-
-            // Nyomtatás (P): the print dialog waits for its answer, so the click is posted.
-            ber.Ui(() => riport.BeginInvoke(new Action(BerProgram.Mezo<Button>(riport, "NyomtatButton").PerformClick)));
-            NyomtatasBeallitasForm nyomtatas = ber.Ablak<NyomtatasBeallitasForm>();
-            string mappa = Path.Combine(ber.Mappa, "pdf");
-            Directory.CreateDirectory(mappa);
-            ber.Ui(() =>
-            {
-                Assert.Equal("nem_rendszeres_jovedelmek", BerProgram.Mezo<TextBox>(nyomtatas, "FileNevTextBox").Text);
-                BerProgram.Mezo<RadioButton>(nyomtatas, "PDFRadioButton").Checked = true;
-                BerProgram.Mezo<TextBox>(nyomtatas, "MappaTextBox").Text = mappa;
-                BerProgram.Mezo<Button>(nyomtatas, "OKButton").PerformClick();
-            });
-            string pdf = Path.Combine(mappa, "nem_rendszeres_jovedelmek.pdf");
-            for (int i = 0; i < 50 && !File.Exists(pdf); i++)
-                ber.Varakozas(100);
-            ber.Varakozas(300);
-            string szoveg = PdfSzoveg(pdf);
+            string szoveg = PdfbeNyomtat("nem_rendszeres_jovedelmek");
             Assert.Contains("Lista jogcím 9201", szoveg);
             Assert.Contains("Lista jogcím 9202", szoveg);
             Assert.Contains("Lista jogcím 9203", szoveg);
 
+            ber.Fomenu();
+        }
+
+        [Fact]
+        public void C1_PersonListReportHoldsEveryPersonOfTheCompany()
+        {
+            PeldaAdatok.Ceg(ber, "0231", "Lista Kft.");
+            PeldaAdatok.Szemely(ber, "0231", "Listás", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Szemely(ber, "0231", "Soros", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott);
+            ber.Belepes("0231", 2);
+            ber.Menu("Személytörzs");
+            SzemelyekListaForm lista = ber.Ablak<SzemelyekListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "listaButton").PerformClick());
+            string szoveg = PdfbeNyomtat("szemelyek_231_Lista_Kft_");
+            Assert.Contains("Listás Ödön", szoveg);
+            Assert.Contains("Soros Ilona", szoveg);
+            Assert.Contains("Lista Kft.", szoveg);
+            ber.Fomenu();
+        }
+
+        /// <summary>
+        /// In the open report window: Nyomtatás (P) → the print dialog → PDF into a folder → OK; the text of the PDF
+        /// written under the offered file name (which starts with the given one). The report window is closed after.
+        /// </summary>
+        private string PdfbeNyomtat(string fileNev)
+        {
+            ReportForm riport = ber.Ablak<ReportForm>();
+            for (int i = 0; i < 50 && !ber.Ui(() => BerProgram.Mezo<Button>(riport, "NyomtatButton").Visible); i++)
+                ber.Varakozas(100);
+
+            // The print dialog waits for its answer, so the click is posted.
+            ber.Ui(() => riport.BeginInvoke(new Action(BerProgram.Mezo<Button>(riport, "NyomtatButton").PerformClick)));
+            NyomtatasBeallitasForm nyomtatas = ber.Ablak<NyomtatasBeallitasForm>();
+            string mappa = Path.Combine(ber.Mappa, "pdf-" + fileNev);
+            Directory.CreateDirectory(mappa);
+            string ajanlott = ber.Ui(() => BerProgram.Mezo<TextBox>(nyomtatas, "FileNevTextBox").Text);
+            Assert.StartsWith(fileNev, ajanlott);
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nyomtatas, "PDFRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nyomtatas, "MappaTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(nyomtatas, "OKButton").PerformClick();
+            });
+            string pdf = Path.Combine(mappa, ajanlott + ".pdf");
+            for (int i = 0; i < 50 && !File.Exists(pdf); i++)
+                ber.Varakozas(100);
+            ber.Varakozas(300);
             ber.Ui(() => BerProgram.Mezo<Button>(riport, "OKButton").PerformClick());
             ber.Varakozas(300);
-            ber.Fomenu();
+            return PdfSzoveg(pdf);
         }
 
         /// <summary> The text of a PDF file (poppler's pdftotext). </summary>
