@@ -405,7 +405,8 @@ namespace Ber {
 
         protected override void OnBackColorChanged(EventArgs e) {
             base.OnBackColorChanged(e);
-            textBox.BackColor = this.BackColor;
+            // A text box takes no transparent background (the list on a transparent panel keeps its own).
+            if(this.BackColor.A == 255) textBox.BackColor = this.BackColor;
         }
         #endregion
     }
