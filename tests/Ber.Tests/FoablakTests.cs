@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Text;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -202,6 +204,61 @@ namespace Ber.Tests
             Assert.True(ber.Ui(() => most.SZAKKEPZKOT == true));
             // The EKHO step (number 3) was already done for this company: its limit stays.
             Assert.Equal(25000000M, ber.Ui(() => most.SZEMELY.EKHOMaximum.Value));
+        }
+
+        [Fact]
+        public void A5_TwoLicenceFilesOpenThePickerWhichListsNoValidLicenceAndTheOwnerStaysDemo()
+        {
+            string[] fileok = { Allando.AdatKonyvtar + "fs.dat", Allando.AdatKonyvtar + "fs.dat2" };
+            foreach (string f in fileok)
+                File.WriteAllText(f, Convert.ToBase64String(Encoding.ASCII.GetBytes("nem érvényes licensz " + f)));
+            try
+            {
+                // The start's own steps (Program.Main): more than one fs.dat* file → the picker, shown modally.
+                Assert.Equal(2, ber.Ui(() => Globalis.Tulajdonos.LicenszekSzama()));
+                LicenszValasztoForm picker = null;
+                ber.Ui(() => Program.foForm.BeginInvoke(new Action(() =>
+                {
+                    picker = new LicenszValasztoForm { TopMost = true };
+                    picker.ShowDialog();
+                })));
+                picker = ber.Ablak<LicenszValasztoForm>();
+                ber.Varakozas(300);
+                Assert.Equal(0, ber.Ui(() => BerProgram.Mezo<DataGridView>(picker, "LicenszGridView").Rows.Count));
+                ber.Ui(() => BerProgram.Mezo<Button>(picker, "OKButton").PerformClick());
+                ber.Varakozas(300);
+                Assert.Equal(1, ber.Ui(() => picker.Index));
+                Assert.True(ber.Ui(() => Globalis.Tulajdonos.Demo));
+                Assert.Equal("DEMO", ber.Ui(() => Globalis.Tulajdonos.Nev));
+            }
+            finally
+            {
+                foreach (string f in fileok)
+                    File.Delete(f);
+            }
+        }
+
+        [Fact]
+        public void A8_WithShowChangesTheStartShowsTheChangeListThenTheMenuAndThePicker()
+        {
+            bool eredeti = ber.Ui(() => Properties.Settings.Default.ShowChanges);
+            try
+            {
+                ber.Fomenu();
+                ber.Ui(() => Properties.Settings.Default.ShowChanges = true);
+                // FoForm's Shown handler: the part of the start after the window appears.
+                ber.Ui(() => typeof(FoForm).GetMethod("FoForm_Shown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Program.foForm, new object[] { Program.foForm, EventArgs.Empty }));
+                ValtozasokForm form = ber.Ablak<ValtozasokForm>();
+                Assert.False(ber.Ui(() => Application.OpenForms.OfType<UgyfelKivalasztForm>().Any(f => f.Visible)));
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "okButton").PerformClick());
+                ber.Ablak<UgyfelKivalasztForm>();
+                Assert.Contains("Ügyfél, év kiválasztása", Menupontok());
+            }
+            finally
+            {
+                ber.Ui(() => { Properties.Settings.Default.ShowChanges = eredeti; Properties.Settings.Default.Save(); });
+                ber.Fomenu();
+            }
         }
     }
 }
