@@ -181,15 +181,15 @@ namespace Ber.Tests
             Assert.True(ber.Ui(() => BerProgram.Mezo<Control>(form, "ElozolokalisGrBoxControl").Visible));
 
             ber.Valaszok.Enqueue("Igen");
-            ber.Ui(() => BerProgram.Mezo<Button>(form, "OKButton").PerformClick());
-            ber.Varakozas(500);
-
+            // Read back from the shared settings file right after the save (the file is machine-wide).
             var mentett = ber.Ui(() =>
             {
+                BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
                 var k = new KozoasApplikaciosAdatok();
                 k.AdatokBetoltese();
                 return k;
             });
+            ber.Varakozas(300);
             Assert.True(mentett.HasznalCegLogo);
             Assert.Equal(logo, mentett.CegLogoEleresiUt);
             Assert.Equal(elozoIni, mentett.ElozoEviINIFile);
