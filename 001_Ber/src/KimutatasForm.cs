@@ -42,7 +42,7 @@ namespace Ber
                 default: cim = "Lista a betegszabadságokról"; break;
             }
             labelFH90.Text = cim;
-            HonapCalcBox.ValueDecimal = Globalis.AktualisSzamfejtesiDatum.Month;
+            HonapCalcBox.ValueDecimal = Globalis.AktualisHonapInt;
 
             BillentyukezelesOsFormon = true;
             CtrlEnterGomb = OKbutton;

@@ -22,7 +22,7 @@ namespace Ber
             tipus = Tipus;
             bereloleg = Bereloleg;
             labelFH90.Text = bereloleg ? "Bérelőleg számfejtési jegyzék" : "Számfejtési jegyzék";
-            HonapCalcBox.ValueDecimal = Globalis.AktualisSzamfejtesiDatum.Month;
+            HonapCalcBox.ValueDecimal = Globalis.AktualisHonapInt;
 
             BillentyukezelesOsFormon = true;
             CtrlEnterGomb = OKbutton;

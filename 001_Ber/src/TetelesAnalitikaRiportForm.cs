@@ -15,7 +15,7 @@ namespace Ber
         {
             InitializeComponent();
             TolCalcBox.ValueDecimal = 1;
-            IgCalcBox.ValueDecimal = Globalis.AktualisSzamfejtesiDatum.Month;
+            IgCalcBox.ValueDecimal = Globalis.AktualisHonapInt;
 
             BillentyukezelesOsFormon = true;
             CtrlEnterGomb = OKbutton;

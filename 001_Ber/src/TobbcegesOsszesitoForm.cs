@@ -27,7 +27,7 @@ namespace Ber
             foreach (VALLAL v in Adatbazis.DB.DbGalnoDor.VALLAL.OrderBy(v => v.VNEV).ToList())
                 CegekListBox.Items.Add(v);
             TolCalcBox.ValueDecimal = 1;
-            IgCalcBox.ValueDecimal = Globalis.AktualisSzamfejtesiDatum.Month;
+            IgCalcBox.ValueDecimal = Globalis.AktualisHonapInt;
         }
 
         private void OsszesitesButton_Click(object sender, EventArgs e)

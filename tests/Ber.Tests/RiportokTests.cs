@@ -1,0 +1,213 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Issue 9: registers, certificates, lists and transfers on company 0900, whose March 2015 is calculated once
+    /// through the payroll list's automatic batch (Hó végi számfejtés › Automatikus számf.).
+    /// </summary>
+    [Collection("Ber")]
+    public class RiportokTests
+    {
+        private const string Ceg = "0900";
+        private const int Honap = 3;
+        private static bool kesz;
+        private readonly BerProgram ber;
+
+        public RiportokTests(BerProgram ber)
+        {
+            this.ber = ber;
+            if (!kesz)
+            {
+                kesz = true;
+                // The template database has no absence codes yet; the calculation records paid holidays (18).
+                ber.Ui(() =>
+                {
+                    var db = Adatbazis.DB.DbGalnoDor;
+                    foreach (var t in new[] { Tuple.Create(16, "Betegszabadság"), Tuple.Create(17, "Szabadság"), Tuple.Create(18, "Fizetett ünnep") })
+                        if (!db.TAVOK.Any(x => x.TAVOKAZ == t.Item1))
+                            db.TAVOK.AddObject(new TAVOK { TAVOKAZ = t.Item1, NEV = t.Item2, RNEV = t.Item2, FIZETETT = true, ATLAGKER = true });
+                    db.SaveChanges();
+                });
+                PeldaAdatok.Ceg(ber, Ceg, "Jegyzék Kft.");
+                PeldaAdatok.Szemely(ber, Ceg, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 300000));
+                PeldaAdatok.Szemely(ber, Ceg, "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 250000));
+                ber.Belepes(Ceg, Honap);
+                // As the automatic batch (AutoSzamfejtesForm.OKButton_Click) calculates and saves each employment.
+                ber.Ui(() =>
+                {
+                    foreach (JOGVISZONY j in Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == Ceg).ToList())
+                    {
+                        var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                        Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                        new SzamfejtesAlkalmazott(sz, Honap, false).Szamol();
+                        sz.MODDATE = DateTime.Now;
+                        sz.MODNEV = Globalis.Felhasznalo.Nev;
+                    }
+                    Adatbazis.DB.SaveDB(true, true);
+                    // Kovács takes five days of leave (2-6 March), recorded on his run and calculated again as the payroll screen does.
+                    SZAMFEJT kovacs = Adatbazis.DB.DbGalnoDor.SZAMFEJT.First(s => s.JOGVISZONY.SZEMELY.VAzon == Ceg && s.JOGVISZONY.SZEMELY.VEZNEV == "Kovács");
+                    kovacs.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = (int)Allando.Tavollet.Szabadsag, TOL = 2, IG = 6, NapokSzama = 5, FIZETETT = true, MODDATE = DateTime.Now, MODNEV = Globalis.Felhasznalo.Nev });
+                    new SzamfejtesAlkalmazott(kovacs, Honap, false).Szamol();
+                    Adatbazis.DB.SaveDB(true, true);
+                });
+            }
+            ber.Belepes(Ceg, Honap);
+        }
+
+        /// <summary> A full-time monthly-paid employment with the defaults the grid entry (EgyszTablazatosRogzitesForm) gives. </summary>
+        internal static void Alkalmazott(SZEMELY sz, JOGVISZONY j, decimal haviBer)
+        {
+            sz.TITULUS = "";
+            sz.TAJ = "123456788";
+            sz.ADOAZON = "8123456789";
+            sz.SZULIDO = new DateTime(1980, 5, 1);
+            sz.SZULHELY = "Budapest";
+            j.IALAPSZAB = true;
+            j.ALAPSZAB = 21;
+            j.SZABELEV = 0;
+            j.SZABGYER = 0;
+            j.SZABEGY = 0;
+            j.BELEPES = PeldaAdatok.EvEleje;
+            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            j.HETIMIDO = 40;
+            j.KERETHO = 1;
+            j.BERFORM = Allando.BerezesiForma.Ido1;
+            j.HAVIBER = haviBer;
+            j.ORABER = 0;
+            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
+            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
+            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
+            j.ALKMINAZON = "1";
+            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
+            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
+            j.EltartottakSzama = 0;
+            j.KedvezEltartottakSzama = 0;
+            j.EltartottKedvMegosztasErteke = 0;
+            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
+            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
+            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
+            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
+            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+        }
+
+        /// <summary> Clicks a form's button without waiting: some buttons wait in a message loop until the report they open is closed. </summary>
+        private void Kattint(Form form, string gomb)
+        {
+            ber.Ui(() => { Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, gomb).PerformClick)); });
+            ber.Varakozas(300);
+        }
+
+        /// <summary> Chooses a company menu item whose node carries a payroll kind (Szamfejtes.Tipus) in its tag. </summary>
+        private void Menu(string szoveg, Szamfejtes.Tipus tipus)
+        {
+            ber.Ui(() => Program.foForm.MenuKivalasztas(szoveg, (int)tipus));
+            ber.Varakozas(300);
+        }
+
+        /// <summary> The text of the report that a form's own report viewer holds, rendered as RTF and read back. </summary>
+        private string Szoveg(object form)
+        {
+            return ber.Ui(() =>
+            {
+                object viewer = BerProgram.Mezo<object>(form, "reportViewer");
+                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
+                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
+                using (var rtb = new RichTextBox())
+                {
+                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
+                    return rtb.Text.Replace('\u00a0', ' ');
+                }
+            });
+        }
+
+        /// <summary> The text of the report that the open ReportForm shows (rendered as RTF and read back). </summary>
+        private string Riport()
+        {
+            ReportForm form = ber.Ablak<ReportForm>();
+            for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(form, "OKButton").Visible); i++)
+                ber.Varakozas(100);
+            string szoveg = ber.Ui(() =>
+            {
+                object viewer = BerProgram.Mezo<object>(form, "reportViewer");
+                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
+                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
+                using (var rtb = new RichTextBox())
+                {
+                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
+                    return rtb.Text.Replace('\u00a0', ' ');
+                }
+            });
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "OKButton").PerformClick());
+            // The screen that opened the report returns to the company menu once its wait loop sees it closed.
+            ber.Varakozas(1000);
+            return szoveg;
+        }
+
+        [Fact]
+        public void C12_PayrollRegisterListsTheCalculatedMonth()
+        {
+            Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == Ceg && s.IDOSZAK == Honap)));
+            ber.Menu("Hó végi számfejtési jegyzék");
+            SzamfejtesiJegyzekForm form = ber.Ablak<SzamfejtesiJegyzekForm>();
+            Kattint(form, "OKbutton");
+            string szoveg = Riport();
+            Assert.Contains("SZÁMFEJTÉSI JEGYZÉK 2015/03", szoveg);
+            Assert.Contains("Kovács Béla", szoveg);
+            Assert.Contains("Nagy Éva", szoveg);
+            Assert.Contains("Összesen39,00550 000", szoveg);
+        }
+    
+        [Fact]
+        public void C17_ContributionCertificateForTheEmployees()
+        {
+            Menu("Járulékigazolás", Szamfejtes.Tipus.Alkalmazott);
+            JarulekIgazolasForm form = ber.Ablak<JarulekIgazolasForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegtekintesButton").PerformClick());
+            string szoveg = Szoveg(form);
+            Kattint(form, "BezarButton");
+            ber.Varakozas(1000);
+            Assert.Contains("Név: Kovács Béla", szoveg);
+            Assert.Contains("Név: Nagy Éva", szoveg);
+            Assert.Contains("Időszak: 2015.01.01 - 2015.12.31", szoveg);
+        }
+
+        [Fact]
+        public void C48_ItemisedListOfTheMonth()
+        {
+            ber.Menu("Tételes lista");
+            TetelesAnalitikaRiportForm form = ber.Ablak<TetelesAnalitikaRiportForm>();
+            Kattint(form, "OKbutton");
+            string szoveg = Riport();
+            Assert.Contains("Kovács Béla", szoveg);
+            Assert.Contains("300 000", szoveg);
+        }
+
+        [Fact]
+        public void C19_LeaveSummaryListsThePeople()
+        {
+            ber.Menu("Szabadság összesítés");
+            SzabadsagForm form = ber.Ablak<SzabadsagForm>();
+            Kattint(form, "OKbutton");
+            string szoveg = Riport();
+            Assert.Contains("Kovács Béla5", szoveg);
+            Assert.Contains("68 181,82", szoveg);
+            Assert.DoesNotContain("Nagy Éva", szoveg);
+        }
+
+        [Fact]
+        public void C41_DeductionListOfTheMonth()
+        {
+            ber.Menu("Lista a levonásokról");
+            KimutatasForm form = ber.Ablak<KimutatasForm>();
+            Kattint(form, "OKbutton");
+            string szoveg = Riport();
+            Assert.Contains("2015", szoveg);
+        }
+    }
+}
