@@ -209,5 +209,43 @@ namespace Ber.Tests
             string szoveg = Riport();
             Assert.Contains("2015", szoveg);
         }
+    
+        [Fact]
+        public void C15_RecordSheetOfTheChosenEmployee()
+        {
+            Menu("Nyilvántartó lap", Szamfejtes.Tipus.Alkalmazott);
+            NyilvantartoLapForm form = ber.Ablak<NyilvantartoLapForm>();
+            ber.Ui(() =>
+            {
+                var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "LapTabPage");
+            });
+            ber.Varakozas(300);
+            string szoveg = Szoveg(form);
+            Kattint(form, "megseButton");
+            ber.Varakozas(500);
+            Assert.Contains("Kovács Béla", szoveg);
+            Assert.Contains("300 000", szoveg);
+        }
+    
+        [Fact]
+        public void C47_WageStatisticsSummary()
+        {
+            ber.Menu("Bérstatisztika");
+            BerstatisztikaForm form = ber.Ablak<BerstatisztikaForm>();
+            string szoveg = ber.Ui(() =>
+            {
+                var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "OsszesitoTabPage");
+                Application.DoEvents();
+                object szoveges = BerProgram.Mezo<object>(BerProgram.Mezo<object>(form, "RTFViewer"), "textControl");
+                return ((string)szoveges.GetType().GetProperty("Text").GetValue(szoveges, null)).Replace('\u00a0', ' ');
+            });
+            Kattint(form, "megseButton");
+            ber.Varakozas(500);
+            Assert.Contains("IDOSZAK    : 2015. 03", szoveg);
+            Assert.Contains("1.15a      : 2,0", szoveg);
+            Assert.Contains("1.15b      : 550 000", szoveg);
+        }
     }
 }
