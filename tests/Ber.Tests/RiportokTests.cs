@@ -247,5 +247,16 @@ namespace Ber.Tests
             Assert.Contains("1.15a      : 2,0", szoveg);
             Assert.Contains("1.15b      : 550 000", szoveg);
         }
+    
+        [Fact]
+        public void C20_LeaveByMonthShowsTheMarchDays()
+        {
+            ber.Menu("Szabadság havi bontásban");
+            SzabadsagForm form = ber.Ablak<SzabadsagForm>();
+            Kattint(form, "OKbutton");
+            string szoveg = Riport();
+            // Months 1..12, then the total: five days in March.
+            Assert.Contains("Kovács Béla0050000000005", szoveg);
+        }
     }
 }
