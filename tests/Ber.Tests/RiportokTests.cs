@@ -111,11 +111,11 @@ namespace Ber.Tests
         }
 
         /// <summary> The text of the report that a form's own report viewer holds, rendered as RTF and read back. </summary>
-        private string Szoveg(object form)
+        private string Szoveg(object form, string mezo = "reportViewer")
         {
             return ber.Ui(() =>
             {
-                object viewer = BerProgram.Mezo<object>(form, "reportViewer");
+                object viewer = BerProgram.Mezo<object>(form, mezo);
                 object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
                 byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
                 using (var rtb = new RichTextBox())
@@ -257,6 +257,26 @@ namespace Ber.Tests
             string szoveg = Riport();
             // Months 1..12, then the total: five days in March.
             Assert.Contains("Kovács Béla0050000000005", szoveg);
+        }
+    
+        [Fact]
+        public void C18_SickPayIncomeCertificateOfTheChosenEmployee()
+        {
+            Menu("Jövedelemigazolás táppénzhez", Szamfejtes.Tipus.Alkalmazott);
+            TappenzIgazolasForm form = ber.Ablak<TappenzIgazolasForm>();
+            object igazolas = BerProgram.Mezo<object>(form, "oepIgazolasControl");
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TabControl>(form, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(form, "IgazolasTabPage");
+                Application.DoEvents();
+                BerProgram.Mezo<Button>(igazolas, "BetoltButton").PerformClick();
+            });
+            string szoveg = Szoveg(igazolas, "OEPReportViewer");
+            Kattint(form, "BezarButton");
+            ber.Varakozas(500);
+            Assert.Contains("IGAZOLÁS A TÁPPÉNZ MEGÁLLAPÍTÁSÁHOZ", szoveg);
+            Assert.Contains("Név: Kovács Béla", szoveg);
+            Assert.Contains("Havi jövedelem: 300 000", szoveg);
         }
     }
 }
