@@ -53,7 +53,9 @@ namespace Ber
 
             if (tabControl.SelectedTab == AdatlapTabPage)
             {
-                adatlapRTFViewer.Riport = new KilepoAdatlapRiport(new List<int> { jogAzon.Value });
+                KilepoAdatlapRiport adatlap = new KilepoAdatlapRiport(new List<int> { jogAzon.Value });
+                adatlap.Szamol(false);
+                adatlapRTFViewer.Riport = adatlap;
                 adatlapRTFViewer.Betolt(true, true);
             }
             else if (tabControl.SelectedTab == BirosagiTabPage)
