@@ -2091,4 +2091,13 @@ INSERT INTO [OnellenorzesAdatlap] ([Azonosito], [Sorszam], [Megnevezes], [Kepern
 -- The template company is not taxed under Tbj. 56/A (the code reads '' as "not", as the imports write it), so the
 -- '08 screen offers the plain '08 return for the companies copied from it.
 UPDATE [VALLAL] SET [TBj56ATipus] = '' WHERE [VAzon] = '1000';
+-- Paid absence kinds the payroll writes under their fixed codes (Allando.TavollettTipusKod).
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (16, 'Betegszabadság', 'Betegszab.', 1, 0);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (17, 'Fizetett szabadság', 'Szabadság', 1, 1);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (18, 'Munkaszüneti nap', 'Ünnepnap', 1, 1);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (19, 'Igazolt állampolgári kötelezettség', 'Igazolt', 1, 1);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (20, 'Felmentési idő, egyéb fizetett távollét', 'Felmentés', 1, 1);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (21, 'Apának járó munkaidő-kedvezmény', 'Apai', 1, 1);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (22, 'Állásidő', 'Állásidő', 1, 0);
+INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (23, 'Távolléti díjas munkaszüneti nap', 'Munkaszün.', 1, 1);
 COMMIT;
