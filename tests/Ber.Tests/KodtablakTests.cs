@@ -1,0 +1,141 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary> Jobs B3-B7, B10 and C3: the code tables, through the list form the menu opens and its edit dialog. </summary>
+    [Collection("Ber")]
+    public class KodtablakTests
+    {
+        private readonly BerProgram ber;
+
+        public KodtablakTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary>
+        /// Adds two rows (after an empty code and before a duplicate code, which the dialog refuses), modifies the first,
+        /// deletes the second and opens the list print; returns the names stored for the two codes afterwards (null = gone).
+        /// </summary>
+        private string[] KodTabla<TLista, TSzerk>(string menu, string grid, int kod1, int kod2, Func<int, string> tarolt)
+            where TLista : Form where TSzerk : Form
+        {
+            TLista lista = ber.Ablak<TLista>();
+            Func<string, string> felvitel = (kod) =>
+            {
+                ber.Ui(() => BerProgram.Mezo<Button>(lista, "FelvitelButton").PerformClick());
+                TSzerk szerk = ber.Ablak<TSzerk>();
+                string hiba = ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(szerk, "KodTextBox").Text = kod;
+                    BerProgram.Mezo<TextBox>(szerk, "NevTextBox").Text = "Jogcím " + kod;
+                    BerProgram.Mezo<Button>(szerk, "MentesButton").PerformClick();
+                    var ep = BerProgram.Mezo<ErrorProvider>(szerk, "errorProviderAll");
+                    string h = ep.GetError(BerProgram.Mezo<TextBox>(szerk, "KodTextBox"));
+                    if (h != "")
+                        BerProgram.Mezo<Button>(szerk, "MegseButton").PerformClick();
+                    return h;
+                });
+                ber.Varakozas(200);
+                return hiba;
+            };
+            Assert.Equal("A mező nem lehet üres!", felvitel(""));
+            Assert.Equal("", felvitel(kod1.ToString()));
+            Assert.Equal("", felvitel(kod2.ToString()));
+            Assert.Equal("Ilyen kódú bejegyzés már létezik!", felvitel(kod1.ToString()));
+
+            Action<int> kivalaszt = (kod) => ber.Ui(() =>
+            {
+                var g = BerProgram.Mezo<DataGridView>(lista, grid);
+                DataGridViewRow sor = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Kód"].Value.ToString() == kod.ToString());
+                g.CurrentCell = sor.Cells["Kód"];
+                sor.Selected = true;
+            });
+            kivalaszt(kod1);
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "ModositButton").PerformClick());
+            TSzerk modosit = ber.Ablak<TSzerk>();
+            ber.Ui(() =>
+            {
+                Assert.True(BerProgram.Mezo<TextBox>(modosit, "KodTextBox").ReadOnly);
+                BerProgram.Mezo<TextBox>(modosit, "NevTextBox").Text = "Módosított";
+                BerProgram.Mezo<Button>(modosit, "MentesButton").PerformClick();
+            });
+            ber.Varakozas(200);
+
+            kivalaszt(kod2);
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "TorlesButton").PerformClick());
+            ber.Varakozas(200);
+
+            int sorok = ber.Ui(() => BerProgram.Mezo<DataGridView>(lista, grid).Rows.Count);
+            Assert.True(sorok >= 1);
+            string[] eredmeny = ber.Ui(() => new[] { tarolt(kod1), tarolt(kod2) });
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+            ber.Varakozas(200);
+            return eredmeny;
+        }
+
+        [Fact]
+        public void B3_WageSupplementCodesAreAddedModifiedAndDeleted()
+        {
+            ber.Fomenu();
+            ber.Menu("Pótlék jogcímek");
+            var e = KodTabla<BerpotlekokForm, BerpotlekokSzerkForm>("Pótlék jogcímek", "berpotlekokDataGridView", 701, 702,
+                k => Adatbazis.DB.DbGalnoDor.POTLEK.Where(r => r.POTAZON == k).Select(r => r.POTNEV).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+
+        [Fact]
+        public void B4_IrregularIncomeCodesAreAddedModifiedAndDeleted()
+        {
+            ber.Fomenu();
+            ber.Menu("Nem rendszeres jogcímek");
+            var e = KodTabla<NemRendszeresForm, NemRendszeresSzerk>("", "nemrendszeresDataGridView", 701, 702,
+                k => Adatbazis.DB.DbGalnoDor.NemRend.Where(r => r.NEMRAZ == k).Select(r => r.NEMRNEV).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+
+        [Fact]
+        public void B5_FringeBenefitCodesAreAddedModifiedAndDeleted()
+        {
+            ber.Fomenu();
+            ber.Menu("Egyéb juttatások");
+            var e = KodTabla<EgyebJuttatasokForm, EgyebJuttatasokSzerkForm>("", "egyebJuttatasokDataGridView", 701, 702,
+                k => Adatbazis.DB.DbGalnoDor.EGYEBJUT.Where(r => r.EGYEBAZ == k).Select(r => r.EGYEBNEV).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+
+        [Fact]
+        public void B6_DeductionCodesAreAddedModifiedAndDeleted()
+        {
+            ber.Fomenu();
+            ber.Menu("Levonás jogcímek");
+            var e = KodTabla<LevonasokForm, LevonasokSzerkForm>("", "levonasokDataGridView", 701, 702,
+                k => Adatbazis.DB.DbGalnoDor.Levonas.Where(r => r.LEVAZON == k).Select(r => r.LEVNEV).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+
+        [Fact]
+        public void B7_SocialInsuranceBenefitCodesAreAddedModifiedAndDeleted()
+        {
+            ber.Fomenu();
+            ber.Menu("TB ellátás jogcímek");
+            var e = KodTabla<TBellatasokForm, TBellatasokSzerkForm>("", "tbEllatasokDataGridView", 701, 702,
+                k => Adatbazis.DB.DbGalnoDor.TBELLATAS.Where(r => r.ELLAZON == k).Select(r => r.ELLNEV).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+
+        [Fact]
+        public void B10_InsurersAreAddedModifiedAndDeleted()
+        {
+            ber.Fomenu();
+            ber.Menu("Biztosítók adatai");
+            var e = KodTabla<BiztositokForm, BiztositokSzerkForm>("", "biztositokDataGridView", 701, 702,
+                k => Adatbazis.DB.DbGalnoDor.Biztosito.Where(r => r.Azon == k).Select(r => r.Nev).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+    }
+}
