@@ -70,12 +70,30 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "TorlesButton").PerformClick());
             ber.Varakozas(200);
 
-            int sorok = ber.Ui(() => BerProgram.Mezo<DataGridView>(lista, grid).Rows.Count);
-            Assert.True(sorok >= 1);
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "ListaButton").PerformClick());
+            string riport = RiportSzoveg(ber, ber.Ablak<ReportForm>());
+            Assert.Contains(kod1 + " Módosított", riport);
+            Assert.DoesNotContain("Jogcím " + kod2, riport);
             string[] eredmeny = ber.Ui(() => new[] { tarolt(kod1), tarolt(kod2) });
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
             ber.Varakozas(200);
             return eredmeny;
+        }
+
+        /// <summary> The text of the report an open ReportForm shows (rendered as PDF, read back with pdftotext); closes the form. </summary>
+        internal static string RiportSzoveg(BerProgram ber, ReportForm riportForm)
+        {
+            ber.Varakozas(300);
+            byte[] pdf = ber.Ui(() => BerProgram.Mezo<Ber.CustomControls.ReportViewerEx>(riportForm, "reportViewer").LocalReport.Render("PDF"));
+            ber.Ui(() => BerProgram.Mezo<Button>(riportForm, "OKButton").PerformClick());
+            ber.Varakozas(200);
+            string fajl = System.IO.Path.Combine(ber.Mappa, Guid.NewGuid().ToString("N") + ".pdf");
+            System.IO.File.WriteAllBytes(fajl, pdf);
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + fajl + "\" -")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            string szoveg = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return System.Text.RegularExpressions.Regex.Replace(szoveg, @"\s+", " ");
         }
 
         [Fact]
