@@ -321,7 +321,13 @@ namespace Ber
                 using (new HourGlass())
                 {
                     string eredmeny;
-                    MNBArfolyamServiceSoapClient kliens = new MNBArfolyamServiceSoapClient("MNBArfolyamServiceSoap");
+                    // Under Mono ConfigurationManager.GetSection loses the serviceModel sections once the user
+                    // settings have been saved, so the endpoint is read from the program's config file itself.
+                    var beallitas = System.ServiceModel.Configuration.ServiceModelSectionGroup.GetSectionGroup(System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None));
+                    var vegpont = beallitas.Client.Endpoints.Cast<System.ServiceModel.Configuration.ChannelEndpointElement>().First(v => v.Name == "MNBArfolyamServiceSoap");
+                    var kotes = new System.ServiceModel.BasicHttpBinding();
+                    beallitas.Bindings.BasicHttpBinding.Bindings[vegpont.BindingConfiguration].ApplyConfiguration(kotes);
+                    MNBArfolyamServiceSoapClient kliens = new MNBArfolyamServiceSoapClient(kotes, new System.ServiceModel.EndpointAddress(vegpont.Address));
                     try
                     {
                         eredmeny = kliens.GetExchangeRates(new GetExchangeRatesRequestBody(tol.ToString("yyyy-MM-dd"), ig.ToString("yyyy-MM-dd"), "EUR")).GetExchangeRatesResult;
