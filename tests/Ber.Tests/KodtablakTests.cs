@@ -20,7 +20,8 @@ namespace Ber.Tests
         /// Adds two rows (after an empty code and before a duplicate code, which the dialog refuses), modifies the first,
         /// deletes the second and opens the list print; returns the names stored for the two codes afterwards (null = gone).
         /// </summary>
-        private string[] KodTabla<TLista, TSzerk>(string menu, string grid, int kod1, int kod2, Func<int, string> tarolt)
+        private string[] KodTabla<TLista, TSzerk>(string menu, string grid, int kod1, int kod2, Func<int, string> tarolt,
+            string duplikalt = "Ilyen kódú bejegyzés már létezik!", string megse = "MegseButton", bool listaGomb = true)
             where TLista : Form where TSzerk : Form
         {
             TLista lista = ber.Ablak<TLista>();
@@ -45,7 +46,7 @@ namespace Ber.Tests
             Assert.Equal("A mező nem lehet üres!", felvitel(""));
             Assert.Equal("", felvitel(kod1.ToString()));
             Assert.Equal("", felvitel(kod2.ToString()));
-            Assert.Equal("Ilyen kódú bejegyzés már létezik!", felvitel(kod1.ToString()));
+            Assert.Equal(duplikalt, felvitel(kod1.ToString()));
 
             Action<int> kivalaszt = (kod) => ber.Ui(() =>
             {
@@ -59,7 +60,7 @@ namespace Ber.Tests
             TSzerk modosit = ber.Ablak<TSzerk>();
             ber.Ui(() =>
             {
-                Assert.True(BerProgram.Mezo<TextBox>(modosit, "KodTextBox").ReadOnly);
+                if (listaGomb) Assert.True(BerProgram.Mezo<TextBox>(modosit, "KodTextBox").ReadOnly);
                 BerProgram.Mezo<TextBox>(modosit, "NevTextBox").Text = "Módosított";
                 BerProgram.Mezo<Button>(modosit, "MentesButton").PerformClick();
             });
@@ -70,12 +71,15 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "TorlesButton").PerformClick());
             ber.Varakozas(200);
 
-            ber.Ui(() => BerProgram.Mezo<Button>(lista, "ListaButton").PerformClick());
-            string riport = RiportSzoveg(ber, ber.Ablak<ReportForm>());
-            Assert.Contains(kod1 + " Módosított", riport);
-            Assert.DoesNotContain("Jogcím " + kod2, riport);
+            if (listaGomb)
+            {
+                ber.Ui(() => BerProgram.Mezo<Button>(lista, "ListaButton").PerformClick());
+                string riport = RiportSzoveg(ber, ber.Ablak<ReportForm>());
+                Assert.Contains(kod1 + " Módosított", riport);
+                Assert.DoesNotContain("Jogcím " + kod2, riport);
+            }
             string[] eredmeny = ber.Ui(() => new[] { tarolt(kod1), tarolt(kod2) });
-            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, megse).PerformClick());
             ber.Varakozas(200);
             return eredmeny;
         }
@@ -153,6 +157,29 @@ namespace Ber.Tests
             ber.Menu("Biztosítók adatai");
             var e = KodTabla<BiztositokForm, BiztositokSzerkForm>("", "biztositokDataGridView", 701, 702,
                 k => Adatbazis.DB.DbGalnoDor.Biztosito.Where(r => r.Azon == k).Select(r => r.Nev).FirstOrDefault());
+            Assert.Equal(new[] { "Módosított", null }, e);
+        }
+    
+        [Fact]
+        public void C3_CostCentresOfTheEnteredCompanyAreAddedModifiedAndDeleted()
+        {
+            PeldaAdatok.Ceg(ber, "0760", "Költséghelyes Kft.");
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "0760").KELLKTG = Allando.KoltseghelyTipusa.FelosztasNelkul2.Azon;
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            // Another company's cost centre with the same code is no duplicate.
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.KTGHELY.AddObject(new KTGHELY { VAzon = Adatbazis.DB.PeldaCegVAzon, Kod = "702", KTGNEV = "Minta" });
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            ber.Belepes("0760", 1);
+            ber.Menu("Költséghelyek");
+            var e = KodTabla<KoltseghelyekForm, KoltseghelyekSzerkForm>("", "ktghelyekDataGridView", 701, 702,
+                k => { string kod = k.ToString(); return Adatbazis.DB.DbGalnoDor.KTGHELY.Where(r => r.VAzon == "0760" && r.Kod == kod).Select(r => r.KTGNEV).FirstOrDefault(); },
+                "Ilyen kódú költséghely már létezik!", "megseButton", false);
             Assert.Equal(new[] { "Módosított", null }, e);
         }
     }
