@@ -528,14 +528,15 @@ namespace Ber
         protected bool VaneHiba(Control element, ErrorProvider provider, out Control HibasKontrol)
         {
             HibasKontrol = null;
-            foreach (var item in element.Controls)
+            // A snapshot of the children, and no error asked of a TabPage: under Mono GetError adds an error window beside the control.
+            foreach (var item in element.Controls.Cast<Control>().ToList())
             {
                 if (((Control)item).Controls.Count != 0)
                 {
                     if (!VaneHiba((Control)item, provider, out HibasKontrol))
                         return false;
                 }
-                if (!String.IsNullOrEmpty(provider.GetError((Control)item)))
+                if (!(item is TabPage) && !String.IsNullOrEmpty(provider.GetError((Control)item)))
                 {
                     HibasKontrol = (Control)item;
                     return false;

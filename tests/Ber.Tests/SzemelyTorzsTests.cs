@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary> Jobs C1-C1j: the person list of the entered company and what it opens. </summary>
+    [Collection("Ber")]
+    public class SzemelyTorzsTests
+    {
+        private readonly BerProgram ber;
+
+        public SzemelyTorzsTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        private SzemelyekListaForm Lista(string vazon)
+        {
+            ber.Belepes(vazon, 1);
+            ber.Menu("Személytörzs");
+            return ber.Ablak<SzemelyekListaForm>();
+        }
+
+        private void Kivalaszt(SzemelyekListaForm lista, string nev)
+        {
+            ber.Ui(() =>
+            {
+                var g = BerProgram.Mezo<DataGridView>(lista, "GridView");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().Contains(nev)).Cells[0];
+            });
+        }
+
+        private void Bezar(SzemelyekListaForm lista)
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+            ber.Varakozas(200);
+        }
+
+        private static void Ir(Form form, string mezo, string szoveg)
+        {
+            BerProgram.Mezo<Control>(form, mezo).Text = szoveg;
+        }
+
+        [Fact]
+        public void C1_PersonListShowsThePeopleOfTheEnteredCompanyOnly()
+        {
+            PeldaAdatok.Ceg(ber, "0770", "Személyes Kft.");
+            PeldaAdatok.Ceg(ber, "0771", "Más Kft.");
+            PeldaAdatok.Szemely(ber, "0770", "Tóth", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => sz.ADOAZON = "8414020011");
+            PeldaAdatok.Szemely(ber, "0770", "Bíró", "Ede", Allando.FoglalkoztatasJellege.Egyeb);
+            PeldaAdatok.Szemely(ber, "0771", "Idegen", "Iván", Allando.FoglalkoztatasJellege.Alkalmazott);
+
+            SzemelyekListaForm lista = Lista("0770");
+            var sorok = ber.Ui(() => BerProgram.Mezo<DataGridView>(lista, "GridView").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[4].Value).ToList());
+            Bezar(lista);
+
+            Assert.Equal(2, sorok.Count);
+            Assert.StartsWith("Bíró Ede|", sorok[0]);
+            Assert.Equal("Tóth Anna|8414020011|" + new Allando.FoglalkoztatasJellege().KeresSzoveg(Allando.FoglalkoztatasJellege.Alkalmazott), sorok[1]);
+        }
+
+        [Fact]
+        public void C1a_AddPersonRefusesAnEmptySurnameThenSavesAndModifies()
+        {
+            PeldaAdatok.Ceg(ber, "0772", "Felvevő Kft.");
+            SzemelyekListaForm lista = Lista("0772");
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "felvitelButton").PerformClick());
+            SzemelyTorzsForm torzs = ber.Ablak<SzemelyTorzsForm>();
+            string hiba = ber.Ui(() =>
+            {
+                Ir(torzs, "kNevTextBox", "Péter");
+                Ir(torzs, "adoTextBox", "8414020011");
+                Ir(torzs, "tajTextBox", "123456788");
+                Ir(torzs, "szulDatumTextBox", "1980.05.10");
+                ber.Valaszok.Enqueue("Igen");
+                BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
+                return BerProgram.Mezo<ErrorProvider>(torzs, "errorProviderAll").GetError(BerProgram.Mezo<Control>(torzs, "vNevTextBox"));
+            });
+            Assert.Equal("A vezetéknév nem lehet üres!", hiba);
+            Assert.True(ber.Ui(() => torzs.Visible));
+
+            ber.Ui(() =>
+            {
+                Ir(torzs, "vNevTextBox", "Szabó");
+                ber.Valaszok.Enqueue("Igen");
+                BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.False(ber.Ui(() => torzs.Visible), "not saved: " + string.Join(" | ", ber.Uzenetek.Skip(ber.Uzenetek.Count - 3)));
+
+            Kivalaszt(lista, "Szabó");
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "modositButton").PerformClick());
+            SzemelyTorzsForm modosit = ber.Ablak<SzemelyTorzsForm>();
+            ber.Ui(() =>
+            {
+                Assert.Equal("Péter", BerProgram.Mezo<Control>(modosit, "kNevTextBox").Text);
+                Ir(modosit, "kNevTextBox", "Pál");
+                ber.Valaszok.Enqueue("Igen");
+                BerProgram.Mezo<Button>(modosit, "okButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Bezar(lista);
+
+            var tarolt = ber.Ui(() =>
+            {
+                Adatbazis.DB.Ujratolt(Adatbazis.DB.DbGalnoDor.SZEMELY);
+                SZEMELY sz = Adatbazis.DB.DbGalnoDor.SZEMELY.Include("ELTARTOTT").Single(s => s.VAzon == "0772");
+                return sz.VEZNEV + " " + sz.UTONEV + "|" + sz.ADOAZON + "|" + sz.SZULIDO.Value.ToString("yyyy-MM-dd") + "|"
+                    + string.Join(",", sz.ELTARTOTT.Select(e => e.VNEV + " " + e.KNEV + " " + e.ADOAZON));
+            });
+            Assert.Equal("Szabó Pál|8414020011|1980-05-10|", tarolt);
+        }
+    }
+}
