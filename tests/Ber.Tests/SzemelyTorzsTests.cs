@@ -113,5 +113,30 @@ namespace Ber.Tests
             });
             Assert.Equal("Szabó Pál|8414020011|1980-05-10|", tarolt);
         }
+    
+        [Fact]
+        public void C1c_DeletePersonAsksFirstAndRemovesThePersonWithItsRelationships()
+        {
+            PeldaAdatok.Ceg(ber, "0773", "Törlő Kft.");
+            PeldaAdatok.Szemely(ber, "0773", "Marad", "Mária", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Szemely(ber, "0773", "Megy", "Miklós", Allando.FoglalkoztatasJellege.Alkalmazott);
+            SzemelyekListaForm lista = Lista("0773");
+            Func<string> nevek = () => ber.Ui(() => string.Join(",", Adatbazis.DB.DbGalnoDor.SZEMELY.Where(s => s.VAzon == "0773").OrderBy(s => s.VEZNEV).Select(s => s.VEZNEV)));
+
+            Kivalaszt(lista, "Megy");
+            ber.Valaszok.Enqueue("Nem");
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick());
+            Assert.Equal("Marad,Megy", nevek());
+
+            Kivalaszt(lista, "Megy");
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick());
+            int sorok = ber.Ui(() => BerProgram.Mezo<DataGridView>(lista, "GridView").Rows.Count);
+            Bezar(lista);
+
+            Assert.Equal("Marad", nevek());
+            Assert.Equal(1, sorok);
+            Assert.Equal(1, ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Count(j => j.SZEMELY.VAzon == "0773")));
+        }
     }
 }
