@@ -138,5 +138,71 @@ namespace Ber.Tests
             Assert.Equal(1, sorok);
             Assert.Equal(1, ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Count(j => j.SZEMELY.VAzon == "0773")));
         }
+    
+        /// <summary> Clicks a button whose handler waits for its popup (VarAmigKeszenlesz): the click is queued on the UI thread. </summary>
+        private void Kattintas(Form form, string gomb)
+        {
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, gomb).PerformClick)));
+            ber.Varakozas(300);
+        }
+
+        [Fact]
+        public void C1i_RecordCardShowsTheChosenPersonsRelationshipAndSwitchesBetweenPeople()
+        {
+            PeldaAdatok.Ceg(ber, "0774", "Kartonos Kft.");
+            PeldaAdatok.Szemely(ber, "0774", "Karton", "Károly", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8414020011"; sz.TAJ = "123456788"; });
+            PeldaAdatok.Szemely(ber, "0774", "Lap", "Lili", Allando.FoglalkoztatasJellege.Alkalmazott);
+            SzemelyekListaForm lista = Lista("0774");
+            Kivalaszt(lista, "Karton");
+            Kattintas(lista, "KartonButton");
+            TorzskartonForm karton = ber.Ablak<TorzskartonForm>();
+            Func<string> szoveg = () => ber.Ui(() => BerProgram.Mezo<TXTextControl.TextControl>(BerProgram.Mezo<Control>(karton, "kartonRTFViewer"), "textControl").Text);
+            string elso = szoveg();
+            ber.Ui(() =>
+            {
+                var l = BerProgram.Mezo<ListaUserControl>(karton, "jogviszonyListaControl");
+                l.KivalasztottAzon = Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(j => j.SZEMELY.VEZNEV == "Lap" && j.SZEMELY.VAzon == "0774").JOGAZON.ToString();
+            });
+            string masodik = szoveg();
+            ber.Ui(() => BerProgram.Mezo<Button>(karton, "BezarButton").PerformClick());
+            ber.Varakozas(300);
+            Bezar(lista);
+
+            Assert.Contains("Karton Károly", elso);
+            Assert.Contains("8414020011", elso);
+            Assert.Contains("Lap Lili", masodik);
+            Assert.DoesNotContain("Karton Károly", masodik);
+        }
+
+        [Fact]
+        public void C1j_AttendanceSheetRefusesABadPayDateThenListsTheEmployeesOfTheMonth()
+        {
+            PeldaAdatok.Ceg(ber, "0775", "Jelenlét Kft.");
+            PeldaAdatok.Szemely(ber, "0775", "Jelen", "János", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Szemely(ber, "0775", "Ott", "Olga", Allando.FoglalkoztatasJellege.Alkalmazott);
+            SzemelyekListaForm lista = Lista("0775");
+            Kattintas(lista, "JelenletiIvButton");
+            JelenletiIvForm ív = ber.Ablak<JelenletiIvForm>();
+            int elotte = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<Control>(ív, "kifizetesNapjaTextBox").Text = "2015.13.45";
+                BerProgram.Mezo<Button>(ív, "ListaButton").PerformClick();
+            });
+            Assert.Contains("Nincs kitöltve minden kötelező mező", string.Join("|", ber.Uzenetek.Skip(elotte)));
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<Control>(ív, "kifizetesNapjaTextBox").Text = "2015.02.10";
+                BerProgram.Mezo<Control>(ív, "szamfejtesAlapjanChooseBox").Text = "N";  // from the relationships, no payroll yet
+                BerProgram.Mezo<Button>(ív, "ListaButton").PerformClick();
+            });
+            string riport = KodtablakTests.RiportSzoveg(ber, ber.Ablak<ReportForm>());
+            ber.Ui(() => BerProgram.Mezo<Button>(ív, "BezarButton").PerformClick());
+            ber.Varakozas(300);
+            Bezar(lista);
+
+            Assert.True(riport.Contains("Jelen János"), riport);
+            Assert.Contains("Ott Olga", riport);
+        }
     }
 }
