@@ -405,7 +405,7 @@ namespace Ber {
 
         protected override void OnBackColorChanged(EventArgs e) {
             base.OnBackColorChanged(e);
-            textBox.BackColor = this.BackColor;
+            if (this.BackColor.A == 255) textBox.BackColor = this.BackColor; // a TextBox takes no transparent colour
         }
         #endregion
     }

@@ -618,7 +618,7 @@ namespace Ber
 
         private void _ValidateChildren(Control Kontrol)
         {
-            foreach (Control item in Kontrol.Controls)
+            foreach (Control item in Kontrol.Controls.Cast<Control>().ToList())
             {
                 if (item.Controls.Count != 0)
                     _ValidateChildren(item);
@@ -628,11 +628,20 @@ namespace Ber
 
         protected void ValidateControl(Control Kontrol)
         {
-            if (!Kontrol.Enabled)
+            // Mono's ErrorProvider puts its own error windows beside the controls; they have nothing to validate.
+            if (!Kontrol.Enabled || Kontrol.GetType().DeclaringType == typeof(ErrorProvider))
                 return;
             Type t = Kontrol.GetType();
             // Calls the framework's non-public validation method through reflection, so Validating
             // and Validated run as if focus had left the control. Disabled controls are skipped.
+            if (t.GetMethod("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            {
+                // Mono has no such method: the Validating and Validated events are raised directly.
+                CancelEventArgs ce = new CancelEventArgs();
+                t.InvokeMember("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { ce });
+                if (!ce.Cancel) t.InvokeMember("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { EventArgs.Empty });
+                return;
+            }
             t.InvokeMember("PerformControlValidation", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, Kontrol, new Object[] { true });
         }
 

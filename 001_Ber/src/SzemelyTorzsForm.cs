@@ -311,7 +311,7 @@ namespace Ber
             // NEME true means the first list entry, anything else, including null, shows as the
             // second.
             nemeListControl.KivalasztottAzon = (szemely.NEME == true ? "1" : "2");
-            adoTextBox.Text = szemely.ADOAZON;
+            adoTextBox.Text = szemely.ADOAZON ?? "";
             szVezNevTextBox.Text = szemely.LVEZNEV;
             szKerNevTextBox.Text = szemely.LUTONEV;
             aVnevTextBox.Text = szemely.AVEZNEV;
@@ -359,10 +359,10 @@ namespace Ber
             lCimEmeletTextBox.Text = szemely.LEMELET;
             lCimAjtoTextBox.Text = szemely.LAJTO;
 
-            tajTextBox.Text = szemely.TAJ;
+            tajTextBox.Text = szemely.TAJ ?? ""; // Mono's MaskedTextBox throws on null
             hallgatoeTextBox.Text = (szemely.Diak == true) ? "I" : "N";
             telefonTextBox.Text = szemely.TELEFON;
-            szamalaszamTextBox.Text = szemely.BANKSZ;
+            szamalaszamTextBox.Text = szemely.BANKSZ ?? "";
             bankNevTextBox.Text = szemely.SzamlavezetoBankNeve;
             emailTextBox.Text = szemely.EMAIL;
             ekhoMaxLista.KivalasztottElem = szemely.EKHOMaximum.toStringNyomtatvany();
