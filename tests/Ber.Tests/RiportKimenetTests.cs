@@ -197,6 +197,8 @@ namespace Ber.Tests
             string kimenet = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             var elotte = Directory.Exists(kimenet) ? Directory.GetFiles(kimenet) : new string[0];
             var rf = UgyfelLista("0605", "Nyomtatott Zrt.");
+            // The list holds every company but the template ones (codes from "1"): other tests' companies too.
+            int cegek = ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.ToList().Count(v => v.VAzon.Length > 0 && !v.VAzon.StartsWith("1")));
             for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").Visible); i++)
                 ber.Varakozas(100);
             ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").PerformClick())));
@@ -217,7 +219,8 @@ namespace Ber.Tests
             UgyfelListaBezar();
             Assert.True(file != null, "nothing printed; messages: " + string.Join(" | ", ber.Uzenetek));
             Thread.Sleep(500);
-            // The page goes to the printer as one page-sized image (ReportPrintDocument): its ink sits in the title and one row.
+            // The page goes to the printer as one page-sized image (ReportPrintDocument): its ink sits in the title and the
+            // companies' rows (under 1/50 of the page each); the rest of the page is blank.
             string kepek = Path.Combine(ber.Mappa, "nyomtatott");
             Process.Start("pdfimages", "-png \"" + file + "\" \"" + kepek + "\"").WaitForExit();
             File.Delete(file);
@@ -235,7 +238,9 @@ namespace Ber.Tests
                     return n;
                 };
                 Assert.True(festek(0, kep.Height / 10) > 200);
-                Assert.Equal(0, festek(kep.Height / 5, kep.Height));
+                int sorokVege = kep.Height / 10 + (cegek + 1) * kep.Height / 50;
+                Assert.True(festek(kep.Height / 10, sorokVege) > 0);
+                Assert.Equal(0, festek(sorokVege, kep.Height));
             }
         }
 
@@ -264,6 +269,8 @@ namespace Ber.Tests
             j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
             j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
             j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
+            j.FEORSZAM = "4111";
         }
 
         /// <summary>
@@ -275,17 +282,9 @@ namespace Ber.Tests
             if (!szamfejtve)
             {
                 szamfejtve = true;
-                ber.Ui(() =>
-                {
-                    var db = Adatbazis.DB.DbGalnoDor;
-                    foreach (var t in new[] { Tuple.Create(16, "Betegszabadság"), Tuple.Create(17, "Szabadság"), Tuple.Create(18, "Fizetett ünnep") })
-                        if (!db.TAVOK.Any(x => x.TAVOKAZ == t.Item1))
-                            db.TAVOK.AddObject(new TAVOK { TAVOKAZ = t.Item1, NEV = t.Item2, RNEV = t.Item2, FIZETETT = true, ATLAGKER = true });
-                    db.SaveChanges();
-                });
                 PeldaAdatok.Ceg(ber, Szamfejtett, "Számfejtett Kft.");
-                PeldaAdatok.Szemely(ber, Szamfejtett, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; Alkalmazott(j, 300000); });
-                PeldaAdatok.Szemely(ber, Szamfejtett, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; Alkalmazott(j, 250000); });
+                PeldaAdatok.Szemely(ber, Szamfejtett, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); Alkalmazott(j, 300000); });
+                PeldaAdatok.Szemely(ber, Szamfejtett, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); Alkalmazott(j, 250000); });
                 PeldaAdatok.Szemely(ber, Szamfejtett, "Alkalmi", "Ádám", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "333444555"; sz.ADOAZON = "8333333333"; Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
                 ber.Belepes(Szamfejtett, 3);
                 ber.Ui(() =>
@@ -611,8 +610,9 @@ namespace Ber.Tests
             string s = SzabadsagRiport("Távollétek havi bontásban", "tavollet0610");
             Assert.Contains("Távollét nyilvántartás 2015", s);
             Assert.Matches(@"Fehér Éva +Betegszabadság +0 +0 +1 +0 ", s);
-            Assert.Matches(@"Fehér Éva +Szabadság +0 +0 +3 +0 ", s);
-            Assert.Matches(@"Fekete Ödön +Szabadság +0 +0 +3 +0 ", s);
+            // The absence kind's name as the database's code table (TAVOK 17) gives it.
+            Assert.Matches(@"Fehér Éva +Fizetett szabadság +0 +0 +3 +0 ", s);
+            Assert.Matches(@"Fekete Ödön +Fizetett szabadság +0 +0 +3 +0 ", s);
             Assert.DoesNotMatch(@"Fekete Ödön +Betegszabadság", s);
         }
     }

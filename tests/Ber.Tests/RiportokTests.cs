@@ -24,15 +24,6 @@ namespace Ber.Tests
             if (!kesz)
             {
                 kesz = true;
-                // The template database has no absence codes yet; the calculation records paid holidays (18).
-                ber.Ui(() =>
-                {
-                    var db = Adatbazis.DB.DbGalnoDor;
-                    foreach (var t in new[] { Tuple.Create(16, "Betegszabadság"), Tuple.Create(17, "Szabadság"), Tuple.Create(18, "Fizetett ünnep") })
-                        if (!db.TAVOK.Any(x => x.TAVOKAZ == t.Item1))
-                            db.TAVOK.AddObject(new TAVOK { TAVOKAZ = t.Item1, NEV = t.Item2, RNEV = t.Item2, FIZETETT = true, ATLAGKER = true });
-                    db.SaveChanges();
-                });
                 PeldaAdatok.Ceg(ber, Ceg, "Jegyzék Kft.");
                 PeldaAdatok.Szemely(ber, Ceg, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 300000));
                 PeldaAdatok.Szemely(ber, Ceg, "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 250000));
@@ -94,6 +85,8 @@ namespace Ber.Tests
             j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
             j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
             j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
+            j.FEORSZAM = "4111";
         }
 
         /// <summary> Clicks a form's button without waiting: some buttons wait in a message loop until the report they open is closed. </summary>

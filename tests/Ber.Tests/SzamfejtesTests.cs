@@ -97,14 +97,12 @@ namespace Ber.Tests
                 typeof(Control).GetMethod("OnValidated", flags).Invoke(mezo, new object[] { EventArgs.Empty });
         }
 
-        /// <summary> Code-table rows the new database lacks and the runs refer to: absence kind 18 (the paid public holiday of the calendar), deduction kind 1. </summary>
+        /// <summary> Code-table rows the new database lacks and the runs refer to: deduction kind 1. </summary>
         private void Torzsadatok()
         {
             ber.Ui(() =>
             {
                 var db = Adatbazis.DB.DbGalnoDor;
-                if (!db.TAVOK.Any(t => t.TAVOKAZ == 18))
-                    db.TAVOK.AddObject(PeldaAdatok.Kitolt(new TAVOK { TAVOKAZ = 18, NEV = "Fizetett ünnep", FIZETETT = true }));
                 if (!db.Levonas.Any(l => l.LEVAZON == 1))
                     db.Levonas.AddObject(PeldaAdatok.Kitolt(new Levonas { LEVAZON = 1, LEVNEV = "Munkabérelőleg" }));
                 db.SaveChanges();
