@@ -2100,4 +2100,11 @@ INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (2
 INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (21, 'Apának járó munkaidő-kedvezmény', 'Apai', 1, 1);
 INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (22, 'Állásidő', 'Állásidő', 1, 0);
 INSERT INTO [TAVOK] ([TAVOKAZ], [NEV], [RNEV], [FIZETETT], [ATLAGKER]) VALUES (23, 'Távolléti díjas munkaszüneti nap', 'Munkaszün.', 1, 1);
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('SZJAMerteke', 'Személyi jövedelemadó', '01');
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('NyugdijjJarulekOsszeg', 'Nyugdíjjárulék', '02');
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('TermEgeszsegBiztJarulekOsszeg', 'Természetbeni egészségbiztosítási járulék', '03');
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('PenzbeliEgeszsegBiztJarulekOsszeg', 'Pénzbeli egészségbiztosítási járulék', '04');
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('MunkaeroPiaciJarulekOsszeg', 'Munkaerő-piaci járulék', '05');
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('SzocHoOsszeg', 'Szociális hozzájárulási adó', '06');
+INSERT INTO [SzamfejtModosithatoMezo] ([MezoNev], [MezoHosszuNev], [KepernyoSorrend]) VALUES ('KifizetedoOsszeg', 'Kifizetendő összeg', '07');
 COMMIT;

@@ -86,8 +86,8 @@ namespace Ber
                     // csak azokat szúrjuk be a listába, aki eddig nem számfejtett 
                     if (!jvAzonositokAkikreKellSzamfejteni.Contains(j.JOGAZON))
                     {
-                        // The first value, 1, puts each row in the grid already ticked.
-                        int i = GridView.Rows.Add(1,
+                        // The first value, true, puts each row in the grid already ticked.
+                        int i = GridView.Rows.Add(true,
                            ((j.SZEMELY.TITULUS == null || j.SZEMELY.TITULUS == "" ) ? "" : j.SZEMELY.TITULUS + " ") +
                            j.SZEMELY.VEZNEV + " " +
                            j.SZEMELY.UTONEV,

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using ClassExtensions;
 
 namespace Ber.Tests
 {
@@ -97,14 +98,12 @@ namespace Ber.Tests
                 typeof(Control).GetMethod("OnValidated", flags).Invoke(mezo, new object[] { EventArgs.Empty });
         }
 
-        /// <summary> Code-table rows the new database lacks and the runs refer to: absence kind 18 (the paid public holiday of the calendar), deduction kind 1. </summary>
+        /// <summary> Code-table rows the new database lacks and the runs refer to: deduction kind 1. </summary>
         private void Torzsadatok()
         {
             ber.Ui(() =>
             {
                 var db = Adatbazis.DB.DbGalnoDor;
-                if (!db.TAVOK.Any(t => t.TAVOKAZ == 18))
-                    db.TAVOK.AddObject(PeldaAdatok.Kitolt(new TAVOK { TAVOKAZ = 18, NEV = "Fizetett ünnep", FIZETETT = true }));
                 if (!db.Levonas.Any(l => l.LEVAZON == 1))
                     db.Levonas.AddObject(PeldaAdatok.Kitolt(new Levonas { LEVAZON = 1, LEVNEV = "Munkabérelőleg" }));
                 db.SaveChanges();
@@ -345,6 +344,275 @@ namespace Ber.Tests
             Assert.Equal(2000m, szf.EgyszerusitettKozteher);
             Assert.Equal(12000m, szf.KifizetedoOsszeg);
             Assert.Equal("A számfejtések elkészültek!", ber.Uzenetek.Last());
+        }
+
+
+        [Fact]
+        public void C11a_BatchPayrollCalculatesEveryTickedEmployeeOfTheMonth()
+        {
+            Ceg("0876", "Kötegelt Kft.");
+            Torzsadatok();
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0876", "Köteg", "Kata", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 300000; Alapertekek(jv); });
+            ber.Belepes("0876", 3);
+
+            ber.Menu("Hó végi számfejtés");
+            SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "autoButton").PerformClick());
+            AutoSzamfejtesForm auto = ber.Ablak<AutoSzamfejtesForm>();
+            int elotte = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                // The employee without a run is listed, ticked.
+                var grid = BerProgram.Mezo<DataGridView>(auto, "GridView");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(true, grid.Rows[0].Cells["KIVALASZT"].FormattedValue);
+                BerProgram.Mezo<Button>(auto, "OKButton").PerformClick();
+            });
+            ber.Varakozas(500);
+
+            // Same figures as the single run of C11 (300 000 Ft wage).
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            Assert.Equal(300000m, szf.OsszesBer);
+            Assert.Equal(196500m, szf.KifizetedoOsszeg);
+            Assert.Contains("1 jogviszony számfejtése készen van!", ber.Uzenetek.Skip(elotte));
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "bezarButton").PerformClick());
+        }
+
+        [Fact]
+        public void C24_OtherIncomeEnteredAsABenefitIsTaxedAndSaved()
+        {
+            Ceg("0877", "Egyéb Kft.");
+            ber.Ui(() =>
+            {
+                // An income kind as the benefits code table keeps it: merged income, liable to contributions and social tax.
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 877, VAzon = "0877", EGYEBNEV = "Megbízási díj",
+                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0877", "Megbízott", "Mária", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); Alapertekek(jv); });
+            ber.Belepes("0877", 3);
+
+            var form = UjSzamfejtes<SzamfejtesEgyebForm>("Egyéb jövedelem számfejtése", "Megbízott");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "EgyebJuttatasokButton").PerformClick());
+            Szamfejtes_EgyebJuttat juttatas = ber.Ablak<Szamfejtes_EgyebJuttat>();
+            ber.Ui(() =>
+            {
+                // The kind chosen in the row, then 100 000 Ft typed as its amount.
+                var grid = BerProgram.Mezo<GridViewControl>(juttatas, "GridView");
+                grid.CurrentCell = grid.Rows[0].Cells["KOD"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "877";
+                grid.NotifyCurrentCellDirty(true);
+                grid.EndEdit();
+                int sor = 0;
+                grid.CurrentCell = grid.Rows[sor].Cells["OSSZEG"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "100000";
+                grid.NotifyCurrentCellDirty(true);
+                // Mono's grid raises CellValidated before it stores the typed text in the cell (Windows stores it first): the test stores it as Windows would.
+                grid.CurrentCell.Value = "100000";
+                grid.CurrentCell = grid.Rows[sor].Cells["NEV"];
+                Assert.Equal(100000m, ((SZEJUT)grid.Rows[sor].Tag).KeziOsszeg);
+                BerProgram.Mezo<Button>(juttatas, "BezarButton").PerformClick();
+            });
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            // 100 000 Ft merged income: SZJA 16 % on the whole amount, social tax 27 %; paid out less the SZJA.
+            Assert.Equal(100000m, szf.SZJAAlap);
+            Assert.Equal(16000m, szf.SZJAMerteke);
+            Assert.Equal(27000m, szf.SzocHoOsszeg);
+            Assert.Equal(84000m, szf.KifizetedoOsszeg);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+        }
+
+        [Fact]
+        public void C68_CalculatedFieldOverriddenByHandIsStoredWithItsCalculatedValue()
+        {
+            Ceg("0878", "Módosító Kft.");
+            Torzsadatok();
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0878", "Módos", "Márk", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 300000; Alapertekek(jv); });
+            ber.Belepes("0878", 3);
+            var szamfejtes = UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Módos");
+            ber.Ui(() => BerProgram.Mezo<Button>(szamfejtes, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(szamfejtes, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+
+            ber.Menu("Számított adatok módosítása");
+            AdatokModositasaForm form = ber.Ablak<AdatokModositasaForm>();
+            var vezerlo = ber.Ui(() => BerProgram.Mezo<CustomControls.AdatokModositasaControl>(form, "adatokModositasaControl"));
+            ber.Ui(() =>
+            {
+                // The run's overridable fields (shipped with the database) show their calculated values; the social tax (66 500 Ft, as in C11) is typed over.
+                var grid = BerProgram.Mezo<GridViewControl>(vezerlo, "GridView");
+                Assert.Equal(7, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                DataGridViewRow sor = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["MEGNEVEZES"].Value == "Szociális hozzájárulási adó");
+                Assert.Equal(66500m.toStringHu(), sor.Cells["AADAT"].Value);
+                grid.CurrentCell = sor.Cells["AADAT"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "70000";
+                grid.NotifyCurrentCellDirty(true);
+                // As in C24: Mono's grid validates before it stores the typed text.
+                grid.CurrentCell.Value = "70000";
+                grid.CurrentCell = sor.Cells["MEGNEVEZES"];
+                BerProgram.Mezo<Button>(vezerlo, "MentesButton").PerformClick();
+            });
+            ber.Varakozas(300);
+
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.Equal(70000m, szf.SzocHoOsszeg);
+            var adat = ber.Ui(() => Adatbazis.DB.DbGalnoDor.SzamfejtModositottAdat.Where(m => m.SZAMFAZON == szf.SZAMFAZON).ToList());
+            Assert.Single(adat);
+            Assert.Equal(66500m, adat[0].SzamitottAdat);
+            Assert.Equal(70000m, adat[0].KeziAdat);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+        }
+
+        [Fact]
+        public void C69_CostCentresAreCopiedFromAnotherCompanyKeepingTheOwnCodes()
+        {
+            Ceg("0879", "Forrás Kft.");
+            Ceg("0880", "Cél Kft.");
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                db.KTGHELY.AddObject(new KTGHELY { VAzon = "0879", Kod = "K1", KTGNEV = "Üzem" });
+                db.KTGHELY.AddObject(new KTGHELY { VAzon = "0879", Kod = "K2", KTGNEV = "Iroda" });
+                db.KTGHELY.AddObject(new KTGHELY { VAzon = "0880", Kod = "K1", KTGNEV = "Saját" });
+                db.SaveChanges();
+            });
+            ber.Belepes("0880", 3);
+
+            ber.Menu("Adatok átvétele másik cégtől");
+            AdatokAtveteleCegtolForm form = ber.Ablak<AdatokAtveteleCegtolForm>();
+            int elotte = ber.Uzenetek.Count;
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<GridViewControl>(form, "CegGridView");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Tag == "0879").Cells[0];
+                BerProgram.Mezo<CheckBox>(form, "NaptarCheckBox").Checked = false;
+                BerProgram.Mezo<CheckBox>(form, "KoltseghelyCheckBox").Checked = true;
+                BerProgram.Mezo<CheckBox>(form, "KontirCheckBox").Checked = false;
+                BerProgram.Mezo<CheckBox>(form, "OLMCheckBox").Checked = false;
+                BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+            });
+            ber.Varakozas(500);
+
+            // K2 is taken over; the target's own K1 stays as it was.
+            var kodok = ber.Ui(() => Adatbazis.DB.DbGalnoDor.KTGHELY.Where(k => k.VAzon == "0880").OrderBy(k => k.Kod).ToList().Select(k => k.Kod + ":" + k.KTGNEV).ToList());
+            Assert.Equal(new[] { "K1:Saját", "K2:Iroda" }, kodok);
+            Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.KTGHELY.Count(k => k.VAzon == "0879")));
+            Assert.Contains("Az adatok átvétele megtörtént.", ber.Uzenetek.Skip(elotte));
+            Assert.False(ber.Ui(() => form.Visible));
+        }
+
+        [Fact]
+        public void C23_PriorEmployerHistoryIsStoredForTheSixMissingMonths()
+        {
+            Ceg("0881", "Előzmény Kft.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0881", "Előző", "Elek", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 200000; Alapertekek(jv); });
+            ber.Belepes("0881", 3);
+
+            ber.Menu("Előzmény adatok");
+            ElozmenyAdatokFelvitelForm lista = ber.Ablak<ElozmenyAdatokFelvitelForm>();
+            ber.Varakozas(300);
+            ber.Ui(() =>
+            {
+                // No run in the six months before March (2014.9 - 2015.2): all six are missing.
+                var grid = BerProgram.Mezo<GridViewControl>(lista, "GridView");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("6", grid.Rows[0].Cells[0].Value);
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                BerProgram.Mezo<Button>(lista, "OKButton").PerformClick();
+            });
+            ElozmenySzerkForm szerk = ber.Ablak<ElozmenySzerkForm>();
+            ber.Varakozas(300);
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<GridViewControl>(szerk, "GridView");
+                Assert.Equal(new[] { "2014.9", "2014.10", "2014.11", "2014.12", "2015.1", "2015.2" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
+                grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Tag == "LedolgozottOra").Cells["2015.2"].Value = "160";
+                grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Tag == "NettoBerOsszeg").Cells["2015.2"].Value = "133000";
+                BerProgram.Mezo<Button>(szerk, "BezarButton").PerformClick();
+            });
+            ber.Varakozas(300);
+
+            // One record per shown month; February holds the typed figures.
+            var adatok = ber.Ui(() => Adatbazis.DB.DbGalnoDor.TavolletAdatok.Where(t => t.JOGAZON == j.JOGAZON).OrderBy(t => t.Idoszak).ToList());
+            Assert.Equal(6, adatok.Count);
+            Assert.Equal(new DateTime(2015, 2, 1), adatok[5].Idoszak);
+            Assert.Equal(160m, adatok[5].LedolgozottOra);
+            Assert.Equal(133000m, adatok[5].NettoBerOsszeg);
+            Assert.Equal(0m, adatok[0].LedolgozottOra);
+            Assert.False(ber.Ui(() => szerk.Visible));
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+        }
+
+        [Fact]
+        public void C11_FamilyAllowanceForTwoChildrenLowersTheTax()
+        {
+            Ceg("0882", "Családos Kft.");
+            Torzsadatok();
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0882", "Családos", "Csaba", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            {
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.HAVIBER = 300000;
+                jv.EltartottakSzama = 2;
+                jv.KedvezEltartottakSzama = 2;
+                Alapertekek(jv);
+            });
+            ber.Belepes("0882", 3);
+            var form = UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Családos");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+
+            // Two children: 2 x 62 500 Ft off the tax base (Segedeszkoz.SZJAGyermekKedvezmeny), i.e. 16 % of 125 000 = 20 000 Ft less SZJA than in C11.
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.Equal(28000m, szf.SZJAMerteke);
+            Assert.Equal(30000m, szf.NyugdijjJarulekOsszeg);
+            Assert.Equal(216500m, szf.KifizetedoOsszeg);
+        }
+
+        [Fact]
+        public void C11_FamilyAllowanceBeyondTheTaxIsOffsetAgainstContributions()
+        {
+            Ceg("0883", "Nagycsalád Kft.");
+            Torzsadatok();
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0883", "Sokgyerek", "Sára", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            {
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.HAVIBER = 300000;
+                jv.EltartottakSzama = 3;
+                jv.KedvezEltartottakSzama = 3;
+                jv.CsaladiKedvJarulekokbol = true;
+                Alapertekek(jv);
+            });
+            ber.Belepes("0883", 3);
+            var form = UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Sokgyerek");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+
+            // Three children: 3 x 206 250 = 618 750 Ft allowance against a 300 000 Ft tax base: SZJA 0; the unused 318 750 Ft x 16 % = 51 000 Ft
+            // is taken off the contributions in order: health in kind 12 000, cash health 9 000, pension 30 000 (all to 0).
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.Equal(0m, szf.SZJAMerteke);
+            Assert.Equal(318750m, szf.CsaladiKedvSZJAIgenybeNemVett);
+            Assert.Equal(12000m, szf.CsaladiKedvTermbenijarOsszeg);
+            Assert.Equal(9000m, szf.CsaladiKedvPenzbenijarOsszeg);
+            Assert.Equal(30000m, szf.CsaladiKedvNyugdijjarOsszeg);
+            Assert.Equal(0m, szf.NyugdijjJarulekOsszeg);
+            // Only the labour-market contribution (1,5 % = 4 500 Ft) is withheld.
+            Assert.Equal(295500m, szf.KifizetedoOsszeg);
         }
     }
 }
