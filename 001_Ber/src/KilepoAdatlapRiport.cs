@@ -109,6 +109,7 @@ namespace Ber
             }
 
             this.szemely = jogviszony.SZEMELY;
+            this.jogviszony = jogviszony;
 
             this.Mezok["MUNKAVISZONY_MEGSZUN_DATUM"] = jogviszony.KILEPES.toStringSpecHu();
             this.Mezok["MAGANNYUG_AZON"] = "";

@@ -24,15 +24,6 @@ namespace Ber.Tests
             if (!kesz)
             {
                 kesz = true;
-                // The template database has no absence codes yet; the calculation records paid holidays (18).
-                ber.Ui(() =>
-                {
-                    var db = Adatbazis.DB.DbGalnoDor;
-                    foreach (var t in new[] { Tuple.Create(16, "Betegszabadság"), Tuple.Create(17, "Szabadság"), Tuple.Create(18, "Fizetett ünnep") })
-                        if (!db.TAVOK.Any(x => x.TAVOKAZ == t.Item1))
-                            db.TAVOK.AddObject(new TAVOK { TAVOKAZ = t.Item1, NEV = t.Item2, RNEV = t.Item2, FIZETETT = true, ATLAGKER = true });
-                    db.SaveChanges();
-                });
                 PeldaAdatok.Ceg(ber, Ceg, "Jegyzék Kft.");
                 PeldaAdatok.Szemely(ber, Ceg, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 300000));
                 PeldaAdatok.Szemely(ber, Ceg, "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 250000));
@@ -67,6 +58,7 @@ namespace Ber.Tests
             sz.ADOAZON = "8123456789";
             sz.SZULIDO = new DateTime(1980, 5, 1);
             sz.SZULHELY = "Budapest";
+            j.FEORSZAM = "4112";
             j.IALAPSZAB = true;
             j.ALAPSZAB = 21;
             j.SZABELEV = 0;
@@ -277,6 +269,25 @@ namespace Ber.Tests
             Assert.Contains("IGAZOLÁS A TÁPPÉNZ MEGÁLLAPÍTÁSÁHOZ", szoveg);
             Assert.Contains("Név: Kovács Béla", szoveg);
             Assert.Contains("Havi jövedelem: 300 000", szoveg);
+        }
+
+        [Fact]
+        public void C16_LeavingCertificateFillsItsMarks()
+        {
+            Menu("Kilépők igazolásai", Szamfejtes.Tipus.Alkalmazott);
+            IgazolasokForm form = ber.Ablak<IgazolasokForm>();
+            string szoveg = ber.Ui(() =>
+            {
+                BerProgram.Mezo<TabControl>(form, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(form, "AdatlapTabPage");
+                Application.DoEvents();
+                object szoveges = BerProgram.Mezo<object>(BerProgram.Mezo<object>(form, "adatlapRTFViewer"), "textControl");
+                return ((string)szoveges.GetType().GetProperty("Text").GetValue(szoveges, null)).Replace('\u00a0', ' ');
+            });
+            Kattint(form, "BezarButton");
+            ber.Varakozas(500);
+            Assert.DoesNotContain("[!", szoveg);
+            Assert.Contains("Jegyzék Kft.", szoveg);
+            Assert.Contains("Kovács Béla", szoveg);
         }
     }
 }
