@@ -58,6 +58,7 @@ namespace Ber.Tests
             sz.ADOAZON = "8123456789";
             sz.SZULIDO = new DateTime(1980, 5, 1);
             sz.SZULHELY = "Budapest";
+            j.FEORSZAM = "4112";
             j.IALAPSZAB = true;
             j.ALAPSZAB = 21;
             j.SZABELEV = 0;
@@ -270,6 +271,25 @@ namespace Ber.Tests
             Assert.Contains("IGAZOLÁS A TÁPPÉNZ MEGÁLLAPÍTÁSÁHOZ", szoveg);
             Assert.Contains("Név: Kovács Béla", szoveg);
             Assert.Contains("Havi jövedelem: 300 000", szoveg);
+        }
+
+        [Fact]
+        public void C16_LeavingCertificateFillsItsMarks()
+        {
+            Menu("Kilépők igazolásai", Szamfejtes.Tipus.Alkalmazott);
+            IgazolasokForm form = ber.Ablak<IgazolasokForm>();
+            string szoveg = ber.Ui(() =>
+            {
+                BerProgram.Mezo<TabControl>(form, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(form, "AdatlapTabPage");
+                Application.DoEvents();
+                object szoveges = BerProgram.Mezo<object>(BerProgram.Mezo<object>(form, "adatlapRTFViewer"), "textControl");
+                return ((string)szoveges.GetType().GetProperty("Text").GetValue(szoveges, null)).Replace('\u00a0', ' ');
+            });
+            Kattint(form, "BezarButton");
+            ber.Varakozas(500);
+            Assert.DoesNotContain("[!", szoveg);
+            Assert.Contains("Jegyzék Kft.", szoveg);
+            Assert.Contains("Kovács Béla", szoveg);
         }
     }
 }
