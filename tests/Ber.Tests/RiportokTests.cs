@@ -58,6 +58,7 @@ namespace Ber.Tests
             sz.ADOAZON = "8123456789";
             sz.SZULIDO = new DateTime(1980, 5, 1);
             sz.SZULHELY = "Budapest";
+            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
             j.FEORSZAM = "4112";
             j.IALAPSZAB = true;
             j.ALAPSZAB = 21;
@@ -86,8 +87,6 @@ namespace Ber.Tests
             j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
             j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
             j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
-            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
-            j.FEORSZAM = "4111";
         }
 
         /// <summary> Clicks a form's button without waiting: some buttons wait in a message loop until the report they open is closed. </summary>
