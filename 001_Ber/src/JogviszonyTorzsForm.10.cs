@@ -410,7 +410,7 @@ namespace Ber
             foglModListaControl.Focus();
             ElozoFoglJelleg = foglJellListaControl.KivalasztottAzon;
             //visszalépünk az előzőleg kiválasztott lapra, ha az még látható, különben az elsőre
-            if (current_page.Parent == tabControl)
+            if (current_page != null && current_page.Parent == tabControl) // a new relationship has no page before its kind is chosen
                 tabControl.SelectTab(current_page);
             else tabControl.SelectTab(0);
             tabControl.Refresh();

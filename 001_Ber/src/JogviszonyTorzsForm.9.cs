@@ -114,8 +114,8 @@ namespace Ber
             else
                 hetiMunkaidoTextBox.ValueDecimal = jogviszony.HETIMIDO;
 
-            mIdoKezdTextBox.Text = jogviszony.NAPKEZD;
-            mIdoVegTextBox.Text = jogviszony.NAPVEG;
+            mIdoKezdTextBox.Text = jogviszony.NAPKEZD ?? "";
+            mIdoVegTextBox.Text = jogviszony.NAPVEG ?? "";
             eltMunkrnTextBox.Text = jogviszony.ELTERO == true ? "X" : "";
             eltKeretTextBox.Value = jogviszony.KERETHO.ToString();
 
@@ -169,10 +169,10 @@ namespace Ber
                 ErvenytelenDBErtek(KotelezoenFizBerLista);
             }
 
-            ostermIgszTextBox.Text = jogviszony.OSTERMIG;
-            ostermCsalGazdSzamTextBox.Text = jogviszony.CSALGAZD;
-            ostermRegszTextBox.Text = jogviszony.REGSZAM;
-            ostermAdoTextBox.Text = jogviszony.MGADOSZ;
+            ostermIgszTextBox.Text = jogviszony.OSTERMIG ?? "";
+            ostermCsalGazdSzamTextBox.Text = jogviszony.CSALGAZD ?? "";
+            ostermRegszTextBox.Text = jogviszony.REGSZAM ?? "";
+            ostermAdoTextBox.Text = jogviszony.MGADOSZ ?? "";
             ostermMegjTextBox.Text = jogviszony.MEGJ;
             elozo8millTextBox.Text = jogviszony.OSTNEMH == true ? "I" : "N";
             magJarAlapTextBox.Text = jogviszony.OSTMAGAS == true ? "I" : "N";
@@ -206,7 +206,7 @@ namespace Ber
             }
             
             masholTagTextBox.Text = jogviszony.MASHOLTAG == true ? "I" : "N";
-            masikVallAdoTextBox.Text = jogviszony.MASHOLASZ;
+            masikVallAdoTextBox.Text = jogviszony.MASHOLASZ ?? "";
             masikVallNevTextBox.Text = jogviszony.MASHOLNEV;
             mas36TextBox.Text = jogviszony.MASHOL36 == true ? "I" : "N";
             munkPiacJarTextBox.Text = jogviszony.MVISZONY == true ? "I" : "N";

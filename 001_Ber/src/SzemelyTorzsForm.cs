@@ -94,7 +94,7 @@ namespace Ber
                 // whatever that collection holds when called.
                 emlekztDataGridView.DataSource = szemely.EMLEKEZ;
                 //kikapcsolja az összes oszlop látszódását
-                foreach (DataGridViewColumn column in emlekztDataGridView.Columns) column.Visible = false;
+                foreach (DataGridViewColumn column in emlekztDataGridView.Columns) { column.Visible = false; column.Name = column.Name.ToLower(); } // Mono finds columns by case-sensitive name
 
                 emlekztDataGridView.Columns["emleksz"].HeaderText = "Emlékeztető szövege";
                 emlekztDataGridView.Columns["emleksz"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -123,7 +123,7 @@ namespace Ber
                 // columns remain visible.
                 eltartottDataGridView.DataSource = szemely.ELTARTOTT;
                 //kikapcsolja az összes oszlop látszódását
-                foreach (DataGridViewColumn column in eltartottDataGridView.Columns) column.Visible = false;
+                foreach (DataGridViewColumn column in eltartottDataGridView.Columns) { column.Visible = false; column.Name = column.Name.ToLower(); } // Mono finds columns by case-sensitive name
 
                 eltartottDataGridView.Columns["vnev"].HeaderText = "Vezetéknév";
                 eltartottDataGridView.Columns["vnev"].DisplayIndex = 0;

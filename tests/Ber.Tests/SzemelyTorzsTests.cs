@@ -114,6 +114,62 @@ namespace Ber.Tests
             Assert.Equal("Szabó Pál|8414020011|1980-05-10|", tarolt);
         }
     
+        /// <summary> Leaves a field as the user does: its Validating and Validated run (OsForm.ValidateControl). </summary>
+        private static void Elhagy(Form form, Control mezo)
+        {
+            typeof(OsForm).GetMethod("ValidateControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { mezo });
+        }
+
+        [Fact]
+        public void C1b_AddRelationshipSavesItAndTheDemoRefusesASecondOfTheSameKind()
+        {
+            PeldaAdatok.Ceg(ber, "0776", "Jogviszonyos Kft.");
+            PeldaAdatok.Szemely(ber, "0776", "Jog", "Jenő", Allando.FoglalkoztatasJellege.Egyeb);
+            SzemelyekListaForm lista = Lista("0776");
+            Kivalaszt(lista, "Jog");
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "modositButton").PerformClick());
+            SzemelyTorzsForm torzs = ber.Ablak<SzemelyTorzsForm>();
+            Func<JogviszonyTorzsForm> felvitel = () =>
+            {
+                ber.Ui(() => BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "jogviszonyPage"));
+                Kattintas(torzs, "FelvitelJogviszonyButton");
+                return ber.Ablak<JogviszonyTorzsForm>();
+            };
+            Action<JogviszonyTorzsForm, string, string> ment = (j, belepes, kilepes) => ber.Ui(() =>
+            {
+                var jelleg = BerProgram.Mezo<ListaUserControl>(j, "foglJellListaControl");
+                jelleg.KivalasztottAzon = Allando.FoglalkoztatasJellege.Kozfoglalkoztatott;
+                Elhagy(j, jelleg);
+                Ir(j, "belepDatumTextBox", belepes);
+                Ir(j, "kilepDatumTextBox", kilepes);
+                ber.Valaszok.Enqueue("Igen");
+                BerProgram.Mezo<Button>(j, "OKButton").PerformClick();
+            });
+            JogviszonyTorzsForm jogv = felvitel();
+            ment(jogv, "2015.03.02", "2015.03.31");
+            ber.Varakozas(300);
+            Assert.False(ber.Ui(() => jogv.Visible), "not saved: " + string.Join(" | ", ber.Uzenetek.Skip(ber.Uzenetek.Count - 3)));
+
+            jogv = felvitel();
+            int elotte = ber.Uzenetek.Count;
+            ment(jogv, "2015.03.20", "");
+            string atfedes = string.Join("|", ber.Uzenetek.Skip(elotte));
+            elotte = ber.Uzenetek.Count;
+            ment(jogv, "2015.04.01", "");
+            string uzenet = string.Join("|", ber.Uzenetek.Skip(elotte));
+            ber.Ui(() => BerProgram.Mezo<Button>(jogv, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+            ber.Ui(() => BerProgram.Mezo<Button>(torzs, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+            Bezar(lista);
+
+            Assert.Contains("Ha egy személynek egy vállalatban több megegyező jellegű jogviszonya van, nem lehet átfedés közöttük!", atfedes);
+            Assert.Contains("Demo verzióban minden jellegű jogviszonyból csak egyet lehet felvinni!", uzenet);
+            var tarolt = ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == "0776").OrderBy(j => j.FoglalkozasJellege).ToList()
+                .Select(j => j.FoglalkozasJellege + " " + (j.BELEPES.HasValue ? j.BELEPES.Value.ToString("yyyy-MM-dd") + "-" + j.KILEPES.Value.ToString("MM-dd") : "")).ToList());
+            Assert.Equal(new[] { "4 2015-03-02-03-31", "5 " }, tarolt);
+        }
+
         [Fact]
         public void C1c_DeletePersonAsksFirstAndRemovesThePersonWithItsRelationships()
         {
