@@ -655,7 +655,7 @@ namespace Ber
         /// <param name="provider"></param>
         protected void HibakTorlese(Control element, ErrorProvider provider)
         {
-            foreach (Control item in element.Controls)
+            foreach (Control item in element.Controls.Cast<Control>().ToList()) // a copy: under Mono, walking the live collection while SetError runs never ends
             {
                 if (item.Controls.Count != 0)
                     HibakTorlese(item, provider);

@@ -85,6 +85,13 @@ namespace Ber.Tests
             ber.Ui(() =>
             {
                 Ir(torzs, "vNevTextBox", "Szabó");
+                BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "gyerekPage");
+                BerProgram.Mezo<Button>(torzs, "EltartottUjButton").PerformClick();
+                Ir(torzs, "gyerVezNevTextBox", "Szabó");
+                Ir(torzs, "gyerKerNevTextBox", "Panna");
+                Ir(torzs, "eAdoTextBox", "8414020011");
+                Ir(torzs, "eSzulIdoTextBox", "2010.02.03");
+                BerProgram.Mezo<Button>(torzs, "EltartottElmentButton").PerformClick();
                 ber.Valaszok.Enqueue("Igen");
                 BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
             });
@@ -111,7 +118,7 @@ namespace Ber.Tests
                 return sz.VEZNEV + " " + sz.UTONEV + "|" + sz.ADOAZON + "|" + sz.SZULIDO.Value.ToString("yyyy-MM-dd") + "|"
                     + string.Join(",", sz.ELTARTOTT.Select(e => e.VNEV + " " + e.KNEV + " " + e.ADOAZON));
             });
-            Assert.Equal("Szabó Pál|8414020011|1980-05-10|", tarolt);
+            Assert.Equal("Szabó Pál|8414020011|1980-05-10|Szabó Panna 8414020011", tarolt);
         }
     
         /// <summary> Leaves a field as the user does: its Validating and Validated run (OsForm.ValidateControl). </summary>
