@@ -204,5 +204,53 @@ namespace Ber.Tests
                 return s;
             }
         }
+
+        [Fact]
+        public void CalcBox_CtrlSOpensTheCalculatorWhoseResultIsWrittenBackIntoTheBox()
+        {
+            PeldaAdatok.Ceg(ber, "0777", "Számoló Kft.");
+            PeldaAdatok.Szemely(ber, "0777", "Szám", "Sára", Allando.FoglalkoztatasJellege.Egyeb);
+            ber.Belepes("0777", 1);
+            ber.Menu("Személytörzs");
+            SzemelyekListaForm lista = ber.Ablak<SzemelyekListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "modositButton").PerformClick());
+            SzemelyTorzsForm torzs = ber.Ablak<SzemelyTorzsForm>();
+            ber.Ui(() => BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "jogviszonyPage"));
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(torzs, "FelvitelJogviszonyButton").PerformClick)));
+            JogviszonyTorzsForm jogv = ber.Ablak<JogviszonyTorzsForm>();
+            CalcBox haviber = ber.Ui(() =>
+            {
+                var jelleg = BerProgram.Mezo<ListaUserControl>(jogv, "foglJellListaControl");
+                jelleg.KivalasztottAzon = Allando.FoglalkoztatasJellege.Alkalmazott;
+                typeof(OsForm).GetMethod("ValidateControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(jogv, new object[] { jelleg });
+                var box = BerProgram.Mezo<CalcBox>(jogv, "haviberTextBox");
+                box.ValueDecimal = 1000;
+                return box;
+            });
+            // Ctrl+S in the box, as the user presses it; the calculator is modal, so the key is queued.
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(haviber, new object[] { new KeyEventArgs(Keys.Control | Keys.S) }))));
+            SzamologepForm gep = ber.Ablak<SzamologepForm>();
+            string elso = ber.Ui(() => BerProgram.Mezo<TextBox>(gep, "kifejezesTextBox").Text);
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(gep, "kifejezesTextBox").Text = "(1000+250)*2/5";
+                BerProgram.Mezo<Button>(gep, "OKButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            decimal ertek = ber.Ui(() => haviber.ValueDecimal);
+            bool nyitva = ber.Ui(() => gep.Visible);
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() => BerProgram.Mezo<Button>(jogv, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+            ber.Ui(() => BerProgram.Mezo<Button>(torzs, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+            ber.Varakozas(200);
+
+            Assert.Equal("1000", elso);
+            Assert.False(nyitva);
+            Assert.Equal(500m, ertek);
+        }
     }
 }
