@@ -596,7 +596,7 @@ namespace Ber
         {
             szabIdoAranyBox.Text = Segedeszkoz.IdoaranyosSzabadsag
                 (
-                jogviszony.SZEMELY, 
+                szemely, // the form's person: a cancelled new relationship is detached and has none
                 short.Parse(szabAlapTextBox.Value),
                 short.Parse(szabGyerTextBox.Value),
                 short.Parse(szabTanTextBox.Value), 

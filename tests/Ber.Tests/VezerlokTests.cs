@@ -248,6 +248,7 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
             ber.Varakozas(200);
 
+            Assert.False(ber.Ui(() => Application.OpenForms.OfType<JogviszonyTorzsForm>().Any()), "the cancelled relationship form stayed open");
             Assert.Equal("1000", elso);
             Assert.False(nyitva);
             Assert.Equal(500m, ertek);
