@@ -88,13 +88,27 @@ namespace Ber.Tests
         /// <summary> Runs an action on the program's UI thread. </summary>
         public void Ui(Action action)
         {
-            Program.foForm.Invoke(action);
+            Ui<object>(() => { action(); return null; });
         }
 
+        /// <summary> Runs a function on the program's UI thread; a call that does not end in two minutes (a window left
+        /// waiting) fails the test, and while it hangs every later call fails at once, so that the run ends. </summary>
         public T Ui<T>(Func<T> func)
         {
-            return (T)Program.foForm.Invoke(func);
+            if (!Program.foForm.InvokeRequired)
+                return func();
+            if (elakadt != null && !elakadt.IsCompleted)
+                throw new TimeoutException("Ber's UI thread is still held by an earlier call");
+            IAsyncResult hivas = Program.foForm.BeginInvoke(func);
+            if (!hivas.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
+            {
+                elakadt = hivas;
+                throw new TimeoutException("Ber's UI thread did not answer; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
+            }
+            return (T)Program.foForm.EndInvoke(hivas);
         }
+
+        private IAsyncResult elakadt;
 
         /// <summary> Lets the UI thread work (animations, shown events) for a while. </summary>
         public void Varakozas(int ms)

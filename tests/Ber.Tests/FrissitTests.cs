@@ -31,10 +31,14 @@ namespace Ber.Tests
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = dir };
             using (var p = Process.Start(psi))
             {
-                string error = p.StandardError.ReadToEndAsync().Result;
-                string output = p.StandardOutput.ReadToEnd() + error;
-                Assert.True(p.WaitForExit(120000), "frissit did not end");
-                return output;
+                var error = p.StandardError.ReadToEndAsync();
+                var output = p.StandardOutput.ReadToEndAsync();
+                if (!p.WaitForExit(120000))
+                {
+                    p.Kill();
+                    Assert.True(false, "frissit did not end");
+                }
+                return output.Result + error.Result;
             }
         }
 
