@@ -92,7 +92,7 @@ namespace Ber.Tests
         }
 
         /// <summary> Runs a function on the program's UI thread; a call that does not end in two minutes (a window left
-        /// waiting) fails the test, and while it hangs every later call fails at once, so that the run ends. </summary>
+        /// waiting) fails the test, and while the thread stays held every later call fails at once, so that the run ends. </summary>
         public T Ui<T>(Func<T> func)
         {
             if (!Program.foForm.InvokeRequired)
@@ -102,8 +102,16 @@ namespace Ber.Tests
             IAsyncResult hivas = Program.foForm.BeginInvoke(func);
             if (!hivas.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
             {
-                elakadt = hivas;
-                throw new TimeoutException("Ber's UI thread did not answer; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
+                string nyitva = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name));
+                // A window left waiting holds the call: it is closed so that the next tests find the program free.
+                Program.foForm.BeginInvoke(new Action(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                        f.Close();
+                }));
+                if (!hivas.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(10)))
+                    elakadt = hivas;
+                throw new TimeoutException("Ber's UI thread did not answer; open: " + nyitva);
             }
             return (T)Program.foForm.EndInvoke(hivas);
         }
