@@ -123,7 +123,8 @@ namespace Ber
                 if (ertekek.TryGetValue("CegLogoEleresiUt", out ertek)) CegLogoEleresiUt = ertek;
                 return true;
             }
-            catch (Exception ex)
+            // A missing file is the caller's to report (the previous-year import names the setting to fix).
+            catch (Exception ex) when (!(ex is FileNotFoundException || ex is DirectoryNotFoundException))
             {
                 log.Error("Nem sikerült olvasni a közös applikációs adatokat: " + TeljesFileNev, ex);
                 return false;

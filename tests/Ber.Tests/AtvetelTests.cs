@@ -268,6 +268,16 @@ namespace Ber.Tests
             string ini = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozo"), 35, "0261|Tavalyi Egy Kft.|Molnár|8555555555", "0262|Tavalyi Kettő Bt.|Balogh|8666666666");
             try
             {
+                // A previous-year settings file that is not there: the screen says where to set it and offers nothing.
+                ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = Path.Combine(ber.Mappa, "nincs", "beallitasok.ini"));
+                ber.Fomenu();
+                ber.Menu("Átvétel az előző évi programból");
+                var nincs = ber.Ablak<AdatokAtveteleElozoEvForm>();
+                ber.Varakozas(300);
+                Assert.Contains("A program nem találja az előző évi adatbázist", ber.Uzenetek.Last());
+                Assert.Equal(0, ber.Ui(() => BerProgram.Mezo<DataGridView>(nincs, "GridView").Rows.Count));
+                ber.Ui(() => BerProgram.Mezo<Button>(nincs, "megseButton").PerformClick());
+
                 // A previous-year program not updated to its last version (35): refused, nothing can be taken.
                 string regi = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozo34"), 34, "0263|Régi Kft.|Hajdu|8777777777");
                 ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = regi);
