@@ -21,20 +21,14 @@ namespace Ber.Tests
             this.ber = ber;
         }
 
-        /// <summary> The header rows of the summary definition that its calculation marks visible. </summary>
-        private static readonly string[] Fejlecsorok = { "f1_tag", "f1_kivet", "f3", "f6", "f7", "f8", "f15", "f20", "f21" };
-
         /// <summary> A company whose posting entry "telszamla_osszeg" (debit 5291, credit 4791) holds 12 345 in March. </summary>
         private void KontirCeg(string vazon)
         {
             PeldaAdatok.Ceg(ber, vazon, "Könyvelt " + vazon + " Kft.");
             ber.Ui(() =>
             {
+                // the summary's items (KontirElem) ship with a new database; no screen makes them
                 var db = Adatbazis.DB.DbGalnoDor;
-                foreach (string f in Fejlecsorok.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
-                if (!db.KontirElem.Any(k => k.Azonosito == "telszamla_osszeg"))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = "telszamla_osszeg", KepernyoSorrend = "0100", Megnevezes = "Telefonszámla összege", Adatbevitel = true });
                 var adat = new KontirElemAdat { Vazon = vazon, KontirAzon = "telszamla_osszeg", DinamukisAzon = "", TartozikSzamla = "5291", KovetelSzamla = "4791", Szoveg = "Telefon" };
                 adat.KontirElemAdatErtek.Add(new KontirElemAdatErtek { Honap = 3, Ertek = 12345m });
                 db.KontirElemAdat.AddObject(adat);

@@ -21,21 +21,8 @@ namespace Ber.Tests
             this.ber = ber;
         }
 
-        /// <summary> Field types of the person/relationship query (the editor offers these; none ship with a new database). </summary>
-        private void MezoTipusok()
-        {
-            ber.Ui(() =>
-            {
-                var db = Adatbazis.DB.DbGalnoDor;
-                if (db.ParamRiportMezoTipus.Any(t => t.LekerdzesAzonosito == "JOGVISZONY"))
-                    return;
-                db.ParamRiportMezoTipus.AddObject(new ParamRiportMezoTipus { Azonosito = 1, LekerdzesAzonosito = "JOGVISZONY", OszlopSQL = "SZEMELY.VEZNEV", ASNev = "SZEMELY_VEZNEV", MegjelenitettNev = "Vezetéknév", Tipus = "S", ListabanLatszik = true });
-                db.ParamRiportMezoTipus.AddObject(new ParamRiportMezoTipus { Azonosito = 2, LekerdzesAzonosito = "JOGVISZONY", OszlopSQL = "JOGVISZONY.MUNKAKOR", ASNev = "JOGVISZONY_MUNKAKOR", MegjelenitettNev = "Munkakör", Tipus = "S", ListabanLatszik = true });
-                db.SaveChanges();
-            });
-        }
-
-        /// <summary> A new report with the two field types, the second with condition "= munkakor"; then the viewer tab: the report's cells. </summary>
+        /// <summary> A new report with two of the shipped field types (a new database holds them; no screen makes them),
+        /// Munkakör with condition "= munkakor"; then the viewer tab: the report's cells. </summary>
         private string[] RiportKeszites(ParameterezhetoRiportForm form, string munkakor)
         {
             return ber.Ui(() =>
@@ -44,9 +31,9 @@ namespace Ber.Tests
                 szerk.FelviteButton.PerformClick();
                 var tipusok = BerProgram.Mezo<ListBox>(szerk, "MezoTipusListBox");
                 var mezok = BerProgram.Mezo<DataGridView>(szerk, "MezokGridView");
-                foreach (object t in tipusok.Items.Cast<object>().ToList())
+                foreach (string nev in new[] { "Vezetéknév", "Munkakör" })
                 {
-                    tipusok.SelectedItem = t;
+                    tipusok.SelectedItem = tipusok.Items.Cast<ParamRiportMezoTipus>().Single(t => t.MegjelenitettNev == nev);
                     typeof(ParameterezhetoRiportSzerkeszto).GetMethod("MezoTipusListBox_DoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(szerk, new object[] { tipusok, EventArgs.Empty });
                 }
                 mezok.Rows[1].Cells["Relacio"].Value = "=";
@@ -66,7 +53,6 @@ namespace Ber.Tests
             PeldaAdatok.Ceg(ber, "1220", "Paraméter Kft.");
             PeldaAdatok.Szemely(ber, "1220", "Tóth", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "raktáros");
             PeldaAdatok.Szemely(ber, "1220", "Szabó", "Ede", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "sofőr");
-            MezoTipusok();
             ber.Belepes("1220", 3);
             ber.Menu("Személytörzs");
             var lista = ber.Ablak<SzemelyekListaForm>();
@@ -87,7 +73,6 @@ namespace Ber.Tests
             if (!ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "0100")))
                 PeldaAdatok.Ceg(ber, "0100", "Teszt riport cége");
             PeldaAdatok.Szemely(ber, "0100", "Nagy", "Ida", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "tesztelő");
-            MezoTipusok();
             ber.Fomenu();
             ber.Menu("Teszt riport");
             var form = ber.Ablak<ParameterezhetoRiportForm>();
