@@ -110,10 +110,34 @@ namespace Ber
                 eredmeny.Add(s);
             }
 
-            OsszesitoKimutatasRiport riport = new OsszesitoKimutatasRiport(eredmeny, "", tol, ig);
+            TobbcegesRiport riport = new TobbcegesRiport(eredmeny, tol, ig);
             riport.Cegnev = string.Join(", ", cegek.Select(c => c.VNEV));
             reportViewer.FoRiport = riport;
             reportViewer.Betolt();
+        }
+
+        /// <summary>
+        /// Az összesítő kimutatás több cégre: a fejlécben a kijelölt cégek nevei állnak, mert a főmenüben nincs
+        /// aktuális cég (az OsszesitoKimutatasRiport fejléce az aktuális cégből olvas).
+        /// </summary>
+        private class TobbcegesRiport : OsszesitoKimutatasRiport
+        {
+            private readonly List<OsszesitoKimutatasRiport.OsszesitoSor> sorok;
+
+            public TobbcegesRiport(List<OsszesitoKimutatasRiport.OsszesitoSor> sorok, int tol, int ig)
+                : base(sorok, "", tol, ig)
+            {
+                this.sorok = sorok;
+            }
+
+            public override List<Microsoft.Reporting.WinForms.ReportDataSource> AdatForras()
+            {
+                return new List<Microsoft.Reporting.WinForms.ReportDataSource>
+                {
+                    new Microsoft.Reporting.WinForms.ReportDataSource(AdatForrasNev, new List<object> { new { RiportNev = "ÖSSZESÍTŐ KIMUTATÁS", Cegnev, CegCim = "", Adoszam = "", Koltseghely_ = "", EgyetlenHonap } }),
+                    new Microsoft.Reporting.WinForms.ReportDataSource("OsszesitoSor", sorok)
+                };
+            }
         }
 
         private void BezarButton_Click(object sender, EventArgs e)
