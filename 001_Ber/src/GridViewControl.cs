@@ -106,6 +106,15 @@ namespace Ber
             base.OnGotFocus(e);
         }
 
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            // Mono raises CellValidated before it stores the edited text in the cell (Windows stores
+            // it between the two events), so the handlers would read the old value: it is stored here.
+            if (!e.Cancel && IsCurrentCellInEditMode && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex)
+                CurrentCell.Value = CurrentCell.ParseFormattedValue(CurrentCell.EditedFormattedValue, CurrentCell.InheritedStyle, null, null);
+        }
+
         private void KovetkezoTalaltKijelol()
         {
             if (Talalatok.Count == 0) return;

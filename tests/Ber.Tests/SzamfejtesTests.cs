@@ -398,23 +398,18 @@ namespace Ber.Tests
             Szamfejtes_EgyebJuttat juttatas = ber.Ablak<Szamfejtes_EgyebJuttat>();
             ber.Ui(() =>
             {
-                // The kind chosen in the row, then 100 000 Ft typed as its amount.
+                // The kind's code typed in the row (leaving the cell), then 100 000 Ft typed as its amount and the form's save button pressed while the cell is still being edited.
                 var grid = BerProgram.Mezo<GridViewControl>(juttatas, "GridView");
                 grid.CurrentCell = grid.Rows[0].Cells["KOD"];
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "877";
                 grid.NotifyCurrentCellDirty(true);
-                grid.EndEdit();
-                int sor = 0;
-                grid.CurrentCell = grid.Rows[sor].Cells["OSSZEG"];
+                grid.CurrentCell = grid.Rows[0].Cells["OSSZEG"];
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "100000";
                 grid.NotifyCurrentCellDirty(true);
-                // Mono's grid raises CellValidated before it stores the typed text in the cell (Windows stores it first): the test stores it as Windows would.
-                grid.CurrentCell.Value = "100000";
-                grid.CurrentCell = grid.Rows[sor].Cells["NEV"];
-                Assert.Equal(100000m, ((SZEJUT)grid.Rows[sor].Tag).KeziOsszeg);
                 BerProgram.Mezo<Button>(juttatas, "BezarButton").PerformClick();
+                Assert.Equal(100000m, ((SZEJUT)grid.Rows[0].Tag).KeziOsszeg);
             });
             ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
             ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
