@@ -452,8 +452,6 @@ namespace Ber.Tests
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "70000";
                 grid.NotifyCurrentCellDirty(true);
-                // As in C24: Mono's grid validates before it stores the typed text.
-                grid.CurrentCell.Value = "70000";
                 grid.CurrentCell = sor.Cells["MEGNEVEZES"];
                 BerProgram.Mezo<Button>(vezerlo, "MentesButton").PerformClick();
             });
