@@ -402,6 +402,8 @@ namespace Ber
                     // A checkbox cell is replaced with a text cell, and `item` is re-read so the
                     // styling below applies to the new cell rather than the discarded one.
                     Rows[sorSzam].Cells[i] = new DataGridViewTextBoxCell();
+                    // Mono's cell setter inserts instead of replacing: the old cell, pushed to i + 1, goes.
+                    if (Rows[sorSzam].Cells.Count > Columns.Count) Rows[sorSzam].Cells.RemoveAt(i + 1);
                     item = Rows[sorSzam].Cells[i];
                 }
                 item.ReadOnly = true;

@@ -67,7 +67,7 @@ namespace Ber
         s.Megnevezes = elem.Value.Megnevezes;
         s.Konyveles = elem.Value.Konyveles;
 
-        if (elem.Value.kontirElem.Fejlecsor != true)
+        if (elem.Value.kontirElem?.Fejlecsor != true)
         {
           // Month columns outside honapTol..honapIg stay unset. Header rows get neither month
           // values nor a total.
@@ -90,9 +90,9 @@ namespace Ber
         // MindigLatszik is 2 and FeltetellelLatszik_mostLatszik is true.
         if (!elem.Value.VanNemNullErtek(honapTol, honapIg))
         {
-          if (elem.Value.kontirElem.MindigLatszik != 1)
+          if (elem.Value.kontirElem?.MindigLatszik != 1)
           {
-            if (elem.Value.kontirElem.MindigLatszik != 2 || !elem.Value.FeltetellelLatszik_mostLatszik)
+            if (elem.Value.kontirElem?.MindigLatszik != 2 || !elem.Value.FeltetellelLatszik_mostLatszik)
               continue;
           }        
         }       
@@ -125,7 +125,7 @@ namespace Ber
         s.Tartozik = elem.Value.Tartozik ?? "";
         s.Kovetel = elem.Value.Kovetel ?? "";
 
-        if (elem.Value.kontirElem.Fejlecsor != true)
+        if (elem.Value.kontirElem?.Fejlecsor != true)
           s.Osszeg = elem.Value.ErtekLekerdez(honap);
 
 

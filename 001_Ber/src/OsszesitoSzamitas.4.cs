@@ -128,7 +128,7 @@ namespace Ber
                 {
                     return _ertek.toStringHu(0, 0);
                 }
-                switch (kontirElem.MindigLatszik)
+                switch (kontirElem?.MindigLatszik)
                 {
                     case (int)MindigLatszik.Igen:
                         return "0";
@@ -168,7 +168,7 @@ namespace Ber
                     return Ertek[honap - 1].toStringHu(0, 0);
                 }
 
-                switch (kontirElem.MindigLatszik)
+                switch (kontirElem?.MindigLatszik)
                 {
                     case (int)MindigLatszik.Igen:
                         return "0";
