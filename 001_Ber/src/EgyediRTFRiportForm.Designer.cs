@@ -22,6 +22,7 @@ namespace Ber
             this.UjButton = new System.Windows.Forms.Button();
             this.TorlesButton = new System.Windows.Forms.Button();
             this.MegtekintesButton = new System.Windows.Forms.Button();
+            this.NyomtatButton = new System.Windows.Forms.Button();
             this.BezarButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
             this.SuspendLayout();
@@ -72,6 +73,15 @@ namespace Ber
             this.MegtekintesButton.UseVisualStyleBackColor = true;
             this.MegtekintesButton.Click += new System.EventHandler(this.MegtekintesButton_Click);
             // 
+            // NyomtatButton
+            // 
+            this.NyomtatButton.Location = new System.Drawing.Point(766, 524);
+            this.NyomtatButton.Name = "NyomtatButton";
+            this.NyomtatButton.Size = new System.Drawing.Size(100, 27);
+            this.NyomtatButton.Text = "Nyomtat";
+            this.NyomtatButton.UseVisualStyleBackColor = true;
+            this.NyomtatButton.Click += new System.EventHandler(this.NyomtatButton_Click);
+            // 
             // BezarButton
             // 
             this.BezarButton.Location = new System.Drawing.Point(874, 524);
@@ -94,6 +104,7 @@ namespace Ber
             this.Controls.Add(this.UjButton);
             this.Controls.Add(this.TorlesButton);
             this.Controls.Add(this.MegtekintesButton);
+            this.Controls.Add(this.NyomtatButton);
             this.Controls.Add(this.BezarButton);
             this.Name = "EgyediRTFRiportForm";
             this.Text = "Egyedi listák";
@@ -108,6 +119,7 @@ namespace Ber
         private System.Windows.Forms.Button UjButton;
         private System.Windows.Forms.Button TorlesButton;
         private System.Windows.Forms.Button MegtekintesButton;
+        private System.Windows.Forms.Button NyomtatButton;
         private System.Windows.Forms.Button BezarButton;
     }
 }

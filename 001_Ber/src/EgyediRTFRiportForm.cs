@@ -13,6 +13,8 @@ namespace Ber
         public event BezarEventHandler BezarEvent;
         public delegate void BezarEventHandler();
 
+        private EgyediListak betoltott;
+
         public EgyediRTFRiportForm()
         {
             InitializeComponent();
@@ -73,6 +75,27 @@ namespace Ber
                 return;
             }
             NyilatkozatokForm.RTFSablonBetolt(rtfViewer, lista.FileNev, jv);
+            betoltott = lista;
+        }
+
+        /// <summary> A kitöltött dokumentum nyomtatása / mentése (NyomtatasBeallitasForm). </summary>
+        private void NyomtatButton_Click(object sender, EventArgs e)
+        {
+            if (betoltott == null)
+            {
+                MsgBox.Figyelmeztetes("Előbb jelenítse meg a dokumentumot!", "Figyelem");
+                return;
+            }
+            var nyomtatasForm = new NyomtatasBeallitasForm(false, false);
+            nyomtatasForm.FileNev = betoltott.Megnevezes;
+            this.Enabled = false;
+            PopupFormBeallitas(nyomtatasForm, Ber.OsForm.MegjelenitesiMod.Lentrol, false, true);
+            nyomtatasForm.VarAmigKeszenlesz();
+            this.Enabled = true;
+
+            if (nyomtatasForm.DialogResult == DialogResult.Cancel) return;
+
+            nyomtatasForm.RiportNyomtatasElkeszit(ref rtfViewer, nyomtatasForm.FileNev, (short)(betoltott.Peldanyszam ?? 1));
         }
 
         private void BezarButton_Click(object sender, EventArgs e)

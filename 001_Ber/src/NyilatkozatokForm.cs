@@ -13,6 +13,8 @@ namespace Ber
         public event BezarEventHandler BezarEvent;
         public delegate void BezarEventHandler();
 
+        private Nyilatkozatok betoltott;
+
         public NyilatkozatokForm()
         {
             InitializeComponent();
@@ -41,6 +43,7 @@ namespace Ber
             }
             RTFSablonBetolt(rtfViewer, nyilatkozat.FileNev, jv);
             rtfViewer.ReadOnly = !nyilatkozat.Szerkesztheto;
+            betoltott = nyilatkozat;
         }
 
         /// <summary>
@@ -58,6 +61,26 @@ namespace Ber
             viewer.szemely = jv.SZEMELY;
             viewer.szamfejt = null;
             viewer.Betolt(true, true);
+        }
+
+        /// <summary> A kitöltött dokumentum nyomtatása / mentése (NyomtatasBeallitasForm). </summary>
+        private void NyomtatButton_Click(object sender, EventArgs e)
+        {
+            if (betoltott == null)
+            {
+                MsgBox.Figyelmeztetes("Előbb jelenítse meg a dokumentumot!", "Figyelem");
+                return;
+            }
+            var nyomtatasForm = new NyomtatasBeallitasForm(false, false);
+            nyomtatasForm.FileNev = betoltott.Megnevezes;
+            this.Enabled = false;
+            PopupFormBeallitas(nyomtatasForm, Ber.OsForm.MegjelenitesiMod.Lentrol, false, true);
+            nyomtatasForm.VarAmigKeszenlesz();
+            this.Enabled = true;
+
+            if (nyomtatasForm.DialogResult == DialogResult.Cancel) return;
+
+            nyomtatasForm.RiportNyomtatasElkeszit(ref rtfViewer, nyomtatasForm.FileNev, 1);
         }
 
         private void BezarButton_Click(object sender, EventArgs e)
