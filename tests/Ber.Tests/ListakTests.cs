@@ -1,0 +1,250 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Jobs C35 (monthly summary), C45 (employee declarations) and C46 (user-defined RTF lists), from the company menu.
+    /// </summary>
+    [Collection("Ber")]
+    public class ListakTests
+    {
+        private readonly BerProgram ber;
+
+        public ListakTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> Clicks a print button (asynchronously), saves PDF through NyomtatasBeallitasForm and returns the file's text. </summary>
+        private string Pdf(Func<Button> gomb, string nev)
+        {
+            string mappa = Path.Combine(ber.Mappa, "listak");
+            string file = Path.Combine(mappa, nev + ".pdf");
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nb, "PDFRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
+                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            for (int i = 0; i < 100 && !File.Exists(file); i++)
+                ber.Varakozas(100);
+            Assert.True(File.Exists(file), file + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
+            ber.Varakozas(300);
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+
+        private static void Alkalmazott(JOGVISZONY j, decimal haviBer)
+        {
+            j.BELEPES = PeldaAdatok.EvEleje;
+            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            j.HETIMIDO = 40;
+            j.KERETHO = 1;
+            j.BERFORM = Allando.BerezesiForma.Ido1;
+            j.HAVIBER = haviBer;
+            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
+            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
+            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
+            j.ALKMINAZON = "1";
+            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
+            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
+            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
+            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
+            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
+            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
+            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+            j.FEORSZAM = "4111";
+        }
+
+        /// <summary> A company with two full-time employees (300 000 and 250 000 a month), March calculated as the automatic batch does; entered for March. </summary>
+        private void SzamfejtettCeg(string vazon)
+        {
+            PeldaAdatok.Ceg(ber, vazon, "Lista " + vazon + " Kft.");
+            PeldaAdatok.Szemely(ber, vazon, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); Alkalmazott(j, 300000); });
+            PeldaAdatok.Szemely(ber, vazon, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); Alkalmazott(j, 250000); });
+            ber.Belepes(vazon, 3);
+            ber.Ui(() =>
+            {
+                foreach (JOGVISZONY j in Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == vazon).ToList())
+                {
+                    var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                    Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    new SzamfejtesAlkalmazott(sz, 3, false).Szamol();
+                    sz.MODDATE = DateTime.Now;
+                    sz.MODNEV = Globalis.Felhasznalo.Nev;
+                }
+                Adatbazis.DB.SaveDB(true, true);
+            });
+        }
+
+        /// <summary> The summary's header rows, which its calculation marks visible by their ids. </summary>
+        private static readonly string[] Fejlecsorok = { "f1_tag", "f1_kivet", "f3", "f6", "f7", "f8", "f15", "f20", "f21" };
+
+        /// <summary>
+        /// A new database ships no summary definition (KontirElem): the test adds the header rows and four rows
+        /// (gross wages of full-time employees, their SZJA, social contribution tax, pension contribution).
+        /// </summary>
+        private void Definiciok()
+        {
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                foreach (string f in Fejlecsorok.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
+                var sorok = new[] { "g_alkber1|0010|Főfoglalkozású alkalmazottak bére", "g_szja2|0020|Alkalmazottak SZJA előlege", "g_szocho|0030|Szociális hozzájárulási adó", "g_nyujar|0040|Nyugdíjjárulék" };
+                var meglevok = db.KontirElem.Select(k => k.Azonosito).ToList();
+                foreach (string[] s in sorok.Select(s => s.Split('|')).Where(s => !meglevok.Contains(s[0])))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = s[0], KepernyoSorrend = s[1], Megnevezes = s[2] });
+                db.SaveChanges();
+            });
+        }
+
+        [Fact]
+        public void C35_MonthlySummaryPrintsTheMonthsWagesTaxAndContributionsWithTheirPostings()
+        {
+            Definiciok();
+            SzamfejtettCeg("0950");
+            ber.Menu("Összesítő kimutatás");
+            var form = ber.Ablak<OsszesitoKimutatasForm>();
+            int uzenetek = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "KontirTabPage");
+                var kontir = BerProgram.Mezo<DataGridView>(form, "KontirGridView");
+                DataGridViewRow ber1 = kontir.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Főfoglalkozású alkalmazottak bére");
+                ber1.Cells["NAPLO"].Value = "V";
+                ber1.Cells["TARTOZIK"].Value = "541";
+                ber1.Cells["KOVETEL"].Value = "471";
+                tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "RiportTabPage");
+            });
+            ber.Varakozas(500);
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "osszesito0950");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Equal("", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+            Assert.Contains("ÖSSZESÍTŐ KIMUTATÁS", s);
+            Assert.Contains("950 Lista 0950 Kft.", s);
+            // 300 000 + 250 000 gross; 16% SZJA, 27% social contribution tax and 10% pension contribution of it.
+            Assert.Matches(@"Főfoglalkozású alkalmazottak bére +550 000 +V T:541/K:471", s);
+            Assert.Matches(@"Alkalmazottak SZJA előlege +88 000", s);
+            Assert.Matches(@"Szociális hozzájárulási adó +148 500", s);
+            Assert.Matches(@"Nyugdíjjárulék +55 000", s);
+        }
+        /// <summary> A plain RTF template with the RTFViewer's field marks. </summary>
+        private static void Sablon(string file, string cim)
+        {
+            File.WriteAllText(file, @"{\rtf1\ansi\ansicpg1250\deff0{\fonttbl{\f0 Arial;}}\f0\fs20 " + cim + @"\par Munk\'e1ltat\'f3: [!#VALLALAT_NEV]\par N\'e9v: [!#SZEMELY_NEV]\par Ad\'f3azonos\'edt\'f3 jel: [!#SZEMELY_ADOAZON]\par}", System.Text.Encoding.ASCII);
+        }
+
+        /// <summary> Chooses the person's relationship in a form's JogviszonyGrid, views the document and saves it as PDF. </summary>
+        private string Dokumentum(Form form, string nev)
+        {
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "JogviszonyGridView");
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                BerProgram.Mezo<Button>(form, "MegtekintesButton").PerformClick();
+            });
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), nev);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            return s;
+        }
+
+        private void Szemely(string vazon)
+        {
+            PeldaAdatok.Ceg(ber, vazon, "Nyilatkozó " + vazon + " Kft.");
+            PeldaAdatok.Szemely(ber, vazon, "Kovács", "Őrs", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8123456789"; Alkalmazott(j, 200000); });
+            ber.Belepes(vazon, 3);
+        }
+
+        [Fact]
+        public void C45_DeclarationIsFilledWithThePersonsDataAndSavedAsPdf()
+        {
+            // A new database holds no declaration (Nyilatkozatok) and no screen makes one: the test adds one whose
+            // template lies in the data folder.
+            Szemely("0951");
+            ber.Ui(() =>
+            {
+                Sablon(Path.Combine(Allando.AdatKonyvtar, "nyilatkozat0951.rtf"), "AD\\'d3EL\\'d5LEG-NYILATKOZAT");
+                Adatbazis.DB.DbGalnoDor.AddToNyilatkozatok(new Nyilatkozatok { Megnevezes = "Adóelőleg-nyilatkozat 0951", FileNev = "nyilatkozat0951.rtf", Szerkesztheto = false });
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            ber.Menu("Nyilatkozatok");
+            var form = ber.Ablak<NyilatkozatokForm>();
+            ber.Ui(() =>
+            {
+                var lista = BerProgram.Mezo<ListBox>(form, "NyilatkozatListBox");
+                lista.SelectedItem = lista.Items.Cast<Nyilatkozatok>().First(n => n.Megnevezes == "Adóelőleg-nyilatkozat 0951");
+            });
+            string s = Dokumentum(form, "nyilatkozat0951");
+            Assert.Contains("ADÓELŐLEG-NYILATKOZAT", s);
+            Assert.Contains("Munkáltató: Nyilatkozó 0951 Kft.", s);
+            Assert.Contains("Név: Kovács Őrs", s);
+            Assert.Contains("Adóazonosító jel: 8123456789", s);
+            Assert.DoesNotContain("[!", s);
+        }
+
+        [Fact]
+        public void C46_NewUserListIsChosenInTheFileDialogFilledAndSavedAsPdf()
+        {
+            Szemely("0952");
+            string sablon = Path.Combine(ber.Mappa, "sajat_lista_0952.rtf");
+            Sablon(sablon, "SAJ\\'c1T LISTA");
+            ber.Menu("Egyedi listák");
+            var form = ber.Ablak<EgyediRTFRiportForm>();
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(form, "UjButton").PerformClick())));
+            // Mono's OpenFileDialog is a managed form (CommonDialog.DialogForm): its file name box and Open button.
+            Form dialogus = null;
+            for (int i = 0; i < 100 && dialogus == null; i++)
+            {
+                ber.Varakozas(100);
+                dialogus = ber.Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm"));
+            }
+            Assert.NotNull(dialogus);
+            // It opens on the desktop folder, which this machine lacks ("... does not exist"): the user goes to the
+            // template's folder first (its path typed in and opened), then opens the file.
+            string hiba = null;
+            foreach (string szoveg in new[] { ber.Mappa, Path.GetFileName(sablon) })
+            {
+                ber.Varakozas(500);
+                hiba = ber.Ui(() =>
+                {
+                    var mb = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList();
+                    mb.ForEach(f => f.Close());
+                    return string.Join(" / ", mb.Select(f => BerProgram.Mezo<string>(f, "msgbox_text")));
+                });
+                ber.Ui(() =>
+                {
+                    var fd = BerProgram.Mezo<CommonDialog>(dialogus, "owner");
+                    BerProgram.Mezo<ComboBox>(fd, "fileNameComboBox").Text = szoveg;
+                    dialogus.BeginInvoke(new Action(BerProgram.Mezo<Button>(fd, "openSaveButton").PerformClick));
+                });
+            }
+            ber.Varakozas(1000);
+            hiba = ber.Ui(() => string.Join(" / ", Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f == dialogus)).Select(f => f.GetType().Name + ":" + f.Text)));
+            Assert.Equal("", hiba);
+            Assert.Equal(sablon, ber.Ui(() => Adatbazis.DB.DbGalnoDor.EgyediListak.First(l => l.Megnevezes == "sajat_lista_0952").FileNev));
+            ber.Ui(() =>
+            {
+                var lista = BerProgram.Mezo<ListBox>(form, "ListaListBox");
+                lista.SelectedItem = lista.Items.Cast<EgyediListak>().First(l => l.Megnevezes == "sajat_lista_0952");
+            });
+            string s = Dokumentum(form, "lista0952");
+            Assert.Contains("SAJÁT LISTA", s);
+            Assert.Contains("Munkáltató: Nyilatkozó 0952 Kft.", s);
+            Assert.Contains("Név: Kovács Őrs", s);
+            Assert.Contains("Adóazonosító jel: 8123456789", s);
+        }
+    }
+}
