@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ClassExtensions;
 using Xunit;
 
 namespace Ber.Tests
@@ -141,6 +142,63 @@ namespace Ber.Tests
             Assert.Matches(@"Szociális hozzájárulási adó +148 500", s);
             Assert.Matches(@"Nyugdíjjárulék +55 000", s);
         }
+        [Fact]
+        public void C35_SplitOfAMonthsValueGoesToTheCostCentresAndTheirSummary()
+        {
+            PeldaAdatok.Ceg(ber, "0953", "Felosztó Kft.");
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                foreach (string f in Fejlecsorok.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
+                if (!db.KontirElem.Any(k => k.Azonosito == "telszamla_osszeg"))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = "telszamla_osszeg", KepernyoSorrend = "0100", Megnevezes = "Telefonszámla összege", Adatbevitel = true });
+                db.VALLAL.First(v => v.VAzon == "0953").KELLKTG = Allando.KoltseghelyTipusa.FelosztasNelkul2;
+                db.KTGHELY.AddObject(new KTGHELY { VAzon = "0953", Kod = "1", KTGNEV = "Üzem" });
+                db.KTGHELY.AddObject(new KTGHELY { VAzon = "0953", Kod = "2", KTGNEV = "Iroda" });
+                db.SaveChanges();
+            });
+            ber.Belepes("0953", 3);
+            ber.Menu("Összesítő kimutatás");
+            var form = ber.Ablak<OsszesitoKimutatasForm>();
+            DataGridViewCell cella = ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "AdatGridView");
+                DataGridViewCell c = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Tag == "telszamla_osszeg").Cells["HO3"];
+                grid.CurrentCell = c;
+                c.Value = "12345";
+                BerProgram.Mezo<Button>(form, "FelosztButton").PerformClick();
+                return c;
+            });
+            var ff = ber.Ablak<KontirElemFelosztasForm>();
+            string sorok = ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(ff, "FelosztasGridView");
+                string elotte = string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NEV"].Value + "|" + r.Cells["OSSZEG"].Value));
+                grid.Rows[0].Cells["OSSZEG"].Value = "";
+                grid.Rows[1].Cells["OSSZEG"].Value = "10000";
+                grid.Rows[2].Cells["OSSZEG"].Value = "2345";
+                BerProgram.Mezo<Button>(ff, "OKButton").PerformClick();
+                return elotte;
+            });
+            ber.Varakozas(300);
+            Assert.Equal("Felosztatlan|" + 12345m.toStringHu() + ",Üzem|,Iroda|", sorok);
+            // The month's cell shows the sum and is locked: it changes only through the split.
+            Assert.True(ber.Ui(() => cella.ReadOnly && cella.Value.ToString() == 12345m.toStringHu()));
+            var ertekek = ber.Ui(() => Adatbazis.DB.DbGalnoDor.KontirElemAdatErtek.Where(e => e.KontirElemAdat1.Vazon == "0953" && e.Honap == 3).ToList().Select(e => (e.KTGHELY == null ? "-" : e.KTGHELY.Kod) + ":" + e.Ertek.ToString("0")).OrderBy(x => x).ToList());
+            Assert.Equal(new[] { "1:10000", "2:2345" }, ertekek);
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TabControl>(form, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(form, "RiportTabPage");
+                BerProgram.Mezo<Control>(form, "KoltseghelyChBox").Text = "I";
+                BerProgram.Mezo<ListaUserControl>(form, "kltsHelyListaControl").KivalasztottAzon = "1";
+            });
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "osszesito0953");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Contains("Költséghely:1", s);
+            Assert.Matches(@"Telefonszámla összege +10 000", s);
+        }
+
         /// <summary> A plain RTF template with the RTFViewer's field marks. </summary>
         private static void Sablon(string file, string cim)
         {
