@@ -89,32 +89,10 @@ namespace Ber.Tests
             });
         }
 
-        /// <summary> The summary's header rows, which its calculation marks visible by their ids. </summary>
-        private static readonly string[] Fejlecsorok = { "f1_tag", "f1_kivet", "f3", "f6", "f7", "f8", "f15", "f20", "f21" };
-
-        /// <summary>
-        /// A new database ships no summary definition (KontirElem): the test adds the header rows and four rows
-        /// (gross wages of full-time employees, their SZJA, social contribution tax, pension contribution).
-        /// </summary>
-        private void Definiciok()
-        {
-            ber.Ui(() =>
-            {
-                var db = Adatbazis.DB.DbGalnoDor;
-                foreach (string f in Fejlecsorok.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
-                var sorok = new[] { "g_alkber1|0010|Főfoglalkozású alkalmazottak bére", "g_szja2|0020|Alkalmazottak SZJA előlege", "g_szocho|0030|Szociális hozzájárulási adó", "g_nyujar|0040|Nyugdíjjárulék" };
-                var meglevok = db.KontirElem.Select(k => k.Azonosito).ToList();
-                foreach (string[] s in sorok.Select(s => s.Split('|')).Where(s => !meglevok.Contains(s[0])))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = s[0], KepernyoSorrend = s[1], Megnevezes = s[2] });
-                db.SaveChanges();
-            });
-        }
-
         [Fact]
         public void C35_MonthlySummaryPrintsTheMonthsWagesTaxAndContributionsWithTheirPostings()
         {
-            Definiciok();
+            // The summary's items ship with the database (KontirElem): most are named by their ids.
             SzamfejtettCeg("0950");
             ber.Menu("Összesítő kimutatás");
             var form = ber.Ablak<OsszesitoKimutatasForm>();
@@ -124,7 +102,7 @@ namespace Ber.Tests
                 var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
                 tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "KontirTabPage");
                 var kontir = BerProgram.Mezo<DataGridView>(form, "KontirGridView");
-                DataGridViewRow ber1 = kontir.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Főfoglalkozású alkalmazottak bére");
+                DataGridViewRow ber1 = kontir.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "g_alkber1");
                 ber1.Cells["NAPLO"].Value = "V";
                 ber1.Cells["TARTOZIK"].Value = "541";
                 ber1.Cells["KOVETEL"].Value = "471";
@@ -137,10 +115,10 @@ namespace Ber.Tests
             Assert.Contains("ÖSSZESÍTŐ KIMUTATÁS", s);
             Assert.Contains("950 Lista 0950 Kft.", s);
             // 300 000 + 250 000 gross; 16% SZJA, 27% social contribution tax and 10% pension contribution of it.
-            Assert.Matches(@"Főfoglalkozású alkalmazottak bére +550 000 +V T:541/K:471", s);
-            Assert.Matches(@"Alkalmazottak SZJA előlege +88 000", s);
-            Assert.Matches(@"Szociális hozzájárulási adó +148 500", s);
-            Assert.Matches(@"Nyugdíjjárulék +55 000", s);
+            Assert.Matches(@"g_alkber1 +550 000 +V T:541/K:471", s);
+            Assert.Matches(@"g_szja2 +88 000", s);
+            Assert.Matches(@"g_szocho +148 500", s);
+            Assert.Matches(@"g_nyujar +55 000", s);
         }
         [Fact]
         public void C35_SplitOfAMonthsValueGoesToTheCostCentresAndTheirSummary()
@@ -149,10 +127,6 @@ namespace Ber.Tests
             ber.Ui(() =>
             {
                 var db = Adatbazis.DB.DbGalnoDor;
-                foreach (string f in Fejlecsorok.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
-                if (!db.KontirElem.Any(k => k.Azonosito == "telszamla_osszeg"))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = "telszamla_osszeg", KepernyoSorrend = "0100", Megnevezes = "Telefonszámla összege", Adatbevitel = true });
                 db.VALLAL.First(v => v.VAzon == "0953").KELLKTG = Allando.KoltseghelyTipusa.FelosztasNelkul2;
                 db.KTGHELY.AddObject(new KTGHELY { VAzon = "0953", Kod = "1", KTGNEV = "Üzem" });
                 db.KTGHELY.AddObject(new KTGHELY { VAzon = "0953", Kod = "2", KTGNEV = "Iroda" });
