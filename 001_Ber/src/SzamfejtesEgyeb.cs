@@ -553,6 +553,7 @@ namespace Ber
 
             szDB.OsszevontAdoAlap = osszevontAdoAlap.Kerekit();
 
+            InitializaleHaviJarKotEgyebJutAdoalapOsszege();
             bool kellJarulekot = KellJarulekotFizetni();
             szDB.TermEgeszsegBiztJarulekAlap = kellJarulekot ? TermEgeszsegBiztJarulekAlap().Kerekit() : 0;
             szDB.TermEgeszsegBiztJarulekOsszeg = TermEgeszsegBiztositasiJarulek(szDB.TermEgeszsegBiztJarulekAlap).Kerekit();

@@ -422,11 +422,12 @@ namespace Ber.Tests
 
             SZAMFEJT szf = Szamfejtes(j.JOGAZON);
             Assert.NotNull(szf);
-            // 100 000 Ft merged income: SZJA 16 % on the whole amount, social tax 27 %; paid out less the SZJA.
+            // 100 000 Ft merged income: SZJA 16 % on the whole amount, social tax 27 %; paid out less the SZJA and the
+            // contributions 10 + 4 + 3 % (17 000 Ft; the kind is liable to them).
             Assert.Equal(100000m, szf.SZJAAlap);
             Assert.Equal(16000m, szf.SZJAMerteke);
             Assert.Equal(27000m, szf.SzocHoOsszeg);
-            Assert.Equal(84000m, szf.KifizetedoOsszeg);
+            Assert.Equal(67000m, szf.KifizetedoOsszeg);
             ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
         }
 

@@ -1,0 +1,195 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// The calculation rules the payroll runs rest on (absences, wage supplements, deductions, contribution bases,
+    /// rounding), each run through the payroll screen and its own sub-windows as the program opens them.
+    /// Figures are worked out by hand from the 2015 rules the code implements, in March 2015 (company calendar of the
+    /// template: 22 working days, the 15th a holiday on a Sunday).
+    /// </summary>
+    [Collection("Ber")]
+    public class SzamitasSzabalyokTests
+    {
+        private readonly BerProgram ber;
+
+        public SzamitasSzabalyokTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> SzamfejtesTests' own helpers (company, the relationship defaults the screens give, the payroll
+        /// screen opened from the list, the saved run), so that both classes run the payroll the same way. </summary>
+        private object Minta(string nev, Type tipus, params object[] args)
+        {
+            MethodInfo m = typeof(SzamfejtesTests).GetMethod(nev, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic);
+            return (tipus != null ? m.MakeGenericMethod(tipus) : m).Invoke(new SzamfejtesTests(ber), args);
+        }
+
+        private SZAMFEJT Mentett(JOGVISZONY j)
+        {
+            return (SZAMFEJT)Minta("Szamfejtes", null, j.JOGAZON, false);
+        }
+
+        /// <summary> A company with an employee of the given monthly wage, entered for March, and the new run's screen. </summary>
+        private SzamfejtesAlkalmazottForm Alkalmazott(string vazon, string nev, decimal haviber, out JOGVISZONY j, Action<JOGVISZONY> beallitas = null)
+        {
+            Minta("Ceg", null, vazon, nev + " Kft.");
+            Minta("Torzsadatok", null);
+            j = PeldaAdatok.Szemely(ber, vazon, nev, "Teszt", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            {
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.HAVIBER = haviber;
+                Minta("Alapertekek", null, jv);
+                if (beallitas != null)
+                    beallitas(jv);
+            });
+            ber.Belepes(vazon, 3);
+            return (SzamfejtesAlkalmazottForm)Minta("UjSzamfejtes", typeof(SzamfejtesAlkalmazottForm), "Hó végi számfejtés", nev);
+        }
+
+        /// <summary> Opens a sub-window of the payroll screen by its button, fills its grid and closes it with its own button. </summary>
+        private T Alablak<T>(Form form, string gomb, Action<T, DataGridView> kitolt) where T : Form
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(form, gomb).PerformClick());
+            T ablak = ber.Ablak<T>();
+            ber.Varakozas(300);
+            ber.Ui(() =>
+            {
+                kitolt(ablak, BerProgram.Mezo<DataGridView>(ablak, "GridView"));
+                BerProgram.Mezo<Button>(ablak, "BezarButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            return ablak;
+        }
+
+        private SZAMFEJT SzamolEsMent(SzamfejtesAlkalmazottForm form, JOGVISZONY j)
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+            return Mentett(j);
+        }
+
+        [Fact]
+        public void C11_PaidLeaveAndSickPayArePricedFromTheMonthlyWageAndUnpaidDaysReduceTheWage()
+        {
+            ber.Ui(() =>
+            {
+                // The unpaid kind the new database lacks (its TAVOK table holds the paid kinds 16-23 only).
+                var db = Adatbazis.DB.DbGalnoDor;
+                if (!db.TAVOK.Any(t => t.TAVOKAZ == 6))
+                    db.TAVOK.AddObject(new TAVOK { TAVOKAZ = 6, NEV = "Fizetés nélküli szabadság", RNEV = "Fiz.nélk.", FIZETETT = false, ATLAGKER = false });
+                db.SaveChanges();
+            });
+            JOGVISZONY j;
+            var form = Alkalmazott("0400", "Távol", 300000, out j);
+            int elotte = ber.Uzenetek.Count;
+
+            // Paid leave (17) on the 2nd-6th, sick leave (16) on the 9th-10th; unpaid leave on the 16th-17th.
+            Alablak<SzamfejtesAlkalmazottak_FizTavol>(form, "FizetettTavolletButton", (a, grid) =>
+            {
+                grid.Rows.Add("2", "6", 17);
+                grid.Rows.Add("9", "10", 16);
+            });
+            Alablak<Szamfejtes_NemFizTavol>(form, "NemFizetettTavolletButton", (a, grid) =>
+            {
+                int sor = grid.Rows.Add("16", "17", 6);
+                // The row is taken when the grid leaves it (RowValidated), as on Windows.
+                typeof(Szamfejtes_NemFizTavol).GetMethod("GridView_RowValidated", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(a, new object[] { grid, new DataGridViewCellEventArgs(0, sor) });
+            });
+            SZAMFEJT szf = SzamolEsMent(form, j);
+
+            // Hourly absence fee: 300 000 / (22 days x 8 h) = 1 704,545 Ft.
+            // Paid leave 5 days = 40 h: 68 181,82 -> 68 182. Sick leave 2 days = 16 h at 70 %: 19 090,91 -> 19 091 (kept apart).
+            // Worked days 22 - 5 - 2 - 2 = 13: wage 300 000 / 22 x 13 = 177 272,73 -> 177 273.
+            Assert.Equal(5m, szf.SZTAVOL.Where(t => t.TAVOKAZ == 17).Sum(t => t.NapokSzama));
+            Assert.Equal(2m, szf.NemFizTavolletNapokSzama);
+            Assert.Equal(13m, szf.LedolgozottNapokSzama);
+            Assert.Equal(68182m, szf.FizTavolletBere);
+            Assert.Equal(19091m, szf.BetegSzabEllatasDija);
+            Assert.Equal(177273m, szf.AlapBer);
+            Assert.Equal(245455m, szf.OsszesBer);
+            // Sick pay is part of the tax and contribution bases: 264 546 Ft.
+            // SZJA 16 % = 42 327,36 -> 42 327; pension 10 % = 26 454,6 -> 26 455; health 4 % = 10 581,84 -> 10 582,
+            // 3 % = 7 936,38 -> 7 936; labour market 1,5 % = 3 968,19 -> 3 968. Net 264 546 - 91 268 = 173 278.
+            Assert.Equal(264546m, szf.NyugdijJarulekAlap);
+            Assert.Equal(42327m, szf.SZJAMerteke);
+            Assert.Equal(26455m, szf.NyugdijjJarulekOsszeg);
+            Assert.Equal(10582m, szf.TermEgeszsegBiztJarulekOsszeg);
+            Assert.Equal(7936m, szf.PenzbeliEgeszsegBiztJarulekOsszeg);
+            Assert.Equal(3968m, szf.MunkaeroPiaciJarulekOsszeg);
+            Assert.Equal(173278m, szf.KifizetedoOsszeg);
+            // Social tax 27 % of 264 546 = 71 427,42, less the unskilled-job allowance 14,5 % of 100 000 (the allowance's
+            // base leaves sick pay out): 56 927,42 -> 56 927.
+            Assert.Equal(245455m, szf.SzocHoAdoBruttoAlap);
+            Assert.Equal(56927m, szf.SzocHoOsszeg);
+            Assert.Empty(ber.Uzenetek.Skip(elotte));
+        }
+
+        /// <summary> Types an income kind (first time only) and its amount into the first row of the other-income window. </summary>
+        private void EgyebKifizetes(SzamfejtesEgyebForm form, string kod, string osszeg)
+        {
+            Alablak<Szamfejtes_EgyebJuttat>(form, "EgyebJuttatasokButton", (a, grid) =>
+            {
+                // As in SzamfejtesTests.C24: the kind typed into the row, then its amount (Mono's grid validates before it stores).
+                if (kod != null)
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells["KOD"];
+                    grid.BeginEdit(false);
+                    grid.EditingControl.Text = kod;
+                    grid.NotifyCurrentCellDirty(true);
+                    grid.EndEdit();
+                }
+                grid.CurrentCell = grid.Rows[0].Cells["OSSZEG"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = osszeg;
+                grid.NotifyCurrentCellDirty(true);
+                grid.CurrentCell.Value = osszeg;
+                grid.CurrentCell = grid.Rows[0].Cells["NEV"];
+            });
+        }
+
+        [Fact]
+        public void C24_OtherIncomeBearsContributionsOnceAboveTheInsuranceThresholdWhenRecalculated()
+        {
+            Minta("Ceg", null, "0401", "Megbízó Kft.");
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 401, VAzon = "0401", EGYEBNEV = "Megbízási díj",
+                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0401", "Megbízott", "Márta", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); Minta("Alapertekek", null, jv); });
+            ber.Belepes("0401", 3);
+            var form = (SzamfejtesEgyebForm)Minta("UjSzamfejtes", typeof(SzamfejtesEgyebForm), "Egyéb jövedelem számfejtése", "Megbízott");
+            var szamfejtes = ber.Ui(() => BerProgram.Mezo<Szamfejtes>(form, "szamfejtes"));
+
+            // 30 000 Ft (no other income declared) stays under the 2015 insurance threshold, 30 % of the minimum wage
+            // = 31 500 Ft: no contributions, only SZJA 16 % = 4 800.
+            EgyebKifizetes(form, "401", "30000");
+            Assert.Equal(0m, ber.Ui(() => szamfejtes.szDB.NyugdijjJarulekOsszeg));
+            Assert.Equal(4800m, ber.Ui(() => szamfejtes.szDB.SZJAMerteke));
+
+            // Raised to 100 000 Ft on the same screen: now insured, pension 10 % = 10 000, health 4 % = 4 000 and 3 % = 3 000
+            // are withheld besides SZJA 16 % = 16 000 (the screen's earlier calculation must not keep the old monthly total).
+            EgyebKifizetes(form, null, "100000");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+            SZAMFEJT szf = Mentett(j);
+            Assert.Equal(100000m, szf.NyugdijJarulekAlap);
+            Assert.Equal(10000m, szf.NyugdijjJarulekOsszeg);
+            Assert.Equal(4000m, szf.TermEgeszsegBiztJarulekOsszeg);
+            Assert.Equal(3000m, szf.PenzbeliEgeszsegBiztJarulekOsszeg);
+            Assert.Equal(16000m, szf.SZJAMerteke);
+            Assert.Equal(67000m, szf.KifizetedoOsszeg);
+        }
+    }
+}
