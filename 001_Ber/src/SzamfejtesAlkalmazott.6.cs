@@ -31,12 +31,12 @@ namespace Ber
         }
 
         /// <summary>
-        /// Munka- és ünnepnapok száma a céges naptárból a számfejtési időszakra; az eredmény a számfejtésbe kerül.
+        /// Munka- és ünnepnapok száma a céges naptárból a számfejtés teljes hónapjára (a havibér osztója); az eredmény a számfejtésbe kerül.
         /// </summary>
         public void MunkaEsUnnepnapokCegesNaptarbol()
         {
-            int munkanap = MunkanapokSzamaCegesNaptarbol(SzamfejtesKezdet, SzamfejtesVeg, false);
-            int munkaEsUnnepnap = MunkanapokSzamaCegesNaptarbol(SzamfejtesKezdet, SzamfejtesVeg, true);
+            int munkanap = MunkanapokSzamaCegesNaptarbol(Segedeszkoz.HonapEleje(honap), Segedeszkoz.HonapVege(honap), false);
+            int munkaEsUnnepnap = MunkanapokSzamaCegesNaptarbol(Segedeszkoz.HonapEleje(honap), Segedeszkoz.HonapVege(honap), true);
             szDB.MunkanapokSzamaCeges = munkanap;
             szDB.NaptariUnnepnapokSzamaCeges = munkaEsUnnepnap - munkanap;
             szDB.MunkaEsUnnepnapokSzamaCeges = munkaEsUnnepnap;

@@ -35,11 +35,14 @@ namespace Ber.Tests
             return (SZAMFEJT)Minta("Szamfejtes", null, j.JOGAZON, false);
         }
 
-        /// <summary> A company with an employee of the given monthly wage, entered for March, and the new run's screen. </summary>
-        private SzamfejtesAlkalmazottForm Alkalmazott(string vazon, string nev, decimal haviber, out JOGVISZONY j, Action<JOGVISZONY> beallitas = null)
+        /// <summary> A company (with its own code-table rows, saved on the UI thread) and an employee of the given monthly
+        /// wage, entered for March, and the new run's screen. </summary>
+        private SzamfejtesAlkalmazottForm Alkalmazott(string vazon, string nev, decimal haviber, out JOGVISZONY j, Action<JOGVISZONY> beallitas = null, Action torzs = null)
         {
             Minta("Ceg", null, vazon, nev + " Kft.");
             Minta("Torzsadatok", null);
+            if (torzs != null)
+                ber.Ui(() => { torzs(); Adatbazis.DB.DbGalnoDor.SaveChanges(); });
             j = PeldaAdatok.Szemely(ber, vazon, nev, "Teszt", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
             {
                 sz.SZULIDO = new DateTime(1980, 1, 1);
@@ -131,6 +134,94 @@ namespace Ber.Tests
             Assert.Equal(245455m, szf.SzocHoAdoBruttoAlap);
             Assert.Equal(56927m, szf.SzocHoOsszeg);
             Assert.Empty(ber.Uzenetek.Skip(elotte));
+        }
+
+        [Fact]
+        public void C11_WageSupplementsOnHoursAndOnTheWageAreAddedToTheGross()
+        {
+            JOGVISZONY j;
+            // Two supplement kinds of the company: 50 % of the hourly wage per hour, and 10 % of the wage for worked time.
+            var form = Alkalmazott("0402", "Pótlékos", 300000, out j, null, () =>
+            {
+                Adatbazis.DB.DbGalnoDor.POTLEK.AddObject(new POTLEK { POTAZON = 402, VAzon = "0402", POTNEV = "Túlóra pótlék", POTMOD = Allando.BerpotlekSzamitasModja.OrazberSzorzo4.Azon, POTSZORZO = 50, TAVDIJBA = 0 });
+                Adatbazis.DB.DbGalnoDor.POTLEK.AddObject(new POTLEK { POTAZON = 403, VAzon = "0402", POTNEV = "Vezetői pótlék", POTMOD = Allando.BerpotlekSzamitasModja.Szazalek3.Azon, TAVDIJBA = 0 });
+            });
+            Alablak<SzamfejtesAlkalmazott_Berpotlek>(form, "BerPotlekButton", (a, grid) =>
+            {
+                grid.Rows.Add(402, null, "10");
+                grid.Rows.Add(403, "10", null);
+            });
+            SZAMFEJT szf = SzamolEsMent(form, j);
+
+            // Hourly wage 300 000 / 174 h (40 h a week) = 1 724,14; 10 hours at 50 % = 8 620,70.
+            // 10 % of the wage for worked time (the whole month) = 30 000. Supplements 38 620,70 -> 38 621.
+            Assert.Equal(1724.14m, szf.SZBERPOT.Single(p => p.POTAZON == 402).ORABER);
+            Assert.Equal(8620.70m, szf.SZBERPOT.Single(p => p.POTAZON == 402).Osszeg);
+            Assert.Equal(30000m, Math.Round(szf.SZBERPOT.Single(p => p.POTAZON == 403).Osszeg.Value, 2));
+            Assert.Equal(38621m, szf.BerpotlekokBere);
+            Assert.Equal(338621m, szf.OsszesBer);
+            // All of it bears tax and contributions: SZJA 54 179,36 -> 54 179, pension 33 862,1 -> 33 862,
+            // health 13 544,84 -> 13 545 and 10 158,63 -> 10 159, labour market 5 079,32 -> 5 079; net 338 621 - 116 824.
+            Assert.Equal(338621m, szf.NyugdijJarulekAlap);
+            Assert.Equal(54179m, szf.SZJAMerteke);
+            Assert.Equal(221797m, szf.KifizetedoOsszeg);
+            // Social tax 91 427,67 less the allowance 14 500 -> 76 928.
+            Assert.Equal(76928m, szf.SzocHoOsszeg);
+        }
+
+        [Fact]
+        public void C11_DeductionsComeOffTheNetInTheirOrderAndNeverBelowZero()
+        {
+            JOGVISZONY j;
+            // 300 300 Ft: the labour-market contribution 1,5 % = 4 504,5 is rounded half away from zero, to 4 505.
+            var form = Alkalmazott("0403", "Levonásos", 300300, out j, null, () =>
+            {
+                // Three deduction kinds of the company, all taken from the net pay.
+                foreach (var l in new[] { new Levonas { LEVAZON = 404, LEVNEV = "Letiltás" }, new Levonas { LEVAZON = 405, LEVNEV = "Kölcsön" }, new Levonas { LEVAZON = 406, LEVNEV = "Kártérítés" } })
+                {
+                    l.VAzon = "0403"; l.BRUNET = Allando.LevonasBNK.NetoobolN.Azon; l.ADOACSOKK = false; l.KIFKORLAT = false;
+                    Adatbazis.DB.DbGalnoDor.Levonas.AddObject(l);
+                }
+            });
+            Alablak<Szamfejtes_Levonas>(form, "LevonasokButton", (a, grid) =>
+            {
+                grid.Rows.Add(404, null, "10");
+                grid.Rows.Add(405, "50000", null);
+                grid.Rows.Add(406, "150000", null);
+            });
+            SZAMFEJT szf = SzamolEsMent(form, j);
+
+            // Net before deductions: 300 300 - SZJA 48 048 - pension 30 030 - health 12 012 and 9 009 - labour market 4 505 = 196 696.
+            Assert.Equal(4505m, szf.MunkaeroPiaciJarulekOsszeg);
+            // 10 % of the net = 19 669,6 -> 19 670; then 50 000; the last 150 000 is cut to what is left, 127 026.
+            var levonasok = szf.SZLEVON.OrderBy(l => l.Sorrend).Select(l => l.TENYLEV).ToList();
+            Assert.Equal(new decimal?[] { 19670m, 50000m, 127026m }, levonasok);
+            Assert.Equal(196696m, szf.LevonasokDijaNemAdoAlap);
+            Assert.Equal(0m, szf.KifizetedoOsszeg);
+            // Deductions from the net leave the tax base alone.
+            Assert.Equal(48048m, szf.SZJAMerteke);
+        }
+
+        [Fact]
+        public void C11_MembersSocialTaxIsDueAtLeastOnTheMinimumBaseProratedForAPartMonth()
+        {
+            JOGVISZONY j;
+            // A member employed from the 16th for 80 000 Ft a month, with the minimum wage chosen as the social tax minimum.
+            var form = Alkalmazott("0404", "Tag", 80000, out j, jv =>
+            {
+                jv.BELEPES = new DateTime(2015, 3, 16);
+                jv.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.MinimalberM;
+            });
+            SZAMFEJT szf = SzamolEsMent(form, j);
+
+            // Wage for the 12 working days of 16-31 March: 80 000 / 22 x 12 = 43 636,36 -> 43 636; contributions on that.
+            Assert.Equal(43636m, szf.AlapBer);
+            Assert.Equal(43636m, szf.NyugdijJarulekAlap);
+            Assert.Equal(4364m, szf.NyugdijjJarulekOsszeg);
+            // Social tax base at least 112,5 % of the 105 000 Ft minimum wage = 118 125, for 31 - 15 days: 118 125 / 30 x 16 = 63 000.
+            // 27 % = 17 010, less the unskilled-job allowance 14,5 % of 63 000 = 9 135: 7 875.
+            Assert.Equal(63000m, szf.SzocHoAdoAlap);
+            Assert.Equal(7875m, szf.SzocHoOsszeg);
         }
 
         /// <summary> Types an income kind (first time only) and its amount into the first row of the other-income window. </summary>
