@@ -1,0 +1,283 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary>
+    /// Issue 9: registers, record sheets, the income certificate and the days list of contractors (0450), other
+    /// payments (0451) and simplified employment (0452), each month calculated through the program's own classes.
+    /// </summary>
+    [Collection("Ber")]
+    public class JegyzekTests
+    {
+        private readonly BerProgram ber;
+        private static bool vallalkozo, egyeb, egyszerusitett;
+
+        public JegyzekTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> Clicks a print button (its print dialog waits), chooses the output in NyomtatasBeallitasForm and returns the folder. </summary>
+        private string Kimenet(Form form, string gomb, bool word, string nev)
+        {
+            string mappa = Path.Combine(ber.Mappa, "jegyzek", nev);
+            for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(form, gomb).Visible); i++)
+                ber.Varakozas(100);
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(form, gomb).PerformClick())));
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nb, word ? "WordRadioButton" : "PDFRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
+                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            for (int i = 0; i < 100 && !(Directory.Exists(mappa) && Directory.GetFiles(mappa).Any()); i++)
+                ber.Varakozas(100);
+            ber.Varakozas(500);
+            Assert.True(Directory.Exists(mappa) && Directory.GetFiles(mappa).Length == 1, mappa + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
+            string file = Directory.GetFiles(mappa)[0];
+            if (!word)
+            {
+                var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                string s = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return s;
+            }
+            string rtf = File.ReadAllText(file, System.Text.Encoding.ASCII);
+            rtf = Regex.Replace(rtf, @"\\u(-?\d+)\??", m => ((char)(short)int.Parse(m.Groups[1].Value)).ToString());
+            rtf = Regex.Replace(rtf, @"\\'([0-9a-f]{2})", m => System.Text.Encoding.GetEncoding(1250).GetString(new[] { Convert.ToByte(m.Groups[1].Value, 16) }));
+            rtf = Regex.Replace(rtf, @"\\(par|line)\b ?", "\n");
+            return Regex.Replace(Regex.Replace(rtf, @"\\[a-z]+-?\d* ?", ""), @"[{}\r]", "").Replace('\u00a0', ' ');
+        }
+
+        /// <summary> The register of a payroll kind (menu "Számfejtési jegyzék", the kind in the node's tag), saved as PDF. </summary>
+        private string Jegyzek(Szamfejtes.Tipus tipus, string nev, string valasztas)
+        {
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Számfejtési jegyzék", (int)tipus));
+            var form = ber.Ablak<SzamfejtesiJegyzekForm>();
+            ber.Ui(() =>
+            {
+                if (valasztas != null)
+                    BerProgram.Mezo<Control>(form, valasztas).Text = "I";
+                Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, "OKbutton").PerformClick));
+            });
+            var rf = ber.Ablak<ReportForm>();
+            string s = Kimenet(rf, "NyomtatButton", false, nev);
+            ber.Ui(() => BerProgram.Mezo<Button>(rf, "OKButton").PerformClick());
+            ber.Varakozas(500);
+            return s;
+        }
+
+        /// <summary> The record sheets of every listed person of a payroll kind, saved as PDF. </summary>
+        private string NyilvantartoLap(Szamfejtes.Tipus tipus, string nev)
+        {
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Nyilvántartó lap", (int)tipus));
+            var form = ber.Ablak<NyilvantartoLapForm>();
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, tipus == Szamfejtes.Tipus.Egyszerusitett ? "szemelyGridView" : "JogviszonyGridView");
+                foreach (DataGridViewRow r in grid.Rows)
+                    r.Cells["KIVALASZT"].Value = true;
+            });
+            string s = Kimenet(form, "nyomtatButton", false, nev);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            return s;
+        }
+
+        /// <summary> Calculates and saves a run of March for the relationship as the kind's payroll screen does. </summary>
+        private void Szamfejt(string vazon, Action<SZAMFEJT> szamol)
+        {
+            ber.Belepes(vazon, 3);
+            ber.Ui(() =>
+            {
+                JOGVISZONY j = Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(x => x.SZEMELY.VAzon == vazon);
+                var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                szamol(sz);
+                sz.MODDATE = DateTime.Now;
+                sz.MODNEV = Globalis.Felhasznalo.Nev;
+                Adatbazis.DB.SaveDB(true, true);
+            });
+        }
+
+        /// <summary> Company 0450: a contractor whose 200 000 Ft fee of March is typed in by hand (as in C5). </summary>
+        private void Vallalkozo()
+        {
+            if (!vallalkozo)
+            {
+                vallalkozo = true;
+                PeldaAdatok.Ceg(ber, "0450", "Vállalkozói Jegyzék Bt.");
+                PeldaAdatok.Szemely(ber, "0450", "Vállalkozó", "Vince", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => RiportokTests.Alkalmazott(sz, j, 0));
+                Szamfejt("0450", sz => { var v = new SzamfejtesVallakozo(sz, 3); sz.KeziAlapBer = 200000; v.Szamol(); });
+            }
+            ber.Belepes("0450", 3);
+        }
+
+        /// <summary> Company 0451: a 100 000 Ft commission fee (merged income, liable to contributions and social tax) paid in March. </summary>
+        private void Egyeb()
+        {
+            if (!egyeb)
+            {
+                egyeb = true;
+                PeldaAdatok.Ceg(ber, "0451", "Egyéb Jegyzék Kft.");
+                ber.Ui(() =>
+                {
+                    Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 451, VAzon = "0451", EGYEBNEV = "Megbízási díj",
+                        SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                    Adatbazis.DB.DbGalnoDor.SaveChanges();
+                });
+                PeldaAdatok.Szemely(ber, "0451", "Megbízott", "Mária", Allando.FoglalkoztatasJellege.Egyeb, (sz, j) => RiportokTests.Alkalmazott(sz, j, 0));
+                // As the other-payments screen (SzamfejtesEgyebForm) with the kind and amount typed into its benefits grid.
+                Szamfejt("0451", sz =>
+                {
+                    var e = new SzamfejtesEgyeb(sz, 3);
+                    SZEJUT s = sz.SZEJUT.First();
+                    s.EGYEBJUT = Adatbazis.DB.DbGalnoDor.EGYEBJUT.First(x => x.EGYEBAZ == 451);
+                    Szamfejtes.MasolEgyebJut2Szamf(s.EGYEBJUT, ref s);
+                    s.KeziOsszeg = 100000;
+                    e.Szamol();
+                });
+            }
+            ber.Belepes("0451", 3);
+        }
+
+        /// <summary> Company 0452 (cost centre 5 Műhely): a day of casual work on 10 March for 8 000 Ft (as in C29), and two more days on 14-15 April. </summary>
+        private void Egyszerusitett()
+        {
+            if (!egyszerusitett)
+            {
+                egyszerusitett = true;
+                PeldaAdatok.Ceg(ber, "0452", "Idénymunka Jegyzék Kft.");
+                int muhely = ber.Ui(() =>
+                {
+                    var db = Adatbazis.DB.DbGalnoDor;
+                    db.VALLAL.First(v => v.VAzon == "0452").KELLKTG = Allando.KoltseghelyTipusa.FelosztasNelkul2;
+                    var k = new KTGHELY { VAzon = "0452", Kod = "5", KTGNEV = "Műhely" };
+                    db.KTGHELY.AddObject(k);
+                    db.SaveChanges();
+                    return k.KTGHELYAZON;
+                });
+                PeldaAdatok.Szemely(ber, "0452", "Alkalmi", "Áron", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) =>
+                {
+                    RiportokTests.Alkalmazott(sz, j, 8000);
+                    j.FOGMOD = Allando.FoglalkoztatasModja.Alkalmi6.Azon;
+                    j.BELEPES = j.KILEPES = new DateTime(2015, 3, 10);
+                    j.KTGHELY = muhely;
+                });
+                Szamfejt("0452", sz => new SzamfejtesEgyszerusitett(sz, 3).Szamol());
+                ber.Ui(() =>
+                {
+                    JOGVISZONY elso = Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(x => x.SZEMELY.VAzon == "0452");
+                    var aprilis = PeldaAdatok.Kitolt(new JOGVISZONY { FoglalkozasJellege = Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, SZEMELY = elso.SZEMELY });
+                    RiportokTests.Alkalmazott(elso.SZEMELY, aprilis, 8000);
+                    aprilis.FOGMOD = Allando.FoglalkoztatasModja.Alkalmi6.Azon;
+                    aprilis.BELEPES = new DateTime(2015, 4, 14);
+                    aprilis.KILEPES = new DateTime(2015, 4, 15);
+                    Adatbazis.DB.DbGalnoDor.SaveChanges();
+                });
+            }
+            ber.Belepes("0452", 3);
+        }
+
+        [Fact]
+        public void C6_ContractorRegisterListsTheFeeChargesAndPayout()
+        {
+            Vallalkozo();
+            string s = Jegyzek(Szamfejtes.Tipus.Vallalkozo, "jegyzek0450", "CimletChBox");
+            Assert.Contains("SZÁMFEJTÉSI JEGYZÉK 2015/03", s);
+            // 200 000 Ft fee: SZJA 16 %, contributions 10 + 4 + 3 + 1,5 % = 37 000 Ft, paid out 131 000 Ft.
+            Assert.Matches(@"Vállalkozó Vince +0,00 +200 000 +0 +0 +0 +32 000 +37 000 +0 +0 +131 000 +0", s);
+            Assert.Matches(@"Összesen +0,00 +200 000 +0 +0 +0 +32 000 +37 000 +0 +0 +131 000", s);
+            // The cash payout in notes: 6 × 20 000 + 10 000 + 1 000.
+            Assert.Matches(@"20 000 Ft-os +6 db +120 000 Ft\s+10 000 Ft-os +1 db +10 000 Ft\s+1 000 Ft-os +1 db +1 000 Ft", s);
+        }
+        [Fact]
+        public void C25_OtherPaymentsRegisterNamesThePaymentsKind()
+        {
+            Egyeb();
+            string s = Jegyzek(Szamfejtes.Tipus.Egyeb, "jegyzek0451", null);
+            // 100 000 Ft merged income: SZJA 16 %, contributions 10 + 4 + 3 % = 17 000 Ft, paid out 67 000 Ft; the
+            // payment's kind stands under "Jogcím".
+            Assert.Matches(@"Megbízott Mária +Megbízási díj +100 000 +16 000 +17 000 +0 +0 +67 000 +0", s);
+        }
+
+        [Fact]
+        public void C26_OtherPaymentsRecordSheetShowsTheMonthsFigures()
+        {
+            Egyeb();
+            string s = NyilvantartoLap(Szamfejtes.Tipus.Egyeb, "nyilv0451");
+            Assert.Contains("EGYÉB KIFIZETÉSEK NYILVÁNTARTÓ LAP", s);
+            Assert.Contains("Név: Megbízott Mária", s);
+            // March and the year's total: the figures of C25, and 27 % social tax on the fee.
+            Assert.Matches(@"Megbízási díj +100 000 +100 000", s);
+            Assert.Matches(@"SZJA összevonandó +16 000 +16 000", s);
+            Assert.Matches(@"Nyugdíjjárulék 10% +10 000 +10 000", s);
+            Assert.Matches(@"Szociális hozzájárulási adó 27% +27 000 +27 000", s);
+            Assert.Matches(@"Kifizetendő +67 000 +67 000", s);
+        }
+
+        [Fact]
+        public void C31_SimplifiedEmploymentRegisterByCostCentre()
+        {
+            Egyszerusitett();
+            string s = Jegyzek(Szamfejtes.Tipus.Egyszerusitett, "jegyzek0452", "KoltseghelyChBox");
+            // One day of casual work for 8 000 Ft: 1 000 Ft public charge, no SZJA, the wage paid in full.
+            Assert.Matches(@"Alkalmi Áron +5 Műhely +1,00 +8 000 +1 000 +0 +8 000 +0", s);
+        }
+
+        [Fact]
+        public void C32_SimplifiedEmploymentRecordSheetCountsTheDayAndCharge()
+        {
+            Egyszerusitett();
+            string s = NyilvantartoLap(Szamfejtes.Tipus.Egyszerusitett, "nyilv0452");
+            Assert.Contains("EGYSZERŰSÍTETT FOGLALKOZTATOTT NYILVÁNTARTÓ LAP", s);
+            Assert.Contains("Név: Alkalmi Áron", s);
+            Assert.Matches(@"Munkabér +8 000 +8 000", s);
+            Assert.Matches(@"Napok száma +1 +1", s);
+            Assert.Matches(@"Egysz. fogl. közterher 1000 Ft/nap +1 000 +1 000", s);
+            Assert.Matches(@"Kifizetendő +8 000 +8 000", s);
+        }
+
+        [Fact]
+        public void C33_SimplifiedEmploymentIncomeCertificateIsSavedAsRtf()
+        {
+            Egyszerusitett();
+            ber.Menu("Jövedelemigazolás");
+            var form = ber.Ablak<EgyszJovedelemIgForm>();
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                foreach (DataGridViewRow r in grid.Rows)
+                    r.Cells["KIVALASZT"].Value = true;
+            });
+            string s = Kimenet(form, "NyomtatasButton", true, "igazolas0452");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Contains("JÖVEDELEMIGAZOLÁS EGYSZERŰSÍTETT FOGLALKOZTATÁSRÓL", s);
+            Assert.Contains("Név: Alkalmi Áron", s);
+            // The March day only (the April relationship is not current): 8 000 Ft wage, 1 000 Ft public charge.
+            Assert.Matches(@"2015\.03\.10 +2015\.03\.10 +1 +Alkalmi munka +8 000 Ft +1 000 Ft", s);
+            Assert.Matches(@"Összesen +1 +8 000 Ft +1 000 Ft", s);
+            Assert.DoesNotContain("[!", s);
+        }
+
+        [Fact]
+        public void C34_DaysListCountsEachPersonsDaysByMonth()
+        {
+            Egyszerusitett();
+            ber.Menu("Lista az egysz. foglalkoztatás napjairól");
+            var rf = ber.Ablak<ReportForm>();
+            string s = Kimenet(rf, "NyomtatButton", false, "napok0452");
+            ber.Ui(() => BerProgram.Mezo<Button>(rf, "OKButton").PerformClick());
+            ber.Varakozas(300);
+            // 10 March, and 14-15 April: 1 + 2 days.
+            Assert.Matches(@"Alkalmi Áron +8123456789 +0 +0 +1 +2 +0 +0 +0 +0 +0 +0 +0 +0 +3", s);
+        }
+    }
+}
