@@ -148,7 +148,8 @@ namespace Ber.Tests
             ber.Belepes("0451", 3);
         }
 
-        /// <summary> Company 0452 (cost centre 5 Műhely): a day of casual work on 10 March for 8 000 Ft (as in C29), and two more days on 14-15 April. </summary>
+        /// <summary> Company 0452 (cost centre 5 Műhely): a day of casual work on 10 March for 8 000 Ft (as in C29), and a second
+        /// relationship of two days on 14-15 April for 8 000 Ft, each calculated for its month. </summary>
         private void Egyszerusitett()
         {
             if (!egyszerusitett)
@@ -181,6 +182,12 @@ namespace Ber.Tests
                     aprilis.BELEPES = new DateTime(2015, 4, 14);
                     aprilis.KILEPES = new DateTime(2015, 4, 15);
                     Adatbazis.DB.DbGalnoDor.SaveChanges();
+                    var sz = new SZAMFEJT { JOGAZON = aprilis.JOGAZON };
+                    Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    new SzamfejtesEgyszerusitett(sz, 4).Szamol();
+                    sz.MODDATE = DateTime.Now;
+                    sz.MODNEV = Globalis.Felhasznalo.Nev;
+                    Adatbazis.DB.SaveDB(true, true);
                 });
             }
             ber.Belepes("0452", 3);
@@ -239,10 +246,11 @@ namespace Ber.Tests
             string s = NyilvantartoLap(Szamfejtes.Tipus.Egyszerusitett, "nyilv0452");
             Assert.Contains("EGYSZERŰSÍTETT FOGLALKOZTATOTT NYILVÁNTARTÓ LAP", s);
             Assert.Contains("Név: Alkalmi Áron", s);
-            Assert.Matches(@"Munkabér +8 000 +8 000", s);
-            Assert.Matches(@"Napok száma +1 +1", s);
-            Assert.Matches(@"Egysz. fogl. közterher 1000 Ft/nap +1 000 +1 000", s);
-            Assert.Matches(@"Kifizetendő +8 000 +8 000", s);
+            // One sheet for the person, with the runs of both relationships in March and April and the year's total.
+            Assert.Matches(@"Munkabér +8 000 +8 000 +16 000", s);
+            Assert.Matches(@"Napok száma +1 +2 +3", s);
+            Assert.Matches(@"Egysz. fogl. közterher 1000 Ft/nap +1 000 +2 000 +3 000", s);
+            Assert.Matches(@"Kifizetendő +8 000 +8 000 +16 000", s);
         }
 
         [Fact]
@@ -261,9 +269,10 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.Contains("JÖVEDELEMIGAZOLÁS EGYSZERŰSÍTETT FOGLALKOZTATÁSRÓL", s);
             Assert.Contains("Név: Alkalmi Áron", s);
-            // The March day only (the April relationship is not current): 8 000 Ft wage, 1 000 Ft public charge.
+            // The yearly certificate (the default) of the person: both relationships' runs, 1 000 Ft public charge a day.
             Assert.Matches(@"2015\.03\.10 +2015\.03\.10 +1 +Alkalmi munka +8 000 Ft +1 000 Ft", s);
-            Assert.Matches(@"Összesen +1 +8 000 Ft +1 000 Ft", s);
+            Assert.Matches(@"2015\.04\.14 +2015\.04\.15 +2 +Alkalmi munka +8 000 Ft +2 000 Ft", s);
+            Assert.Matches(@"Összesen +3 +16 000 Ft +3 000 Ft", s);
             Assert.DoesNotContain("[!", s);
         }
 
