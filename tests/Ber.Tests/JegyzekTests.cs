@@ -58,14 +58,14 @@ namespace Ber.Tests
         }
 
         /// <summary> The register of a payroll kind (menu "Számfejtési jegyzék", the kind in the node's tag), saved as PDF. </summary>
-        private string Jegyzek(Szamfejtes.Tipus tipus, string nev, string valasztas)
+        private string Jegyzek(Szamfejtes.Tipus tipus, string nev, Action<SzamfejtesiJegyzekForm> beallitas = null)
         {
             ber.Ui(() => Program.foForm.MenuKivalasztas("Számfejtési jegyzék", (int)tipus));
             var form = ber.Ablak<SzamfejtesiJegyzekForm>();
             ber.Ui(() =>
             {
-                if (valasztas != null)
-                    BerProgram.Mezo<Control>(form, valasztas).Text = "I";
+                if (beallitas != null)
+                    beallitas(form);
                 Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, "OKbutton").PerformClick));
             });
             var rf = ber.Ablak<ReportForm>();
@@ -91,23 +91,26 @@ namespace Ber.Tests
             return s;
         }
 
-        /// <summary> Calculates and saves a run of March for the relationship as the kind's payroll screen does. </summary>
+        /// <summary> Calculates and saves a run of March for each relationship of the company as the kind's payroll screen does. </summary>
         private void Szamfejt(string vazon, Action<SZAMFEJT> szamol)
         {
             ber.Belepes(vazon, 3);
             ber.Ui(() =>
             {
-                JOGVISZONY j = Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(x => x.SZEMELY.VAzon == vazon);
-                var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
-                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
-                szamol(sz);
-                sz.MODDATE = DateTime.Now;
-                sz.MODNEV = Globalis.Felhasznalo.Nev;
+                foreach (JOGVISZONY j in Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(x => x.SZEMELY.VAzon == vazon).ToList())
+                {
+                    var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                    Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    szamol(sz);
+                    sz.MODDATE = DateTime.Now;
+                    sz.MODNEV = Globalis.Felhasznalo.Nev;
+                }
                 Adatbazis.DB.SaveDB(true, true);
             });
         }
 
-        /// <summary> Company 0450: a contractor whose 200 000 Ft fee of March is typed in by hand (as in C5). </summary>
+        /// <summary> Company 0450: contractors whose fees of March are typed in by hand (as in C5): 200 010 Ft paid in cash,
+        /// 150 000 Ft paid by transfer. </summary>
         private void Vallalkozo()
         {
             if (!vallalkozo)
@@ -115,7 +118,13 @@ namespace Ber.Tests
                 vallalkozo = true;
                 PeldaAdatok.Ceg(ber, "0450", "Vállalkozói Jegyzék Bt.");
                 PeldaAdatok.Szemely(ber, "0450", "Vállalkozó", "Vince", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => RiportokTests.Alkalmazott(sz, j, 0));
-                Szamfejt("0450", sz => { var v = new SzamfejtesVallakozo(sz, 3); sz.KeziAlapBer = 200000; v.Szamol(); });
+                PeldaAdatok.Szemely(ber, "0450", "Utalt", "Ubul", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { RiportokTests.Alkalmazott(sz, j, 0); j.BERFIZMOD = Allando.BerfizetesModja.Atutalas2; });
+                Szamfejt("0450", sz =>
+                {
+                    var v = new SzamfejtesVallakozo(sz, 3);
+                    sz.KeziAlapBer = sz.JOGVISZONY.BERFIZMOD == Allando.BerfizetesModja.Atutalas2 ? 150000 : 200010;
+                    v.Szamol();
+                });
             }
             ber.Belepes("0450", 3);
         }
@@ -197,19 +206,31 @@ namespace Ber.Tests
         public void C6_ContractorRegisterListsTheFeeChargesAndPayout()
         {
             Vallalkozo();
-            string s = Jegyzek(Szamfejtes.Tipus.Vallalkozo, "jegyzek0450", "CimletChBox");
+            string s = Jegyzek(Szamfejtes.Tipus.Vallalkozo, "jegyzek0450", f => BerProgram.Mezo<Control>(f, "CimletChBox").Text = "I");
             Assert.Contains("SZÁMFEJTÉSI JEGYZÉK 2015/03", s);
-            // 200 000 Ft fee: SZJA 16 %, contributions 10 + 4 + 3 + 1,5 % = 37 000 Ft, paid out 131 000 Ft.
-            Assert.Matches(@"Vállalkozó Vince +0,00 +200 000 +0 +0 +0 +32 000 +37 000 +0 +0 +131 000 +0", s);
-            Assert.Matches(@"Összesen +0,00 +200 000 +0 +0 +0 +32 000 +37 000 +0 +0 +131 000", s);
-            // The cash payout in notes: 6 × 20 000 + 10 000 + 1 000.
-            Assert.Matches(@"20 000 Ft-os +6 db +120 000 Ft\s+10 000 Ft-os +1 db +10 000 Ft\s+1 000 Ft-os +1 db +1 000 Ft", s);
+            // SZJA 16 %, contributions 10 + 4 + 3 + 1,5 %, each rounded. 200 010 Ft: 32 002 + (20 001 + 8 000 + 6 000 + 3 000),
+            // 131 007 Ft paid in cash, rounded to 131 005 Ft. 150 000 Ft: 24 000 + 27 750, 98 250 Ft by transfer, not rounded.
+            Assert.Matches(@"Utalt Ubul +0,00 +150 000 +0 +0 +0 +24 000 +27 750 +0 +0 +98 250 +0", s);
+            Assert.Matches(@"Vállalkozó Vince +0,00 +200 010 +0 +0 +0 +32 002 +37 001 +0 +0 +131 005 +-2", s);
+            Assert.Matches(@"Összesen +0,00 +350 010 +0 +0 +0 +56 002 +64 751 +0 +0 +229 255 +-2", s);
+            // Only the cash payout goes into notes: 6 × 20 000 + 10 000 + 1 000 + 5.
+            Assert.Matches(@"20 000 Ft-os +6 db +120 000 Ft\s+10 000 Ft-os +1 db +10 000 Ft\s+1 000 Ft-os +1 db +1 000 Ft\s+5 Ft-os +1 db +5 Ft\s*$", s);
+        }
+
+        [Fact]
+        public void C6_RegisterOfTransfersOnlyLeavesOutTheCashPayout()
+        {
+            Vallalkozo();
+            string s = Jegyzek(Szamfejtes.Tipus.Vallalkozo, "utalas0450", f => BerProgram.Mezo<ComboBox>(f, "FizModComboBox").SelectedIndex = 1);
+            Assert.Matches(@"Utalt Ubul +0,00 +150 000 .* +98 250 +0", s);
+            Assert.Matches(@"Összesen +0,00 +150 000 .* +98 250 +0", s);
+            Assert.DoesNotContain("Vállalkozó Vince", s);
         }
         [Fact]
         public void C25_OtherPaymentsRegisterNamesThePaymentsKind()
         {
             Egyeb();
-            string s = Jegyzek(Szamfejtes.Tipus.Egyeb, "jegyzek0451", null);
+            string s = Jegyzek(Szamfejtes.Tipus.Egyeb, "jegyzek0451");
             // 100 000 Ft merged income: SZJA 16 %, contributions 10 + 4 + 3 % = 17 000 Ft, paid out 67 000 Ft; the
             // payment's kind stands under "Jogcím".
             Assert.Matches(@"Megbízott Mária +Megbízási díj +100 000 +16 000 +17 000 +0 +0 +67 000 +0", s);
@@ -234,7 +255,7 @@ namespace Ber.Tests
         public void C31_SimplifiedEmploymentRegisterByCostCentre()
         {
             Egyszerusitett();
-            string s = Jegyzek(Szamfejtes.Tipus.Egyszerusitett, "jegyzek0452", "KoltseghelyChBox");
+            string s = Jegyzek(Szamfejtes.Tipus.Egyszerusitett, "jegyzek0452", f => BerProgram.Mezo<Control>(f, "KoltseghelyChBox").Text = "I");
             // One day of casual work for 8 000 Ft: 1 000 Ft public charge, no SZJA, the wage paid in full.
             Assert.Matches(@"Alkalmi Áron +5 Műhely +1,00 +8 000 +1 000 +0 +8 000 +0", s);
         }
