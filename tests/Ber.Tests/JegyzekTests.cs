@@ -23,7 +23,8 @@ namespace Ber.Tests
             this.ber = ber;
         }
 
-        /// <summary> Clicks a print button (its print dialog waits), chooses the output in NyomtatasBeallitasForm and returns the folder. </summary>
+        /// <summary> Clicks a print button (its print dialog waits), chooses PDF or Word output in NyomtatasBeallitasForm and reads
+        /// back the text written (Word: each file's text after a line "== name", in name order). </summary>
         private string Kimenet(Form form, string gomb, bool word, string nev)
         {
             string mappa = Path.Combine(ber.Mappa, "jegyzek", nev);
@@ -41,16 +42,18 @@ namespace Ber.Tests
             for (int i = 0; i < 100 && !(Directory.Exists(mappa) && Directory.GetFiles(mappa).Any()); i++)
                 ber.Varakozas(100);
             ber.Varakozas(500);
-            Assert.True(Directory.Exists(mappa) && Directory.GetFiles(mappa).Length == 1, mappa + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
-            string file = Directory.GetFiles(mappa)[0];
+            Assert.True(Directory.Exists(mappa) && Directory.GetFiles(mappa).Any(), mappa + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
+            string[] fileok = Directory.GetFiles(mappa).OrderBy(f => f, StringComparer.Ordinal).ToArray();
+            string file = fileok[0];
             if (!word)
             {
+                Assert.Single(fileok);
                 var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
                 string s = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
                 return s;
             }
-            string rtf = File.ReadAllText(file, System.Text.Encoding.ASCII);
+            string rtf = string.Concat(fileok.Select(f => "== " + Path.GetFileName(f) + "\\par " + File.ReadAllText(f, System.Text.Encoding.ASCII)));
             rtf = Regex.Replace(rtf, @"\\u(-?\d+)\??", m => ((char)(short)int.Parse(m.Groups[1].Value)).ToString());
             rtf = Regex.Replace(rtf, @"\\'([0-9a-f]{2})", m => System.Text.Encoding.GetEncoding(1250).GetString(new[] { Convert.ToByte(m.Groups[1].Value, 16) }));
             rtf = Regex.Replace(rtf, @"\\(par|line)\b ?", "\n");
@@ -290,11 +293,36 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.Contains("JÖVEDELEMIGAZOLÁS EGYSZERŰSÍTETT FOGLALKOZTATÁSRÓL", s);
             Assert.Contains("Név: Alkalmi Áron", s);
+            Assert.Single(Regex.Matches(s, "== .*rtf"));
             // The yearly certificate (the default) of the person: both relationships' runs, 1 000 Ft public charge a day.
             Assert.Matches(@"2015\.03\.10 +2015\.03\.10 +1 +Alkalmi munka +8 000 Ft +1 000 Ft", s);
             Assert.Matches(@"2015\.04\.14 +2015\.04\.15 +2 +Alkalmi munka +8 000 Ft +2 000 Ft", s);
             Assert.Matches(@"Összesen +3 +16 000 Ft +3 000 Ft", s);
             Assert.DoesNotContain("[!", s);
+        }
+
+        [Fact]
+        public void C33_WithoutTheYearlySummaryEachRelationshipGetsItsOwnCertificate()
+        {
+            Egyszerusitett();
+            ber.Menu("Jövedelemigazolás");
+            var form = ber.Ablak<EgyszJovedelemIgForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<Control>(form, "EvesChBox").Text = "N";
+                foreach (DataGridViewRow r in BerProgram.Mezo<DataGridView>(form, "GridView").Rows)
+                    r.Cells["KIVALASZT"].Value = true;
+            });
+            string s = Kimenet(form, "NyomtatasButton", true, "igazolasok0452");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            // The person's second certificate gets the suffix _1; each holds its own run and no yearly total.
+            string[] lapok = Regex.Split(s, "== ").Skip(1).ToArray();
+            Assert.Equal(2, lapok.Length);
+            Assert.StartsWith("jovedelem_igazolas_Alkalmi Áron_8123456789.rtf", lapok[0]);
+            Assert.StartsWith("jovedelem_igazolas_Alkalmi Áron_8123456789_1.rtf", lapok[1]);
+            Assert.Single(lapok, l => Regex.IsMatch(l, @"2015\.03\.10 +2015\.03\.10 +1 +Alkalmi munka +8 000 Ft +1 000 Ft") && !l.Contains("2015.04.14"));
+            Assert.Single(lapok, l => Regex.IsMatch(l, @"2015\.04\.14 +2015\.04\.15 +2 +Alkalmi munka +8 000 Ft +2 000 Ft") && !l.Contains("2015.03.10  "));
+            Assert.DoesNotContain("Összesen", s);
         }
 
         [Fact]
