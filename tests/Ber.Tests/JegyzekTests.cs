@@ -230,6 +230,27 @@ namespace Ber.Tests
             Assert.DoesNotContain("Vállalkozó Vince", s);
         }
         [Fact]
+        public void C6_MonthWithoutRunsWarnsAndOpensNoRegister()
+        {
+            Vallalkozo();
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Számfejtési jegyzék", (int)Szamfejtes.Tipus.Vallalkozo));
+            var form = ber.Ablak<SzamfejtesiJegyzekForm>();
+            int uzenetek = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<CalcBox>(form, "HonapCalcBox").ValueDecimal = 5;
+                Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, "OKbutton").PerformClick));
+            });
+            ber.Varakozas(800);
+            bool riport = ber.Ui(() => Application.OpenForms.OfType<ReportForm>().Any(f => f.Visible));
+            bool nyitva = ber.Ui(() => form.Visible);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
+            Assert.Contains("A hónapban nincs számfejtés!", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+            Assert.False(riport);
+            Assert.True(nyitva);
+        }
+
+        [Fact]
         public void C25_OtherPaymentsRegisterNamesThePaymentsKind()
         {
             Egyeb();
