@@ -218,7 +218,9 @@ namespace Ber.Tests
             }
             UgyfelListaBezar();
             Assert.True(file != null, "nothing printed; messages: " + string.Join(" | ", ber.Uzenetek));
-            Thread.Sleep(500);
+            // The printer writes the file while it converts the job: read it once its size stays the same.
+            for (long elozo = -1; new FileInfo(file).Length != elozo; Thread.Sleep(1000))
+                elozo = new FileInfo(file).Length;
             // The page goes to the printer as one page-sized image (ReportPrintDocument): its ink sits in the title and the
             // companies' rows (under 1/50 of the page each); the rest of the page is blank.
             string kepek = Path.Combine(ber.Mappa, "nyomtatott");
