@@ -148,7 +148,7 @@ namespace Ber
             this.LevonasCheckBox.TabStop = false;
             this.LevonasCheckBox.Text = "Levonások (L)";
             this.LevonasCheckBox.UseVisualStyleBackColor = true;
-            this.LevonasCheckBox.CheckStateChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
+            this.LevonasCheckBox.CheckedChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
             // 
             // BerCheckBox
             // 
@@ -161,7 +161,7 @@ namespace Ber
             this.BerCheckBox.TabStop = false;
             this.BerCheckBox.Text = "Utalandó bér (U)";
             this.BerCheckBox.UseVisualStyleBackColor = true;
-            this.BerCheckBox.CheckStateChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
+            this.BerCheckBox.CheckedChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
             // 
             // AdoCheckBox
             // 
@@ -174,7 +174,7 @@ namespace Ber
             this.AdoCheckBox.TabStop = false;
             this.AdoCheckBox.Text = "Adók, járulékok (A)";
             this.AdoCheckBox.UseVisualStyleBackColor = true;
-            this.AdoCheckBox.CheckStateChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
+            this.AdoCheckBox.CheckedChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
             // 
             // EgyediCheckBox
             // 
@@ -186,7 +186,7 @@ namespace Ber
             this.EgyediCheckBox.TabStop = false;
             this.EgyediCheckBox.Text = "Egyedileg rögzített (E)";
             this.EgyediCheckBox.UseVisualStyleBackColor = true;
-            this.EgyediCheckBox.CheckStateChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
+            this.EgyediCheckBox.CheckedChanged += new System.EventHandler(this.CheckBox_CheckStateChanged);
             // 
             // BerElolegCheckBox
             // 

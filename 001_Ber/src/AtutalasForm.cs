@@ -90,7 +90,7 @@ namespace Ber
             foreach (CustomControls.AtutalasiMegbizasControl.AtutalandoElem utalas in
                 Atutalandok.OrderBy(a => a.tipus).ThenBy(a => a.Kedvezmenyezett))
             {
-                sorIndex = GridView.Rows.Add(1, utalas.Kedvezmenyezett);
+                sorIndex = GridView.Rows.Add(true, utalas.Kedvezmenyezett);
                 GridView.Rows[sorIndex].Tag = utalas;
             }
             

@@ -30,6 +30,7 @@ namespace Ber
             this.allaskeresesiJaradekControl = new Ber.CustomControls.AllaskeresesiJaradekControl();
             this.egyebReportViewer = new Ber.CustomControls.ReportViewerEx(this.components);
             this.KulfoldiButton = new System.Windows.Forms.Button();
+            this.NyomtatButton = new System.Windows.Forms.Button();
             this.BezarButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).BeginInit();
             this.SuspendLayout();
@@ -134,6 +135,15 @@ namespace Ber
             this.KulfoldiButton.UseVisualStyleBackColor = true;
             this.KulfoldiButton.Click += new System.EventHandler(this.KulfoldiButton_Click);
             // 
+            // NyomtatButton
+            // 
+            this.NyomtatButton.Location = new System.Drawing.Point(754, 524);
+            this.NyomtatButton.Name = "NyomtatButton";
+            this.NyomtatButton.Size = new System.Drawing.Size(114, 27);
+            this.NyomtatButton.Text = "Nyomtat (N)";
+            this.NyomtatButton.UseVisualStyleBackColor = true;
+            this.NyomtatButton.Click += new System.EventHandler(this.NyomtatButton_Click);
+            // 
             // BezarButton
             // 
             this.BezarButton.Location = new System.Drawing.Point(874, 524);
@@ -164,6 +174,7 @@ namespace Ber
             this.JaradekTabPage.Controls.Add(this.allaskeresesiJaradekControl);
             this.EgyebTabPage.Controls.Add(this.egyebReportViewer);
             this.Controls.Add(this.KulfoldiButton);
+            this.Controls.Add(this.NyomtatButton);
             this.Controls.Add(this.BezarButton);
             this.Name = "IgazolasokForm";
             this.Text = "Kilépők igazolásai";
@@ -186,6 +197,7 @@ namespace Ber
         private Ber.CustomControls.AllaskeresesiJaradekControl allaskeresesiJaradekControl;
         private Ber.CustomControls.ReportViewerEx egyebReportViewer;
         private System.Windows.Forms.Button KulfoldiButton;
+        private System.Windows.Forms.Button NyomtatButton;
         private System.Windows.Forms.Button BezarButton;
     }
 }

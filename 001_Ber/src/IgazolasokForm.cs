@@ -25,6 +25,7 @@ namespace Ber
 
             BillentyukezelesOsFormon = true;
             EscGomb = BezarButton;
+            NyomtatGomb = NyomtatButton;
             FoTabControl = tabControl;
 
             JogviszonyGridView.Tipus = tipus;
@@ -118,6 +119,41 @@ namespace Ber
             OsForm.PopupFormBeallitas(form, MegjelenitesiMod.Lentrol, false, true);
             form.VarAmigKeszenlesz();
             this.Enabled = true;
+        }
+
+        /// <summary>
+        /// A megnyitott fülön látható igazolás nyomtatása, vagy mentése a választott kimenetre.
+        /// </summary>
+        private void NyomtatButton_Click(object sender, EventArgs e)
+        {
+            if (JogviszonyGridView.AktualisJogviszony() == null || tabControl.SelectedTab == JogviszonyTabPage)
+            {
+                MsgBox.Figyelmeztetes("Nincs kiválasztott nyomtatandó dokumentum!", "Figyelem");
+                return;
+            }
+            bool rtf = tabControl.SelectedTab == AdatlapTabPage || tabControl.SelectedTab == JaradekTabPage;
+            NyomtatasBeallitasForm nyomtatasForm = new NyomtatasBeallitasForm(!rtf, false);
+            nyomtatasForm.FileNev = Segedeszkoz.CegDatumosString2(tabControl.SelectedTab == AdatlapTabPage ? "kilepo_adatlap" : "igazolas", null, null);
+            this.Enabled = false;
+            OsForm.PopupFormBeallitas(nyomtatasForm, MegjelenitesiMod.Lentrol, false, true);
+            nyomtatasForm.VarAmigKeszenlesz();
+            this.Enabled = true;
+            if (nyomtatasForm.DialogResult == DialogResult.Cancel)
+                return;
+
+            if (tabControl.SelectedTab == AdatlapTabPage)
+                nyomtatasForm.RiportNyomtatasElkeszit(ref adatlapRTFViewer, nyomtatasForm.FileNev, 1);
+            else if (tabControl.SelectedTab == JaradekTabPage)
+            {
+                RTFViewer jaradek = allaskeresesiJaradekControl.RiportElkeszit(true);
+                nyomtatasForm.RiportNyomtatasElkeszit(ref jaradek, nyomtatasForm.FileNev, 1);
+            }
+            else
+            {
+                ReportViewerEx viewer = tabControl.SelectedTab == BirosagiTabPage ? birosagiReportViewer : tabControl.SelectedTab == TartozasTabPage ? tartozasReportViewer : egyebReportViewer;
+                RiportNyomtatas nyomtat = new RiportNyomtatas(viewer.FoRiport, null);
+                nyomtatasForm.RiportNyomtatasElkeszit(ref nyomtat, nyomtatasForm.FileNev, 1);
+            }
         }
 
         private void BezarButton_Click(object sender, EventArgs e)

@@ -1,0 +1,204 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    /// <summary> Leaving and other-payment certificates (IgazolasokForm) and bank transfer orders (AtutalasForm), saved as PDF and read back. </summary>
+    [Collection("Ber")]
+    public class IgazolasokTests
+    {
+        private readonly BerProgram ber;
+
+        public IgazolasokTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> Clicks a print button (asynchronously: its print dialog waits), saves as PDF through NyomtatasBeallitasForm and reads the file back. </summary>
+        private string Pdf(Func<Button> gomb, string nev)
+        {
+            string file = Path.Combine(ber.Mappa, "ki", nev + ".pdf");
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nb, "PDFRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
+                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = Path.GetDirectoryName(file);
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            for (int i = 0; i < 100 && !File.Exists(file); i++)
+                ber.Varakozas(100);
+            Assert.True(File.Exists(file), file + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
+            ber.Varakozas(300);
+            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+
+        /// <summary> A monthly-paid full-time relationship as the grid entry (EgyszTablazatosRogzitesForm) gives it. </summary>
+        private static void Jogviszony(SZEMELY sz, JOGVISZONY j, string adoazon, decimal haviBer)
+        {
+            sz.TITULUS = ""; sz.ADOAZON = adoazon; sz.TAJ = "111222333"; sz.SZULIDO = new DateTime(1980, 5, 6);
+            j.BELEPES = PeldaAdatok.EvEleje;
+            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            j.HETIMIDO = 40;
+            j.KERETHO = 1;
+            j.BERFORM = Allando.BerezesiForma.Ido1;
+            j.HAVIBER = haviBer;
+            j.ORABER = 0;
+            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
+            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
+            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
+            j.ALKMINAZON = "1";
+            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
+            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
+            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
+            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
+            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
+            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
+            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+            j.FEORSZAM = "4111";
+        }
+
+        /// <summary> March's payroll of a relationship, calculated and saved as its payroll screen does. </summary>
+        private void Szamfejt(int jogAzon, Func<SZAMFEJT, Szamfejtes> szamitas)
+        {
+            ber.Ui(() =>
+            {
+                var sz = new SZAMFEJT { JOGAZON = jogAzon };
+                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                szamitas(sz).Szamol();
+                sz.MODDATE = DateTime.Now;
+                sz.MODNEV = Globalis.Felhasznalo.Nev;
+                Adatbazis.DB.SaveDB(true, true);
+            });
+        }
+
+        /// <summary> Opens the certificates of a kind (menu code) and shows a relationship's certificate on a tab. </summary>
+        private IgazolasokForm Igazolasok(int kod, int jogAzon, string tab)
+        {
+            ber.Ui(() => Program.foForm.MenuKivalasztas(kod == 2 ? "Igazolások nyomtatása" : "Kilépők igazolásai", kod));
+            var form = ber.Ablak<IgazolasokForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<CustomControls.JogviszonyGrid>(form, "JogviszonyGridView").AktivalJogviszony(jogAzon);
+                BerProgram.Mezo<TabControl>(form, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(form, tab);
+            });
+            ber.Varakozas(300);
+            return form;
+        }
+
+        [Fact]
+        public void C8_ContractorWhoLeftGetsALeavingCertificateWithTheYearsFee()
+        {
+            PeldaAdatok.Ceg(ber, "0500", "Kilépő Bt.");
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0500", "Távozó", "Tivadar", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { Jogviszony(sz, j, "8500000001", 0); j.KILEPES = new DateTime(2015, 3, 31); });
+            ber.Belepes("0500", 3);
+            // As the contractor's payroll screen (SzamfejtesVallakozoForm) calculates a fee entered by hand.
+            Szamfejt(jv.JOGAZON, sz => { var v = new SzamfejtesVallakozo(sz, 3); sz.KeziAlapBer = 200000; return v; });
+            var form = Igazolasok(0, jv.JOGAZON, "AdatlapTabPage");
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "adatlap0500");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.Contains("ADATLAP A MUNKAVISZONY MEGSZŰNÉSEKOR", s);
+            Assert.Contains("Munkáltató: Kilépő Bt.", s);
+            Assert.Contains("Név: Távozó Tivadar", s);
+            Assert.Contains("Adóazonosító jel: 8500000001", s);
+            Assert.Matches(@"Kilépés napja +: 2015\.03\.31", s);
+            // The template company is a partnership: a member's fee goes to row 5 (not 1), with 16% SZJA withheld.
+            Assert.Matches(@"5-D +: 200 000", s);
+            Assert.Matches(@"1-D +: 0", s);
+            Assert.Matches(@"55-D +: 32 000", s);
+            Assert.DoesNotContain("[!", s);
+        }
+
+        [Fact]
+        public void C27_OtherPaymentCertificateListsThePaymentAndItsTax()
+        {
+            PeldaAdatok.Ceg(ber, "0501", "Kifizető Kft.");
+            ber.Ui(() =>
+            {
+                // A merged income liable to contributions and social tax, as the benefits code table keeps it.
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 501, VAzon = "0501", EGYEBNEV = "Tiszteletdíj",
+                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0501", "Díjas", "Dóra", Allando.FoglalkoztatasJellege.Egyeb, (sz, j) => Jogviszony(sz, j, "8500000002", 0));
+            ber.Belepes("0501", 3);
+            // As the other-income screen (SzamfejtesEgyebForm) records 100 000 Ft of the kind typed in its benefits grid.
+            Szamfejt(jv.JOGAZON, sz =>
+            {
+                var e = new SzamfejtesEgyeb(sz, 3);
+                SZEJUT t = sz.SZEJUT.First();
+                t.EGYEBJUT = Adatbazis.DB.DbGalnoDor.EGYEBJUT.First(x => x.EGYEBAZ == 501);
+                Szamfejtes.MasolEgyebJut2Szamf(t.EGYEBJUT, ref t);
+                t.KeziOsszeg = 100000;
+                return e;
+            });
+            var form = Igazolasok(2, jv.JOGAZON, "EgyebTabPage");
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "egyeb0501");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.Contains("IGAZOLÁS EGYÉB KIFIZETÉSEKRŐL", s);
+            Assert.Contains("Kifizető: Kifizető Kft.", s);
+            Assert.Contains("Név: Díjas Dóra", s);
+            Assert.Contains("Adóazonosító jel: 8500000002", s);
+            Assert.Matches(@"Tiszteletdíj +100 000", s);
+            // SZJA 16% of the merged 100 000 Ft.
+            Assert.Matches(@"Összes levont SZJA előleg +16 000", s);
+            Assert.Matches(@"Nyugdíjjárulék +10 000", s);
+            // The blank separator rows stay blank.
+            Assert.DoesNotMatch(@"\n +0\n", s);
+        }
+
+        [Fact]
+        public void C37_TransferOrderForAWagePaidByTransferNamesThePayeeAccountAndAmount()
+        {
+            PeldaAdatok.Ceg(ber, "0502", "Utaló Kft.");
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                db.BANKSZAM.AddObject(new BANKSZAM { VAzon = "0502", BANKNEV = "Próba Bank", SZAMLASZAM = "1170000112345678", MODDATE = DateTime.Now, MODNEV = "" });
+                // The summary definition (not shipped): the header rows its calculation marks visible, and the employees'
+                // SZJA row bound to tax code 103, whose transfer goes to the tax office's account.
+                foreach (string f in new[] { "f1_tag", "f1_kivet", "f3", "f6", "f7", "f8", "f15", "f20", "f21" }.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
+                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
+                KontirElem szja = db.KontirElem.FirstOrDefault(k => k.Azonosito == "g_szja2");
+                if (szja == null)
+                    db.KontirElem.AddObject(szja = new KontirElem { Azonosito = "g_szja2", KepernyoSorrend = "0200", Megnevezes = "Alkalmazottak SZJA" });
+                szja.AdonemKod = "103";
+                if (!db.Atutalas.Any(a => a.AdonemKod == "103"))
+                    db.Atutalas.AddObject(new Atutalas { AdonemKod = "103", AdonemMegnevezes = "Személyi jövedelemadó", AdonemRovidNev = "NAV SZJA", Szamlaszam = "100320000601234500000000",
+                        Kozlemeny = "", Bizsonylatszam = "", Tipus = "A" });
+                db.SaveChanges();
+            });
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0502", "Utalt", "Ubul", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+            {
+                Jogviszony(sz, j, "8500000003", 300000);
+                sz.BANKSZ = "117730161111111100000000";
+                j.BERFIZMOD = Allando.BerfizetesModja.Atutalas2;
+            });
+            PeldaAdatok.Szemely(ber, "0502", "Készpénzes", "Kázmér", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Jogviszony(sz, j, "8500000004", 250000));
+            ber.Belepes("0502", 3);
+            foreach (int jogAzon in ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == "0502").Select(j => j.JOGAZON).ToList()))
+                Szamfejt(jogAzon, sz => new SzamfejtesAlkalmazott(sz, 3, false));
+            ber.Menu("Átutalási megbízás");
+            var form = ber.Ablak<AtutalasForm>();
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<CheckBox>(form, "BerCheckBox").Checked = true);
+            var control = ber.Ui(() => BerProgram.Mezo<CustomControls.AtutalasiMegbizasControl>(form, "atutalasiControl"));
+            string s = Pdf(() => control.WPrintButton, "atutalas0502");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            // 300 000 Ft less 16% SZJA, 10% pension, 7% health and 1.5% labour-market contribution: 196 500 Ft.
+            Assert.Matches(@"Utalt Ubul +11700001-12345678-00000000 +Utalt Ubul +11773016-11111111-00000000 +196 500 ", s);
+            Assert.DoesNotContain("Készpénzes", s);
+            // The SZJA of both employees: 16% of 300 000 and of 250 000 Ft.
+            Assert.Matches(@"Utaló Kft\. +11700001-12345678-00000000 +NAV SZJA +10032000-06012345-00000000 +88 000 ", s);
+        }
+    }
+}
