@@ -41,6 +41,17 @@ namespace Ber.Tests
             return s;
         }
 
+        /// <summary> Clicks a print button and tells whether the print dialog opened (closing it with its cancel button). </summary>
+        private bool Parbeszed(Func<Button> gomb)
+        {
+            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
+            ber.Varakozas(500);
+            var nb = ber.Ui(() => Application.OpenForms.OfType<NyomtatasBeallitasForm>().FirstOrDefault(f => f.Visible));
+            if (nb != null)
+                ber.Ui(() => BerProgram.Mezo<Button>(nb, "MegseButton").PerformClick());
+            return nb != null;
+        }
+
         /// <summary> A monthly-paid full-time relationship as the grid entry (EgyszTablazatosRogzitesForm) gives it. </summary>
         private static void Jogviszony(SZEMELY sz, JOGVISZONY j, string adoazon, decimal haviBer)
         {
@@ -116,6 +127,46 @@ namespace Ber.Tests
             Assert.Matches(@"1-D +: 0", s);
             Assert.Matches(@"55-D +: 32 000", s);
             Assert.DoesNotContain("[!", s);
+        }
+
+        [Fact]
+        public void C8_CourtOrderCertificateListsTheDeductionAndWhatIsLeftToPay()
+        {
+            PeldaAdatok.Ceg(ber, "0503", "Letiltó Bt.");
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0503", "Letiltott", "Lajos", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) =>
+            {
+                Jogviszony(sz, j, "8500000005", 0);
+                j.KILEPES = new DateTime(2015, 3, 31);
+                // A court order of 150 000 Ft in all, 20 000 Ft a month from the net pay, as the relationship's deductions tab records it.
+                var levonas = PeldaAdatok.Kitolt(new Levonas { LEVAZON = 503, VAzon = "0503", LEVNEV = "Végrehajtás", BRUNET = Allando.LevonasBNK.NetoobolN, BIRVEGZ = true, MILLAPRA = true });
+                j.JOGLEVON.Add(new JOGLEVON { Levonas = levonas, LEVFT = 20000, LEVMAXFT = 150000, LEVHAT = "12.Vh.345/2014/3", LEVKEDV = "Végrehajtói Iroda",
+                    LEVKCIM = "Győr", LEVBANK = "117370061111222200000000", LEVKOZL = "", Sorrend = 1000, MODDATE = DateTime.Now, MODNEV = "" });
+            });
+            ber.Belepes("0503", 3);
+            Szamfejt(jv.JOGAZON, sz => { var v = new SzamfejtesVallakozo(sz, 3); sz.KeziAlapBer = 200000; return v; });
+            Assert.Equal(20000m, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZLEVON.First(l => l.SZAMFEJT.JOGAZON == jv.JOGAZON).TENYLEV));
+            var form = Igazolasok(0, jv.JOGAZON, "BirosagiTabPage");
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "mil0503");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.Contains("IGAZOLÁS A MUNKAVISZONY MEGSZŰNÉSEKOR A LETILTÁSOKRÓL", s);
+            Assert.Contains("Név: Letiltott Lajos", s);
+            Assert.Contains("Tartozások: A foglalkoztatott bérét terhelő tartozások: 1 db", s);
+            // 150 000 Ft less the 20 000 Ft deducted in March.
+            Assert.Matches(@"1\. +Végrehajtás +12\.Vh\.345/2014/3 +150 000 +130 000 +Végrehajtói Iroda +117370061111222200000000", s);
+        }
+
+        [Fact]
+        public void C8_PrintWithNoCertificateShownWarnsAndAsksNothing()
+        {
+            PeldaAdatok.Ceg(ber, "0504", "Üres Bt.");
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0504", "Maradó", "Márk", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => Jogviszony(sz, j, "8500000006", 0));
+            ber.Belepes("0504", 3);
+            var form = Igazolasok(0, jv.JOGAZON, "JogviszonyTabPage");
+            int uzenetek = ber.Uzenetek.Count;
+            bool parbeszed = Parbeszed(() => BerProgram.Mezo<Button>(form, "NyomtatButton"));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.Contains("Nincs kiválasztott nyomtatandó dokumentum!", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+            Assert.False(parbeszed);
         }
 
         [Fact]
@@ -199,6 +250,22 @@ namespace Ber.Tests
             Assert.DoesNotContain("Készpénzes", s);
             // The SZJA of both employees: 16% of 300 000 and of 250 000 Ft.
             Assert.Matches(@"Utaló Kft\. +11700001-12345678-00000000 +NAV SZJA +10032000-06012345-00000000 +88 000 ", s);
+        }
+        [Fact]
+        public void C37_PrintWithNoTransferTickedWarnsAndAsksNothing()
+        {
+            PeldaAdatok.Ceg(ber, "0505", "Nem utaló Kft.");
+            ber.Belepes("0505", 3);
+            ber.Menu("Átutalási megbízás");
+            var form = ber.Ablak<AtutalasForm>();
+            ber.Varakozas(500);
+            // Nothing calculated: no tax, wage or deduction to transfer.
+            Assert.Equal(0, ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "GridView").Rows.Count));
+            int uzenetek = ber.Uzenetek.Count;
+            bool parbeszed = Parbeszed(() => BerProgram.Mezo<CustomControls.AtutalasiMegbizasControl>(form, "atutalasiControl").WPrintButton);
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Contains("Nincs kijelölt átutalás!", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
+            Assert.False(parbeszed);
         }
     }
 }
