@@ -240,7 +240,7 @@ namespace Ber.Tests
                     return n;
                 };
                 Assert.True(festek(0, kep.Height / 10) > 200);
-                int sorokVege = kep.Height / 10 + (cegek + 1) * kep.Height / 50;
+                int sorokVege = Math.Min(kep.Height, kep.Height / 10 + (cegek + 1) * kep.Height / 50);
                 Assert.True(festek(kep.Height / 10, sorokVege) > 0);
                 Assert.Equal(0, festek(sorokVege, kep.Height));
             }
