@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -41,13 +42,19 @@ namespace Ber.Tests
                     ablak = null;
             }
             Assert.NotNull(ablak);
-            ber.Ui(() =>
+            // Mono's dialog may still be filling itself in (its file name box too): the name is typed and the button
+            // pressed again until the dialog closes.
+            for (int i = 0; i < 25 && ber.Ui(() => ablak.Visible); i++)
             {
-                if (fileNev != null)
-                    BerProgram.Mezo<ComboBox>(parbeszed, "fileNameComboBox").Text = fileNev;
-                string ok = parbeszed is FileDialog ? "openSaveButton" : "okButton";
-                ablak.BeginInvoke(new Action(BerProgram.Mezo<Button>(parbeszed, ok).PerformClick));
-            });
+                ber.Ui(() =>
+                {
+                    if (fileNev != null)
+                        BerProgram.Mezo<ComboBox>(parbeszed, "fileNameComboBox").Text = fileNev;
+                    string ok = parbeszed is FileDialog ? "openSaveButton" : "okButton";
+                    ablak.BeginInvoke(new Action(BerProgram.Mezo<Button>(parbeszed, ok).PerformClick));
+                });
+                Thread.Sleep(200);
+            }
             ber.Varakozas(300);
         }
 

@@ -118,11 +118,12 @@ namespace Ber.Tests
 
         private IAsyncResult elakadt;
 
-        /// <summary> Lets the UI thread work (animations, shown events) for a while. </summary>
+        /// <summary> Lets the UI thread work (animations, shown events) for a while, then waits until it has taken
+        /// what was sent to it before. (No DoEvents here: a window the program opens would wait inside this call.) </summary>
         public void Varakozas(int ms)
         {
             Thread.Sleep(ms);
-            Ui(() => Application.DoEvents());
+            Ui(() => { });
         }
 
         /// <summary> The open form of the given type (MDI child or owned window), waiting for it to appear. </summary>
