@@ -56,26 +56,7 @@ namespace Ber.Tests
         private static void Jogviszony(SZEMELY sz, JOGVISZONY j, string adoazon, decimal haviBer)
         {
             sz.TITULUS = ""; sz.ADOAZON = adoazon; sz.TAJ = "111222333"; sz.SZULIDO = new DateTime(1980, 5, 6);
-            j.BELEPES = PeldaAdatok.EvEleje;
-            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.HETIMIDO = 40;
-            j.KERETHO = 1;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.HAVIBER = haviBer;
-            j.ORABER = 0;
-            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
-            j.ALKMINAZON = "1";
-            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
-            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
-            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
-            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
-            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
-            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
-            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
-            j.FEORSZAM = "4111";
+            PeldaAdatok.Alkalmazott(j, haviBer);
         }
 
         /// <summary> March's payroll of a relationship, calculated and saved as its payroll screen does. </summary>

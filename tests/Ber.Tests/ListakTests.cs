@@ -45,35 +45,13 @@ namespace Ber.Tests
             return s;
         }
 
-        private static void Alkalmazott(JOGVISZONY j, decimal haviBer)
-        {
-            j.BELEPES = PeldaAdatok.EvEleje;
-            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.HETIMIDO = 40;
-            j.KERETHO = 1;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.HAVIBER = haviBer;
-            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
-            j.ALKMINAZON = "1";
-            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
-            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
-            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
-            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
-            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
-            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
-            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
-            j.FEORSZAM = "4111";
-        }
 
         /// <summary> A company with two full-time employees (300 000 and 250 000 a month), March calculated as the automatic batch does; entered for March. </summary>
         private void SzamfejtettCeg(string vazon)
         {
             PeldaAdatok.Ceg(ber, vazon, "Lista " + vazon + " Kft.");
-            PeldaAdatok.Szemely(ber, vazon, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); Alkalmazott(j, 300000); });
-            PeldaAdatok.Szemely(ber, vazon, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); Alkalmazott(j, 250000); });
+            PeldaAdatok.Szemely(ber, vazon, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); PeldaAdatok.Alkalmazott(j, 300000); });
+            PeldaAdatok.Szemely(ber, vazon, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); PeldaAdatok.Alkalmazott(j, 250000); });
             ber.Belepes(vazon, 3);
             ber.Ui(() =>
             {
@@ -196,7 +174,7 @@ namespace Ber.Tests
         private void Szemely(string vazon)
         {
             PeldaAdatok.Ceg(ber, vazon, "Nyilatkozó " + vazon + " Kft.");
-            PeldaAdatok.Szemely(ber, vazon, "Kovács", "Őrs", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8123456789"; Alkalmazott(j, 200000); });
+            PeldaAdatok.Szemely(ber, vazon, "Kovács", "Őrs", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8123456789"; PeldaAdatok.Alkalmazott(j, 200000); });
             ber.Belepes(vazon, 3);
         }
 

@@ -73,5 +73,31 @@ namespace Ber.Tests
                 return j;
             });
         }
+
+        /// <summary> A full-time monthly-paid employment with the defaults of the grid entry (EgyszTablazatosRogzitesForm). </summary>
+        public static void Alkalmazott(JOGVISZONY j, decimal haviBer)
+        {
+            j.BELEPES = PeldaAdatok.EvEleje;
+            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
+            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
+            j.HETIMIDO = 40;
+            j.KERETHO = 1;
+            j.BERFORM = Allando.BerezesiForma.Ido1;
+            j.HAVIBER = haviBer;
+            j.ORABER = 0;
+            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
+            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
+            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
+            j.ALKMINAZON = "1";
+            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
+            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
+            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
+            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
+            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
+            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
+            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
+            j.FEORSZAM = "4111";
+        }
     }
 }

@@ -249,31 +249,6 @@ namespace Ber.Tests
         private const string Szamfejtett = "0610";
         private static bool szamfejtve;
 
-        /// <summary> A full-time monthly-paid employment with the defaults of the grid entry (EgyszTablazatosRogzitesForm). </summary>
-        private static void Alkalmazott(JOGVISZONY j, decimal haviBer)
-        {
-            j.BELEPES = PeldaAdatok.EvEleje;
-            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.HETIMIDO = 40;
-            j.KERETHO = 1;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.HAVIBER = haviBer;
-            j.ORABER = 0;
-            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
-            j.ALKMINAZON = "1";
-            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
-            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
-            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
-            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
-            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
-            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
-            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
-            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
-            j.FEORSZAM = "4111";
-        }
 
         /// <summary>
         /// Company 0610 with March 2015 calculated once as the automatic batch does (two employees) and as the
@@ -285,9 +260,9 @@ namespace Ber.Tests
             {
                 szamfejtve = true;
                 PeldaAdatok.Ceg(ber, Szamfejtett, "Számfejtett Kft.");
-                PeldaAdatok.Szemely(ber, Szamfejtett, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); Alkalmazott(j, 300000); });
-                PeldaAdatok.Szemely(ber, Szamfejtett, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); Alkalmazott(j, 250000); });
-                PeldaAdatok.Szemely(ber, Szamfejtett, "Alkalmi", "Ádám", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "333444555"; sz.ADOAZON = "8333333333"; Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
+                PeldaAdatok.Szemely(ber, Szamfejtett, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); PeldaAdatok.Alkalmazott(j, 300000); });
+                PeldaAdatok.Szemely(ber, Szamfejtett, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); PeldaAdatok.Alkalmazott(j, 250000); });
+                PeldaAdatok.Szemely(ber, Szamfejtett, "Alkalmi", "Ádám", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "333444555"; sz.ADOAZON = "8333333333"; PeldaAdatok.Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
                 ber.Belepes(Szamfejtett, 3);
                 ber.Ui(() =>
                 {
@@ -409,8 +384,8 @@ namespace Ber.Tests
                 db.SaveChanges();
                 return k.KTGHELYAZON;
             });
-            PeldaAdatok.Szemely(ber, "0612", "Üzemi", "Ubul", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8555555555"; Alkalmazott(j, 240000); j.KTGHELY = uzem; });
-            PeldaAdatok.Szemely(ber, "0612", "Irodai", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8666666666"; Alkalmazott(j, 260000); });
+            PeldaAdatok.Szemely(ber, "0612", "Üzemi", "Ubul", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8555555555"; PeldaAdatok.Alkalmazott(j, 240000); j.KTGHELY = uzem; });
+            PeldaAdatok.Szemely(ber, "0612", "Irodai", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.ADOAZON = "8666666666"; PeldaAdatok.Alkalmazott(j, 260000); });
             ber.Belepes("0612", 3);
             ber.Ui(() =>
             {
@@ -482,7 +457,7 @@ namespace Ber.Tests
         public void C7_ContractorRecordSheetShowsTheMonthsFeeAndCharges()
         {
             PeldaAdatok.Ceg(ber, "0611", "Vállalkozói Bt.");
-            PeldaAdatok.Szemely(ber, "0611", "Vállalkozó", "Győző", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "444555666"; sz.ADOAZON = "8444444444"; Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
+            PeldaAdatok.Szemely(ber, "0611", "Vállalkozó", "Győző", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "444555666"; sz.ADOAZON = "8444444444"; PeldaAdatok.Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
             ber.Belepes("0611", 3);
             // As the contractor's payroll screen (SzamfejtesVallakozoForm) calculates a fee entered by hand.
             ber.Ui(() =>
