@@ -42,8 +42,9 @@ namespace Ber.Tests
                     ablak = null;
             }
             Assert.NotNull(ablak);
-            // Mono's dialog may still be filling itself in (its file name box too): the name is typed and the button
-            // pressed again until the dialog closes.
+            // Mono's dialog fills itself in after it shows (its file name box too): it is left a second for that, then
+            // the name is typed and the button pressed again until the dialog closes.
+            Thread.Sleep(1000);
             for (int i = 0; i < 25 && ber.Ui(() => ablak.Visible); i++)
             {
                 ber.Ui(() =>
