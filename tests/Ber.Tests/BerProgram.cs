@@ -186,6 +186,14 @@ namespace Ber.Tests
 
         public void Dispose()
         {
+            // Ber is closed and its UI thread let end before the test process exits, so that the runtime's exit frees
+            // no font while that thread still draws (under Mono that can corrupt the heap and hold the exit).
+            try
+            {
+                Ui(() => { Globalis.HibaMiattKozvetlenulKiLehetLepni = true; Application.Exit(); });
+                uiSzal.Join(TimeSpan.FromSeconds(30));
+            }
+            catch (TimeoutException) { }
             if (iniMentes != null)
                 File.WriteAllText(KozosIni, iniMentes);
             else
