@@ -180,7 +180,10 @@ namespace Ber
             // A cégautóadó az aktuális céghez tartozik (Adatbazis.DB.vallalat).
             cegautoLatszik = vallalat != null && Adatbazis.DB.vallalat != null && Adatbazis.DB.vallalat.VAzon == vallalat.VAzon;
             if (cegautoLatszik)
+            {
+                cegautoAdoControl.errorProvider = errorProviderAll;
                 cegautoAdoControl.GridBetolt();
+            }
             else
                 tabControl.TabPages.Remove(cegautoTabPage);
 

@@ -15,6 +15,7 @@ namespace Ber
             EscGomb = bezarButton;
             CtrlEnterGomb = mentesButton;
             AltalanosEventekBeallitasa(this);
+            cegautoAdoControl.errorProvider = errorProviderAll;
             cegautoAdoControl.GridBetolt();
         }
 

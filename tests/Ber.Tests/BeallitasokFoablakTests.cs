@@ -27,36 +27,7 @@ namespace Ber.Tests
         private void ParbeszeddelKattint(Form form, string gomb, CommonDialog parbeszed, string fileNev = null)
         {
             ber.Ui(() => Lapra(form, gomb));
-            ParbeszeddelKattint(form, BerProgram.Mezo<Button>(form, gomb).PerformClick, parbeszed, fileNev);
-        }
-
-        private void ParbeszeddelKattint(Form form, Action kattintas, CommonDialog parbeszed, string fileNev)
-        {
-            ber.Ui(() => form.BeginInvoke(kattintas));
-            Form ablak = null;
-            for (int i = 0; i < 100 && ablak == null; i++)
-            {
-                ber.Varakozas(50);
-                ablak = ber.Ui(() => BerProgram.Mezo<Form>(parbeszed, "form"));
-                if (ablak != null && !ber.Ui(() => ablak.Visible))
-                    ablak = null;
-            }
-            Assert.NotNull(ablak);
-            // Mono's dialog fills itself in after it shows (its file name box too): it is left a second for that, then
-            // the name is typed and the button pressed again until the dialog closes.
-            Thread.Sleep(1000);
-            for (int i = 0; i < 25 && ber.Ui(() => ablak.Visible); i++)
-            {
-                ber.Ui(() =>
-                {
-                    if (fileNev != null)
-                        BerProgram.Mezo<ComboBox>(parbeszed, "fileNameComboBox").Text = fileNev;
-                    string ok = parbeszed is FileDialog ? "openSaveButton" : "okButton";
-                    ablak.BeginInvoke(new Action(BerProgram.Mezo<Button>(parbeszed, ok).PerformClick));
-                });
-                Thread.Sleep(200);
-            }
-            ber.Varakozas(300);
+            ber.ParbeszeddelKattint(form, BerProgram.Mezo<Button>(form, gomb).PerformClick, parbeszed, fileNev);
         }
 
         /// <summary> Opens the tab page that holds the control, as the user does before pressing its button. </summary>
@@ -103,7 +74,7 @@ namespace Ber.Tests
             int elotte = ber.Uzenetek.Count;
             var parbeszed = BerProgram.Mezo<SaveFileDialog>(form, "saveFileDialog");
             ber.Ui(() => parbeszed.InitialDirectory = ber.Mappa);
-            ParbeszeddelKattint(form, Kezelo(form, "TelepitesiUtmButton_Click"), parbeszed, "Szerver telepítés.doc");
+            ber.ParbeszeddelKattint(form, Kezelo(form, "TelepitesiUtmButton_Click"), parbeszed, "Szerver telepítés.doc");
 
             string szoveg = File.ReadAllText(cel);
             Assert.StartsWith("{\\rtf1", szoveg);
@@ -227,7 +198,7 @@ namespace Ber.Tests
             var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
             MethodInfo m = typeof(FoForm).GetMethod("FoForm_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic);
             ber.Valaszok.Enqueue("Gyorsmentéssel");
-            ParbeszeddelKattint(Program.foForm, () => m.Invoke(Program.foForm, new object[] { Program.foForm, e }),
+            ber.ParbeszeddelKattint(Program.foForm, () => m.Invoke(Program.foForm, new object[] { Program.foForm, e }),
                 BerProgram.Mezo<FolderBrowserDialog>(Program.foForm, "folderBrowserDialog"), null);
             string zip = null;
             for (int i = 0; i < 50 && zip == null; i++)

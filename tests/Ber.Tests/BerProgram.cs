@@ -126,6 +126,39 @@ namespace Ber.Tests
             Ui(() => { });
         }
 
+        /// <summary>
+        /// Does what opens a file or folder dialog (posted, as the dialog waits), then answers the dialog with OK: a
+        /// file dialog with the given name typed in, a folder dialog with its preset folder.
+        /// </summary>
+        public void ParbeszeddelKattint(Form form, Action kattintas, CommonDialog parbeszed, string fileNev)
+        {
+            Ui(() => form.BeginInvoke(kattintas));
+            Form ablak = null;
+            for (int i = 0; i < 100 && ablak == null; i++)
+            {
+                Varakozas(50);
+                ablak = Ui(() => BerProgram.Mezo<Form>(parbeszed, "form"));
+                if (ablak != null && !Ui(() => ablak.Visible))
+                    ablak = null;
+            }
+            Assert.NotNull(ablak);
+            // Mono's dialog fills itself in after it shows (its file name box too): it is left a second for that, then
+            // the name is typed and the button pressed again until the dialog closes.
+            Thread.Sleep(1000);
+            for (int i = 0; i < 25 && Ui(() => ablak.Visible); i++)
+            {
+                Ui(() =>
+                {
+                    if (fileNev != null)
+                        BerProgram.Mezo<ComboBox>(parbeszed, "fileNameComboBox").Text = fileNev;
+                    string ok = parbeszed is FileDialog ? "openSaveButton" : "okButton";
+                    ablak.BeginInvoke(new Action(BerProgram.Mezo<Button>(parbeszed, ok).PerformClick));
+                });
+                Thread.Sleep(200);
+            }
+            Varakozas(300);
+        }
+
         /// <summary> The open form of the given type (MDI child or owned window), waiting for it to appear. </summary>
         public T Ablak<T>() where T : Form
         {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Jobs C35 (monthly summary), C45 (employee declarations) and C46 (user-defined RTF lists), from the company menu.
+    /// Jobs C35 (monthly summary, its export and company-car tax), C45 (employee declarations) and C46 (user-defined RTF lists), from the company menu.
     /// </summary>
     [Collection("Ber")]
     public class ListakTests
@@ -67,14 +67,9 @@ namespace Ber.Tests
             });
         }
 
-        [Fact]
-        public void C35_MonthlySummaryPrintsTheMonthsWagesTaxAndContributionsWithTheirPostings()
+        /// <summary> Posts the wages (g_alkber1) to 541/471 in the summary's posting tab, then goes back to its report tab. </summary>
+        private void Kontalas(OsszesitoKimutatasForm form)
         {
-            // The summary's items ship with the database (KontirElem): most are named by their ids.
-            SzamfejtettCeg("0950");
-            ber.Menu("Összesítő kimutatás");
-            var form = ber.Ablak<OsszesitoKimutatasForm>();
-            int uzenetek = ber.Uzenetek.Count;
             ber.Ui(() =>
             {
                 var tab = BerProgram.Mezo<TabControl>(form, "tabControl");
@@ -87,6 +82,17 @@ namespace Ber.Tests
                 tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "RiportTabPage");
             });
             ber.Varakozas(500);
+        }
+
+        [Fact]
+        public void C35_MonthlySummaryPrintsTheMonthsWagesTaxAndContributionsWithTheirPostings()
+        {
+            // The summary's items ship with the database (KontirElem): most are named by their ids.
+            SzamfejtettCeg("0950");
+            ber.Menu("Összesítő kimutatás");
+            var form = ber.Ablak<OsszesitoKimutatasForm>();
+            int uzenetek = ber.Uzenetek.Count;
+            Kontalas(form);
             string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "osszesito0950");
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.Equal("", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
@@ -149,6 +155,61 @@ namespace Ber.Tests
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.Contains("Költséghely:1", s);
             Assert.Matches(@"Telefonszámla összege +10 000", s);
+        }
+
+        [Fact]
+        public void C35_ExportWritesAFixedWidthRecordForEachItemWithItsPosting()
+        {
+            SzamfejtettCeg("0955");
+            ber.Menu("Összesítő kimutatás");
+            var form = ber.Ablak<OsszesitoKimutatasForm>();
+            Kontalas(form);
+            // The save dialog opens in the folder of the last export.
+            ber.Ui(() => Ber.Properties.Settings.Default.UtolsoFileAtvetelUtvonal = ber.Mappa);
+            ber.ParbeszeddelKattint(form, BerProgram.Mezo<Button>(form, "ExportButton").PerformClick, BerProgram.Mezo<SaveFileDialog>(form, "saveFileDialog"), "osszesito0955.txt");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Contains("Az állomány lértehozása sikeresen megtörtént!", ber.Uzenetek);
+            string[] sorok = File.ReadAllLines(Path.Combine(ber.Mappa, "osszesito0955.txt"));
+            // Name 40, amount 9 with two decimals, debit 8, credit 8, single spaces between.
+            Assert.Contains("g_alkber1".PadRight(40) + " 550000.00 541      471     ", sorok);
+            Assert.Contains("g_szja2".PadRight(40) + "  88000.00" + new string(' ', 18), sorok);
+            Assert.All(sorok, sor => Assert.Equal(68, sor.Length));
+        }
+
+        [Fact]
+        public void C35_CompanyCarTaxFromMarchFillsTheSummarysCarTaxFromMarch()
+        {
+            PeldaAdatok.Ceg(ber, "0954", "Autós Kft.");
+            ber.Belepes("0954", 3);
+            ber.Menu("Összesítő kimutatás");
+            var form = ber.Ablak<OsszesitoKimutatasForm>();
+            ber.Ui(() => form.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, "cegautoAdoButton").PerformClick)));
+            var ca = ber.Ablak<CegautoAdoForm>();
+            string auto = ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(BerProgram.Mezo<Ber.CustomControls.CegautoAdoControl>(ca, "cegautoAdoControl"), "GridView");
+                var sor = grid.Rows[grid.Rows.Add()];
+                sor.Cells["RENDSZAM"].Value = "ABC-123";
+                sor.Cells["TOL"].Value = "2015.03";
+                sor.Cells["IG"].Value = "";
+                sor.Cells["KW"].Value = "100";
+                sor.Cells["OSZTALY"].Value = "6";
+                sor.Cells["TULHANYAD"].Value = "50";
+                BerProgram.Mezo<Button>(ca, "mentesButton").PerformClick();
+                string r = string.Join(",", grid.Rows.Cast<DataGridViewRow>().Where(x => !x.IsNewRow).Select(x => x.Cells["RENDSZAM"].Value + "|" + x.Cells["ADOHONAP"].Value + "|" + x.Cells["OSSZADO"].Value));
+                BerProgram.Mezo<Button>(ca, "bezarButton").PerformClick();
+                return r;
+            });
+            ber.Varakozas(500);
+            string honapok = ber.Ui(() =>
+            {
+                var sor = BerProgram.Mezo<DataGridView>(form, "AdatGridView").Rows.Cast<DataGridViewRow>().First(r => (string)r.Tag == "g_cegausz");
+                return string.Join(",", Enumerable.Range(1, 12).Select(h => sor.Cells["HO" + h].Value));
+            });
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            // 91-120 kW in class 6: 11 000 a month, half of it for a 50% share; ten months from March.
+            Assert.Equal("ABC-123|" + 5500m.toStringHu() + "|" + 55000m.toStringHu(), auto);
+            Assert.Equal(",," + string.Join(",", Enumerable.Repeat(5500m.toStringHu(), 10)), honapok);
         }
 
         /// <summary> A plain RTF template with the RTFViewer's field marks. </summary>
