@@ -2386,4 +2386,7 @@ INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQ
 INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (2, 'JOGVISZONY', 'SZEMELY.UTONEV', 1, 'Utónév', 'S', 'SZEMELY_UTONEV');
 INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (3, 'JOGVISZONY', 'SZEMELY.ADOAZON', 1, 'Adóazonosító jel', 'S', 'SZEMELY_ADOAZON');
 INSERT INTO [ParamRiportMezoTipus] ([Azonosito], [LekerdzesAzonosito], [OszlopSQL], [ListabanLatszik], [MegjelenitettNev], [Tipus], [ASNev]) VALUES (4, 'JOGVISZONY', 'JOGVISZONY.MUNKAKOR', 1, 'Munkakör', 'S', 'JOGVISZONY_MUNKAKOR');
+-- The employee declaration (Listák › Nyilatkozatok) in its plainest form: the built-in template nyilatkozat.rtf (the
+-- employer's and the person's data, a text the user writes in, place, date and signature).
+INSERT INTO [Nyilatkozatok] ([Megnevezes], [FileNev], [Szerkesztheto], [Peldanyszam]) VALUES ('Nyilatkozat', 'nyilatkozat.rtf', 1, 1);
 COMMIT;

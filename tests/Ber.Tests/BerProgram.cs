@@ -221,12 +221,13 @@ namespace Ber.Tests
         {
             // Ber is closed and its UI thread let end before the test process exits, so that the runtime's exit frees
             // no font while that thread still draws (under Mono that can corrupt the heap and hold the exit).
-            try
+            // (Posted and not waited for: once the program has ended, Program.foForm is null.)
+            Form fo = Program.foForm;
+            if (fo != null)
             {
-                Ui(() => { Globalis.HibaMiattKozvetlenulKiLehetLepni = true; Application.Exit(); });
+                fo.BeginInvoke(new Action(() => { Globalis.HibaMiattKozvetlenulKiLehetLepni = true; Application.Exit(); }));
                 uiSzal.Join(TimeSpan.FromSeconds(30));
             }
-            catch (TimeoutException) { }
             if (iniMentes != null)
                 File.WriteAllText(KozosIni, iniMentes);
             else

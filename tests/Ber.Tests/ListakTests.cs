@@ -242,24 +242,17 @@ namespace Ber.Tests
         [Fact]
         public void C45_DeclarationIsFilledWithThePersonsDataAndSavedAsPdf()
         {
-            // A new database holds no declaration (Nyilatkozatok) and no screen makes one: the test adds one whose
-            // template lies in the data folder.
+            // The declaration that a new database holds, on its built-in template.
             Szemely("0951");
-            ber.Ui(() =>
-            {
-                Sablon(Path.Combine(Allando.AdatKonyvtar, "nyilatkozat0951.rtf"), "AD\\'d3EL\\'d5LEG-NYILATKOZAT");
-                Adatbazis.DB.DbGalnoDor.AddToNyilatkozatok(new Nyilatkozatok { Megnevezes = "Adóelőleg-nyilatkozat 0951", FileNev = "nyilatkozat0951.rtf", Szerkesztheto = false });
-                Adatbazis.DB.DbGalnoDor.SaveChanges();
-            });
             ber.Menu("Nyilatkozatok");
             var form = ber.Ablak<NyilatkozatokForm>();
             ber.Ui(() =>
             {
                 var lista = BerProgram.Mezo<ListBox>(form, "NyilatkozatListBox");
-                lista.SelectedItem = lista.Items.Cast<Nyilatkozatok>().First(n => n.Megnevezes == "Adóelőleg-nyilatkozat 0951");
+                lista.SelectedItem = lista.Items.Cast<Nyilatkozatok>().Single(n => n.Megnevezes == "Nyilatkozat");
             });
             string s = Dokumentum(form, "nyilatkozat0951");
-            Assert.Contains("ADÓELŐLEG-NYILATKOZAT", s);
+            Assert.Contains("NYILATKOZAT", s);
             Assert.Contains("Munkáltató: Nyilatkozó 0951 Kft.", s);
             Assert.Contains("Név: Kovács Őrs", s);
             Assert.Contains("Adóazonosító jel: 8123456789", s);
