@@ -17,7 +17,7 @@ namespace Ber.Tests
         }
 
         /// <summary> Opens the payroll list of the menu, "new", picks the person's row and returns the payroll screen. </summary>
-        private T UjSzamfejtes<T>(string menu, string vezeteknev) where T : Form
+        internal T UjSzamfejtes<T>(string menu, string vezeteknev) where T : Form
         {
             ber.Menu(menu);
             SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
@@ -34,7 +34,7 @@ namespace Ber.Tests
         }
 
         /// <summary> The values the relationship screens give a new relationship (as EgyszTablazatosRogzitesForm sets them). </summary>
-        private static void Alapertekek(JOGVISZONY j)
+        internal static void Alapertekek(JOGVISZONY j)
         {
             j.FOGMOD = j.FOGMOD ?? Allando.FoglalkoztatasModja.FoFoglalkozas;
             j.BELEPES = new DateTime(2015, 1, 1);
@@ -79,7 +79,7 @@ namespace Ber.Tests
         }
 
         /// <summary> A company as the company screen leaves a domestic one: no Tbj. 56/A type (the template's column is NULL). </summary>
-        private void Ceg(string vazon, string nev)
+        internal void Ceg(string vazon, string nev)
         {
             VALLAL ceg = PeldaAdatok.Ceg(ber, vazon, nev);
             ber.Ui(() => { ceg.TBj56ATipus = ""; Adatbazis.DB.DbGalnoDor.SaveChanges(); });
@@ -99,7 +99,7 @@ namespace Ber.Tests
         }
 
         /// <summary> Code-table rows the new database lacks and the runs refer to: deduction kind 1. </summary>
-        private void Torzsadatok()
+        internal void Torzsadatok()
         {
             ber.Ui(() =>
             {
@@ -110,7 +110,7 @@ namespace Ber.Tests
             });
         }
 
-        private SZAMFEJT Szamfejtes(int jogazon, bool hokozi = false)
+        internal SZAMFEJT Szamfejtes(int jogazon, bool hokozi = false)
         {
             return ber.Ui(() =>
             {

@@ -24,35 +24,34 @@ namespace Ber.Tests
 
         /// <summary> SzamfejtesTests' own helpers (company, the relationship defaults the screens give, the payroll
         /// screen opened from the list, the saved run), so that both classes run the payroll the same way. </summary>
-        private object Minta(string nev, Type tipus, params object[] args)
+        private SzamfejtesTests Minta
         {
-            MethodInfo m = typeof(SzamfejtesTests).GetMethod(nev, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic);
-            return (tipus != null ? m.MakeGenericMethod(tipus) : m).Invoke(new SzamfejtesTests(ber), args);
+            get { return new SzamfejtesTests(ber); }
         }
 
         private SZAMFEJT Mentett(JOGVISZONY j)
         {
-            return (SZAMFEJT)Minta("Szamfejtes", null, j.JOGAZON, false);
+            return Minta.Szamfejtes(j.JOGAZON, false);
         }
 
         /// <summary> A company (with its own code-table rows, saved on the UI thread) and an employee of the given monthly
         /// wage, entered for March, and the new run's screen. </summary>
         private SzamfejtesAlkalmazottForm Alkalmazott(string vazon, string nev, decimal haviber, out JOGVISZONY j, Action<JOGVISZONY> beallitas = null, Action torzs = null)
         {
-            Minta("Ceg", null, vazon, nev + " Kft.");
-            Minta("Torzsadatok", null);
+            Minta.Ceg(vazon, nev + " Kft.");
+            Minta.Torzsadatok();
             if (torzs != null)
                 ber.Ui(() => { torzs(); Adatbazis.DB.DbGalnoDor.SaveChanges(); });
             j = PeldaAdatok.Szemely(ber, vazon, nev, "Teszt", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
             {
                 sz.SZULIDO = new DateTime(1980, 1, 1);
                 jv.HAVIBER = haviber;
-                Minta("Alapertekek", null, jv);
+                SzamfejtesTests.Alapertekek(jv);
                 if (beallitas != null)
                     beallitas(jv);
             });
             ber.Belepes(vazon, 3);
-            return (SzamfejtesAlkalmazottForm)Minta("UjSzamfejtes", typeof(SzamfejtesAlkalmazottForm), "Hó végi számfejtés", nev);
+            return Minta.UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", nev);
         }
 
         /// <summary> Opens a sub-window of the payroll screen by its button, fills its grid and closes it with its own button. </summary>
@@ -250,16 +249,16 @@ namespace Ber.Tests
         [Fact]
         public void C24_OtherIncomeBearsContributionsOnceAboveTheInsuranceThresholdWhenRecalculated()
         {
-            Minta("Ceg", null, "0401", "Megbízó Kft.");
+            Minta.Ceg("0401", "Megbízó Kft.");
             ber.Ui(() =>
             {
                 Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 401, VAzon = "0401", EGYEBNEV = "Megbízási díj",
                     SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
                 Adatbazis.DB.DbGalnoDor.SaveChanges();
             });
-            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0401", "Megbízott", "Márta", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); Minta("Alapertekek", null, jv); });
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0401", "Megbízott", "Márta", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); SzamfejtesTests.Alapertekek(jv); });
             ber.Belepes("0401", 3);
-            var form = (SzamfejtesEgyebForm)Minta("UjSzamfejtes", typeof(SzamfejtesEgyebForm), "Egyéb jövedelem számfejtése", "Megbízott");
+            var form = Minta.UjSzamfejtes<SzamfejtesEgyebForm>("Egyéb jövedelem számfejtése", "Megbízott");
             var szamfejtes = ber.Ui(() => BerProgram.Mezo<Szamfejtes>(form, "szamfejtes"));
 
             // 30 000 Ft (no other income declared) stays under the 2015 insurance threshold, 30 % of the minimum wage
