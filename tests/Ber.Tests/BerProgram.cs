@@ -159,6 +159,39 @@ namespace Ber.Tests
             Varakozas(300);
         }
 
+        /// <summary> Clicks a print button (asynchronously: its print dialog waits), chooses the output in NyomtatasBeallitasForm and waits for the file. </summary>
+        public string Kimenet(Func<Button> gomb, NyomtatasBeallitasForm.KimenetTipus tipus, string nev)
+        {
+            string mappa = Path.Combine(Mappa, "ki");
+            string kit = tipus == NyomtatasBeallitasForm.KimenetTipus.EXCEL ? ".xlsx" : tipus == NyomtatasBeallitasForm.KimenetTipus.WORD ? ".rtf" : ".pdf";
+            string file = Path.Combine(mappa, nev + kit);
+            for (int i = 0; i < 100 && !Ui(() => gomb().Visible); i++)
+                Varakozas(100);
+            Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
+            var nb = Ablak<NyomtatasBeallitasForm>();
+            Ui(() =>
+            {
+                BerProgram.Mezo<RadioButton>(nb, tipus == NyomtatasBeallitasForm.KimenetTipus.EXCEL ? "ExcelRadioButton" : tipus == NyomtatasBeallitasForm.KimenetTipus.WORD ? "WordRadioButton" : "PDFRadioButton").Checked = true;
+                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
+                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            for (int i = 0; i < 100 && !File.Exists(file); i++)
+                Varakozas(100);
+            Assert.True(File.Exists(file), file + " not written; messages: " + string.Join(" | ", Uzenetek));
+            Varakozas(300);
+            return file;
+        }
+
+        /// <summary> The text of a PDF file (poppler's pdftotext, keeping the layout). </summary>
+        public static string PdfSzoveg(string file)
+        {
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+
         /// <summary> The open form of the given type (MDI child or owned window), waiting for it to appear. </summary>
         public T Ablak<T>() where T : Form
         {

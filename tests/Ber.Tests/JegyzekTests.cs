@@ -48,10 +48,7 @@ namespace Ber.Tests
             if (!word)
             {
                 Assert.Single(fileok);
-                var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                string s = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return s;
+                return BerProgram.PdfSzoveg(file);
             }
             string rtf = string.Concat(fileok.Select(f => "== " + Path.GetFileName(f) + "\\par " + File.ReadAllText(f, System.Text.Encoding.ASCII)));
             rtf = Regex.Replace(rtf, @"\\u(-?\d+)\??", m => ((char)(short)int.Parse(m.Groups[1].Value)).ToString());

@@ -93,11 +93,7 @@ namespace Ber.Tests
             ber.Varakozas(200);
             string fajl = System.IO.Path.Combine(ber.Mappa, Guid.NewGuid().ToString("N") + ".pdf");
             System.IO.File.WriteAllBytes(fajl, pdf);
-            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + fajl + "\" -")
-                { UseShellExecute = false, RedirectStandardOutput = true });
-            string szoveg = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return System.Text.RegularExpressions.Regex.Replace(szoveg, @"\s+", " ");
+            return System.Text.RegularExpressions.Regex.Replace(BerProgram.PdfSzoveg(fajl), @"\s+", " ");
         }
 
         [Fact]

@@ -24,25 +24,7 @@ namespace Ber.Tests
         /// <summary> Clicks a print button (asynchronously), saves PDF through NyomtatasBeallitasForm and returns the file's text. </summary>
         private string Pdf(Func<Button> gomb, string nev)
         {
-            string mappa = Path.Combine(ber.Mappa, "listak");
-            string file = Path.Combine(mappa, nev + ".pdf");
-            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
-            var nb = ber.Ablak<NyomtatasBeallitasForm>();
-            ber.Ui(() =>
-            {
-                BerProgram.Mezo<RadioButton>(nb, "PDFRadioButton").Checked = true;
-                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
-                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
-                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
-            });
-            for (int i = 0; i < 100 && !File.Exists(file); i++)
-                ber.Varakozas(100);
-            Assert.True(File.Exists(file), file + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
-            ber.Varakozas(300);
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string s = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return s;
+            return BerProgram.PdfSzoveg(ber.Kimenet(gomb, NyomtatasBeallitasForm.KimenetTipus.PDF, nev));
         }
 
 

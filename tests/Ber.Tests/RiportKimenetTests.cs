@@ -19,38 +19,6 @@ namespace Ber.Tests
             this.ber = ber;
         }
 
-        /// <summary> Clicks a print button (asynchronously: its print dialog waits), chooses the output in NyomtatasBeallitasForm and waits for the file. </summary>
-        private string Kimenet(Func<Button> gomb, NyomtatasBeallitasForm.KimenetTipus tipus, string nev)
-        {
-            string mappa = Path.Combine(ber.Mappa, "ki");
-            string kit = tipus == NyomtatasBeallitasForm.KimenetTipus.EXCEL ? ".xlsx" : tipus == NyomtatasBeallitasForm.KimenetTipus.WORD ? ".rtf" : ".pdf";
-            string file = Path.Combine(mappa, nev + kit);
-            for (int i = 0; i < 100 && !ber.Ui(() => gomb().Visible); i++)
-                ber.Varakozas(100);
-            ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
-            var nb = ber.Ablak<NyomtatasBeallitasForm>();
-            ber.Ui(() =>
-            {
-                BerProgram.Mezo<RadioButton>(nb, tipus == NyomtatasBeallitasForm.KimenetTipus.EXCEL ? "ExcelRadioButton" : tipus == NyomtatasBeallitasForm.KimenetTipus.WORD ? "WordRadioButton" : "PDFRadioButton").Checked = true;
-                BerProgram.Mezo<TextBox>(nb, "FileNevTextBox").Text = nev;
-                BerProgram.Mezo<TextBox>(nb, "MappaTextBox").Text = mappa;
-                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
-            });
-            for (int i = 0; i < 100 && !File.Exists(file); i++)
-                ber.Varakozas(100);
-            Assert.True(File.Exists(file), file + " not written; messages: " + string.Join(" | ", ber.Uzenetek));
-            ber.Varakozas(300);
-            return file;
-        }
-
-        private static string PdfSzoveg(string file)
-        {
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string s = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return s;
-        }
-
         /// <summary> Closes the report window with its own close button. </summary>
         private void ReportBezar()
         {
@@ -76,8 +44,8 @@ namespace Ber.Tests
             var form = ber.Ablak<SzemelyekListaForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(form, "listaButton").PerformClick());
             var rf = ber.Ablak<ReportForm>();
-            string pdf = Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "szemelyek0601");
-            string s = PdfSzoveg(pdf);
+            string pdf = ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "szemelyek0601");
+            string s = BerProgram.PdfSzoveg(pdf);
             ReportBezar();
             ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
             Assert.Contains("SZEMÉLYTÖRZS LISTA", s);
@@ -145,8 +113,8 @@ namespace Ber.Tests
                 BerProgram.Mezo<Button>(szf, "OKbutton").PerformClick();
             });
             ber.Varakozas(500);
-            string pdf = Kimenet(() => BerProgram.Mezo<Button>(form, "szerzodesNyomtatbutton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "szerzodes0603");
-            string s = PdfSzoveg(pdf);
+            string pdf = ber.Kimenet(() => BerProgram.Mezo<Button>(form, "szerzodesNyomtatbutton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "szerzodes0603");
+            string s = BerProgram.PdfSzoveg(pdf);
             ber.Ui(() => tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "szemelyekTabPage"));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "MegseButton").PerformClick());
             Assert.Contains("MUNKASZERZŐDÉS", s);
@@ -183,7 +151,7 @@ namespace Ber.Tests
         public void B2d_ClientListPrintsTheCompaniesButNotTheTemplateToPdf()
         {
             var rf = UgyfelLista("0604", "Ügyféllista Bt.");
-            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "ugyfelek0604"));
+            string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "ugyfelek0604"));
             UgyfelListaBezar();
             Assert.Contains("Ügyféllista Bt.", s);
             Assert.Contains("12345678-2-13", s);
@@ -301,7 +269,7 @@ namespace Ber.Tests
         {
             ber.Menu(menu);
             var rf = ber.Ablak<ReportForm>();
-            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, nev));
+            string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, nev));
             ReportBezar();
             return s;
         }
@@ -312,7 +280,7 @@ namespace Ber.Tests
             SzamfejtettCeg();
             ber.Menu("Járulékok személyenként");
             var rf = ber.Ablak<ReportForm>();
-            string file = Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.EXCEL, "jarulekok0610");
+            string file = ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.EXCEL, "jarulekok0610");
             ReportBezar();
             using (var wb = new ClosedXML.Excel.XLWorkbook(file))
             {
@@ -361,7 +329,7 @@ namespace Ber.Tests
             var kf = ber.Ablak<KoltseghelyKivalasztoForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(kf, "OKbutton").PerformClick());
             var rf = ber.Ablak<ReportForm>();
-            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "orak0610"));
+            string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "orak0610"));
             ReportBezar();
             // 22 weekdays less 3 days' leave; Fehér also 1 sick day. Leave is paid at 1/22 of the monthly wage a day.
             Assert.Matches(@"8111111111 +Fekete Ödön +Összes óra +152", s);
@@ -408,7 +376,7 @@ namespace Ber.Tests
                 BerProgram.Mezo<Button>(kf, "OKbutton").PerformClick();
             });
             var rf = ber.Ablak<ReportForm>();
-            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "orak0612"));
+            string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "orak0612"));
             ReportBezar();
             Assert.Matches(@"8555555555 +Üzemi Ubul +Üzem +Összes óra +176", s);
             Assert.DoesNotContain("Irodai Ilona", s);
@@ -443,7 +411,7 @@ namespace Ber.Tests
             ber.Varakozas(300);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.True(File.Exists(file), "messages: " + string.Join(" | ", ber.Uzenetek));
-            string s = PdfSzoveg(file);
+            string s = BerProgram.PdfSzoveg(file);
             Assert.Equal(2, Regex.Matches(s, "ALKALMAZOTTI JÖVEDELEM-NYILVÁNTARTÓ LAP").Count);
             Assert.True(s.IndexOf("Név: Fehér Éva") < s.IndexOf("Név: Fekete Ödön"));
             string fekete = s.Substring(s.IndexOf("Név: Fekete Ödön"));
@@ -480,7 +448,7 @@ namespace Ber.Tests
                 foreach (DataGridViewRow r in grid.Rows)
                     r.Cells["KIVALASZT"].Value = true;
             });
-            string s = PdfSzoveg(Kimenet(() => BerProgram.Mezo<Button>(form, "nyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "nyilvantarto0611"));
+            string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(form, "nyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "nyilvantarto0611"));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
             Assert.Contains("VÁLLALKOZÓI JÖVEDELEM-NYILVÁNTARTÓ LAP", s);
             Assert.Contains("Név: Vállalkozó Győző", s);
@@ -542,10 +510,10 @@ namespace Ber.Tests
             var sf = ber.Ablak<SzabadsagForm>();
             ber.Ui(() => sf.BeginInvoke(new Action(() => BerProgram.Mezo<Button>(sf, "OKbutton").PerformClick())));
             var rf = ber.Ablak<ReportForm>();
-            string file = Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), tipus, nev);
+            string file = ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), tipus, nev);
             ReportBezar();
             if (tipus == NyomtatasBeallitasForm.KimenetTipus.PDF)
-                return PdfSzoveg(file);
+                return BerProgram.PdfSzoveg(file);
             // Word output is RTF: its text with cells apart by "|" (\\cell) and rows and paragraphs on lines of their own.
             string rtf = File.ReadAllText(file, System.Text.Encoding.ASCII).Replace("\r", "").Replace("\n", "");
             rtf = Regex.Replace(rtf, @"\\u(-?\d+)\??", m => ((char)(short)int.Parse(m.Groups[1].Value)).ToString());
