@@ -1,6 +1,6 @@
 namespace Ber
 {
-    partial class AtadasFokonyvbeVectoryForm
+    partial class AtadasFokonyvbeProgramForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -37,7 +37,6 @@ namespace Ber
             this.labelFH1.Name = "labelFH1";
             this.labelFH1.Size = new System.Drawing.Size(484, 35);
             this.labelFH1.TabIndex = 0;
-            this.labelFH1.Text = "Adatátadás a főkönyvbe - Vectory";
             this.labelFH1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // EvHonapLabel
@@ -101,7 +100,7 @@ namespace Ber
             this.OKButton.UseVisualStyleBackColor = false;
             this.OKButton.Click += new System.EventHandler(this.OKButton_Click);
             // 
-            // AtadasFokonyvbeVectoryForm
+            // AtadasFokonyvbeProgramForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -114,8 +113,8 @@ namespace Ber
             this.Controls.Add(this.EvHonapLabel);
             this.Controls.Add(this.labelFH1);
             this.Megjelenites = Ber.OsForm.MegjelenitesiMod.Fentrol;
-            this.Name = "AtadasFokonyvbeVectoryForm";
-            this.Text = "AtadasFokonyvbeVectoryForm";
+            this.Name = "AtadasFokonyvbeProgramForm";
+            this.Text = "AtadasFokonyvbeProgramForm";
             ((System.ComponentModel.ISupportInitialize)(this.errorProviderAll)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
