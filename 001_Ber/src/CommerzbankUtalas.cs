@@ -13,9 +13,10 @@ namespace Ber
     class CommerzbankUtalas
     {
         List<AtutalandoElem> Atutalandok;
+        readonly string FileNev;
 
-        public CommerzbankUtalas(List<AtutalandoElem> atutalandok)
-        { Atutalandok = atutalandok; }
+        public CommerzbankUtalas(List<AtutalandoElem> atutalandok, string fileNev = "COMMUTAL.CSV")
+        { Atutalandok = atutalandok; FileNev = fileNev; }
 
         public bool Elkeszit(string MentesiUtvonal)
         {
@@ -32,7 +33,6 @@ namespace Ber
                 sor += Mezo(atutalando.Kozlemeny);
                 sorok.Add(sor);
             }
-            String FileNev = "COMMUTAL.CSV";
             return Ment(Path.Combine(MentesiUtvonal, FileNev), sorok);
         }
 
