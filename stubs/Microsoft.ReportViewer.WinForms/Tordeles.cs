@@ -71,7 +71,7 @@ namespace Microsoft.Reporting.WinForms
 
         public static List<Oldal> Oldalak(Dokumentum d)
         {
-            DejaVuFontResolver.Beallit();
+            Stubs.DejaVuFontResolver.Beallit();
             var oldalak = new List<Oldal>();
             double bal = d.Margo, felso = d.Margo, hely = d.OldalSzelesseg - 2 * d.Margo, also = d.OldalMagassag - d.Margo - 14;
             Oldal o = null; double y = 0;

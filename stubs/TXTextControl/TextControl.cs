@@ -292,7 +292,7 @@ namespace TXTextControl
 
         byte[] Pdf()
         {
-            DejaVuFontResolver.Beallit();
+            Stubs.DejaVuFontResolver.Beallit();
             var font = new XFont(Betucsalad, Betumeret, XFontStyleEx.Regular);
             using (var doc = new PdfDocument())
             {

@@ -1,9 +1,10 @@
-// Stand-in for Microsoft ReportViewer: PDFsharp font resolver over Debian's DejaVu fonts (fonts-dejavu-core).
+// Shared by the stand-ins for Microsoft ReportViewer and TX Text Control: PDFsharp font resolver over Debian's DejaVu
+// fonts (fonts-dejavu-core).
 using System;
 using System.IO;
 using PdfSharp.Fonts;
 
-namespace Microsoft.Reporting.WinForms
+namespace Stubs
 {
     internal sealed class DejaVuFontResolver : IFontResolver
     {
