@@ -390,58 +390,24 @@ namespace Ber.Tests
         [Fact]
         public void B16_Dos2014ImportMakesTheCompanyWithTheChosenEmployees()
         {
-            string mappa = Path.Combine(ber.Mappa, "dos14");
-            DosMappa(mappa, "1272", "14", "13");
-            ber.Fomenu();
-            ber.Menu("Átvétel 2014-es DOS-os programból");
-            var form = ber.Ablak<UgyfelekAtveteleDosbol2014Form>();
-
-            // A wrong folder (no vallal table) is reported and lists nothing.
-            ber.Ui(() =>
-            {
-                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = ber.Mappa;
-                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
-            });
-            ber.Varakozas(200);
-            Assert.Contains("nem sikerült megnyitni a vállalat adatbázist", ber.Uzenetek.Last());
-
-            ber.Ui(() =>
-            {
-                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = mappa;
-                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
-                var cegek = BerProgram.Mezo<DataGridView>(form, "VallalatGridView");
-                Assert.Equal(1, cegek.Rows.Count);
-                cegek.CurrentCell = cegek.Rows[0].Cells[0];
-                BerProgram.Mezo<Button>(form, "MegnyitButton").PerformClick();
-                var szemelyek = BerProgram.Mezo<DataGridView>(form, "SzemelyGridView");
-                Assert.Equal(new[] { "Bodnár Géza", "Szűcs Anikó" }, szemelyek.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SZNEV"].Value)).ToArray());
-                szemelyek.Rows[0].Cells["KELL"].Value = false;
-                BerProgram.Mezo<Button>(form, "atvetelButton").PerformClick();
-            });
-            ber.Varakozas(300);
-
-            ber.Ui(() =>
-            {
-                VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(c => c.VAzon == "1272");
-                Assert.True(v != null, string.Join(" | ", ber.Uzenetek));
-                Assert.Equal("DOS Kft.", v.VNEV);
-                SZEMELY sz = v.SZEMELY.Single();
-                Assert.Equal("Szűcs", sz.VEZNEV);
-                JOGVISZONY j = sz.JOGVISZONY.Single();
-                Assert.Equal(new DateTime(2012, 5, 2), j.BELEPES);
-                Assert.Equal(250000m, j.HAVIBER);
-                Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == "1272"));
-            });
-            ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
+            DosAtvetel<UgyfelekAtveteleDosbol2014Form>("Átvétel 2014-es DOS-os programból", "1272", "14", "13");
         }
+
         [Fact]
         public void B17_Dos2015ImportMakesTheCompanyWithTheChosenEmployees()
         {
-            string mappa = Path.Combine(ber.Mappa, "dos15");
-            DosMappa(mappa, "1271", "15", "14");
+            DosAtvetel<UgyfelekAtveteleDosbol2015Form>("Átvétel 2015-es DOS-os programból", "1271", "15", "14");
+        }
+
+        /// <summary> A DOS program's folder for the year (one company, two people) imported through the menu's form: a wrong
+        /// folder is reported, then the company is taken with the one person left ticked. </summary>
+        private void DosAtvetel<T>(string menu, string vazon, string ev, string elozoEv) where T : Form
+        {
+            string mappa = Path.Combine(ber.Mappa, "dos" + ev);
+            DosMappa(mappa, vazon, ev, elozoEv);
             ber.Fomenu();
-            ber.Menu("Átvétel 2015-es DOS-os programból");
-            var form = ber.Ablak<UgyfelekAtveteleDosbol2015Form>();
+            ber.Menu(menu);
+            var form = ber.Ablak<T>();
 
             // A wrong folder (no vallal table) is reported and lists nothing.
             ber.Ui(() =>
@@ -469,7 +435,7 @@ namespace Ber.Tests
 
             ber.Ui(() =>
             {
-                VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(c => c.VAzon == "1271");
+                VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(c => c.VAzon == vazon);
                 Assert.True(v != null, string.Join(" | ", ber.Uzenetek));
                 Assert.Equal("DOS Kft.", v.VNEV);
                 SZEMELY sz = v.SZEMELY.Single();
@@ -477,7 +443,7 @@ namespace Ber.Tests
                 JOGVISZONY j = sz.JOGVISZONY.Single();
                 Assert.Equal(new DateTime(2012, 5, 2), j.BELEPES);
                 Assert.Equal(250000m, j.HAVIBER);
-                Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == "1271"));
+                Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == vazon));
             });
             ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
         }
