@@ -50,7 +50,7 @@ namespace Ber.Tests
             ber.Belepes(Ceg, Honap);
         }
 
-        /// <summary> A full-time monthly-paid employment with the defaults the grid entry (EgyszTablazatosRogzitesForm) gives. </summary>
+        /// <summary> A person's data and PeldaAdatok.Alkalmazott's employment, with 21 days of yearly leave and no dependants. </summary>
         internal static void Alkalmazott(SZEMELY sz, JOGVISZONY j, decimal haviBer)
         {
             sz.TITULUS = "";
@@ -58,35 +58,16 @@ namespace Ber.Tests
             sz.ADOAZON = "8123456789";
             sz.SZULIDO = new DateTime(1980, 5, 1);
             sz.SZULHELY = "Budapest";
-            // The relationship form wants a FEOR code for an employee (fEORListaControl.LehetUres); an office job, not group 9.
+            PeldaAdatok.Alkalmazott(j, haviBer);
             j.FEORSZAM = "4112";
             j.IALAPSZAB = true;
             j.ALAPSZAB = 21;
             j.SZABELEV = 0;
             j.SZABGYER = 0;
             j.SZABEGY = 0;
-            j.BELEPES = PeldaAdatok.EvEleje;
-            j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1;
-            j.MUNKATR = Allando.MunkaidoTipus.TeljesT;
-            j.HETIMIDO = 40;
-            j.KERETHO = 1;
-            j.BERFORM = Allando.BerezesiForma.Ido1;
-            j.HAVIBER = haviBer;
-            j.ORABER = 0;
-            j.KTGELSZ = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
-            j.ELLEVONMOD = Allando.SZJAFizetesModja.IgenI;
-            j.TavolletiDijSzamitasiMod = Allando.TavolletiDijSzamMod.TModszerT;
-            j.ALKMINAZON = "1";
-            j.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
-            j.SZAKMTEBE = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
             j.EltartottakSzama = 0;
             j.KedvezEltartottakSzama = 0;
             j.EltartottKedvMegosztasErteke = 0;
-            j.EltartottKedvMegosztasMod = (short)Segedeszkoz.toDecimal(Allando.EltartottMegosztasMod.Nincs1);
-            j.MinimumJarulekAlap = Allando.MinJarulekAlap.MinimalberM;
-            j.MinimumJarulekAlapTagSzocho = Allando.MinJarulekAlapTagSzocho.NincsN;
-            j.SzakmunkasTanuloKepzseiIdeje = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
-            j.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
         }
 
         /// <summary> Clicks a form's button without waiting: some buttons wait in a message loop until the report they open is closed. </summary>
