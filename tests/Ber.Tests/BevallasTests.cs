@@ -286,6 +286,46 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C55a_VtSoftExportInTestModeListsTheFullTimeMainEmploymentWithItsBase()
+        {
+            // A full-time main employment (the export leaves out what the TB table does not list).
+            PeldaAdatok.Ceg(ber, "0958", "VT Kft.");
+            PeldaAdatok.Szemely(ber, "0958", "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); PeldaAdatok.Alkalmazott(j, 300000); });
+            ber.Belepes("0958", 3);
+            ber.Ui(() =>
+            {
+                JOGVISZONY j = Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(x => x.SZEMELY.VAzon == "0958");
+                var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                new SzamfejtesAlkalmazott(sz, 3, false).Szamol();
+                sz.MODDATE = DateTime.Now;
+                sz.MODNEV = Globalis.Felhasznalo.Nev;
+                Adatbazis.DB.vallalat.TBKIFHELY = "I";
+                Adatbazis.DB.SaveDB(true, true);
+                // As "Ber.exe TEST" starts it: the export is offered in test mode only (this owner's tax number is not the one it names).
+                Program.TestMod = true;
+            });
+            try
+            {
+                ber.Menu("TB kifizetőhelyi elszámolás");
+                var form = ber.Ablak<TBKifizetohelyiElszamolasForm>();
+                ber.Varakozas(500);
+                var parbeszed = BerProgram.Mezo<SaveFileDialog>(form, "saveFileDialog");
+                ber.Ui(() => parbeszed.InitialDirectory = ber.Mappa);
+                ber.ParbeszeddelKattint(form, BerProgram.Mezo<Button>(form, "VTSoftExportButton").PerformClick, parbeszed, "vt0958.csv");
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            }
+            finally
+            {
+                ber.Ui(() => Program.TestMod = false);
+            }
+            Assert.Equal("Az állomány létrehozása sikeresen megtörtént!", ber.Uzenetek.Last());
+            // Tax number + employment kind 2 + mode 1; the health contribution base; type 1 (main employment); TAJ; entry.
+            Assert.Equal(new[] { "TORZSSZ;BRUTTO;NAPOK;TARGYHO;TIPUS;TAJ;JOGV_KEZD", "811111111121;300000;0;201503;1;111222333;20150101" },
+                File.ReadAllLines(Path.Combine(ber.Mappa, "vt0958.csv")));
+        }
+
+        [Fact]
         public void C56_TariffDataReturnListsTheMonthsEmployees()
         {
             SzamfejtettCeg("1107", 3);
