@@ -51,6 +51,11 @@ namespace Ber
                 return;
             int jogAzon = betoltottJogAzon.Value;
             AdatGridView.EndEdit();
+            if (AdatGridView.Rows.Cast<DataGridViewRow>().Any(s => !s.IsNewRow && Convert.ToString(s.Cells[1].Value).Trim() != "" && !Convert.ToString(s.Cells[1].Value).Trim().tryToDecimal()))
+            {
+                MsgBox.Hiba("Az összeg oszlopban csak szám állhat!", "Hiba");
+                return;
+            }
             // The rows of the employment are replaced by the grid's rows.
             foreach (KilepoAdatlapAdat adat in Adatbazis.DB.DbGalnoDor.KilepoAdatlapAdat.Where(k => k.JOGAZON == jogAzon).ToList())
                 Adatbazis.DB.DbGalnoDor.KilepoAdatlapAdat.DeleteObject(adat);

@@ -81,10 +81,22 @@ namespace Ber.Tests
             ber.Varakozas(300);
             string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(igazolasok, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "adatlap0960"));
             ber.Ui(() => BerProgram.Mezo<Button>(igazolasok, "BezarButton").PerformClick());
-            System.IO.File.WriteAllText("/tmp/c67/adatlap0960.txt", s);
             // No payroll this year: the certificate's amounts are the brought ones alone.
             Assert.Matches(@"1-D +: 1 234 567", s);
             Assert.Matches(@"55-D +: 185 185", s);
+        }
+
+        [Fact]
+        public void C67_AmountThatIsNoNumberIsRefusedAndNothingIsSaved()
+        {
+            JOGVISZONY jv;
+            var form = Megnyit("0961", "8500000961", out jv);
+            Sor(form, "1-D", "12a");
+            int uzenetek = ber.Uzenetek.Count;
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.Empty(Sorok(jv.JOGAZON));
+            Assert.Contains("összeg", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
         }
     }
 }
