@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ber.Tests
+{
+    [Collection("Ber")]
+    public class OlmSzamfejtesTests
+    {
+        private readonly BerProgram ber;
+
+        public OlmSzamfejtesTests(BerProgram ber)
+        {
+            this.ber = ber;
+        }
+
+        /// <summary> One sheet line as the reader splits it: tax id; name; cost centre; 31 x (day type; hours); 7 supplements. </summary>
+        private static string Sor(string adoazon, string nev, string napok, decimal orak, string potlek1)
+        {
+            var mezok = new[] { adoazon, nev, "" }.Concat(napok.SelectMany(n => new[] { n.ToString(), n == 'M' ? orak.ToString() : "" }));
+            return string.Join(";", mezok.Concat(new[] { potlek1, "", "", "", "", "", "" }));
+        }
+
+        /// <summary> Opens the CSV time-sheet screen from the month-end payroll list and reads the given lines (written in code page 852). </summary>
+        private OLMSzamfejtesForm Import(string vazon, params string[] sorok)
+        {
+            string file = Path.Combine(ber.Mappa, "jelenlet" + vazon + ".csv");
+            File.WriteAllLines(file, sorok, System.Text.Encoding.GetEncoding(852));
+            ber.Menu("Hó végi számfejtés");
+            SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "olmButton").PerformClick());
+            OLMSzamfejtesForm form = ber.Ablak<OLMSzamfejtesForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "eleresiUtTextBox").Text = file;
+                BerProgram.Mezo<Button>(form, "UtvonalMegnyitButton").PerformClick();
+            });
+            return form;
+        }
+
+        private void Bezar(OLMSzamfejtesForm form)
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+        }
+
+        private string[] Uzenetek(OLMSzamfejtesForm form)
+        {
+            return ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "HibaGridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray());
+        }
+
+        // March 2015 as the template calendar has it: Sunday 1st, the 15th a holiday on a Sunday.
+        private const string Marcius = "PMMMMMSPMMMMMSUMMMMMSPMMMMMSPMM";
+
+        [Fact]
+        public void C11b_TimeSheetImportCalculatesAndSavesTheMonthsPayroll()
+        {
+            var szt = new SzamfejtesTests(ber);
+            szt.Ceg("0970", "Jelenléti Kft.");
+            szt.Torzsadatok();
+            // The company's overtime supplement: 50 % of the hourly wage per hour.
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.POTLEK.AddObject(new POTLEK { POTAZON = 970, VAzon = "0970", POTNEV = "Túlóra pótlék", POTMOD = Allando.BerpotlekSzamitasModja.OrazberSzorzo4.Azon, POTSZORZO = 50, TAVDIJBA = 0 });
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0970", "Őri", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            {
+                sz.ADOAZON = "8970000001";
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.HAVIBER = 300000;
+                SzamfejtesTests.Alapertekek(jv);
+            });
+            ber.Belepes("0970", 3);
+
+            // A header line, then 22 work days of 8 hours and 10 hours of the first supplement.
+            var form = Import("0970", Sor("Törzsszám", "Név", Marcius, 0, "P1"), Sor("8970000001", "Őri Ödön", Marcius, 8, "10"));
+            int elotte = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("Őri Ödön", grid.Rows[0].Cells["NEV"].Value);
+                Assert.Equal(true, grid.Rows[0].Cells["KIVALASZT"].FormattedValue);
+                // The sheet's first supplement column is linked to the company's supplement.
+                BerProgram.Mezo<DataGridView>(form, "PotlekGridView").Rows[0].Cells["KOD"].Value = 970;
+                BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+            });
+            ber.Varakozas(500);
+            Assert.Empty(Uzenetek(form));
+            Assert.Contains("1 jogviszony számfejtése készen van!", ber.Uzenetek.Skip(elotte));
+
+            // 176 hours on 22 days, as the calendar's own: no manual override is kept.
+            SZAMFEJT szf = szt.Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            Assert.Equal(176m, szf.LedolgozottOrakSzama);
+            Assert.Equal(22m, szf.LedolgozottNapokSzama);
+            Assert.Null(szf.KeziLedolgozottNapokSzama);
+            Assert.Null(szf.KeziLedolgozottOrakSzama);
+            // The sheet's holiday (U, the 15th) is booked as a paid-holiday absence of that day.
+            Assert.Equal("18:15-15", string.Join("|", szf.SZTAVOL.Select(t => t.TAVOKAZ + ":" + t.TOL + "-" + t.IG)));
+            // Hourly wage 300 000 / 174 h = 1 724,14; 10 hours at 50 % = 8 620,70 -> gross 308 621 (as C11's supplements).
+            SZBERPOT pot = szf.SZBERPOT.Single();
+            Assert.Equal(970, pot.POTAZON);
+            Assert.Equal(10m, pot.ORA);
+            Assert.Equal(8620.70m, pot.Osszeg);
+            Assert.Equal(308621m, szf.OsszesBer);
+            // SZJA 16 % = 49 379,36 -> 49 379; contributions 10 + 4 + 3 + 1,5 % = 30 862 + 12 345 + 9 259 + 4 629; net 308 621 - 106 474.
+            Assert.Equal(49379m, szf.SZJAMerteke);
+            Assert.Equal(202147m, szf.KifizetedoOsszeg);
+            Bezar(form);
+            // The link of the first supplement column stays saved for the company.
+            Assert.Equal(970, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OLMImportBeallitas.Single(o => o.VAzon == "0970" && o.Sorszam == 1).POTAZON));
+        }
+
+        [Fact]
+        public void C11b_SheetLinesOfUnknownPeopleShortLinesAndBadDayCodesAreRejectedWithAMessage()
+        {
+            var szt = new SzamfejtesTests(ber);
+            szt.Ceg("0971", "Hibás Jelenléti Kft.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0971", "Hiba", "Hugó", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            {
+                sz.ADOAZON = "8971000001";
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.HAVIBER = 300000;
+                SzamfejtesTests.Alapertekek(jv);
+            });
+            ber.Belepes("0971", 3);
+
+            var form = Import("0971",
+                Sor("8971999999", "Ismeretlen Ilona", Marcius, 8, ""),
+                "8971000001;Hiba Hugó;;M;8",
+                Sor("8971000001", "Hiba Hugó", Marcius.Replace('S', 'X'), 8, ""));
+            string[] uzenetek = Uzenetek(form);
+            Assert.Contains(uzenetek, u => u.StartsWith("Nincs az adott hónapban érvényes") && u.Contains("Ismeretlen Ilona"));
+            Assert.Contains(uzenetek, u => u.StartsWith("Nem megfelelő az oszlopok száma (Hiba Hugó)"));
+            // Every bad day of the line is named (the four Saturdays), then the line is dropped.
+            Assert.Equal(4, uzenetek.Count(u => u.StartsWith("Hibás naptípus kód (X,nap:")));
+            Assert.Equal(0, ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "GridView").Rows.Count));
+            Bezar(form);
+            Assert.Null(szt.Szamfejtes(j.JOGAZON));
+        }
+    }
+}
