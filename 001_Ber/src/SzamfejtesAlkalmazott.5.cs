@@ -262,7 +262,7 @@ namespace Ber
                 for (int i = 0; i < 31; i++)
                 {
                     PropertyInfo np = norma.FirstOrDefault(
-                        n => n.PropertyType == typeof(decimal?) && n.Name == "N" + ((i + 1).ToString("00"))
+                        n => n.PropertyType == typeof(decimal?) && n.Name == "N" + (i + 1)
                     );
                     if (np != null)
                     {
