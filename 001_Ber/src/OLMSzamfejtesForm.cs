@@ -517,6 +517,8 @@ namespace Ber
                     }
                 }
                 szamfejtes.szDB.NAPTAR = naptar.ToString();
+                szamfejtes.NaptarMasolasa();
+                szamfejtes.MunkaEsUnnepnapokSzemelyesNaptarbol();
                 
             }
             ///////////Tavollet szamfejtese///////////
