@@ -17,9 +17,9 @@ namespace Ber.Tests
         }
 
         /// <summary> One sheet line as the reader splits it: tax id; name; cost centre; 31 x (day type; hours); 7 supplements. </summary>
-        private static string Sor(string adoazon, string nev, string napok, decimal orak, string potlek1)
+        private static string Sor(string adoazon, string nev, string napok, decimal orak, string potlek1, string koltseghely = "")
         {
-            var mezok = new[] { adoazon, nev, "" }.Concat(napok.SelectMany(n => new[] { n.ToString(), n == 'M' ? orak.ToString() : "" }));
+            var mezok = new[] { adoazon, nev, koltseghely }.Concat(napok.SelectMany(n => new[] { n.ToString(), n == 'M' ? orak.ToString() : "" }));
             return string.Join(";", mezok.Concat(new[] { potlek1, "", "", "", "", "", "" }));
         }
 
@@ -60,29 +60,37 @@ namespace Ber.Tests
             var szt = new SzamfejtesTests(ber);
             szt.Ceg("0970", "Jelenléti Kft.");
             szt.Torzsadatok();
-            // The company's overtime supplement: 50 % of the hourly wage per hour.
+            // Cost centres and a calendar per employee where the relationship says so; an overtime supplement of 50 % of the hourly wage per hour.
             ber.Ui(() =>
             {
-                Adatbazis.DB.DbGalnoDor.POTLEK.AddObject(new POTLEK { POTAZON = 970, VAzon = "0970", POTNEV = "Túlóra pótlék", POTMOD = Allando.BerpotlekSzamitasModja.OrazberSzorzo4.Azon, POTSZORZO = 50, TAVDIJBA = 0 });
-                Adatbazis.DB.DbGalnoDor.SaveChanges();
+                var db = Adatbazis.DB.DbGalnoDor;
+                VALLAL ceg = db.VALLAL.First(v => v.VAzon == "0970");
+                ceg.KELLKTG = Allando.KoltseghelyTipusa.FelosztasNelkul2.Azon;
+                ceg.NAPTARKUL = short.Parse(Allando.NaptarTipus.DolgozonkentEltero);
+                db.KTGHELY.AddObject(PeldaAdatok.Kitolt(new KTGHELY { KTGHELYAZON = 970, VAzon = "0970", Kod = "K1" }));
+                db.POTLEK.AddObject(new POTLEK { POTAZON = 970, VAzon = "0970", POTNEV = "Túlóra pótlék", POTMOD = Allando.BerpotlekSzamitasModja.OrazberSzorzo4.Azon, POTSZORZO = 50, TAVDIJBA = 0 });
+                db.SaveChanges();
             });
-            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0970", "Őri", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
+            Func<string, string, string, bool, JOGVISZONY> dolgozo = (adoazon, vez, uto, eltero) => PeldaAdatok.Szemely(ber, "0970", vez, uto, Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) =>
             {
-                sz.ADOAZON = "8970000001";
+                sz.ADOAZON = adoazon;
                 sz.SZULIDO = new DateTime(1980, 1, 1);
                 jv.HAVIBER = 300000;
                 SzamfejtesTests.Alapertekek(jv);
+                jv.ELTERO = eltero;
             });
+            JOGVISZONY j = dolgozo("8970000001", "Őri", "Ödön", false), j2 = dolgozo("8970000002", "Szombati", "Szilvia", true);
             ber.Belepes("0970", 3);
 
-            // A header line, then 22 work days of 8 hours and 10 hours of the first supplement.
-            var form = Import("0970", Sor("Törzsszám", "Név", Marcius, 0, "P1"), Sor("8970000001", "Őri Ödön", Marcius, 8, "10"));
+            // A header line; Ödön: 22 work days of 8 hours, 10 hours of the first supplement, cost centre K1;
+            // Szilvia (own calendar): the same and Saturday the 7th worked too.
+            var form = Import("0970", Sor("Törzsszám", "Név", Marcius, 0, "P1"), Sor("8970000001", "Őri Ödön", Marcius, 8, "10", "K1"),
+                Sor("8970000002", "Szombati Szilvia", Marcius.Remove(6, 1).Insert(6, "M"), 8, ""));
             int elotte = ber.Uzenetek.Count;
             ber.Ui(() =>
             {
                 var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
-                Assert.Equal(1, grid.Rows.Count);
-                Assert.Equal("Őri Ödön", grid.Rows[0].Cells["NEV"].Value);
+                Assert.Equal(new object[] { "Őri Ödön", "Szombati Szilvia" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NEV"].Value));
                 Assert.Equal(true, grid.Rows[0].Cells["KIVALASZT"].FormattedValue);
                 // The sheet's first supplement column is linked to the company's supplement.
                 BerProgram.Mezo<DataGridView>(form, "PotlekGridView").Rows[0].Cells["KOD"].Value = 970;
@@ -90,11 +98,12 @@ namespace Ber.Tests
             });
             ber.Varakozas(500);
             Assert.Empty(Uzenetek(form));
-            Assert.Contains("1 jogviszony számfejtése készen van!", ber.Uzenetek.Skip(elotte));
+            Assert.Contains("2 jogviszony számfejtése készen van!", ber.Uzenetek.Skip(elotte));
 
-            // 176 hours on 22 days, as the calendar's own: no manual override is kept.
+            // Ödön: 176 hours on 22 days, as the company calendar's own: no manual override is kept.
             SZAMFEJT szf = szt.Szamfejtes(j.JOGAZON);
             Assert.NotNull(szf);
+            Assert.Equal("K1", szf.KTGHELY.Kod);
             Assert.Equal(176m, szf.LedolgozottOrakSzama);
             Assert.Equal(22m, szf.LedolgozottNapokSzama);
             Assert.Null(szf.KeziLedolgozottNapokSzama);
@@ -110,6 +119,13 @@ namespace Ber.Tests
             // SZJA 16 % = 49 379,36 -> 49 379; contributions 10 + 4 + 3 + 1,5 % = 30 862 + 12 345 + 9 259 + 4 629; net 308 621 - 106 474.
             Assert.Equal(49379m, szf.SZJAMerteke);
             Assert.Equal(202147m, szf.KifizetedoOsszeg);
+
+            // Szilvia: her calendar and daily hours come from the sheet: 23 days, 184 hours (the 1st-9th count too).
+            SZAMFEJT szf2 = szt.Szamfejtes(j2.JOGAZON);
+            Assert.Equal("PMMMMMMPMMMMMSUMMMMMSPMMMMMSPMM", szf2.NAPTAR);
+            Assert.Equal(8m, szf2.NORA.N7);
+            Assert.Equal(23m, szf2.LedolgozottNapokSzama);
+            Assert.Equal(184m, szf2.LedolgozottOrakSzama);
             Bezar(form);
             // The link of the first supplement column stays saved for the company.
             Assert.Equal(970, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OLMImportBeallitas.Single(o => o.VAzon == "0970" && o.Sorszam == 1).POTAZON));
