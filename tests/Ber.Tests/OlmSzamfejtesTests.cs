@@ -43,7 +43,8 @@ namespace Ber.Tests
         private void Bezar(OLMSzamfejtesForm form)
         {
             ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
-            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+            SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "bezarButton").PerformClick());
         }
 
         private string[] Uzenetek(OLMSzamfejtesForm form)
