@@ -257,7 +257,7 @@ namespace Ber
             if (szDB.NORA != null) //a norma táblában rögzített órákból számol
             {
                 PropertyInfo[] norma = typeof(NORA).GetProperties(BindingFlags.Public | BindingFlags.Instance);
-                // Up to 31 day columns (N01–N31) are summed by reflection. A day whose property is
+                // Up to 31 day columns (N1–N31) are summed by reflection. A day whose property is
                 // missing or not decimal? is skipped, and a null value counts as 0.
                 for (int i = 0; i < 31; i++)
                 {
