@@ -149,6 +149,9 @@ namespace Ber.Tests
             {
                 Ui(() =>
                 {
+                    // The press before may have closed it since the check above.
+                    if (!ablak.Visible || !ablak.IsHandleCreated)
+                        return;
                     if (fileNev != null)
                         BerProgram.Mezo<ComboBox>(parbeszed, "fileNameComboBox").Text = fileNev;
                     string ok = parbeszed is FileDialog ? "openSaveButton" : "okButton";
