@@ -195,6 +195,30 @@ namespace Ber.Tests
             return s;
         }
 
+        /// <summary> Clicks a form's button without waiting: its handler may wait in a message loop for the window or report
+        /// it opens (VarAmigKeszenlesz), so the click is queued on the UI thread. </summary>
+        public void Kattintas(Form form, string gomb)
+        {
+            Ui(() => Program.foForm.BeginInvoke(new Action(Mezo<Button>(form, gomb).PerformClick)));
+            Varakozas(300);
+        }
+
+        /// <summary> The text of the report that a form's report viewer holds, rendered as RTF and read back. </summary>
+        public string MegjelenitettRiport(object form, string mezo = "reportViewer")
+        {
+            return Ui(() =>
+            {
+                object viewer = Mezo<object>(form, mezo);
+                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
+                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
+                using (var rtb = new RichTextBox())
+                {
+                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
+                    return rtb.Text.Replace('\u00a0', ' ');
+                }
+            });
+        }
+
         /// <summary> The open form of the given type (MDI child or owned window), waiting for it to appear. </summary>
         public T Ablak<T>() where T : Form
         {

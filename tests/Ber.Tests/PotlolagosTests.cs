@@ -53,29 +53,6 @@ namespace Ber.Tests
             ber.Belepes(Ceg, 3);
         }
 
-        /// <summary> Clicks a form's button without waiting for the report it opens. </summary>
-        private void Kattint(Form form, string gomb)
-        {
-            ber.Ui(() => { Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, gomb).PerformClick)); });
-            ber.Varakozas(300);
-        }
-
-        /// <summary> The text of a report viewer's report, rendered as RTF and read back. </summary>
-        private string Szoveg(object form)
-        {
-            return ber.Ui(() =>
-            {
-                object viewer = BerProgram.Mezo<object>(form, "reportViewer");
-                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
-                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
-                using (var rtb = new RichTextBox())
-                {
-                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
-                    return rtb.Text.Replace('\u00a0', ' ');
-                }
-            });
-        }
-
         [Fact]
         public void C9_ContractorCertificateShowsTheHealthContributionsOnTheirOwnLines()
         {
@@ -83,8 +60,8 @@ namespace Ber.Tests
             ber.Varakozas(300);
             JarulekIgazolasForm form = ber.Ablak<JarulekIgazolasForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(form, "MegtekintesButton").PerformClick());
-            string szoveg = Szoveg(form);
-            Kattint(form, "BezarButton");
+            string szoveg = ber.MegjelenitettRiport(form);
+            ber.Kattintas(form, "BezarButton");
             ber.Varakozas(1000);
             // 200 000 Ft fee: pension 10 %, health in kind 4 %, in cash 3 %, no family allowance.
             Assert.Contains("Név: Vállalkozó Vince", szoveg);
@@ -129,11 +106,11 @@ namespace Ber.Tests
 
             ber.Menu("Bérelőleg számfejtési jegyzék");
             SzamfejtesiJegyzekForm form = ber.Ablak<SzamfejtesiJegyzekForm>();
-            Kattint(form, "OKbutton");
+            ber.Kattintas(form, "OKbutton");
             ReportForm riport = ber.Ablak<ReportForm>();
             for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(riport, "OKButton").Visible); i++)
                 ber.Varakozas(100);
-            string szoveg = Szoveg(riport);
+            string szoveg = ber.MegjelenitettRiport(riport);
             ber.Ui(() => BerProgram.Mezo<Button>(riport, "OKButton").PerformClick());
             ber.Varakozas(1000);
             // The 50 000 Ft advance (SZJA 16 % = 8 000, contributions 18,5 % = 9 250, paid 32 750); not the 300 000 Ft month-end run.

@@ -70,34 +70,11 @@ namespace Ber.Tests
             j.EltartottKedvMegosztasErteke = 0;
         }
 
-        /// <summary> Clicks a form's button without waiting: some buttons wait in a message loop until the report they open is closed. </summary>
-        private void Kattint(Form form, string gomb)
-        {
-            ber.Ui(() => { Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, gomb).PerformClick)); });
-            ber.Varakozas(300);
-        }
-
         /// <summary> Chooses a company menu item whose node carries a payroll kind (Szamfejtes.Tipus) in its tag. </summary>
         private void Menu(string szoveg, Szamfejtes.Tipus tipus)
         {
             ber.Ui(() => Program.foForm.MenuKivalasztas(szoveg, (int)tipus));
             ber.Varakozas(300);
-        }
-
-        /// <summary> The text of the report that a form's own report viewer holds, rendered as RTF and read back. </summary>
-        private string Szoveg(object form, string mezo = "reportViewer")
-        {
-            return ber.Ui(() =>
-            {
-                object viewer = BerProgram.Mezo<object>(form, mezo);
-                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
-                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
-                using (var rtb = new RichTextBox())
-                {
-                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
-                    return rtb.Text.Replace('\u00a0', ' ');
-                }
-            });
         }
 
         /// <summary> The text of the report that the open ReportForm shows (rendered as RTF and read back). </summary>
@@ -106,17 +83,7 @@ namespace Ber.Tests
             ReportForm form = ber.Ablak<ReportForm>();
             for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(form, "OKButton").Visible); i++)
                 ber.Varakozas(100);
-            string szoveg = ber.Ui(() =>
-            {
-                object viewer = BerProgram.Mezo<object>(form, "reportViewer");
-                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
-                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
-                using (var rtb = new RichTextBox())
-                {
-                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
-                    return rtb.Text.Replace('\u00a0', ' ');
-                }
-            });
+            string szoveg = ber.MegjelenitettRiport(form);
             ber.Ui(() => BerProgram.Mezo<Button>(form, "OKButton").PerformClick());
             // The screen that opened the report returns to the company menu once its wait loop sees it closed.
             ber.Varakozas(1000);
@@ -129,7 +96,7 @@ namespace Ber.Tests
             Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == Ceg && s.IDOSZAK == Honap)));
             ber.Menu("Hó végi számfejtési jegyzék");
             SzamfejtesiJegyzekForm form = ber.Ablak<SzamfejtesiJegyzekForm>();
-            Kattint(form, "OKbutton");
+            ber.Kattintas(form, "OKbutton");
             string szoveg = Riport();
             Assert.Contains("SZÁMFEJTÉSI JEGYZÉK 2015/03", szoveg);
             Assert.Contains("Kovács Béla", szoveg);
@@ -143,8 +110,8 @@ namespace Ber.Tests
             Menu("Járulékigazolás", Szamfejtes.Tipus.Alkalmazott);
             JarulekIgazolasForm form = ber.Ablak<JarulekIgazolasForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(form, "MegtekintesButton").PerformClick());
-            string szoveg = Szoveg(form);
-            Kattint(form, "BezarButton");
+            string szoveg = ber.MegjelenitettRiport(form);
+            ber.Kattintas(form, "BezarButton");
             ber.Varakozas(1000);
             Assert.Contains("Név: Kovács Béla", szoveg);
             Assert.Contains("Név: Nagy Éva", szoveg);
@@ -156,7 +123,7 @@ namespace Ber.Tests
         {
             ber.Menu("Tételes lista");
             TetelesAnalitikaRiportForm form = ber.Ablak<TetelesAnalitikaRiportForm>();
-            Kattint(form, "OKbutton");
+            ber.Kattintas(form, "OKbutton");
             string szoveg = Riport();
             Assert.Contains("Kovács Béla", szoveg);
             Assert.Contains("300 000", szoveg);
@@ -167,7 +134,7 @@ namespace Ber.Tests
         {
             ber.Menu("Szabadság összesítés");
             SzabadsagForm form = ber.Ablak<SzabadsagForm>();
-            Kattint(form, "OKbutton");
+            ber.Kattintas(form, "OKbutton");
             string szoveg = Riport();
             Assert.Contains("Kovács Béla5", szoveg);
             Assert.Contains("68 181,82", szoveg);
@@ -179,7 +146,7 @@ namespace Ber.Tests
         {
             ber.Menu("Lista a levonásokról");
             KimutatasForm form = ber.Ablak<KimutatasForm>();
-            Kattint(form, "OKbutton");
+            ber.Kattintas(form, "OKbutton");
             string szoveg = Riport();
             Assert.Contains("2015", szoveg);
         }
@@ -195,8 +162,8 @@ namespace Ber.Tests
                 tab.SelectedTab = BerProgram.Mezo<TabPage>(form, "LapTabPage");
             });
             ber.Varakozas(300);
-            string szoveg = Szoveg(form);
-            Kattint(form, "megseButton");
+            string szoveg = ber.MegjelenitettRiport(form);
+            ber.Kattintas(form, "megseButton");
             ber.Varakozas(500);
             Assert.Contains("Kovács Béla", szoveg);
             Assert.Contains("300 000", szoveg);
@@ -215,7 +182,7 @@ namespace Ber.Tests
                 object szoveges = BerProgram.Mezo<object>(BerProgram.Mezo<object>(form, "RTFViewer"), "textControl");
                 return ((string)szoveges.GetType().GetProperty("Text").GetValue(szoveges, null)).Replace('\u00a0', ' ');
             });
-            Kattint(form, "megseButton");
+            ber.Kattintas(form, "megseButton");
             ber.Varakozas(500);
             Assert.Contains("IDOSZAK    : 2015. 03", szoveg);
             Assert.Contains("1.15a      : 2,0", szoveg);
@@ -227,7 +194,7 @@ namespace Ber.Tests
         {
             ber.Menu("Szabadság havi bontásban");
             SzabadsagForm form = ber.Ablak<SzabadsagForm>();
-            Kattint(form, "OKbutton");
+            ber.Kattintas(form, "OKbutton");
             string szoveg = Riport();
             // Months 1..12, then the total: five days in March.
             Assert.Contains("Kovács Béla0050000000005", szoveg);
@@ -245,8 +212,8 @@ namespace Ber.Tests
                 Application.DoEvents();
                 BerProgram.Mezo<Button>(igazolas, "BetoltButton").PerformClick();
             });
-            string szoveg = Szoveg(igazolas, "OEPReportViewer");
-            Kattint(form, "BezarButton");
+            string szoveg = ber.MegjelenitettRiport(igazolas, "OEPReportViewer");
+            ber.Kattintas(form, "BezarButton");
             ber.Varakozas(500);
             Assert.Contains("IGAZOLÁS A TÁPPÉNZ MEGÁLLAPÍTÁSÁHOZ", szoveg);
             Assert.Contains("Név: Kovács Béla", szoveg);
@@ -265,7 +232,7 @@ namespace Ber.Tests
                 object szoveges = BerProgram.Mezo<object>(BerProgram.Mezo<object>(form, "adatlapRTFViewer"), "textControl");
                 return ((string)szoveges.GetType().GetProperty("Text").GetValue(szoveges, null)).Replace('\u00a0', ' ');
             });
-            Kattint(form, "BezarButton");
+            ber.Kattintas(form, "BezarButton");
             ber.Varakozas(500);
             Assert.DoesNotContain("[!", szoveg);
             Assert.Contains("Jegyzék Kft.", szoveg);

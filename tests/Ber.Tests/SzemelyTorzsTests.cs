@@ -139,7 +139,7 @@ namespace Ber.Tests
             Func<JogviszonyTorzsForm> felvitel = () =>
             {
                 ber.Ui(() => BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "jogviszonyPage"));
-                Kattintas(torzs, "FelvitelJogviszonyButton");
+                ber.Kattintas(torzs, "FelvitelJogviszonyButton");
                 return ber.Ablak<JogviszonyTorzsForm>();
             };
             Action<JogviszonyTorzsForm, string, string> ment = (j, belepes, kilepes) => ber.Ui(() =>
@@ -202,13 +202,6 @@ namespace Ber.Tests
             Assert.Equal(1, ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Count(j => j.SZEMELY.VAzon == "0773")));
         }
     
-        /// <summary> Clicks a button whose handler waits for its popup (VarAmigKeszenlesz): the click is queued on the UI thread. </summary>
-        private void Kattintas(Form form, string gomb)
-        {
-            ber.Ui(() => Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, gomb).PerformClick)));
-            ber.Varakozas(300);
-        }
-
         [Fact]
         public void C1i_RecordCardShowsTheChosenPersonsRelationshipAndSwitchesBetweenPeople()
         {
@@ -217,7 +210,7 @@ namespace Ber.Tests
             PeldaAdatok.Szemely(ber, "0774", "Lap", "Lili", Allando.FoglalkoztatasJellege.Alkalmazott);
             SzemelyekListaForm lista = Lista("0774");
             Kivalaszt(lista, "Karton");
-            Kattintas(lista, "KartonButton");
+            ber.Kattintas(lista, "KartonButton");
             TorzskartonForm karton = ber.Ablak<TorzskartonForm>();
             Func<string> szoveg = () => ber.Ui(() => BerProgram.Mezo<TXTextControl.TextControl>(BerProgram.Mezo<Control>(karton, "kartonRTFViewer"), "textControl").Text);
             string elso = szoveg();
@@ -244,7 +237,7 @@ namespace Ber.Tests
             PeldaAdatok.Szemely(ber, "0775", "Jelen", "János", Allando.FoglalkoztatasJellege.Alkalmazott);
             PeldaAdatok.Szemely(ber, "0775", "Ott", "Olga", Allando.FoglalkoztatasJellege.Alkalmazott);
             SzemelyekListaForm lista = Lista("0775");
-            Kattintas(lista, "JelenletiIvButton");
+            ber.Kattintas(lista, "JelenletiIvButton");
             JelenletiIvForm ív = ber.Ablak<JelenletiIvForm>();
             int elotte = ber.Uzenetek.Count;
             ber.Ui(() =>

@@ -99,14 +99,7 @@ namespace Ber.Tests
                 BerProgram.Mezo<CalcBox>(form, "TolCalcBox").ValueDecimal = 3;
                 BerProgram.Mezo<CalcBox>(form, "IgCalcBox").ValueDecimal = 3;
                 BerProgram.Mezo<Button>(form, "OsszesitesButton").PerformClick();
-                object viewer = BerProgram.Mezo<object>(form, "reportViewer");
-                object helyi = viewer.GetType().GetProperty("LocalReport").GetValue(viewer, null);
-                byte[] rtf = (byte[])helyi.GetType().GetMethod("Render", new[] { typeof(string) }).Invoke(helyi, new object[] { "Word" });
-                using (var rtb = new RichTextBox())
-                {
-                    rtb.Rtf = System.Text.Encoding.Default.GetString(rtf);
-                    return rtb.Text.Replace('\u00a0', ' ');
-                }
+                return ber.MegjelenitettRiport(form);
             });
             ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
             ber.Varakozas(300);

@@ -33,13 +33,6 @@ namespace Ber.Tests
             });
         }
 
-        /// <summary> Clicks a button whose handler waits for a popup (VarAmigKeszenlesz): the click is queued on the UI thread. </summary>
-        private void Kattintas(Form form, string gomb)
-        {
-            ber.Ui(() => Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, gomb).PerformClick)));
-            ber.Varakozas(300);
-        }
-
         private List<string> Azonositok()
         {
             return ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Where(v => v.VAzon.StartsWith("07")).Select(v => v.VAzon).OrderBy(v => v).ToList());
@@ -164,7 +157,7 @@ namespace Ber.Tests
             Action<string> atsorszamoz = (uj) =>
             {
                 Kivalaszt(lista, "0740");
-                Kattintas(lista, "AtsorszamozButton");
+                ber.Kattintas(lista, "AtsorszamozButton");
                 CegAtsorszamozForm form = ber.Ablak<CegAtsorszamozForm>();
                 ber.Ui(() =>
                 {
