@@ -103,6 +103,8 @@ namespace Ber.Tests
             if (!hivas.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
             {
                 string nyitva = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name));
+                // Mono prints every thread's stack (the UI thread's too: where it waits) on SIGQUIT to the test host's output.
+                System.Diagnostics.Process.Start("kill", "-QUIT " + System.Diagnostics.Process.GetCurrentProcess().Id).WaitForExit();
                 // A window left waiting holds the call: it is closed so that the next tests find the program free.
                 Program.foForm.BeginInvoke(new Action(() =>
                 {
