@@ -269,7 +269,7 @@ namespace Ber
             {
                 if (sor.IsNewRow) continue;
                 string nev = (sor.Cells[0].Value ?? "").ToString().Trim();
-                string szamlaszam = (sor.Cells[1].Value ?? "").ToString().Trim();
+                string szamlaszam = new string((sor.Cells[1].Value ?? "").ToString().Where(char.IsDigit).ToArray());
                 BANKSZAM bankszamla = sor.Tag as BANKSZAM;
                 if (bankszamla == null)
                 {

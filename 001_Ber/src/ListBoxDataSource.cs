@@ -5,8 +5,8 @@ namespace Ber
 {
     public class ListBoxDataSource
     {
-        public string Azon;
-        public string Szoveg;
+        public string Azon { get; set; }
+        public string Szoveg { get; set; }
 
         public ListBoxDataSource(String Azon, String Szoveg)
         {

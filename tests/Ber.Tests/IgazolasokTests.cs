@@ -175,23 +175,6 @@ namespace Ber.Tests
         public void C37_TransferOrderForAWagePaidByTransferNamesThePayeeAccountAndAmount()
         {
             PeldaAdatok.Ceg(ber, "0502", "Utaló Kft.");
-            ber.Ui(() =>
-            {
-                var db = Adatbazis.DB.DbGalnoDor;
-                db.BANKSZAM.AddObject(new BANKSZAM { VAzon = "0502", BANKNEV = "Próba Bank", SZAMLASZAM = "1170000112345678", MODDATE = DateTime.Now, MODNEV = "" });
-                // The summary definition (not shipped): the header rows its calculation marks visible, and the employees'
-                // SZJA row bound to tax code 103, whose transfer goes to the tax office's account.
-                foreach (string f in new[] { "f1_tag", "f1_kivet", "f3", "f6", "f7", "f8", "f15", "f20", "f21" }.Where(f => !db.KontirElem.Any(k => k.Azonosito == f)))
-                    db.KontirElem.AddObject(new KontirElem { Azonosito = f, KepernyoSorrend = "0000", Megnevezes = f, Fejlecsor = true });
-                KontirElem szja = db.KontirElem.FirstOrDefault(k => k.Azonosito == "g_szja2");
-                if (szja == null)
-                    db.KontirElem.AddObject(szja = new KontirElem { Azonosito = "g_szja2", KepernyoSorrend = "0200", Megnevezes = "Alkalmazottak SZJA" });
-                szja.AdonemKod = "103";
-                if (!db.Atutalas.Any(a => a.AdonemKod == "103"))
-                    db.Atutalas.AddObject(new Atutalas { AdonemKod = "103", AdonemMegnevezes = "Személyi jövedelemadó", AdonemRovidNev = "NAV SZJA", Szamlaszam = "100320000601234500000000",
-                        Kozlemeny = "", Bizsonylatszam = "", Tipus = "A" });
-                db.SaveChanges();
-            });
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0502", "Utalt", "Ubul", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
             {
                 Jogviszony(sz, j, "8500000003", 300000);
@@ -200,6 +183,15 @@ namespace Ber.Tests
             });
             PeldaAdatok.Szemely(ber, "0502", "Készpénzes", "Kázmér", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Jogviszony(sz, j, "8500000004", 250000));
             ber.Belepes("0502", 3);
+            // The payer's account typed on the company data screen as a user writes it, with dashes.
+            ber.Menu("Cégadatok");
+            CegTorzsForm ceg = ber.Ablak<CegTorzsForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<DataGridView>(ceg, "bankszamlaGridView").Rows.Add("Próba Bank", "11700001-12345678");
+                BerProgram.Mezo<Button>(ceg, "okButton").PerformClick();
+            });
+            ber.Varakozas(300);
             foreach (int jogAzon in ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == "0502").Select(j => j.JOGAZON).ToList()))
                 Szamfejt(jogAzon, sz => new SzamfejtesAlkalmazott(sz, 3, false));
             ber.Menu("Átutalási megbízás");
@@ -212,8 +204,8 @@ namespace Ber.Tests
             // 300 000 Ft less 16% SZJA, 10% pension, 7% health and 1.5% labour-market contribution: 196 500 Ft.
             Assert.Matches(@"Utalt Ubul +11700001-12345678-00000000 +Utalt Ubul +11773016-11111111-00000000 +196 500 ", s);
             Assert.DoesNotContain("Készpénzes", s);
-            // The SZJA of both employees: 16% of 300 000 and of 250 000 Ft.
-            Assert.Matches(@"Utaló Kft\. +11700001-12345678-00000000 +NAV SZJA +10032000-06012345-00000000 +88 000 ", s);
+            // The SZJA of both employees (16% of 300 000 and of 250 000 Ft) to the tax authority's SZJA account of the new database.
+            Assert.Matches(@"Utaló Kft\. +11700001-12345678-00000000 +NAV SZJA +10032000-06056353-00000000 +88 000 ", s);
         }
         [Fact]
         public void C37_PrintWithNoTransferTickedWarnsAndAsksNothing()

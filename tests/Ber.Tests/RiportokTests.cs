@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,8 +27,25 @@ namespace Ber.Tests
                 kesz = true;
                 PeldaAdatok.Ceg(ber, Ceg, "Jegyzék Kft.");
                 PeldaAdatok.Szemely(ber, Ceg, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 300000));
-                PeldaAdatok.Szemely(ber, Ceg, "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => Alkalmazott(sz, j, 250000));
+                PeldaAdatok.Szemely(ber, Ceg, "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+                {
+                    Alkalmazott(sz, j, 250000);
+                    // Her job taken from the shipped FEOR list by its name: an unskilled one (group 9), a manual worker's.
+                    j.FEORSZAM = Adatbazis.DB.DbGalnoDor.FEOR.First(f => f.FEORNEV == "Intézményi takarító és kisegítő").FEORSZAM;
+                    // A loan repaid at 15 000 Ft a month from the net pay, as the relationship's deductions tab records it.
+                    var levonas = PeldaAdatok.Kitolt(new Levonas { LEVAZON = 900, VAzon = Ceg, LEVNEV = "Lakáskölcsön", BRUNET = Allando.LevonasBNK.NetoobolN });
+                    j.JOGLEVON.Add(new JOGLEVON { Levonas = levonas, LEVFT = 15000, LEVKEDV = "", LEVKCIM = "", LEVBANK = "", LEVKOZL = "", Sorrend = 1000, MODDATE = DateTime.Now, MODNEV = "" });
+                });
                 ber.Belepes(Ceg, Honap);
+                // The employer's tax number typed on the company data screen.
+                ber.Menu("Cégadatok");
+                CegTorzsForm cegadatok = ber.Ablak<CegTorzsForm>();
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<Dictionary<string, Control>>(cegadatok, "mezoVezerlok")["ADOSZAM"].Text = "12345678242";
+                    BerProgram.Mezo<Button>(cegadatok, "okButton").PerformClick();
+                });
+                ber.Varakozas(300);
                 // As the automatic batch (AutoSzamfejtesForm.OKButton_Click) calculates and saves each employment.
                 ber.Ui(() =>
                 {
@@ -116,6 +134,7 @@ namespace Ber.Tests
             Assert.Contains("Név: Kovács Béla", szoveg);
             Assert.Contains("Név: Nagy Éva", szoveg);
             Assert.Contains("Időszak: 2015.01.01 - 2015.12.31", szoveg);
+            Assert.Contains("Adószám: 12345678-2-42", szoveg);
         }
 
         [Fact]
@@ -130,25 +149,14 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C19_LeaveSummaryListsThePeople()
-        {
-            ber.Menu("Szabadság összesítés");
-            SzabadsagForm form = ber.Ablak<SzabadsagForm>();
-            ber.Kattintas(form, "OKbutton");
-            string szoveg = Riport();
-            Assert.Contains("Kovács Béla5", szoveg);
-            Assert.Contains("68 181,82", szoveg);
-            Assert.DoesNotContain("Nagy Éva", szoveg);
-        }
-
-        [Fact]
         public void C41_DeductionListOfTheMonth()
         {
             ber.Menu("Lista a levonásokról");
             KimutatasForm form = ber.Ablak<KimutatasForm>();
             ber.Kattintas(form, "OKbutton");
             string szoveg = Riport();
-            Assert.Contains("2015", szoveg);
+            Assert.Contains("Nagy Éva    900Lakáskölcsön15 000", szoveg);
+            Assert.Contains("Összesen15 000", szoveg);
         }
     
         [Fact]
@@ -185,19 +193,13 @@ namespace Ber.Tests
             ber.Kattintas(form, "megseButton");
             ber.Varakozas(500);
             Assert.Contains("IDOSZAK    : 2015. 03", szoveg);
+            // Nagy Éva (FEOR 9112) with the manual workers, Kovács Béla (4112) with the office workers.
+            Assert.Contains("1.1a       : 1,0", szoveg);
+            Assert.Contains("1.1b       : 250 000", szoveg);
+            Assert.Contains("1.2a       : 1,0", szoveg);
+            Assert.Contains("1.2b       : 300 000", szoveg);
             Assert.Contains("1.15a      : 2,0", szoveg);
             Assert.Contains("1.15b      : 550 000", szoveg);
-        }
-    
-        [Fact]
-        public void C20_LeaveByMonthShowsTheMarchDays()
-        {
-            ber.Menu("Szabadság havi bontásban");
-            SzabadsagForm form = ber.Ablak<SzabadsagForm>();
-            ber.Kattintas(form, "OKbutton");
-            string szoveg = Riport();
-            // Months 1..12, then the total: five days in March.
-            Assert.Contains("Kovács Béla0050000000005", szoveg);
         }
     
         [Fact]

@@ -117,7 +117,8 @@ namespace Ber.Tests
                 VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == "0720");
                 return v.VNEV + "|" + v.HELYSEG + "|" + string.Join(",", Adatbazis.DB.DbGalnoDor.BANKSZAM.Where(b => b.VAzon == "0720").Select(b => b.BANKNEV + " " + b.SZAMLASZAM));
             });
-            Assert.Equal("Új Név Kft.|Pécs|OTP Bank 11773016-12345678", tarolt);
+            // The account as typed, stored as its digits.
+            Assert.Equal("Új Név Kft.|Pécs|OTP Bank 1177301612345678", tarolt);
         }
 
         [Fact]
