@@ -72,6 +72,9 @@ namespace Ber
         {
             if (BezarEvent != null)
                 BezarEvent();
+            // Taking the closed form off the main window rebinds the grid, and its selection change
+            // would load into the closing form: the grid is let go first.
+            SzamfejtesGridView.SelectionChanged -= SzamfejtesGridView_SelectionChanged;
             Close();
         }
 

@@ -93,6 +93,32 @@ namespace Ber
             this.TBEllatasDataGridView.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.TBEllatasDataGridView_RowValidated);
             this.TBEllatasDataGridView.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.TBEllatasDataGridView_UserDeletedRow);
             // 
+            // ELLAZON
+            // 
+            this.ELLAZON.HeaderText = "Kód";
+            this.ELLAZON.Name = "ELLAZON";
+            this.ELLAZON.FillWeight = 15F;
+            // 
+            // ELLNEV
+            // 
+            this.ELLNEV.HeaderText = "TB ellátás";
+            this.ELLNEV.Name = "ELLNEV";
+            this.ELLNEV.FillWeight = 40F;
+            this.ELLNEV.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
+            // 
+            // ELTARTOTTNEV
+            // 
+            this.ELTARTOTTNEV.HeaderText = "Eltartott";
+            this.ELTARTOTTNEV.Name = "ELTARTOTTNEV";
+            this.ELTARTOTTNEV.FillWeight = 30F;
+            this.ELTARTOTTNEV.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
+            // 
+            // ELLATAS
+            // 
+            this.ELLATAS.HeaderText = "Összeg";
+            this.ELLATAS.Name = "ELLATAS";
+            this.ELLATAS.FillWeight = 15F;
+            // 
             // vallJarTabPage.Controls
             // 
             this.vallJarTabPage.Controls.Add(this.fogyatKedvTextBox);

@@ -28,6 +28,22 @@ namespace Ber
                 szemely.JOGVISZONY.Add(jogviszony);
                 KontrollKonfiguracioBeallitasa(true, true);
                 kifNapTextBox.Text = "";
+                // A new relationship starts from the values the grid entry gives its new
+                // relationships (EgyszTablazatosRogzitesForm.Letrehozjogviszony), so a choice the
+                // user leaves alone is saved as one the payroll knows.
+                munkaidoListaControl.KivalasztottAzon = Allando.MunkaidoTipus.TeljesT;
+                berFormListaControl.KivalasztottAzon = Allando.BerezesiForma.Ido1;
+                kltsElszNyilatUserControl.KivalasztottAzon = Allando.KoltsegelszamoloasiNyilatkozat.NincsNyil0;
+                adoLevonListaControl.KivalasztottAzon = Allando.SZJAFizetesModja.IgenI;
+                tavDijVaneListaUserControl.KivalasztottAzon = Allando.TavolletiDijSzamMod.TModszerT;
+                szabAlapaSzerkTextBox.Text = "I";
+                berfizListaControl.KivalasztottAzon = Allando.BerfizetesModja.Keszpenz1;
+                szakmTanJarFizModListaControl.KivalasztottAzon = Allando.SzakmunkasTanJarulekFiz.ElsoFelevtol1;
+                eltartottMegosztModListaControl.KivalasztottAzon = Allando.EltartottMegosztasMod.Nincs1;
+                minJarAlapTextBoxListaUserControl.KivalasztottAzon = Allando.MinJarulekAlap.MinimalberM;
+                minJarAlapTagSzochoLista.KivalasztottAzon = Allando.MinJarulekAlapTagSzocho.NincsN;
+                szakmTanKepzesiIdoListaControl.KivalasztottAzon = Allando.SzakmunkasTanKikepIdeje.Mentes_13_1;
+                KotelezoenFizBerLista.KivalasztottAzon = Allando.KotelezoenFizetendoBer.MinimalberM;
                 nevLabel.Text = Segedeszkoz.TeljesNev(szemely, Segedeszkoz.NevTipus.Mostani);
                 ResumeLayout();
                 return true;
@@ -501,8 +517,9 @@ namespace Ber
                     {
                         if (Szamfejtes.TipusJellegbol(item.FoglalkozasJellege) == Szamfejtes.TipusJellegbol(FoglJelleg))
                         {
-                            // For records of the same jelleg, the FOGMOD values must also match
-                            // before an overlap counts. The exception is jelleg Jogviszony, where
+                            // For records of the same payroll type (Szamfejtes.TipusJellegbol),
+                            // the FOGMOD values must also match before an overlap counts. The
+                            // exception is the employee type (Szamfejtes.Tipus.Alkalmazott), where
                             // any two such records may not overlap, whatever their FOGMOD.
                             if ((item.FOGMOD == FoglMod || Szamfejtes.TipusJellegbol(FoglJelleg) == Szamfejtes.Tipus.Alkalmazott))
                             {

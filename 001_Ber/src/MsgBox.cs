@@ -24,9 +24,9 @@ namespace Ber
 
     public enum MsgBoxDialogResult
     {
-        OK,
-        Yes,
-        No,
+        OK = (int)DialogResult.OK,
+        Yes = (int)DialogResult.Yes,
+        No = (int)DialogResult.No,
         CustomButton1,
         CustomButton2,
         CustomButton3

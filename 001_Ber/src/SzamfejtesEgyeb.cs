@@ -98,13 +98,16 @@ namespace Ber
                     s.JogviszonyOsszeg = 0;
                     s.OsszegSzamitasiMod = "";
 
-                    EGYEBJUT ej = Adatbazis.DB.DbGalnoDor.EGYEBJUT.FirstOrDefault();
+                    // The catalogue is the company's own and the shared items, as the payroll's
+                    // item window lists it; an empty one gives no item to start from.
+                    EGYEBJUT ej = Adatbazis.DB.DbGalnoDor.EGYEBJUT.FirstOrDefault(e => e.VAzon == Adatbazis.DB.vallalat.VAzon || e.VAzon == null);
                     if (ej != null)
                     {
                         s.EGYEBAZ = ej.EGYEBAZ;
+                        Szamfejtes.MasolEgyebJut2Szamf(s.EGYEBJUT, ref s);
                     }
-
-                    Szamfejtes.MasolEgyebJut2Szamf(s.EGYEBJUT, ref s);
+                    else
+                        Adatbazis.DB.DbGalnoDor.Detach(s);
                 }
             }
 

@@ -183,7 +183,13 @@ namespace Ber
             int jogAzon = felvitelForm.AktualisJogviszony;
             int? szamfAzon = felvitelForm.AktualisSzamfejtes;
             // A felviteli ablak a kezelo utan zarul be, a szamfejtes ablaka csak utana nyilik meg.
-            BeginInvoke(new Action(() => SzamfejtesMegnyitasa(jogAzon, szamfAzon)));
+            // A postazott hivas hibaja a program hibakezelojehez jut (Mono a BeginInvoke hibajat
+            // csak az EndInvoke-nak adna tovabb).
+            BeginInvoke(new Action(() =>
+            {
+                try { SzamfejtesMegnyitasa(jogAzon, szamfAzon); }
+                catch (Exception ex) { Application.OnThreadException(ex); }
+            }));
         }
 
         private void megnyitButton_Click(object sender, EventArgs e)

@@ -34,6 +34,9 @@ namespace Ber
             ListakBeallitasa();
 
             AltalanosEventekBeallitasa(this);
+            // The grids let go of the person's reminders and dependants when the form closes, so
+            // that a later change of those collections (the person deleted) reaches no closed grid.
+            FormClosed += (s, e) => emlekztDataGridView.DataSource = eltartottDataGridView.DataSource = null;
         }
 
         private void ListakBeallitasa()

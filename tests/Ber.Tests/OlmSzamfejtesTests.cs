@@ -130,6 +130,22 @@ namespace Ber.Tests
             Bezar(form);
             // The link of the first supplement column stays saved for the company.
             Assert.Equal(970, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OLMImportBeallitas.Single(o => o.VAzon == "0970" && o.Sorszam == 1).POTAZON));
+
+            // Read again for Ödön, who has a run now (his line comes unticked), ticked: asked whether his run stays, Igen keeps it.
+            form = Import("0970", Sor("8970000001", "Őri Ödön", Marcius, 8, "10", "K1"));
+            elotte = ber.Uzenetek.Count;
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() =>
+            {
+                var grid = BerProgram.Mezo<DataGridView>(form, "GridView");
+                Assert.Equal(false, grid.Rows[0].Cells["KIVALASZT"].FormattedValue);
+                grid.Rows[0].Cells["KIVALASZT"].Value = true;
+                BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+            });
+            ber.Varakozas(500);
+            Bezar(form);
+            Assert.Contains(ber.Uzenetek.Skip(elotte), u => u.Contains("Maradjon a már rögzített számfejtés?"));
+            Assert.Equal(szf.SZAMFAZON, szt.Szamfejtes(j.JOGAZON).SZAMFAZON);
         }
 
         [Fact]

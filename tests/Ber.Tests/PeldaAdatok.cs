@@ -74,7 +74,8 @@ namespace Ber.Tests
             });
         }
 
-        /// <summary> A full-time monthly-paid employment with the defaults of the grid entry (EgyszTablazatosRogzitesForm). </summary>
+        /// <summary> A full-time monthly-paid employment with the defaults of the relationship screens (JogviszonyTorzsForm,
+        /// EgyszTablazatosRogzitesForm), for a relationship written straight into the database. </summary>
         public static void Alkalmazott(JOGVISZONY j, decimal haviBer)
         {
             j.BELEPES = PeldaAdatok.EvEleje;

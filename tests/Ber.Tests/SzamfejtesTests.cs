@@ -33,7 +33,9 @@ namespace Ber.Tests
             return ber.Ablak<T>();
         }
 
-        /// <summary> The values the relationship screens give a new relationship (as EgyszTablazatosRogzitesForm sets them). </summary>
+        /// <summary> The values the relationship screens give a new relationship (JogviszonyTorzsForm, as EgyszTablazatosRogzitesForm),
+        /// for a relationship written straight into the shared database: DEMO lets a database hold one relationship of a kind
+        /// entered through the screen (SzemelyTorzsTests.UjFelhasznalokent). </summary>
         internal static void Alapertekek(JOGVISZONY j)
         {
             j.FOGMOD = j.FOGMOD ?? Allando.FoglalkoztatasModja.FoFoglalkozas;
@@ -217,13 +219,19 @@ namespace Ber.Tests
             Ceg(vazon, "Vállalkozó Bt.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, vazon, nev, "Vilma", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, jv) => { sz.SZULIDO = new DateTime(1975, 1, 1); Alapertekek(jv); });
             ber.Belepes(vazon, 3);
+            VallalkozoiJovedelem(nev, jovedelem);
+            return Szamfejtes(j.JOGAZON);
+        }
+
+        /// <summary> The entered month's contractor run: the income typed on the contractor screen, Számol, Mentés. </summary>
+        private void VallalkozoiJovedelem(string nev, string jovedelem)
+        {
             var form = UjSzamfejtes<SzamfejtesVallakozoForm>("Vállalkozók jövedelem számfejtés", nev);
             ber.Ui(() => Beir(BerProgram.Mezo<Control>(form, "BruttoJovedelemCalcBox"), jovedelem));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
             ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
             ber.Varakozas(500);
             ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
-            return Szamfejtes(j.JOGAZON);
         }
 
         [Fact]
@@ -247,6 +255,33 @@ namespace Ber.Tests
             Assert.Equal(19425m, szf.VallalkozoLevontEgyeniJarulekok);
             Assert.Equal(118125m, szf.SzocHoAdoAlap);
             Assert.Equal(31894m, szf.SzocHoOsszeg);
+        }
+
+        [Fact]
+        public void C5_ContractorsSecondMonthIsSavedWithItsTaxAndContributions()
+        {
+            var szemelyek = new SzemelyTorzsTests(ber);
+            szemelyek.UjFelhasznalokent("0807", () =>
+            {
+                JOGVISZONY j = szemelyek.Felvitel("0807", "Kovács", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, "0");
+                ber.Belepes("0807", 3);
+                VallalkozoiJovedelem("Kovács", "500000");
+                ber.Belepes("0807", 4);
+                VallalkozoiJovedelem("Kovács", "320000");
+
+                // April, 320 000 Ft drawn: SZJA 16 % = 51 200, contributions 10 + 4 + 3 + 1,5 % = 59 200, social tax 27 % = 86 400.
+                SZAMFEJT aprilis = ber.Ui(() =>
+                {
+                    var q = Adatbazis.DB.DbGalnoDor.SZAMFEJT.Where(s => s.JOGAZON == j.JOGAZON && s.IDOSZAK == 4 && s.AKTUALIS);
+                    Adatbazis.DB.Ujratolt(q);
+                    return q.Single();
+                });
+                Assert.Equal(320000m, aprilis.SZJAAlap);
+                Assert.Equal(51200m, aprilis.SZJAMerteke);
+                Assert.Equal(59200m, aprilis.VallalkozoLevontEgyeniJarulekok);
+                Assert.Equal(86400m, aprilis.SzocHoOsszeg);
+                Assert.Equal(209600m, aprilis.KifizetedoOsszeg);
+            });
         }
 
         [Fact]
@@ -382,48 +417,59 @@ namespace Ber.Tests
         [Fact]
         public void C24_OtherIncomeEnteredAsABenefitIsTaxedAndSaved()
         {
-            Ceg("0877", "Egyéb Kft.");
-            ber.Ui(() =>
+            var szemelyek = new SzemelyTorzsTests(ber);
+            szemelyek.UjFelhasznalokent("0877", () =>
             {
-                // An income kind as the benefits code table keeps it: merged income, liable to contributions and social tax.
-                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 877, VAzon = "0877", EGYEBNEV = "Megbízási díj",
-                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
-                Adatbazis.DB.DbGalnoDor.SaveChanges();
-            });
-            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0877", "Megbízott", "Mária", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); Alapertekek(jv); });
-            ber.Belepes("0877", 3);
+                JOGVISZONY j = szemelyek.Felvitel("0877", "Megbízott", Allando.FoglalkoztatasJellege.Egyeb, "0");
+                ber.Belepes("0877", 3);
+                // The company has no income kind yet: the payroll screen opens with none, and Mégse leaves no run.
+                int elotte = ber.Uzenetek.Count;
+                var ures = UjSzamfejtes<SzamfejtesEgyebForm>("Egyéb jövedelem számfejtése", "Megbízott");
+                ber.Ui(() => BerProgram.Mezo<Button>(ures, "MegseButton").PerformClick());
+                ber.Varakozas(500);
+                Assert.Empty(ber.Uzenetek.Skip(elotte));
+                Assert.Null(Szamfejtes(j.JOGAZON));
+                ber.Ui(() =>
+                {
+                    // An income kind as the benefits code table keeps it: merged income, liable to contributions and social tax.
+                    Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 877, VAzon = "0877", EGYEBNEV = "Megbízási díj",
+                        SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                    Adatbazis.DB.DbGalnoDor.SaveChanges();
+                });
+                ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
 
-            var form = UjSzamfejtes<SzamfejtesEgyebForm>("Egyéb jövedelem számfejtése", "Megbízott");
-            ber.Ui(() => BerProgram.Mezo<Button>(form, "EgyebJuttatasokButton").PerformClick());
-            Szamfejtes_EgyebJuttat juttatas = ber.Ablak<Szamfejtes_EgyebJuttat>();
-            ber.Ui(() =>
-            {
-                // The kind's code typed in the row (leaving the cell), then 100 000 Ft typed as its amount and the form's save button pressed while the cell is still being edited.
-                var grid = BerProgram.Mezo<GridViewControl>(juttatas, "GridView");
-                grid.CurrentCell = grid.Rows[0].Cells["KOD"];
-                grid.BeginEdit(false);
-                grid.EditingControl.Text = "877";
-                grid.NotifyCurrentCellDirty(true);
-                grid.CurrentCell = grid.Rows[0].Cells["OSSZEG"];
-                grid.BeginEdit(false);
-                grid.EditingControl.Text = "100000";
-                grid.NotifyCurrentCellDirty(true);
-                BerProgram.Mezo<Button>(juttatas, "BezarButton").PerformClick();
-                Assert.Equal(100000m, ((SZEJUT)grid.Rows[0].Tag).KeziOsszeg);
-            });
-            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
-            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
-            ber.Varakozas(500);
+                var form = UjSzamfejtes<SzamfejtesEgyebForm>("Egyéb jövedelem számfejtése", "Megbízott");
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "EgyebJuttatasokButton").PerformClick());
+                Szamfejtes_EgyebJuttat juttatas = ber.Ablak<Szamfejtes_EgyebJuttat>();
+                ber.Ui(() =>
+                {
+                    // The kind's code typed in the row (leaving the cell), then 100 000 Ft typed as its amount and the form's save button pressed while the cell is still being edited.
+                    var grid = BerProgram.Mezo<GridViewControl>(juttatas, "GridView");
+                    grid.CurrentCell = grid.Rows[0].Cells["KOD"];
+                    grid.BeginEdit(false);
+                    grid.EditingControl.Text = "877";
+                    grid.NotifyCurrentCellDirty(true);
+                    grid.CurrentCell = grid.Rows[0].Cells["OSSZEG"];
+                    grid.BeginEdit(false);
+                    grid.EditingControl.Text = "100000";
+                    grid.NotifyCurrentCellDirty(true);
+                    BerProgram.Mezo<Button>(juttatas, "BezarButton").PerformClick();
+                    Assert.Equal(100000m, ((SZEJUT)grid.Rows[0].Tag).KeziOsszeg);
+                });
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+                ber.Varakozas(500);
 
-            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
-            Assert.NotNull(szf);
-            // 100 000 Ft merged income: SZJA 16 % on the whole amount, social tax 27 %; paid out less the SZJA and the
-            // contributions 10 + 4 + 3 % (17 000 Ft; the kind is liable to them).
-            Assert.Equal(100000m, szf.SZJAAlap);
-            Assert.Equal(16000m, szf.SZJAMerteke);
-            Assert.Equal(27000m, szf.SzocHoOsszeg);
-            Assert.Equal(67000m, szf.KifizetedoOsszeg);
-            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+                SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+                Assert.NotNull(szf);
+                // 100 000 Ft merged income: SZJA 16 % on the whole amount, social tax 27 %; paid out less the SZJA and the
+                // contributions 10 + 4 + 3 % (17 000 Ft; the kind is liable to them).
+                Assert.Equal(100000m, szf.SZJAAlap);
+                Assert.Equal(16000m, szf.SZJAMerteke);
+                Assert.Equal(27000m, szf.SzocHoOsszeg);
+                Assert.Equal(67000m, szf.KifizetedoOsszeg);
+                ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+            });
         }
 
         [Fact]
@@ -464,7 +510,11 @@ namespace Ber.Tests
             Assert.Single(adat);
             Assert.Equal(66500m, adat[0].SzamitottAdat);
             Assert.Equal(70000m, adat[0].KeziAdat);
+            // The screen closes with no message.
+            int elotte = ber.Uzenetek.Count;
             ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            ber.Varakozas(300);
+            Assert.Empty(ber.Uzenetek.Skip(elotte));
         }
 
         [Fact]

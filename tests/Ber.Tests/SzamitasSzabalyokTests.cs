@@ -81,58 +81,66 @@ namespace Ber.Tests
         [Fact]
         public void C11_PaidLeaveAndSickPayArePricedFromTheMonthlyWageAndUnpaidDaysReduceTheWage()
         {
-            ber.Ui(() =>
+            var szemelyek = new SzemelyTorzsTests(ber);
+            szemelyek.UjFelhasznalokent("0400", () =>
             {
-                // The unpaid kind the new database lacks (its TAVOK table holds the paid kinds 16-23 only).
-                var db = Adatbazis.DB.DbGalnoDor;
-                if (!db.TAVOK.Any(t => t.TAVOKAZ == 6))
-                    db.TAVOK.AddObject(new TAVOK { TAVOKAZ = 6, NEV = "Fizetés nélküli szabadság", RNEV = "Fiz.nélk.", FIZETETT = false, ATLAGKER = false });
-                db.SaveChanges();
-            });
-            JOGVISZONY j;
-            var form = Alkalmazott("0400", "Távol", 300000, out j);
-            int elotte = ber.Uzenetek.Count;
+                ber.Ui(() =>
+                {
+                    // The unpaid kind the new database lacks (its TAVOK table holds the paid kinds 16-23 only).
+                    var db = Adatbazis.DB.DbGalnoDor;
+                    if (!db.TAVOK.Any(t => t.TAVOKAZ == 6))
+                        db.TAVOK.AddObject(new TAVOK { TAVOKAZ = 6, NEV = "Fizetés nélküli szabadság", RNEV = "Fiz.nélk.", FIZETETT = false, ATLAGKER = false });
+                    db.SaveChanges();
+                });
+                Minta.Torzsadatok();
+                // The employee is entered as a new user enters her, typing only her name, data, entry date and wage: the
+                // relationship's absence-fee mode, pay form and working time are what the relationship screen gives.
+                JOGVISZONY j = szemelyek.Felvitel("0400", "Távol", Allando.FoglalkoztatasJellege.Alkalmazott, "300000");
+                ber.Belepes("0400", 3);
+                var form = Minta.UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Távol");
+                int elotte = ber.Uzenetek.Count;
 
-            // Paid leave (17) on the 2nd-6th, sick leave (16) on the 9th-10th; unpaid leave on the 16th-17th.
-            Alablak<SzamfejtesAlkalmazottak_FizTavol>(form, "FizetettTavolletButton", (a, grid) =>
-            {
-                grid.Rows.Add("2", "6", 17);
-                grid.Rows.Add("9", "10", 16);
-            });
-            Alablak<Szamfejtes_NemFizTavol>(form, "NemFizetettTavolletButton", (a, grid) =>
-            {
-                int sor = grid.Rows.Add("16", "17", 6);
-                // The row is taken when the grid leaves it (RowValidated), as on Windows.
-                typeof(Szamfejtes_NemFizTavol).GetMethod("GridView_RowValidated", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(a, new object[] { grid, new DataGridViewCellEventArgs(0, sor) });
-            });
-            SZAMFEJT szf = SzamolEsMent(form, j);
+                // Paid leave (17) on the 2nd-6th, sick leave (16) on the 9th-10th; unpaid leave on the 16th-17th.
+                Alablak<SzamfejtesAlkalmazottak_FizTavol>(form, "FizetettTavolletButton", (a, grid) =>
+                {
+                    grid.Rows.Add("2", "6", 17);
+                    grid.Rows.Add("9", "10", 16);
+                });
+                Alablak<Szamfejtes_NemFizTavol>(form, "NemFizetettTavolletButton", (a, grid) =>
+                {
+                    int sor = grid.Rows.Add("16", "17", 6);
+                    // The row is taken when the grid leaves it (RowValidated), as on Windows.
+                    typeof(Szamfejtes_NemFizTavol).GetMethod("GridView_RowValidated", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(a, new object[] { grid, new DataGridViewCellEventArgs(0, sor) });
+                });
+                SZAMFEJT szf = SzamolEsMent(form, j);
 
-            // Hourly absence fee: 300 000 / (22 days x 8 h) = 1 704,545 Ft.
-            // Paid leave 5 days = 40 h: 68 181,82 -> 68 182. Sick leave 2 days = 16 h at 70 %: 19 090,91 -> 19 091 (kept apart).
-            // Worked days 22 - 5 - 2 - 2 = 13: wage 300 000 / 22 x 13 = 177 272,73 -> 177 273.
-            Assert.Equal(5m, szf.SZTAVOL.Where(t => t.TAVOKAZ == 17).Sum(t => t.NapokSzama));
-            Assert.Equal(2m, szf.NemFizTavolletNapokSzama);
-            Assert.Equal(13m, szf.LedolgozottNapokSzama);
-            Assert.Equal(68182m, szf.FizTavolletBere);
-            Assert.Equal(19091m, szf.BetegSzabEllatasDija);
-            Assert.Equal(177273m, szf.AlapBer);
-            Assert.Equal(245455m, szf.OsszesBer);
-            // Sick pay is part of the tax and contribution bases: 264 546 Ft.
-            // SZJA 16 % = 42 327,36 -> 42 327; pension 10 % = 26 454,6 -> 26 455; health 4 % = 10 581,84 -> 10 582,
-            // 3 % = 7 936,38 -> 7 936; labour market 1,5 % = 3 968,19 -> 3 968. Net 264 546 - 91 268 = 173 278.
-            Assert.Equal(264546m, szf.NyugdijJarulekAlap);
-            Assert.Equal(42327m, szf.SZJAMerteke);
-            Assert.Equal(26455m, szf.NyugdijjJarulekOsszeg);
-            Assert.Equal(10582m, szf.TermEgeszsegBiztJarulekOsszeg);
-            Assert.Equal(7936m, szf.PenzbeliEgeszsegBiztJarulekOsszeg);
-            Assert.Equal(3968m, szf.MunkaeroPiaciJarulekOsszeg);
-            Assert.Equal(173278m, szf.KifizetedoOsszeg);
-            // Social tax 27 % of 264 546 = 71 427,42, less the unskilled-job allowance 14,5 % of 100 000 (the allowance's
-            // base leaves sick pay out): 56 927,42 -> 56 927.
-            Assert.Equal(245455m, szf.SzocHoAdoBruttoAlap);
-            Assert.Equal(56927m, szf.SzocHoOsszeg);
-            Assert.Empty(ber.Uzenetek.Skip(elotte));
+                // Hourly absence fee: 300 000 / (22 days x 8 h) = 1 704,545 Ft.
+                // Paid leave 5 days = 40 h: 68 181,82 -> 68 182. Sick leave 2 days = 16 h at 70 %: 19 090,91 -> 19 091 (kept apart).
+                // Worked days 22 - 5 - 2 - 2 = 13: wage 300 000 / 22 x 13 = 177 272,73 -> 177 273.
+                Assert.Equal(5m, szf.SZTAVOL.Where(t => t.TAVOKAZ == 17).Sum(t => t.NapokSzama));
+                Assert.Equal(2m, szf.NemFizTavolletNapokSzama);
+                Assert.Equal(13m, szf.LedolgozottNapokSzama);
+                Assert.Equal(68182m, szf.FizTavolletBere);
+                Assert.Equal(19091m, szf.BetegSzabEllatasDija);
+                Assert.Equal(177273m, szf.AlapBer);
+                Assert.Equal(245455m, szf.OsszesBer);
+                // Sick pay is part of the tax and contribution bases: 264 546 Ft.
+                // SZJA 16 % = 42 327,36 -> 42 327; pension 10 % = 26 454,6 -> 26 455; health 4 % = 10 581,84 -> 10 582,
+                // 3 % = 7 936,38 -> 7 936; labour market 1,5 % = 3 968,19 -> 3 968. Net 264 546 - 91 268 = 173 278.
+                Assert.Equal(264546m, szf.NyugdijJarulekAlap);
+                Assert.Equal(42327m, szf.SZJAMerteke);
+                Assert.Equal(26455m, szf.NyugdijjJarulekOsszeg);
+                Assert.Equal(10582m, szf.TermEgeszsegBiztJarulekOsszeg);
+                Assert.Equal(7936m, szf.PenzbeliEgeszsegBiztJarulekOsszeg);
+                Assert.Equal(3968m, szf.MunkaeroPiaciJarulekOsszeg);
+                Assert.Equal(173278m, szf.KifizetedoOsszeg);
+                // Social tax 27 % of 264 546 = 71 427,42, less the unskilled-job allowance 14,5 % of 100 000 (the allowance's
+                // base leaves sick pay out): 56 927,42 -> 56 927.
+                Assert.Equal(245455m, szf.SzocHoAdoBruttoAlap);
+                Assert.Equal(56927m, szf.SzocHoOsszeg);
+                Assert.Empty(ber.Uzenetek.Skip(elotte));
+            });
         }
 
         [Fact]

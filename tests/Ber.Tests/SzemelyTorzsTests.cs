@@ -62,6 +62,18 @@ namespace Ber.Tests
             Assert.Equal("Tóth Anna|8414020011|" + new Allando.FoglalkoztatasJellege().KeresSzoveg(Allando.FoglalkoztatasJellege.Alkalmazott), sorok[1]);
         }
 
+        /// <summary> A dependant (Panna, born 2010.02.03) added on the person screen's dependants page. </summary>
+        private static void Eltartott(SzemelyTorzsForm torzs, string vezeteknev)
+        {
+            BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "gyerekPage");
+            BerProgram.Mezo<Button>(torzs, "EltartottUjButton").PerformClick();
+            Ir(torzs, "gyerVezNevTextBox", vezeteknev);
+            Ir(torzs, "gyerKerNevTextBox", "Panna");
+            Ir(torzs, "eAdoTextBox", "8414020011");
+            Ir(torzs, "eSzulIdoTextBox", "2010.02.03");
+            BerProgram.Mezo<Button>(torzs, "EltartottElmentButton").PerformClick();
+        }
+
         [Fact]
         public void C1a_AddPersonRefusesAnEmptySurnameThenSavesAndModifies()
         {
@@ -85,13 +97,7 @@ namespace Ber.Tests
             ber.Ui(() =>
             {
                 Ir(torzs, "vNevTextBox", "Szabó");
-                BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "gyerekPage");
-                BerProgram.Mezo<Button>(torzs, "EltartottUjButton").PerformClick();
-                Ir(torzs, "gyerVezNevTextBox", "Szabó");
-                Ir(torzs, "gyerKerNevTextBox", "Panna");
-                Ir(torzs, "eAdoTextBox", "8414020011");
-                Ir(torzs, "eSzulIdoTextBox", "2010.02.03");
-                BerProgram.Mezo<Button>(torzs, "EltartottElmentButton").PerformClick();
+                Eltartott(torzs, "Szabó");
                 ber.Valaszok.Enqueue("Igen");
                 BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
             });
@@ -127,6 +133,104 @@ namespace Ber.Tests
             typeof(OsForm).GetMethod("ValidateControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { mezo });
         }
 
+        /// <summary> Runs a job as a new DEMO user does it: on a fresh copy of the new database (the program pointed at it,
+        /// as Beállítások › Kapcsolódás does, and back afterwards), with the one client DEMO allows added through
+        /// Ügyféltörzs › Felvitel. DEMO takes one relationship of a kind in a database, so a job that enters its
+        /// relationships through the person screen runs here, away from the shared test database. </summary>
+        internal void UjFelhasznalokent(string vazon, Action munka)
+        {
+            string eredeti = ber.Ui(() => Globalis.kozoasApplikaciosAdatok.SQLCEDBEleresiUt);
+            string sdf = System.IO.Path.Combine(ber.Mappa, "uj-" + vazon + ".sdf");
+            System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(BerProgram).Assembly.CodeBase).LocalPath), "GalnoDor.sdf"), sdf, true);
+            Action<string> kapcsolodas = utvonal => ber.Ui(() =>
+            {
+                Globalis.kozoasApplikaciosAdatok.SQLCEDBEleresiUt = utvonal;
+                Adatbazis.DB.AdatbazisContextReset(ref Adatbazis.DB.DbGalnoDor, false);
+            });
+            try
+            {
+                ber.Fomenu();
+                kapcsolodas(sdf);
+                ber.Menu("Ügyféltörzs");
+                UgyfelListaForm ugyfelek = ber.Ablak<UgyfelListaForm>();
+                ber.Ui(() => BerProgram.Mezo<Button>(ugyfelek, "felvitelButton").PerformClick());
+                CegTorzsForm ceg = ber.Ablak<CegTorzsForm>();
+                ber.Ui(() =>
+                {
+                    var mezok = BerProgram.Mezo<System.Collections.Generic.Dictionary<string, Control>>(ceg, "mezoVezerlok");
+                    BerProgram.Mezo<TextBox>(ceg, "vazonTextBox").Text = vazon;
+                    ((ListaUserControl)mezok["MEP"]).KivalasztottAzon = "01";
+                    mezok["VNEV"].Text = "Új Kft.";
+                    mezok["HELYSEG"].Text = "Szeged";
+                    BerProgram.Mezo<Button>(ceg, "okButton").PerformClick();
+                });
+                ber.Varakozas(300);
+                ber.Ui(() => BerProgram.Mezo<Button>(ugyfelek, "MegseButton").PerformClick());
+                munka();
+            }
+            finally
+            {
+                kapcsolodas(eredeti);
+                ber.Fomenu();
+            }
+        }
+
+        /// <summary> Felvitel on the open person list, the person's name, tax id, TAJ and birth date typed in. </summary>
+        private SzemelyTorzsForm UjSzemely(SzemelyekListaForm lista, string vezeteknev)
+        {
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "felvitelButton").PerformClick());
+            SzemelyTorzsForm torzs = ber.Ablak<SzemelyTorzsForm>();
+            ber.Ui(() =>
+            {
+                Ir(torzs, "vNevTextBox", vezeteknev);
+                Ir(torzs, "kNevTextBox", "Teszt");
+                Ir(torzs, "adoTextBox", "8414020011");
+                Ir(torzs, "tajTextBox", "123456788");
+                Ir(torzs, "szulDatumTextBox", "1980.05.10");
+            });
+            return torzs;
+        }
+
+        /// <summary> OK on the person screen, and Igen to its question. </summary>
+        private void Ment(SzemelyTorzsForm torzs)
+        {
+            ber.Ui(() => { ber.Valaszok.Enqueue("Igen"); BerProgram.Mezo<Button>(torzs, "okButton").PerformClick(); });
+            ber.Varakozas(300);
+        }
+
+        /// <summary> A person and one relationship entered as a new user enters them, from the entered company's
+        /// Személytörzs: Felvitel (UjSzemely), then Jogviszony › Felvitel with the kind, the mode, the entry date
+        /// (2015.01.01) and the monthly wage typed in; both saved. </summary>
+        internal JOGVISZONY Felvitel(string vazon, string vezeteknev, string jelleg, string haviber)
+        {
+            ber.Belepes(vazon, 3);
+            ber.Menu("Személytörzs");
+            SzemelyekListaForm lista = ber.Ablak<SzemelyekListaForm>();
+            SzemelyTorzsForm torzs = UjSzemely(lista, vezeteknev);
+            ber.Ui(() => BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "jogviszonyPage"));
+            ber.Kattintas(torzs, "FelvitelJogviszonyButton");
+            JogviszonyTorzsForm jogv = ber.Ablak<JogviszonyTorzsForm>();
+            int elotte = ber.Uzenetek.Count;
+            ber.Ui(() =>
+            {
+                foreach (var lc in new[] { Tuple.Create("foglJellListaControl", jelleg), Tuple.Create("foglModListaControl", Allando.FoglalkoztatasModja.FoFoglalkozas) })
+                {
+                    var l = BerProgram.Mezo<ListaUserControl>(jogv, lc.Item1);
+                    l.KivalasztottAzon = lc.Item2;
+                    Elhagy(jogv, l);
+                }
+                Ir(jogv, "belepDatumTextBox", "2015.01.01");
+                BerProgram.Mezo<CalcBox>(jogv, "haviberTextBox").Value = haviber;
+                ber.Valaszok.Enqueue("Igen");
+                BerProgram.Mezo<Button>(jogv, "OKButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.False(ber.Ui(() => jogv.Visible), "relationship not saved: " + string.Join(" | ", ber.Uzenetek.Skip(elotte)));
+            Ment(torzs);
+            Bezar(lista);
+            return ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(j => j.SZEMELY.VAzon == vazon && j.SZEMELY.VEZNEV == vezeteknev));
+        }
+
         [Fact]
         public void C1b_AddRelationshipSavesItAndTheDemoRefusesASecondOfTheSameKind()
         {
@@ -157,8 +261,17 @@ namespace Ber.Tests
             ber.Varakozas(300);
             Assert.False(ber.Ui(() => jogv.Visible), "not saved: " + string.Join(" | ", ber.Uzenetek.Skip(ber.Uzenetek.Count - 3)));
 
-            jogv = felvitel();
+            // Reopened, the saved relationship shows with no message; left with Mégse.
             int elotte = ber.Uzenetek.Count;
+            ber.Kattintas(torzs, "JogviszonyModositasButton");
+            jogv = ber.Ablak<JogviszonyTorzsForm>();
+            Assert.Empty(ber.Uzenetek.Skip(elotte));
+            ber.Valaszok.Enqueue("Igen");
+            ber.Ui(() => BerProgram.Mezo<Button>(jogv, "MegseButton").PerformClick());
+            ber.Varakozas(300);
+
+            jogv = felvitel();
+            elotte = ber.Uzenetek.Count;
             ment(jogv, "2015.03.20", "");
             string atfedes = string.Join("|", ber.Uzenetek.Skip(elotte));
             elotte = ber.Uzenetek.Count;
@@ -184,16 +297,31 @@ namespace Ber.Tests
             PeldaAdatok.Szemely(ber, "0773", "Marad", "Mária", Allando.FoglalkoztatasJellege.Alkalmazott);
             PeldaAdatok.Szemely(ber, "0773", "Megy", "Miklós", Allando.FoglalkoztatasJellege.Alkalmazott);
             SzemelyekListaForm lista = Lista("0773");
+            // Added on the same list in this session, with a dependant and a reminder.
+            SzemelyTorzsForm torzs = UjSzemely(lista, "Most");
+            ber.Ui(() =>
+            {
+                Eltartott(torzs, "Most");
+                BerProgram.Mezo<TabControl>(torzs, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(torzs, "emlekezPage");
+                BerProgram.Mezo<Button>(torzs, "EmlekUjButton").PerformClick();
+                Ir(torzs, "emlekSzovTextBox", "Orvosi vizsgálat");
+                Ir(torzs, "emlekDatumTextBox", "2015.06.01");
+                BerProgram.Mezo<Button>(torzs, "EmlekElmentButton").PerformClick();
+            });
+            Ment(torzs);
             Func<string> nevek = () => ber.Ui(() => string.Join(",", Adatbazis.DB.DbGalnoDor.SZEMELY.Where(s => s.VAzon == "0773").OrderBy(s => s.VEZNEV).Select(s => s.VEZNEV)));
 
             Kivalaszt(lista, "Megy");
             ber.Valaszok.Enqueue("Nem");
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick());
-            Assert.Equal("Marad,Megy", nevek());
+            Assert.Equal("Marad,Megy,Most", nevek());
 
-            Kivalaszt(lista, "Megy");
-            ber.Valaszok.Enqueue("Igen");
-            ber.Ui(() => BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick());
+            foreach (string nev in new[] { "Megy", "Most" })
+            {
+                Kivalaszt(lista, nev);
+                ber.Valaszok.Enqueue("Igen");
+                ber.Ui(() => BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick());
+            }
             int sorok = ber.Ui(() => BerProgram.Mezo<DataGridView>(lista, "GridView").Rows.Count);
             Bezar(lista);
 
