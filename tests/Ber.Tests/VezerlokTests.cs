@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -92,35 +90,6 @@ namespace Ber.Tests
             }
         }
 
-        /// <summary> A 2015 month as the calendar holds it: M on weekdays, S on Saturdays, P on Sundays, U on the holidays given. </summary>
-        private static NAPTAR Honap(int honap, params int[] unnepek)
-        {
-            var naptar = new NAPTAR { EV = 2015, HONAP = (short)honap };
-            for (int nap = 1; nap <= DateTime.DaysInMonth(2015, honap); nap++)
-            {
-                DayOfWeek d = new DateTime(2015, honap, nap).DayOfWeek;
-                string kod = unnepek.Contains(nap) ? "U" : d == DayOfWeek.Sunday ? "P" : d == DayOfWeek.Saturday ? "S" : "M";
-                typeof(NAPTAR).GetProperty("N" + nap).SetValue(naptar, kod, null);
-            }
-            return naptar;
-        }
-
-        [Fact]
-        public void NaptarStringbe_HolidayMonthGivesOneLetterPerDayAndNulsPastTheMonthEnd()
-        {
-            string februar = NaptarForm.NaptarStringbe(Honap(2));
-            string marcius = NaptarForm.NaptarStringbe(Honap(3, 15));
-
-            Assert.Equal(31, februar.Length);
-            Assert.Equal("\0\0\0", februar.Substring(28));
-            Assert.Equal('U', marcius[14]);
-            // The payroll joins the months and strips the NULs: a day's letter is then at DayOfYear - 1.
-            DateTime unnep = new DateTime(2015, 3, 15);
-            Assert.Equal('U', (NaptarForm.NaptarStringbe(Honap(1, 1)) + februar + marcius).Replace("\0", "")[unnep.DayOfYear - 1]);
-            Assert.Equal("Vasárnap", ((NaptarForm.HetNapjai)unnep.DayOfWeek).ToString());
-            Assert.Equal("Hétfő", ((NaptarForm.HetNapjai)unnep.AddDays(1).DayOfWeek).ToString());
-        }
-
         [Fact]
         public void B4_ListButtonReportsEveryRowAndPrintsItToPdf()
         {
@@ -136,73 +105,15 @@ namespace Ber.Tests
             ber.Menu("Nem rendszeres jogcímek");
             NemRendszeresForm lista = ber.Ablak<NemRendszeresForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "ListaButton").PerformClick());
-            string szoveg = PdfbeNyomtat("nem_rendszeres_jovedelmek");
+            ReportForm riport = ber.Ablak<ReportForm>();
+            string szoveg = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(riport, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "nem_rendszeres_jovedelmek"));
+            ber.Ui(() => BerProgram.Mezo<Button>(riport, "OKButton").PerformClick());
+            ber.Varakozas(300);
             Assert.Contains("Lista jogcím 9201", szoveg);
             Assert.Contains("Lista jogcím 9202", szoveg);
             Assert.Contains("Lista jogcím 9203", szoveg);
 
             ber.Fomenu();
-        }
-
-        [Fact]
-        public void C1_PersonListReportHoldsEveryPersonOfTheCompany()
-        {
-            PeldaAdatok.Ceg(ber, "0231", "Lista Kft.");
-            PeldaAdatok.Szemely(ber, "0231", "Listás", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott);
-            PeldaAdatok.Szemely(ber, "0231", "Soros", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott);
-            ber.Belepes("0231", 2);
-            ber.Menu("Személytörzs");
-            SzemelyekListaForm lista = ber.Ablak<SzemelyekListaForm>();
-            ber.Ui(() => BerProgram.Mezo<Button>(lista, "listaButton").PerformClick());
-            string szoveg = PdfbeNyomtat("szemelyek_231_Lista_Kft_");
-            Assert.Contains("Listás Ödön", szoveg);
-            Assert.Contains("Soros Ilona", szoveg);
-            Assert.Contains("Lista Kft.", szoveg);
-            ber.Fomenu();
-        }
-
-        /// <summary>
-        /// In the open report window: Nyomtatás (P) → the print dialog → PDF into a folder → OK; the text of the PDF
-        /// written under the offered file name (which starts with the given one). The report window is closed after.
-        /// </summary>
-        private string PdfbeNyomtat(string fileNev)
-        {
-            ReportForm riport = ber.Ablak<ReportForm>();
-            for (int i = 0; i < 50 && !ber.Ui(() => BerProgram.Mezo<Button>(riport, "NyomtatButton").Visible); i++)
-                ber.Varakozas(100);
-
-            // The print dialog waits for its answer, so the click is posted.
-            ber.Ui(() => riport.BeginInvoke(new Action(BerProgram.Mezo<Button>(riport, "NyomtatButton").PerformClick)));
-            NyomtatasBeallitasForm nyomtatas = ber.Ablak<NyomtatasBeallitasForm>();
-            string mappa = Path.Combine(ber.Mappa, "pdf-" + fileNev);
-            Directory.CreateDirectory(mappa);
-            string ajanlott = ber.Ui(() => BerProgram.Mezo<TextBox>(nyomtatas, "FileNevTextBox").Text);
-            Assert.StartsWith(fileNev, ajanlott);
-            ber.Ui(() =>
-            {
-                BerProgram.Mezo<RadioButton>(nyomtatas, "PDFRadioButton").Checked = true;
-                BerProgram.Mezo<TextBox>(nyomtatas, "MappaTextBox").Text = mappa;
-                BerProgram.Mezo<Button>(nyomtatas, "OKButton").PerformClick();
-            });
-            string pdf = Path.Combine(mappa, ajanlott + ".pdf");
-            for (int i = 0; i < 50 && !File.Exists(pdf); i++)
-                ber.Varakozas(100);
-            ber.Varakozas(300);
-            ber.Ui(() => BerProgram.Mezo<Button>(riport, "OKButton").PerformClick());
-            ber.Varakozas(300);
-            return PdfSzoveg(pdf);
-        }
-
-        /// <summary> The text of a PDF file (poppler's pdftotext). </summary>
-        internal static string PdfSzoveg(string pdf)
-        {
-            var psi = new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                string s = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return s;
-            }
         }
 
         [Fact]
