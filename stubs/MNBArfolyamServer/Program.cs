@@ -1,6 +1,6 @@
 // Stand-in for the central bank's (MNB) exchange-rate SOAP service (MNBArfolyamServiceSoap), which
-// can't be reached here. A console program that listens on 127.0.0.1 and answers the six operations
-// of the service (SOAP 1.1) from a rates file given as its first argument.
+// can't be reached here. A console program that listens on 127.0.0.1 and answers GetExchangeRates, the
+// one operation of the service (SOAP 1.1) that the program calls, from a rates file given as its first argument.
 //
 // Usage: mono MNBArfolyamServer.exe <rates file> [port, default 8731]
 // Rates file: one rate a line, "yyyy-MM-dd;CURRENCY;unit;rate" (rate with a decimal comma or point),
@@ -100,49 +100,18 @@ namespace MNBArfolyamServer
             string op = muvelet.Name.LocalName;
             Console.WriteLine(DateTime.Now.ToString("s") + " " + op);
 
-            List<Arfolyam> arfolyamok = Beolvas();
-            string eredmeny;
-            switch (op)
+            if (op != "GetExchangeRates")
             {
-                case "GetCurrentExchangeRates":
-                    eredmeny = CurrentExchangeRates(arfolyamok);
-                    break;
-                case "GetExchangeRates":
-                    eredmeny = ExchangeRates(arfolyamok, param("startDate"), param("endDate"), param("currencyNames"));
-                    break;
-                case "GetCurrencies":
-                    eredmeny = new XElement("MNBCurrencies", new XElement("Currencies",
-                        Devizak(arfolyamok).Select(d => new XElement("Curr", d)))).ToString(SaveOptions.DisableFormatting);
-                    break;
-                case "GetCurrencyUnits":
-                    eredmeny = CurrencyUnits(arfolyamok, param("currencyNames"));
-                    break;
-                case "GetDateInterval":
-                    eredmeny = new XElement("MNBStoredInterval", new XElement("DateInterval",
-                        new XAttribute("startdate", Datum(arfolyamok.Min(a => a.Datum))),
-                        new XAttribute("enddate", Datum(arfolyamok.Max(a => a.Datum))))).ToString(SaveOptions.DisableFormatting);
-                    break;
-                case "GetInfo":
-                    eredmeny = new XElement("MNBExchangeRatesQueryValues",
-                        new XElement("FirstDate", Datum(arfolyamok.Min(a => a.Datum))),
-                        new XElement("LastDate", Datum(arfolyamok.Max(a => a.Datum))),
-                        new XElement("Currencies", Devizak(arfolyamok).Select(d => new XElement("Curr", d)))).ToString(SaveOptions.DisableFormatting);
-                    break;
-                default:
-                    Valasz(ctx, 500, Fault("Unknown operation: " + op));
-                    return;
+                Valasz(ctx, 500, Fault("Unknown operation: " + op));
+                return;
             }
+            string eredmeny = ExchangeRates(Beolvas(), param("startDate"), param("endDate"), param("currencyNames"));
 
             string valasz = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
                 "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
                 "<" + op + "Response xmlns=\"" + Ns + "\"><" + op + "Result>" + SecurityElement.Escape(eredmeny) +
                 "</" + op + "Result></" + op + "Response></soap:Body></soap:Envelope>";
             Valasz(ctx, 200, valasz);
-        }
-
-        static IEnumerable<string> Devizak(List<Arfolyam> arfolyamok)
-        {
-            return arfolyamok.Select(a => a.Deviza).Distinct().OrderBy(d => d);
         }
 
         static string Datum(DateTime d)
@@ -163,17 +132,6 @@ namespace MNBArfolyamServer
                     new XAttribute("unit", a.Egyseg), new XAttribute("curr", a.Deviza), Ertek(a.Ertek))));
         }
 
-        static string CurrentExchangeRates(List<Arfolyam> arfolyamok)
-        {
-            XElement gyoker = new XElement("MNBCurrentExchangeRates");
-            if (arfolyamok.Count > 0)
-            {
-                DateTime utolso = arfolyamok.Max(a => a.Datum);
-                gyoker.Add(Nap(utolso, arfolyamok.Where(a => a.Datum == utolso)));
-            }
-            return gyoker.ToString(SaveOptions.DisableFormatting);
-        }
-
         static string ExchangeRates(List<Arfolyam> arfolyamok, string startDate, string endDate, string currencyNames)
         {
             DateTime tol = startDate == null ? DateTime.MinValue : DateTime.Parse(startDate, CultureInfo.InvariantCulture);
@@ -184,16 +142,6 @@ namespace MNBArfolyamServer
             XElement gyoker = new XElement("MNBExchangeRates",
                 talalat.GroupBy(a => a.Datum).OrderByDescending(g => g.Key).Select(g => Nap(g.Key, g)));
             return gyoker.ToString(SaveOptions.DisableFormatting);
-        }
-
-        static string CurrencyUnits(List<Arfolyam> arfolyamok, string currencyNames)
-        {
-            HashSet<string> devizak = DevizaLista(currencyNames);
-            return new XElement("MNBCurrencyUnits", new XElement("Units",
-                arfolyamok.Where(a => devizak == null || devizak.Contains(a.Deviza))
-                    .GroupBy(a => a.Deviza).OrderBy(g => g.Key)
-                    .Select(g => new XElement("Unit", new XAttribute("curr", g.Key), g.OrderByDescending(a => a.Datum).First().Egyseg))))
-                .ToString(SaveOptions.DisableFormatting);
         }
 
         static HashSet<string> DevizaLista(string currencyNames)

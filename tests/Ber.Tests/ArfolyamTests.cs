@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Ber.Tests
@@ -20,15 +21,16 @@ namespace Ber.Tests
             this.ber = ber;
         }
 
-        /// <summary> Starts stubs/MNBArfolyamServer on the port Ber.exe.config names (8731) over the given rates file. </summary>
+        /// <summary> Starts stubs/MNBArfolyamServer on the port of the endpoint that Ber.exe.config gives the program, over the given rates file. </summary>
         private static Process MnbSzerver(string arfolyamFile)
         {
             string bin = Path.GetDirectoryName(new Uri(typeof(ArfolyamTests).Assembly.CodeBase).LocalPath);
+            Uri cim = new Uri(XDocument.Load(Path.Combine(bin, "Ber.exe.config")).Descendants("endpoint").First(v => (string)v.Attribute("name") == "MNBArfolyamServiceSoap").Attribute("address").Value);
             string exe = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "..", "stubs", "MNBArfolyamServer", "bin", "Debug", "MNBArfolyamServer.exe"));
-            var p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + arfolyamFile + "\" 8731") { UseShellExecute = false, RedirectStandardOutput = true });
+            var p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + arfolyamFile + "\" " + cim.Port) { UseShellExecute = false, RedirectStandardOutput = true });
             for (int i = 0; i < 100; i++)
             {
-                try { using (new TcpClient("127.0.0.1", 8731)) return p; }
+                try { using (new TcpClient(cim.Host, cim.Port)) return p; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
             p.Kill();
