@@ -178,10 +178,9 @@ namespace Ber
       foreach (KontirElemAdat kontirElemAdat in vallalat.KontirElemAdat)// kimutatási adatdefiníció
       {
         decimal[] Hoszlopok = new decimal[12];
-        // With an empty KoltseghelyKod and Koltseghelyenkent set, only values without a cost
-        // center count. A value counts in month m when IDEVTOL <= m <= IDEVIG. For example,
-        // IDEVTOL 3 and IDEVIG 5 add Ertek to indexes 2, 3 and 4. Months with no matching value
-        // get 0, not null.
+        // With Koltseghelyenkent set, an empty KoltseghelyKod counts only values without a cost
+        // center, any other only the values of that cost center. Index m - 1 holds the sum of the
+        // values whose Honap is m; a month with no matching value gets 0, not null.
         if (Koltseghelyenkent)
           if (KoltseghelyKod == "")
             for (int i = 0; i < 12; i++) Hoszlopok[i] = kontirElemAdat.KontirElemAdatErtek.Where(e => e.Honap == i + 1 && e.KTGHELY == null).Sum(e => (decimal?)e.Ertek) ?? 0;
@@ -209,9 +208,7 @@ namespace Ber
           ossz.AktualisHonap = i;
           try
           {
-            // Only payroll runs with NYOMIDO up to month i count for that month. A run whose EVVEG
-            // equals the current year's text also needs HONAP up to i. FuttatasParam then filters
-            // on the month of DATUM, which must be set for every run that gets this far.
+            // Month i is calculated from the payroll runs of period i (IDOSZAK == i) only.
             SzamolHonap(i, AktualisSzamfejtesekSzemelyek.Where(s => s.IDOSZAK == i).ToList(), AltalanosTartalom);
           }
           catch (System.Exception ex)
