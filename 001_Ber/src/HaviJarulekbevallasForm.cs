@@ -92,7 +92,7 @@ namespace Ber
             if (MGOstermeloChBox.Text == "I")
             {
                 this.Enabled = false;
-                PopupFormBeallitas(mgOstermAtveteleForm, MegjelenitesiMod.Lentrol);
+                PopupFormBeallitas(mgOstermAtveteleForm, MegjelenitesiMod.Lentrol, locking: true);
                 mgOstermAtveteleForm.VarAmigKeszenlesz();
                 this.Enabled = true;
             }
@@ -288,7 +288,7 @@ namespace Ber
             // so an earlier selection is discarded.
             haviJarulekbevallasKivalasztForm = new HaviJarulekbevallasKivalasztForm(this.radioButton08.Checked);
             this.Enabled = false;
-            PopupFormBeallitas(haviJarulekbevallasKivalasztForm, MegjelenitesiMod.Lentrol);
+            PopupFormBeallitas(haviJarulekbevallasKivalasztForm, MegjelenitesiMod.Lentrol, locking: true);
             haviJarulekbevallasKivalasztForm.VarAmigKeszenlesz();
             if (haviJarulekbevallasKivalasztForm.DialogResult == DialogResult.OK)
                 this.KivalasztasMegtortent = true;
@@ -414,7 +414,7 @@ namespace Ber
             {
                 OnellenorzesForm onellenorzesForm = new OnellenorzesForm();
                 this.Enabled = false;
-                PopupFormBeallitas(onellenorzesForm, MegjelenitesiMod.Fentrol);
+                PopupFormBeallitas(onellenorzesForm, MegjelenitesiMod.Fentrol, locking: true);
                 onellenorzesForm.VarAmigKeszenlesz();
                 this.Enabled = true;
             }

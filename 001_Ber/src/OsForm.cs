@@ -437,16 +437,28 @@ namespace Ber
 
         /// <summary>
         /// Attaches the form to the main window, centers it in the parent's client area and keeps
-        /// it on top. Pass MutatMost false to configure without showing.
+        /// it on top. Pass MutatMost false to configure without showing. A locking form is shown
+        /// modally, and a modal form can't be an MDI child (ShowDialog throws): it is a dialog
+        /// centred on the main window instead, and as ShowDialog returns only when it closes, its
+        /// MegjelentEvent is raised when it is shown.
         /// </summary>
         public static void PopupFormBeallitas(OsForm form, MegjelenitesiMod megjelenitesiMod = MegjelenitesiMod.Lentrol, bool locking = false, bool MutatMost = true)
         {
-            form.MdiParent = Program.foForm;
+            if (locking)
+                form.StartPosition = FormStartPosition.CenterParent;
+            else
+                form.MdiParent = Program.foForm;
             form.Megjelenites = megjelenitesiMod;
-            form.Location = new Point((form.MdiParent.ClientRectangle.Width - form.Width) / 2, (form.MdiParent.ClientRectangle.Height - form.Height) / 2);
+            form.Location = new Point((Program.foForm.ClientRectangle.Width - form.Width) / 2, (Program.foForm.ClientRectangle.Height - form.Height) / 2);
             form.TopMost = true;
             if (MutatMost)
-                form.Show(locking);
+                if (locking)
+                {
+                    form.Shown += (s, e) => { if (form.MegjelentEvent != null) form.MegjelentEvent(); };
+                    form.Animacio(true);
+                }
+                else
+                    form.Show(false);
         }
 
         public bool CsoportosValidalas
