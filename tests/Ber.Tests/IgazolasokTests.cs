@@ -27,9 +27,15 @@ namespace Ber.Tests
         /// <summary> Clicks a print button and tells whether the print dialog opened (closing it with its cancel button). </summary>
         private bool Parbeszed(Func<Button> gomb)
         {
+            int uzenetek = ber.Uzenetek.Count;
             ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => gomb().PerformClick())));
+            // Until the print dialog or a message shows (a loaded machine may take a while), then a while for a dialog
+            // that would follow the message.
+            Func<NyomtatasBeallitasForm> dialogus = () => ber.Ui(() => Application.OpenForms.OfType<NyomtatasBeallitasForm>().FirstOrDefault(f => f.Visible));
+            for (int i = 0; i < 100 && dialogus() == null && ber.Uzenetek.Count == uzenetek; i++)
+                ber.Varakozas(100);
             ber.Varakozas(500);
-            var nb = ber.Ui(() => Application.OpenForms.OfType<NyomtatasBeallitasForm>().FirstOrDefault(f => f.Visible));
+            NyomtatasBeallitasForm nb = dialogus();
             if (nb != null)
                 ber.Ui(() => BerProgram.Mezo<Button>(nb, "MegseButton").PerformClick());
             return nb != null;

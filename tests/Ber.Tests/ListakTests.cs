@@ -277,10 +277,13 @@ namespace Ber.Tests
                     dialogus.BeginInvoke(new Action(BerProgram.Mezo<Button>(fd, "openSaveButton").PerformClick));
                 });
             }
-            ber.Varakozas(1000);
+            // Until the dialog has closed and the form has saved the new list (a loaded machine may take a while).
+            Func<string> fileNev = () => ber.Ui(() => Adatbazis.DB.DbGalnoDor.EgyediListak.Where(l => l.Megnevezes == "sajat_lista_0952").Select(l => l.FileNev).FirstOrDefault());
+            for (int i = 0; i < 100 && fileNev() == null; i++)
+                ber.Varakozas(100);
             hiba = ber.Ui(() => string.Join(" / ", Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f == dialogus)).Select(f => f.GetType().Name + ":" + f.Text)));
             Assert.Equal("", hiba);
-            Assert.Equal(sablon, ber.Ui(() => Adatbazis.DB.DbGalnoDor.EgyediListak.First(l => l.Megnevezes == "sajat_lista_0952").FileNev));
+            Assert.Equal(sablon, fileNev());
             ber.Ui(() =>
             {
                 var lista = BerProgram.Mezo<ListBox>(form, "ListaListBox");
