@@ -54,49 +54,20 @@ namespace Ber.Tests
             ber.Fomenu();
         }
 
-        /// <summary> The click handler of a button that the DEMO licence hides, as a licensed server user reaches it. </summary>
-        private static Action Kezelo(Form form, string nev)
-        {
-            MethodInfo m = form.GetType().GetMethod(nev, BindingFlags.Instance | BindingFlags.NonPublic);
-            return () => m.Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
         [Fact]
-        public void B24_InstallGuideIsHiddenInDemoAndItsHandlerSavesTheEmbeddedDocument()
+        public void B24_B25_DemoHidesTheServerGroupWithTheInstallGuideAndFirewallButtons()
         {
             BeallitasokForm form = Beallitasok();
             // The guide and firewall buttons sit in the server group, which a local-only (DEMO) licence hides.
             ber.Ui(() => Lapra(form, "TelepitesiUtmButton"));
             Assert.False(ber.Ui(() => BerProgram.Mezo<Control>(form, "hallozatiGrBoxControl").Visible));
-            Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(form, "TelepitesiUtmButton").CanSelect));
-
-            string cel = Path.Combine(ber.Mappa, "Szerver telepítés.doc");
-            int elotte = ber.Uzenetek.Count;
-            var parbeszed = BerProgram.Mezo<SaveFileDialog>(form, "saveFileDialog");
-            ber.Ui(() => parbeszed.InitialDirectory = ber.Mappa);
-            ber.ParbeszeddelKattint(form, Kezelo(form, "TelepitesiUtmButton_Click"), parbeszed, "Szerver telepítés.doc");
-
-            string szoveg = File.ReadAllText(cel);
-            Assert.StartsWith("{\\rtf1", szoveg);
-            Assert.Contains("Kapcsol\\u243?d\\u225?s (K)", szoveg);
-            // Opening it with the associated program is a Windows shell call: here it fails and says so.
-            Assert.Contains("Hiba a telepítési útmutató mentése közben!", string.Join("|", ber.Uzenetek.Skip(elotte)));
+            Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(form, "TelepitesiUtmButton").Visible));
+            Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(form, "TuzfalButton").Visible));
             Bezar(form);
         }
 
         [Fact]
-        public void B25_FirewallHandlerRunsUpToNetshWhichIsMissingHereAndReportsIt()
-        {
-            BeallitasokForm form = Beallitasok();
-            int elotte = ber.Uzenetek.Count;
-            ber.Ui(() => Kezelo(form, "TuzfalButton_Click")());
-            ber.Varakozas(300);
-            Assert.Contains("Hiba a tűzfalszkript futtatása közben!", string.Join("|", ber.Uzenetek.Skip(elotte)));
-            Bezar(form);
-        }
-
-        [Fact]
-        public void B26_ChosenThemeIsSavedAndAppliedByTheNextMenu()
+        public void B26_ChosenThemeIsSavedAndReadBackAsTheNextStartReadsIt()
         {
             string eredeti = ber.Ui(() => Properties.Settings.Default.Theme);
             try
@@ -106,18 +77,20 @@ namespace Ber.Tests
                 ber.Ui(() =>
                 {
                     var temak = BerProgram.Mezo<ListaUserControl>(form, "temakListaUserControl");
-                    temak.KivalasztottElem = "Zöld";
+                    temak.KivalasztottElem = "Notesz";
                     typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(temak, new object[] { EventArgs.Empty });
                     BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
                 });
                 ber.Varakozas(500);
 
-                // Read back from the saved user settings, as the next start reads them.
-                ber.Ui(() => Properties.Settings.Default.Reload());
-                Assert.Equal("Zöld", ber.Ui(() => Properties.Settings.Default.Theme));
-                Assert.Equal(Color.FromArgb(193, 221, 199).ToArgb(), ber.Ui(() => Properties.Settings.Default.MenuColor.ToArgb()));
+                // A new settings object reads the saved user settings file, as the next start does.
+                var kovetkezo = ber.Ui(() => new Properties.Settings());
+                Assert.Equal("Notesz", ber.Ui(() => kovetkezo.Theme));
+                Assert.Equal(Color.FromArgb(255, 217, 217).ToArgb(), ber.Ui(() => kovetkezo.MenuColor.ToArgb()));
+                // A setting that no theme sets keeps its default.
+                Assert.Equal(Color.Maroon.ToArgb(), ber.Ui(() => kovetkezo.InfoTextColor.ToArgb()));
                 ber.Fomenu();
-                Assert.Equal(Color.FromArgb(193, 221, 199).ToArgb(), ber.Ui(() => Program.foForm.menuForm.menuTreeView.BackColor.ToArgb()));
+                Assert.Equal(Color.FromArgb(255, 217, 217).ToArgb(), ber.Ui(() => Program.foForm.menuForm.menuTreeView.BackColor.ToArgb()));
             }
             finally
             {

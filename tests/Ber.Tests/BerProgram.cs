@@ -30,6 +30,8 @@ namespace Ber.Tests
             Mappa = Path.Combine(Path.GetTempPath(), "ber-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Mappa, "Ber"));
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Mappa);
+            // Mono keeps the user settings (user.config) there: each run starts from the defaults.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Mappa);
             string bin = Path.GetDirectoryName(new Uri(typeof(BerProgram).Assembly.CodeBase).LocalPath);
             File.Copy(Path.Combine(bin, "GalnoDor.sdf"), Path.Combine(Mappa, "Ber", "GalnoDor.sdf"));
             // The shared settings file names the database; a new one is made with the default path (the data folder).

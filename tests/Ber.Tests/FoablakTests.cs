@@ -109,19 +109,26 @@ namespace Ber.Tests
         public void B20_ChangeListShowsTheTextAndItsCheckBoxSetsShowChanges()
         {
             bool eredeti = ber.Ui(() => Properties.Settings.Default.ShowChanges);
+            // The list is read beside the program (Application.StartupPath), here the test host's folder, not Ber.exe's:
+            // the file that the build ships is put there, as the installer puts it next to Ber.exe.
+            string cel = Path.Combine(Application.StartupPath, ValtozasokForm.ValtozasokFileNev);
+            bool masolt = !File.Exists(cel);
+            if (masolt)
+                File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(FoablakTests).Assembly.CodeBase).LocalPath), ValtozasokForm.ValtozasokFileNev), cel);
             try
             {
                 ber.Fomenu();
                 ber.Menu("Változások megjelenítése");
                 ValtozasokForm form = ber.Ablak<ValtozasokForm>();
-                Assert.NotEqual("", ber.Ui(() => BerProgram.Mezo<TextBox>(form, "valtozasokTextBox").Text.Trim()));
+                Assert.Contains("Adatbázis-verzió: 21.", ber.Ui(() => BerProgram.Mezo<TextBox>(form, "valtozasokTextBox").Text));
                 ber.Ui(() =>
                 {
                     BerProgram.Mezo<CheckBox>(form, "megjelenitesChBox").Checked = !eredeti;
                     BerProgram.Mezo<Button>(form, "okButton").PerformClick();
                 });
                 ber.Varakozas(300);
-                Assert.Equal(!eredeti, ber.Ui(() => Properties.Settings.Default.ShowChanges));
+                // Saved: a new settings object reads it from the file, as the next start does.
+                Assert.Equal(!eredeti, ber.Ui(() => new Properties.Settings().ShowChanges));
                 // Closing it goes back to the main menu with the client picker.
                 ber.Ablak<UgyfelKivalasztForm>();
                 Assert.Contains("Változások megjelenítése", Menupontok());
@@ -129,6 +136,8 @@ namespace Ber.Tests
             finally
             {
                 ber.Ui(() => { Properties.Settings.Default.ShowChanges = eredeti; Properties.Settings.Default.Save(); });
+                if (masolt)
+                    File.Delete(cel);
             }
         }
 

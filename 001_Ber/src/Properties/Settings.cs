@@ -1,8 +1,8 @@
 namespace Ber.Properties
 {
     /// <summary>
-    /// A program felhasználói beállításai (Ber.exe.config userSettings/Ber.Properties.Settings szakasz,
-    /// felhasználónként a user.config állományban). Save, Reload és Upgrade az ApplicationSettingsBase-ből.
+    /// A program felhasználói beállításai (alapértékük a DefaultSettingValue; felhasználónként a user.config
+    /// állományban). Save, Reload és Upgrade az ApplicationSettingsBase-ből.
     /// </summary>
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
@@ -14,6 +14,17 @@ namespace Ber.Properties
             {
                 return defaultInstance;
             }
+        }
+
+        /// <summary>
+        /// Mono's settings provider writes a setting still at its default value as an empty value, which the next
+        /// start reads as "" (a colour as Color.Empty): each value is set once more, so that it is written as it stands.
+        /// </summary>
+        protected override void OnSettingsSaving(object sender, global::System.ComponentModel.CancelEventArgs e)
+        {
+            foreach (global::System.Configuration.SettingsPropertyValue ertek in PropertyValues)
+                ertek.PropertyValue = ertek.PropertyValue;
+            base.OnSettingsSaving(sender, e);
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
