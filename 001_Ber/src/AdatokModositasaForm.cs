@@ -70,11 +70,11 @@ namespace Ber
 
         private void BezarButton_Click(object sender, EventArgs e)
         {
+            // Hiding the form for the menu (BezarEvent) and taking it off the main window rebind the
+            // grid, and its selection change would load into the closing form: the grid is let go first.
+            SzamfejtesGridView.SelectionChanged -= SzamfejtesGridView_SelectionChanged;
             if (BezarEvent != null)
                 BezarEvent();
-            // Taking the closed form off the main window rebinds the grid, and its selection change
-            // would load into the closing form: the grid is let go first.
-            SzamfejtesGridView.SelectionChanged -= SzamfejtesGridView_SelectionChanged;
             Close();
         }
 

@@ -1415,10 +1415,10 @@ namespace Ber
             sw.Reset();
             sw.Start();
 
+            double scale = 0;
             do
             {
                 int msec = (int)sw.ElapsedMilliseconds;
-                double scale = 0;
                 if (((object)this) is MenuForm)
                     scale = msec / 250f; //250ms
                 else
@@ -1434,7 +1434,8 @@ namespace Ber
                 int loc2 = (int)((originalLocation.X + Width + 2) * loc);
                 pictureBox1.Location = new Point(-loc2, pictureBox1.Location.Y);
                 Application.DoEvents();
-            } while (originalLocation.X - Width < pictureBox1.Location.X);
+                // The slide ends when its time is up, also where its end point is not met.
+            } while (scale < 1.0 && originalLocation.X - Width < pictureBox1.Location.X);
             sw.Stop();
 
             pictureBox1.Hide();
@@ -1518,10 +1519,11 @@ namespace Ber
 
             sw.Reset();
             sw.Start();
+            double scale = 0;
             do
             {
                 int msec = (int)sw.ElapsedMilliseconds;
-                double scale = msec / animacioIdotartama;
+                scale = msec / animacioIdotartama;
                 double loc = 0;
 
                 loc = convertLinearToEaseInEaseOut(scale);
@@ -1533,7 +1535,8 @@ namespace Ber
                 int loc2 = (int)((originalLocation.X) + ((MdiParent.Width + Width - originalLocation.X)) * loc);
                 pictureBox1.Location = new Point(loc2, pictureBox1.Location.Y);
                 Application.DoEvents();
-            } while (pictureBox1.Location.X < MdiParent.Width + Width);
+                // The slide ends when its time is up, also where its end point is not met.
+            } while (scale < 1.0 && pictureBox1.Location.X < MdiParent.Width + Width);
             pictureBox1.Location = new Point(Location.X + 2, Location.Y);
             sw.Stop();
 
@@ -1622,10 +1625,10 @@ namespace Ber
             sw.Reset();
             sw.Start();
 
+            double scale = 0;
             do
             {
                 int msec = (int)sw.ElapsedMilliseconds;
-                double scale = 0;
                 scale = msec / animacioIdotartama;
                 double loc = 0;
 
@@ -1639,7 +1642,8 @@ namespace Ber
                 int loc2 = (int)((originalLocation.Y) - (((this.Height + originalLocation.Y)) * loc));
                 pictureBox1.Location = new Point(pictureBox1.Location.X, loc2);
                 Application.DoEvents();
-            } while (pictureBox1.Location.Y > -this.Height);
+                // The slide ends when its time is up, also where its end point is not met.
+            } while (scale < 1.0 && pictureBox1.Location.Y > -this.Height);
             pictureBox1.Location = new Point(Location.X, Location.Y - 2);
             sw.Stop();
 
@@ -1730,10 +1734,10 @@ namespace Ber
             sw.Reset();
             sw.Start();
 
+            double scale = 0;
             do
             {
                 int msec = (int)sw.ElapsedMilliseconds;
-                double scale = 0;
                 scale = msec / animacioIdotartama;
                 double loc = 0;
 
@@ -1746,7 +1750,8 @@ namespace Ber
                 int loc2 = (int)((originalLocation.Y) + ((MdiParent.Height - originalLocation.Y + 2) * loc));
                 pictureBox1.Location = new Point(pictureBox1.Location.X, loc2);
                 Application.DoEvents();
-            } while (pictureBox1.Location.Y < MdiParent.Height + 2);
+                // The slide ends when its time is up, also where its end point is not met.
+            } while (scale < 1.0 && pictureBox1.Location.Y < MdiParent.Height + 2);
 
             pictureBox1.Location = new Point(Location.X, Location.Y);
             sw.Stop();

@@ -51,7 +51,10 @@ namespace Ber.Tests
                     if (Program.foForm != null && !figyelve)
                     {
                         figyelve = true;
+                        // Animations off, and saved as a user saves it in Beállítások: a settings form left
+                        // without saving reloads the saved settings.
                         Ber.Properties.Settings.Default.EnableAnimations = false;
+                        Ber.Properties.Settings.Default.Save();
                         Program.foForm.Shown += (o, a) => kesz.Set();
                     }
                     UzenetekMegvalaszolasa();

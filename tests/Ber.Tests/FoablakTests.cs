@@ -74,6 +74,27 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void A17_WithAnimationsOnTheMenuSlidesOutAlsoFromLeftOfTheWindowsEdge()
+        {
+            try
+            {
+                ber.Fomenu();
+                ber.Ui(() =>
+                {
+                    Properties.Settings.Default.EnableAnimations = true;
+                    Program.foForm.menuForm.Location = new System.Drawing.Point(-50, 0);
+                });
+                // The main menu slides out to the left and a new one comes: the slide ends though it began left of X -1.
+                ber.Fomenu();
+                Assert.True(ber.Ui(() => Program.foForm.menuForm.Visible));
+            }
+            finally
+            {
+                ber.Ui(() => Properties.Settings.Default.EnableAnimations = false);
+            }
+        }
+
+        [Fact]
         public void A17_DigitKeyEnterAndDoubleClickOnTheMenuTreeOpenTheItem()
         {
             ber.Fomenu();
