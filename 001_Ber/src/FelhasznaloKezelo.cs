@@ -67,16 +67,16 @@ namespace Ber
             return belepettFelhasznalo != null && string.Equals(belepettFelhasznalo.JogosultsagCsoport, RiportkeszitoCsoport, StringComparison.OrdinalIgnoreCase);
         }
 
-        /// <summary> A felhasználó által kezelhető cégek: rendszergazdának (és beléptetés nélkül) mindegyik. </summary>
+        /// <summary> A felhasználó által kezelhető cégek (Adatbazis.Vallalatok: a törölt cégek és a mintacég nélkül): rendszergazdának (és beléptetés nélkül) mindegyik. </summary>
         public List<VALLAL> EngedelyezettVallalatok()
         {
             if (Admin())
             {
-                return Adatbazis.DB.DbGalnoDor.VALLAL.ToList();
+                return Adatbazis.DB.Vallalatok().ToList();
             }
             if (!belepettFelhasznalo.FelhasznaloCege.IsLoaded) belepettFelhasznalo.FelhasznaloCege.Load();
             List<string> azonositok = belepettFelhasznalo.FelhasznaloCege.Select(c => c.VAzon).ToList();
-            return Adatbazis.DB.DbGalnoDor.VALLAL.ToList().Where(v => azonositok.Contains(v.VAzon)).ToList();
+            return Adatbazis.DB.Vallalatok().ToList().Where(v => azonositok.Contains(v.VAzon)).ToList();
         }
 
         /// <summary> A Felhasznalo.Jelszo mezőben tárolt alak: a jelszó UTF-8 bájtjainak SHA-256 kivonata. </summary>

@@ -154,6 +154,7 @@ namespace Ber
         {
             ujDB.Connection.Close();
             ujDB.DeleteDatabase();
+            System.GC.SuppressFinalize(this);
         }
 
         private void KonstansTablakMasolasa()

@@ -23,7 +23,7 @@ namespace Ber
             CtrlEnterGomb = NyomtatvanyButton;
 
             CegekListBox.DisplayMember = "VNEV";
-            foreach (VALLAL v in Adatbazis.DB.DbGalnoDor.VALLAL.OrderBy(v => v.VNEV).ToList())
+            foreach (VALLAL v in Globalis.Felhasznalo.EngedelyezettVallalatok().OrderBy(v => v.VNEV))
                 CegekListBox.Items.Add(v);
         }
 

@@ -24,7 +24,7 @@ namespace Ber
             CtrlEnterGomb = OsszesitesButton;
 
             CegekListBox.DisplayMember = "VNEV";
-            foreach (VALLAL v in Adatbazis.DB.DbGalnoDor.VALLAL.OrderBy(v => v.VNEV).ToList())
+            foreach (VALLAL v in Globalis.Felhasznalo.EngedelyezettVallalatok().OrderBy(v => v.VNEV))
                 CegekListBox.Items.Add(v);
             TolCalcBox.ValueDecimal = 1;
             IgCalcBox.ValueDecimal = Globalis.AktualisHonapInt;
