@@ -151,8 +151,8 @@ namespace Ber.Tests
         [Fact]
         public void B31_RunSqlLinesCommitsAndAFaultyLineRollsAllBack()
         {
-            PeldaAdatok.Ceg(ber, "0301", "SQL Kft.");
             PeldaAdatok.Ceg(ber, "0302", "Másik Kft.");
+            PeldaAdatok.CegMelle(ber, "0301", "SQL Kft.");
             BeallitasokForm form = Beallitasok(true);
             try
             {
@@ -352,32 +352,6 @@ namespace Ber.Tests
             }
         }
 
-        /// <summary>
-        /// Mentes copies backup.sdf from Application.StartupPath, which in this test process is the test host's folder,
-        /// not the folder of Ber.exe: the empty template is put there for the test, as the installer puts it next to Ber.exe.
-        /// </summary>
-        private sealed class SablonAProgramMellett : IDisposable
-        {
-            private readonly string cel = Path.Combine(Application.StartupPath, "backup.sdf");
-            private readonly bool masolt;
-
-            public SablonAProgramMellett()
-            {
-                string bin = Path.GetDirectoryName(new Uri(typeof(AdatbazisTests).Assembly.CodeBase).LocalPath);
-                if (!File.Exists(cel))
-                {
-                    File.Copy(Path.Combine(bin, "backup.sdf"), cel);
-                    masolt = true;
-                }
-            }
-
-            public void Dispose()
-            {
-                if (masolt)
-                    File.Delete(cel);
-            }
-        }
-
         private AdatokArchivalasaForm Archivalas(string menu)
         {
             ber.Fomenu();
@@ -394,10 +368,10 @@ namespace Ber.Tests
         [Fact]
         public void B13_BackupZipHoldsADatabaseWithTheChosenCompanies_AnExistingBackupOfTheSameNameIsKept()
         {
-            PeldaAdatok.Ceg(ber, "0306", "Mentett Kft.");
             PeldaAdatok.Ceg(ber, "0307", "Mentett Bt.");
-            PeldaAdatok.Szemely(ber, "0306", "Kovács", "Ákos", Allando.FoglalkoztatasJellege.Alkalmazott);
             PeldaAdatok.Szemely(ber, "0307", "Nagy", "Írisz", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.CegMelle(ber, "0306", "Mentett Kft.");
+            PeldaAdatok.Szemely(ber, "0306", "Kovács", "Ákos", Allando.FoglalkoztatasJellege.Alkalmazott);
             string mappa = Ideiglenes();
             AdatokArchivalasaForm form = Archivalas("Mentés készítése");
             var valasztott = ber.Ui(() =>
@@ -408,7 +382,7 @@ namespace Ber.Tests
             });
             Assert.Contains("0306", valasztott);
             Assert.Contains("0307", valasztott);
-            using (new SablonAProgramMellett())
+            using (new PeldaAdatok.SablonAProgramMellett())
                 ber.Ui(() => BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick());
             ber.Varakozas(300);
 
@@ -430,7 +404,7 @@ namespace Ber.Tests
             foreach (DateTime ido in new[] { DateTime.Now, DateTime.Now.AddMinutes(1) })
                 File.WriteAllText(Path.Combine(masodik, "GalnoDor2015_Mentes_" + ido.ToString("yyyyMMdd_HHmm") + ".zip"), "régi");
             form = Archivalas("Mentés készítése");
-            using (new SablonAProgramMellett())
+            using (new PeldaAdatok.SablonAProgramMellett())
                 ber.Ui(() =>
                 {
                     BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = masodik;
@@ -449,7 +423,7 @@ namespace Ber.Tests
             PeldaAdatok.Ceg(ber, "0308", "Visszatöltött Kft.");
             PeldaAdatok.Szemely(ber, "0308", "Varga", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott);
             string mappa = Ideiglenes();
-            using (new SablonAProgramMellett())
+            using (new PeldaAdatok.SablonAProgramMellett())
                 Assert.Equal("", ber.Ui(() => new Mentes(mappa, new System.Collections.Generic.List<string> { "0308" }).Ment()));
             string zip = Directory.GetFiles(mappa, "*.zip").Single();
 

@@ -73,8 +73,8 @@ namespace Ber.Tests
         [Fact]
         public void B18_EvzarImportSetsLastYearsTaxDataAndListsUnknownCompanies()
         {
-            PeldaAdatok.Ceg(ber, "1240", "Évzáró Kft.");
-            var j = PeldaAdatok.Szemely(ber, "1240", "Varga", "Zsófia", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => sz.ADOAZON = "8111111111");
+            PeldaAdatok.Ceg(ber, "0240", "Évzáró Kft.");
+            var j = PeldaAdatok.Szemely(ber, "0240", "Varga", "Zsófia", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => sz.ADOAZON = "8111111111");
             string ev = ber.Ui(() => Globalis.ElozoSzamfejtesiEvInt.ToString().Substring(2));
             string mappa = Path.Combine(ber.Mappa, "evzar");
             var mezok = new List<string> { "VKOD:C4", "SZEMSZAM:C10", "VEZNEV:C20", "UTONEV:C20", "MADAM:C1", "M29HO:N2", "EVIADO08:N10", "EVILEV08:N10" };
@@ -82,7 +82,7 @@ namespace Ber.Tests
             mezok.AddRange(Enumerable.Range(2, 7).Select(h => "APHAJT0" + h + ":N10"));
             Func<string, string, object[]> sor = (vkod, adoazon) => new object[] { vkod, adoazon, "Varga", "Zsófia", "I", 5, 250000, 240000 }
                 .Concat(Enumerable.Range(2, 7).Select(h => (object)(h == 5 ? 10000 : 0))).Concat(Enumerable.Range(2, 7).Select(h => (object)0)).ToArray();
-            Dbf(mappa, "evzar" + ev, mezok.ToArray(), sor("1240", "8111111111"), sor("1299", "8222222222"));
+            Dbf(mappa, "evzar" + ev, mezok.ToArray(), sor("0240", "8111111111"), sor("1299", "8222222222"));
 
             ber.Fomenu();
             ber.Menu("Átvétel az ÉVZÁR programból");
@@ -390,13 +390,13 @@ namespace Ber.Tests
         [Fact]
         public void B16_Dos2014ImportMakesTheCompanyWithTheChosenEmployees()
         {
-            DosAtvetel<UgyfelekAtveteleDosbol2014Form>("Átvétel 2014-es DOS-os programból", "1272", "14", "13");
+            DosAtvetel<UgyfelekAtveteleDosbol2014Form>("Átvétel 2014-es DOS-os programból", "0272", "14", "13");
         }
 
         [Fact]
         public void B17_Dos2015ImportMakesTheCompanyWithTheChosenEmployees()
         {
-            DosAtvetel<UgyfelekAtveteleDosbol2015Form>("Átvétel 2015-es DOS-os programból", "1271", "15", "14");
+            DosAtvetel<UgyfelekAtveteleDosbol2015Form>("Átvétel 2015-es DOS-os programból", "0271", "15", "14");
         }
 
         /// <summary> A DOS program's folder for the year (one company, two people) imported through the menu's form: a wrong

@@ -10,7 +10,7 @@ namespace Ber.Tests
 {
     /// <summary>
     /// Returns and notifications for the ÁNYK program (issue 10): each form file is written into ÁNYK's import folder
-    /// by the screen the menu opens, then read back. Companies 1100-1199.
+    /// by the screen the menu opens, then read back. Companies 0161-0171.
     /// </summary>
     [Collection("Ber")]
     public class BevallasTests : IDisposable
@@ -112,16 +112,16 @@ namespace Ber.Tests
         [Fact]
         public void C53_MonthlyReturn08IsWrittenIntoTheAnykImportFolder()
         {
-            SzamfejtettCeg("1101", 3);
+            SzamfejtettCeg("0161", 3);
             List<string> uzenetek;
             // The control's "Ellenőriz" button checks the written file as XML.
             string file = Bevallas08(null, out uzenetek, anyk => ber.Ui(() => anyk.ANYEllenorizButton.PerformClick()));
             Assert.Equal("A nyomtatvány formailag helyes XML állomány.", ber.Uzenetek.Last().Trim());
 
             Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
-            Assert.EndsWith("1508_03_101_Bevallás_1101_Kft.xml", file.Replace('\\', '/'));
+            Assert.EndsWith("1508_03_161_Bevallás_0161_Kft.xml", file.Replace('\\', '/'));
             XElement a = Lapok(file, "1508A").Single();
-            Assert.Equal("Bevallás 1101 Kft.", Mezo(a, "vallalat_nev"));
+            Assert.Equal("Bevallás 0161 Kft.", Mezo(a, "vallalat_nev"));
             Assert.Equal("20150301", Mezo(a, "kezdo_datum"));
             Assert.Equal("1", Mezo(a, "maganszemelyek_szama"));
             XElement m = Lapok(file, "1508M").Single();
@@ -135,7 +135,7 @@ namespace Ber.Tests
         [Fact]
         public void C53_SelfRevisionWritesTheRevisionSheetOnlyAndKeepsItsFigures()
         {
-            SzamfejtettCeg("1102", 3);
+            SzamfejtettCeg("0162", 3);
             List<string> uzenetek;
             string file = Bevallas08(form =>
             {
@@ -160,13 +160,13 @@ namespace Ber.Tests
             Assert.Equal("1600", Mezo(a, "onell_szja_osszeg"));
             // A self-revision alone carries no personal sheets.
             Assert.Empty(Lapok(file, "1508M"));
-            Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OnellenorzesAdatlapAdat.Count(o => o.VAzon == "1102" && o.Idoszak == 3)));
+            Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.OnellenorzesAdatlapAdat.Count(o => o.VAzon == "0162" && o.Idoszak == 3)));
         }
 
         [Fact]
         public void C51_InsuredPersonsNotificationT1041AndItsCertificate()
         {
-            SzamfejtettCeg("1103", 1);
+            SzamfejtettCeg("0163", 1);
             ber.Menu("Bejelentés a biztosítottakról");
             var form = ber.Ablak<BejelentesBiztForm>();
             ber.Varakozas(300);
@@ -180,9 +180,9 @@ namespace Ber.Tests
 
             Assert.Empty(uzenetek.Where(h => h.StartsWith("Hiba")));
             XElement ny = Lapok(file, "16T1041").Single();
-            Assert.Equal("Bevallás 1103 Kft.", Mezo(ny, "adózó_neve"));
+            Assert.Equal("Bevallás 0163 Kft.", Mezo(ny, "adózó_neve"));
             Assert.Equal("1", Mezo(ny, "potlapok_szama"));
-            Assert.Equal(ber.Ui(() => Globalis.AktualisSzamfejtesiDatum), ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(j => j.SZEMELY.VAzon == "1103").UtolsoBiztBejelentesDatum));
+            Assert.Equal(ber.Ui(() => Globalis.AktualisSzamfejtesiDatum), ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.First(j => j.SZEMELY.VAzon == "0163").UtolsoBiztBejelentesDatum));
 
             // The certificate of the chosen row is filled on its tab.
             string igazolas = ber.Ui(() =>
@@ -199,9 +199,9 @@ namespace Ber.Tests
         [Fact]
         public void C52_SimplifiedEmploymentNotificationT1042()
         {
-            SzamfejtettCeg("1104", 2);
+            SzamfejtettCeg("0164", 2);
             foreach (var nev in new[] { "Fekete", "Fehér" })
-                PeldaAdatok.Szemely(ber, "1104", nev, "Ede", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) =>
+                PeldaAdatok.Szemely(ber, "0164", nev, "Ede", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) =>
                 {
                     sz.ADOAZON = nev == "Fekete" ? "8111111111" : "8222222222";
                     sz.TAJ = "111111110";
@@ -209,7 +209,7 @@ namespace Ber.Tests
                     j.BELEPES = new DateTime(2015, 2, 10);
                     j.KILEPES = new DateTime(2015, 2, 11);
                 });
-            ber.Belepes("1104", 2);
+            ber.Belepes("0164", 2);
             ber.Menu("Bejelentés egysz. foglalkozt.");
             var form = ber.Ablak<BejelentesEgyszFoglForm>();
             ber.Varakozas(300);
@@ -233,7 +233,7 @@ namespace Ber.Tests
         [Fact]
         public void C54_Return01AndNyReturn()
         {
-            SzamfejtettCeg("1105", 3);
+            SzamfejtettCeg("0165", 3);
             ber.Menu("'01, NY bevallás");
             var form = ber.Ablak<NY01BevallasForm>();
             var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));
@@ -253,7 +253,7 @@ namespace Ber.Tests
             // The quarter of March (the screen's default frequency), on both forms.
             foreach (XElement lap in new[] { Lapok(fileok[0], "1501").Single(), Lapok(fileok[1], "15NY").Single() })
             {
-                Assert.Equal("Bevallás 1105 Kft.", Mezo(lap, "adozo_neve"));
+                Assert.Equal("Bevallás 0165 Kft.", Mezo(lap, "adozo_neve"));
                 Assert.Equal("20150101", Mezo(lap, "bev_kezdet"));
                 Assert.Equal("20150331", Mezo(lap, "bev_veg"));
             }
@@ -264,20 +264,20 @@ namespace Ber.Tests
         [Fact]
         public void C55_PayingAgentSettlementIsFilledFromTheMonth()
         {
-            SzamfejtettCeg("1106", 3);
+            SzamfejtettCeg("0166", 3);
             ber.Ui(() =>
             {
-                Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "1106").TBKIFHELY = "I";
+                Adatbazis.DB.DbGalnoDor.VALLAL.First(v => v.VAzon == "0166").TBKIFHELY = "I";
                 Adatbazis.DB.DbGalnoDor.SaveChanges();
             });
-            ber.Belepes("1106", 3);
+            ber.Belepes("0166", 3);
             ber.Menu("TB kifizetőhelyi elszámolás");
             var form = ber.Ablak<TBKifizetohelyiElszamolasForm>();
             ber.Varakozas(500);
             string szoveg = ber.Ui(() => BerProgram.Mezo<TXTextControl.TextControl>(BerProgram.Mezo<CustomControls.RTFViewer>(form, "RTFViewer"), "textControl").Text);
             // Opening fills every computed field and warns about it; without sick-pay benefits the totals are 0.
             Assert.Contains("A program kitöltötte az összes számított mezőt", ber.Uzenetek.Last());
-            Assert.Contains("Munkáltató: Bevallás 1106 Kft.", szoveg);
+            Assert.Contains("Munkáltató: Bevallás 0166 Kft.", szoveg);
             Assert.Contains("Hónap       : 03", szoveg);
             Assert.Contains("E32         : 0", szoveg);
             Assert.Contains("F19         : 0", szoveg);
@@ -328,7 +328,7 @@ namespace Ber.Tests
         [Fact]
         public void C56_TariffDataReturnListsTheMonthsEmployees()
         {
-            SzamfejtettCeg("1107", 3);
+            SzamfejtettCeg("0167", 3);
             ber.Menu("Tarifa adatszolgáltatás");
             var form = ber.Ablak<TarifaAdatszolgaltatasForm>();
             ber.Ui(() =>
@@ -341,14 +341,14 @@ namespace Ber.Tests
             Assert.StartsWith("Az adatszolgáltatás elkészült:", ber.Uzenetek.Last());
             var mezok = XDocument.Parse(File.ReadAllText(file)).Descendants().Where(e => e.Name.LocalName == "field")
                 .GroupBy(e => (string)e.Attribute("name")).ToDictionary(g => g.Key, g => g.First().Value);
-            Assert.Equal("Bevallás 1107 Kft.", mezok["nev"]);
+            Assert.Equal("Bevallás 0167 Kft.", mezok["nev"]);
             Assert.Equal("03", mezok["targyho"]);
             Assert.Equal("1", mezok["letszam"]);
             Assert.Equal("8123456789", mezok["adoazonosito"]);
             Assert.Equal("300000", mezok["havi_ber"]);
 
             // Someone hired in June is not counted in March.
-            PeldaAdatok.Szemely(ber, "1107", "Később", "Jövő", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.BELEPES = new DateTime(2015, 6, 1));
+            PeldaAdatok.Szemely(ber, "0167", "Később", "Jövő", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.BELEPES = new DateTime(2015, 6, 1));
             ber.Ui(() =>
             {
                 BerProgram.Mezo<NumericUpDown>(form, "HonapUpDown").Value = 3;
@@ -406,8 +406,8 @@ namespace Ber.Tests
         [Fact]
         public void C57_C66_AnnualSzjaBranchIsHiddenWithoutTheYearEndModule()
         {
-            PeldaAdatok.Ceg(ber, "1108", "SZJA Kft.");
-            ber.Belepes("1108", 12);
+            PeldaAdatok.Ceg(ber, "0168", "SZJA Kft.");
+            ber.Belepes("0168", 12);
             var menupontok = ber.Ui(() =>
             {
                 var lista = new List<string>();
@@ -442,10 +442,10 @@ namespace Ber.Tests
         [Fact]
         public void C53_FieldRulesListMissingRequiredAndCutTooLongFieldsButStillWriteTheFile()
         {
-            SzamfejtettCeg("1109", 3);
+            SzamfejtettCeg("0169", 3);
             ber.Ui(() =>
             {
-                Adatbazis.DB.DbGalnoDor.SZEMELY.First(sz => sz.VAzon == "1109").TAJ = "";
+                Adatbazis.DB.DbGalnoDor.SZEMELY.First(sz => sz.VAzon == "0169").TAJ = "";
                 Adatbazis.DB.DbGalnoDor.SaveChanges();
             });
             Nyomtatvany taj = Mezosor("1508M", "tajszam"), nev = Mezosor("1508A", "vallalat_nev");
@@ -469,9 +469,9 @@ namespace Ber.Tests
         [Fact]
         public void C53_PeopleWithoutPayrollInTheMonthAreLeftOffTheReturn()
         {
-            SzamfejtettCeg("1110", 3);
-            PeldaAdatok.Szemely(ber, "1110", "Nagy", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8333333333"; j.BELEPES = PeldaAdatok.EvEleje; });
-            ber.Belepes("1110", 3);
+            SzamfejtettCeg("0170", 3);
+            PeldaAdatok.Szemely(ber, "0170", "Nagy", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8333333333"; j.BELEPES = PeldaAdatok.EvEleje; });
+            ber.Belepes("0170", 3);
             List<string> uzenetek;
             string file = Bevallas08(null, out uzenetek);
 
@@ -482,7 +482,7 @@ namespace Ber.Tests
         [Fact]
         public void C53_CorrectionCoversOnlyThePeoplePicked()
         {
-            SzamfejtettCeg("1111", 3, "Szabó");
+            SzamfejtettCeg("0171", 3, "Szabó");
             ber.Menu("Havi járulékbevallás '08\\'58");
             var form = ber.Ablak<HaviJarulekbevallasForm>();
             var anyk = ber.Ui(() => BerProgram.Mezo<CustomControls.ANYKControl>(form, "anykControl"));

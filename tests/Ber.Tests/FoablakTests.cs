@@ -136,7 +136,6 @@ namespace Ber.Tests
         public void C77_ChangeClientOrMonthLeavesTheCompanyAndEntersAnother()
         {
             PeldaAdatok.Ceg(ber, "0211", "Első Kft.");
-            PeldaAdatok.Ceg(ber, "0212", "Második Kft.");
             ber.Belepes("0211", 2);
             Assert.Contains("Naptár", ber.Ui(() => Program.foForm.menuForm.menuTreeView.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToList()));
 
@@ -145,6 +144,8 @@ namespace Ber.Tests
             Assert.Contains("Ügyfél, év kiválasztása", Menupontok());
             Assert.Null(ber.Ui(() => Adatbazis.DB.vallalat));
 
+            // DEMO's one client: the user deletes 0211 and adds 0212 in Ügyféltörzs
+            PeldaAdatok.Ceg(ber, "0212", "Második Kft.");
             ber.Belepes("0212", 7);
             Assert.Equal("0212", ber.Ui(() => Globalis.AktualisVAzon));
             Assert.Equal("07", ber.Ui(() => Globalis.AktualisHonap));

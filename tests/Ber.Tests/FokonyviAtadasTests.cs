@@ -69,13 +69,13 @@ namespace Ber.Tests
         [Fact]
         public void C70_LedgerPostingWritesTheMonthsEntries()
         {
-            KontirCeg("1201");
+            KontirCeg("0241");
             string mappa = Mappa("fokonyv");
             var form = Atadas<AtadasFokonyvbeForm>("Átadás a főkönyvbe", mappa);
             Assert.True(1 == ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "TetelGridView").Rows.Count), string.Join("|", ber.Uzenetek));
             Bezar(form, "MegseButton");
 
-            string[] sorok = Olvas(Path.Combine(mappa, "feladas_1201_" + ber.Ui(() => Globalis.szamfejtesiEv) + "03.csv"));
+            string[] sorok = Olvas(Path.Combine(mappa, "feladas_0241_" + ber.Ui(() => Globalis.szamfejtesiEv) + "03.csv"));
             Assert.Equal(2, sorok.Length);
             Assert.EndsWith(";Bérfelad03;5291;4791;Telefon;12345;", sorok[1]);
         }
@@ -83,13 +83,13 @@ namespace Ber.Tests
         [Fact]
         public void C71_InfotekaExportWritesOneRecordPerEntry()
         {
-            KontirCeg("1202");
+            KontirCeg("0242");
             string mappa = Mappa("infoteka");
             var form = Atadas<AtadasFokonyvbeInfotekaForm>("Infotéka", mappa);
             Bezar(form, "MegseButton");
 
             string[] sorok = Olvas(Path.Combine(mappa, " feladas.txt"));
-            Assert.Contains("^firmname     Könyvelt 1202 Kft.", sorok);
+            Assert.Contains("^firmname     Könyvelt 0242 Kft.", sorok);
             Assert.Contains("^field s25       5291", sorok);
             Assert.Contains("^field s27       4791", sorok);
             Assert.Contains("^field s60       12345,00", sorok);
@@ -99,13 +99,13 @@ namespace Ber.Tests
         [Fact]
         public void C72_C73_C74_AccountingExportsWriteTheirFiles()
         {
-            KontirCeg("1203");
+            KontirCeg("0243");
             string ev = ber.Ui(() => Globalis.szamfejtesiEv.ToString());
             Bezar(Atadas<AtadasFokonyvbeVectoryForm>("Vectory", Mappa("vectory")), "MegseButton");
             Bezar(Atadas<AtadasFokonyvbeQualitySoftForm>("QualitySoft", Mappa("qs")), "MegseButton");
             Bezar(Atadas<AtadasFokonyvbePRECIZForm>("PRECÍZ - Clean-Soft", Mappa("preciz")), "MegseButton");
 
-            foreach (string fajl in new[] { Path.Combine(Mappa("vectory"), "vectory_feladas_1203_" + ev + "03.csv") })
+            foreach (string fajl in new[] { Path.Combine(Mappa("vectory"), "vectory_feladas_0243_" + ev + "03.csv") })
                 Assert.Contains(Olvas(fajl), s => s.EndsWith(";5291;4791;Telefon;12345;"));
             Assert.Single(Directory.GetFiles(Mappa("qs")));
             Assert.Contains(Olvas(Directory.GetFiles(Mappa("qs")).Single()), s => s.Contains("5291") && s.Contains("12345"));
@@ -116,15 +116,15 @@ namespace Ber.Tests
         [Fact]
         public void C76_OlmExportWritesTheEmployees()
         {
-            PeldaAdatok.Ceg(ber, "1204", "OLM Kft.");
-            PeldaAdatok.Szemely(ber, "1204", "Kovács", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+            PeldaAdatok.Ceg(ber, "0244", "OLM Kft.");
+            PeldaAdatok.Szemely(ber, "0244", "Kovács", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
             {
                 sz.ADOAZON = "8123456789";
                 j.MUNKAKOR = "könyvelő";
                 j.HETIMIDO = 40;
                 j.BELEPES = new DateTime(2015, 1, 1);
             });
-            ber.Belepes("1204", 3);
+            ber.Belepes("0244", 3);
             ber.Menu("OLM dolgozói import készítése");
             var form = ber.Ablak<OLMExportForm>();
             string mappa = Mappa("olm");
@@ -137,7 +137,7 @@ namespace Ber.Tests
             Bezar(form, "nincsAtvetelButton");
 
             string fajl = Directory.GetFiles(mappa, "*.csv").Single();
-            Assert.StartsWith("204_OLM Kft._", Path.GetFileName(fajl));
+            Assert.StartsWith("244_OLM Kft._", Path.GetFileName(fajl));
             string[] sorok = File.ReadAllLines(fajl);
             Assert.Equal(2, sorok.Length);
             Assert.Contains(";Kovács Éva;könyvelő;8123456789;8;", sorok[1]);

@@ -16,7 +16,6 @@ namespace Ber.Tests
     public class JegyzekTests
     {
         private readonly BerProgram ber;
-        private static bool vallalkozo, egyeb, egyszerusitett;
 
         public JegyzekTests(BerProgram ber)
         {
@@ -113,9 +112,8 @@ namespace Ber.Tests
         /// 150 000 Ft paid by transfer. </summary>
         private void Vallalkozo()
         {
-            if (!vallalkozo)
+            if (!PeldaAdatok.Elo(ber, "0450"))
             {
-                vallalkozo = true;
                 PeldaAdatok.Ceg(ber, "0450", "Vállalkozói Jegyzék Bt.");
                 PeldaAdatok.Szemely(ber, "0450", "Vállalkozó", "Vince", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => RiportokTests.Alkalmazott(sz, j, 0));
                 PeldaAdatok.Szemely(ber, "0450", "Utalt", "Ubul", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { RiportokTests.Alkalmazott(sz, j, 0); j.BERFIZMOD = Allando.BerfizetesModja.Atutalas2; });
@@ -132,14 +130,15 @@ namespace Ber.Tests
         /// <summary> Company 0451: a 100 000 Ft commission fee (merged income, liable to contributions and social tax) paid in March. </summary>
         private void Egyeb()
         {
-            if (!egyeb)
+            if (!PeldaAdatok.Elo(ber, "0451"))
             {
-                egyeb = true;
                 PeldaAdatok.Ceg(ber, "0451", "Egyéb Jegyzék Kft.");
                 ber.Ui(() =>
                 {
-                    Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 451, VAzon = "0451", EGYEBNEV = "Megbízási díj",
-                        SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                    // an earlier 0451's kind stays, with no company, when that 0451 is deleted
+                    if (!Adatbazis.DB.DbGalnoDor.EGYEBJUT.Any(x => x.EGYEBAZ == 451))
+                        Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 451, VAzon = "0451", EGYEBNEV = "Megbízási díj",
+                            SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
                     Adatbazis.DB.DbGalnoDor.SaveChanges();
                 });
                 PeldaAdatok.Szemely(ber, "0451", "Megbízott", "Mária", Allando.FoglalkoztatasJellege.Egyeb, (sz, j) => RiportokTests.Alkalmazott(sz, j, 0));
@@ -161,9 +160,8 @@ namespace Ber.Tests
         /// relationship of two days on 14-15 April for 8 000 Ft, each calculated for its month. </summary>
         private void Egyszerusitett()
         {
-            if (!egyszerusitett)
+            if (!PeldaAdatok.Elo(ber, "0452"))
             {
-                egyszerusitett = true;
                 PeldaAdatok.Ceg(ber, "0452", "Idénymunka Jegyzék Kft.");
                 int muhely = ber.Ui(() =>
                 {

@@ -50,10 +50,10 @@ namespace Ber.Tests
         [Fact]
         public void C1h_PersonListReportListsTheChosenFieldsUnderItsCondition()
         {
-            PeldaAdatok.Ceg(ber, "1220", "Paraméter Kft.");
-            PeldaAdatok.Szemely(ber, "1220", "Tóth", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "raktáros");
-            PeldaAdatok.Szemely(ber, "1220", "Szabó", "Ede", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "sofőr");
-            ber.Belepes("1220", 3);
+            PeldaAdatok.Ceg(ber, "0220", "Paraméter Kft.");
+            PeldaAdatok.Szemely(ber, "0220", "Tóth", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "raktáros");
+            PeldaAdatok.Szemely(ber, "0220", "Szabó", "Ede", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "sofőr");
+            ber.Belepes("0220", 3);
             ber.Menu("Személytörzs");
             var lista = ber.Ablak<SzemelyekListaForm>();
             ber.Ui(() => lista.BeginInvoke(new Action(BerProgram.Mezo<Button>(lista, "ParameterezhetoButton").PerformClick)));
@@ -70,8 +70,7 @@ namespace Ber.Tests
         [Fact]
         public void B36_TestReportRunsOnCompany0100()
         {
-            if (!ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "0100")))
-                PeldaAdatok.Ceg(ber, "0100", "Teszt riport cége");
+            PeldaAdatok.Ceg(ber, "0100", "Teszt riport cége");
             PeldaAdatok.Szemely(ber, "0100", "Nagy", "Ida", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "tesztelő");
             ber.Fomenu();
             ber.Menu("Teszt riport");
@@ -87,35 +86,35 @@ namespace Ber.Tests
         [Fact]
         public void B37_CompanyDeleteAsksAndRemovesTheCompanyWithItsPeople()
         {
-            PeldaAdatok.Ceg(ber, "1230", "Törlendő Kft.");
-            PeldaAdatok.Szemely(ber, "1230", "Fekete", "Ottó", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Ceg(ber, "0230", "Törlendő Kft.");
+            PeldaAdatok.Szemely(ber, "0230", "Fekete", "Ottó", Allando.FoglalkoztatasJellege.Alkalmazott);
             ber.Fomenu();
             ber.Menu("Cég törlés");
             var form = ber.Ablak<CegTorlesForm>();
             Action torles = () => ber.Ui(() =>
             {
                 var lista = BerProgram.Mezo<ListBox>(form, "cegListBox");
-                lista.SelectedIndex = lista.Items.IndexOf("1230 - Törlendő Kft.");
+                lista.SelectedIndex = lista.Items.IndexOf("0230 - Törlendő Kft.");
                 BerProgram.Mezo<Button>(form, "torlesButton").PerformClick();
             });
 
             ber.Valaszok.Enqueue("Nem");
             torles();
-            Assert.True(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "1230")));
+            Assert.True(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "0230")));
 
             ber.Valaszok.Enqueue("Igen");
             torles();
-            Assert.False(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "1230")));
-            Assert.False(ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZEMELY.Any(s => s.VAzon == "1230")));
-            Assert.DoesNotContain("1230 - Törlendő Kft.", ber.Ui(() => BerProgram.Mezo<ListBox>(form, "cegListBox").Items.Cast<string>().ToList()));
+            Assert.False(ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Any(v => v.VAzon == "0230")));
+            Assert.False(ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZEMELY.Any(s => s.VAzon == "0230")));
+            Assert.DoesNotContain("0230 - Törlendő Kft.", ber.Ui(() => BerProgram.Mezo<ListBox>(form, "cegListBox").Items.Cast<string>().ToList()));
             ber.Ui(() => BerProgram.Mezo<Button>(form, "bezarButton").PerformClick());
         }
 
         [Fact]
         public void B39_EncodingRepairMendsDosCharactersWithoutSaving()
         {
-            PeldaAdatok.Ceg(ber, "1239", "Kódolás Kft.");
-            var j = PeldaAdatok.Szemely(ber, "1239", "K\u201Aes", "R\u00A2za", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Ceg(ber, "0239", "Kódolás Kft.");
+            var j = PeldaAdatok.Szemely(ber, "0239", "K\u201Aes", "R\u00A2za", Allando.FoglalkoztatasJellege.Alkalmazott);
             ber.Fomenu();
             ber.Menu("Karakter hiba javítás");
 

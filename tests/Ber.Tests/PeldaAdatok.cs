@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Objects.DataClasses;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace Ber.Tests
 {
     /// <summary>
-    /// Test helper: sample data written through the program's own EF context (Adatbazis.DB), on the UI thread:
-    /// a company copied from the template company 1000 (with its calendar) and people with employment relationships.
+    /// Test helper: sample data on the UI thread: a company made through the client list as a DEMO user makes it, and
+    /// people with employment relationships written through the program's own EF context (Adatbazis.DB).
     /// Required text and date columns that a test does not set get plain values.
     /// </summary>
     public static class PeldaAdatok
@@ -30,30 +33,110 @@ namespace Ber.Tests
             return entitas;
         }
 
-        /// <summary> A new company (VAzon, name) with the template company's settings and calendar. </summary>
+        /// <summary>
+        /// A new company made as a DEMO user makes it, in Ügyféltörzs: the live companies are deleted first (Törlés, Igen,
+        /// Igen: the single-company DEMO opens Felvitel only on a list with none), then the company is added (Felvitel) with
+        /// its code, name, type and health fund; the company screen copies the template company's calendar.
+        /// </summary>
         public static VALLAL Ceg(BerProgram ber, string vazon, string nev)
         {
             return ber.Ui(() =>
             {
-                var db = Adatbazis.DB.DbGalnoDor;
-                VALLAL minta = db.VALLAL.First(v => v.VAzon == Adatbazis.DB.PeldaCegVAzon);
-                var ceg = new VALLAL();
-                foreach (PropertyInfo p in typeof(VALLAL).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(EdmScalarPropertyAttribute), true).Any()))
-                    p.SetValue(ceg, p.GetValue(minta, null), null);
-                ceg.VAzon = vazon;
-                ceg.VNEV = nev;
-                db.VALLAL.AddObject(ceg);
-                foreach (NAPTAR n in db.NAPTAR.Where(n => n.VAzon == Adatbazis.DB.PeldaCegVAzon).ToList())
+                UgyfelListaForm lista = UgyfelLista();
+                var grid = BerProgram.Mezo<DataGridView>(lista, "GridView");
+                if (grid.Rows.Count > 0)
                 {
-                    var uj = new NAPTAR();
-                    foreach (PropertyInfo p in typeof(NAPTAR).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(EdmScalarPropertyAttribute), true).Any()))
-                        p.SetValue(uj, p.GetValue(n, null), null);
-                    uj.VAzon = vazon;
-                    db.NAPTAR.AddObject(uj);
+                    for (int i = grid.Rows.Count; i > 0; i--)
+                    {
+                        grid.CurrentCell = grid.Rows[0].Cells[0];
+                        ber.Valaszok.Enqueue("Igen");
+                        ber.Valaszok.Enqueue("Igen");
+                        BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick();
+                    }
+                    lista = UgyfelLista();
                 }
-                db.SaveChanges();
-                return ceg;
+                BerProgram.Mezo<Button>(lista, "felvitelButton").PerformClick();
+                CegTorzsForm torzs = Application.OpenForms.OfType<CegTorzsForm>().Last(f => f.Visible);
+                var mezok = BerProgram.Mezo<Dictionary<string, Control>>(torzs, "mezoVezerlok");
+                BerProgram.Mezo<TextBox>(torzs, "vazonTextBox").Text = Segedeszkoz.VAzonMegjelenitFormara(vazon);
+                mezok["VNEV"].Text = nev;
+                ((ListaUserControl)mezok["VTIPUS"]).KivalasztottAzon = Allando.VallalkozasTipusa.Tarsas;
+                ((ListaUserControl)mezok["MEP"]).KivalasztottAzon = "01";
+                BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
+                BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick();
+                return Adatbazis.DB.DbGalnoDor.VALLAL.Single(v => v.VAzon == vazon);
             });
+        }
+
+        private static UgyfelListaForm UgyfelLista()
+        {
+            Program.foForm.MenuKivalasztas("Ügyféltörzs", 0);
+            return Application.OpenForms.OfType<UgyfelListaForm>().Last(f => f.Visible);
+        }
+
+        /// <summary> Whether the company is live (the client list shows it): not deleted by a company made since. </summary>
+        public static bool Elo(BerProgram ber, string vazon)
+        {
+            return ber.Ui(() => Adatbazis.DB.Vallalatok().Any(v => v.VAzon == vazon));
+        }
+
+        /// <summary>
+        /// A company made beside the live ones, as DEMO lets a user have more: the live companies are saved (Mentés
+        /// készítése), the new company is made in their place (Ceg), and the saved ones are restored beside it under their
+        /// own codes (Mentés visszatöltése; for a single company its code is taken by clicking its row, as the user does).
+        /// </summary>
+        public static VALLAL CegMelle(BerProgram ber, string vazon, string nev)
+        {
+            string mappa = Path.Combine(ber.Mappa, "mentes-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(mappa);
+            using (new SablonAProgramMellett())
+                ber.Ui(() =>
+                {
+                    Program.foForm.MenuKivalasztas("Mentés készítése", 0);
+                    var mentes = Application.OpenForms.OfType<AdatokArchivalasaForm>().Last(f => f.Visible);
+                    BerProgram.Mezo<TextBox>(mentes, "dirPathTextBox").Text = mappa;
+                    BerProgram.Mezo<Button>(mentes, "kivalasztButton").PerformClick();
+                });
+            string zip = Directory.GetFiles(mappa, "*.zip").Single();
+            VALLAL ceg = Ceg(ber, vazon, nev);
+            ber.Ui(() =>
+            {
+                Program.foForm.MenuKivalasztas("Mentés visszatöltése", 0);
+                var vissza = Application.OpenForms.OfType<AdatokArchivalasaForm>().Last(f => f.Visible);
+                BerProgram.Mezo<TextBox>(vissza, "dirPathTextBox").Text = zip;
+                BerProgram.Mezo<Button>(vissza, "BetoltButton").PerformClick();
+                if (BerProgram.Mezo<DataGridView>(vissza, "GridView").Rows.Count == 1)
+                    typeof(AdatokArchivalasaForm).GetMethod("GridView_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(vissza, new object[] { BerProgram.Mezo<DataGridView>(vissza, "GridView"), new DataGridViewCellEventArgs(0, 0) });
+                BerProgram.Mezo<Button>(vissza, "kivalasztButton").PerformClick();
+            });
+            return ceg;
+        }
+
+        /// <summary>
+        /// Mentes copies backup.sdf from Application.StartupPath, which in this test process is the test host's folder,
+        /// not the folder of Ber.exe: the empty template is put there while it is needed, as the installer puts it next to Ber.exe.
+        /// </summary>
+        public sealed class SablonAProgramMellett : IDisposable
+        {
+            private readonly string cel = Path.Combine(Application.StartupPath, "backup.sdf");
+            private readonly bool masolt;
+
+            public SablonAProgramMellett()
+            {
+                string bin = Path.GetDirectoryName(new Uri(typeof(PeldaAdatok).Assembly.CodeBase).LocalPath);
+                if (!File.Exists(cel))
+                {
+                    File.Copy(Path.Combine(bin, "backup.sdf"), cel);
+                    masolt = true;
+                }
+            }
+
+            public void Dispose()
+            {
+                if (masolt)
+                    File.Delete(cel);
+            }
         }
 
         /// <summary> A person of the company with one employment relationship of the given kind (Allando.FoglalkoztatasJellege) from 2015-01-01. </summary>

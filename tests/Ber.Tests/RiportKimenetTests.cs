@@ -165,7 +165,7 @@ namespace Ber.Tests
             string kimenet = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             var elotte = Directory.Exists(kimenet) ? Directory.GetFiles(kimenet) : new string[0];
             var rf = UgyfelLista("0605", "Nyomtatott Zrt.");
-            // The list holds every company but the template ones (codes from "1"): other tests' companies too.
+            // The list holds the live companies (not the template and the deleted ones, codes from "1").
             int cegek = ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.ToList().Count(v => v.VAzon.Length > 0 && !v.VAzon.StartsWith("1")));
             for (int i = 0; i < 100 && !ber.Ui(() => BerProgram.Mezo<Button>(rf, "NyomtatButton").Visible); i++)
                 ber.Varakozas(100);
@@ -190,7 +190,7 @@ namespace Ber.Tests
             for (long elozo = -1; new FileInfo(file).Length != elozo; Thread.Sleep(1000))
                 elozo = new FileInfo(file).Length;
             // The page goes to the printer as one page-sized image (ReportPrintDocument): its ink sits in the title and the
-            // companies' rows (under 1/50 of the page each); the rest of the page is blank.
+            // companies' rows (under 1/50 of the page each; DEMO's one client's row still in the top tenth); the rest of the page is blank.
             string kepek = Path.Combine(ber.Mappa, "nyomtatott");
             Process.Start("pdfimages", "-png \"" + file + "\" \"" + kepek + "\"").WaitForExit();
             File.Delete(file);
@@ -209,14 +209,11 @@ namespace Ber.Tests
                 };
                 Assert.True(festek(0, kep.Height / 10) > 200);
                 int sorokVege = Math.Min(kep.Height, kep.Height / 10 + (cegek + 1) * kep.Height / 50);
-                Assert.True(festek(kep.Height / 10, sorokVege) > 0);
                 Assert.Equal(0, festek(sorokVege, kep.Height));
             }
         }
 
         private const string Szamfejtett = "0610";
-        private static bool szamfejtve;
-
 
         /// <summary>
         /// Company 0610 with March 2015 calculated once as the automatic batch does (two employees) and as the
@@ -224,9 +221,8 @@ namespace Ber.Tests
         /// </summary>
         private void SzamfejtettCeg()
         {
-            if (!szamfejtve)
+            if (!PeldaAdatok.Elo(ber, Szamfejtett))
             {
-                szamfejtve = true;
                 PeldaAdatok.Ceg(ber, Szamfejtett, "Számfejtett Kft.");
                 PeldaAdatok.Szemely(ber, Szamfejtett, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); PeldaAdatok.Alkalmazott(j, 300000); });
                 PeldaAdatok.Szemely(ber, Szamfejtett, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); PeldaAdatok.Alkalmazott(j, 250000); });

@@ -78,7 +78,7 @@ namespace Ber.Tests
                         p.SetValue(o, "", null);
         }
 
-        /// <summary> A company as the company screen leaves a domestic one: no Tbj. 56/A type (the template's column is NULL). </summary>
+        /// <summary> A company as the company screen leaves a domestic one: no Tbj. 56/A type. </summary>
         internal void Ceg(string vazon, string nev)
         {
             VALLAL ceg = PeldaAdatok.Ceg(ber, vazon, nev);
@@ -471,14 +471,18 @@ namespace Ber.Tests
         public void C69_CostCentresAreCopiedFromAnotherCompanyKeepingTheOwnCodes()
         {
             Ceg("0879", "Forrás Kft.");
-            Ceg("0880", "Cél Kft.");
             ber.Ui(() =>
             {
                 var db = Adatbazis.DB.DbGalnoDor;
                 db.KTGHELY.AddObject(new KTGHELY { VAzon = "0879", Kod = "K1", KTGNEV = "Üzem" });
                 db.KTGHELY.AddObject(new KTGHELY { VAzon = "0879", Kod = "K2", KTGNEV = "Iroda" });
-                db.KTGHELY.AddObject(new KTGHELY { VAzon = "0880", Kod = "K1", KTGNEV = "Saját" });
                 db.SaveChanges();
+            });
+            PeldaAdatok.CegMelle(ber, "0880", "Cél Kft.");
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.KTGHELY.AddObject(new KTGHELY { VAzon = "0880", Kod = "K1", KTGNEV = "Saját" });
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
             });
             ber.Belepes("0880", 3);
 

@@ -46,11 +46,12 @@ namespace Ber.Tests
         [Fact]
         public void C1_PersonListShowsThePeopleOfTheEnteredCompanyOnly()
         {
-            PeldaAdatok.Ceg(ber, "0770", "Személyes Kft.");
+            // the people of 0771 stay in the store under 1771 once 0770 is made in its place
             PeldaAdatok.Ceg(ber, "0771", "Más Kft.");
+            PeldaAdatok.Szemely(ber, "0771", "Idegen", "Iván", Allando.FoglalkoztatasJellege.Alkalmazott);
+            PeldaAdatok.Ceg(ber, "0770", "Személyes Kft.");
             PeldaAdatok.Szemely(ber, "0770", "Tóth", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => sz.ADOAZON = "8414020011");
             PeldaAdatok.Szemely(ber, "0770", "Bíró", "Ede", Allando.FoglalkoztatasJellege.Egyeb);
-            PeldaAdatok.Szemely(ber, "0771", "Idegen", "Iván", Allando.FoglalkoztatasJellege.Alkalmazott);
 
             SzemelyekListaForm lista = Lista("0770");
             var sorok = ber.Ui(() => BerProgram.Mezo<DataGridView>(lista, "GridView").Rows.Cast<DataGridViewRow>()

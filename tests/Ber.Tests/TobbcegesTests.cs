@@ -10,47 +10,38 @@ namespace Ber.Tests
 {
     /// <summary>
     /// Jobs B11 and B12, the main menu's "Többcéges műveletek" (offered in single-company DEMO too): the multi-company
-    /// summary and the multi-company '08 return, over companies 0560 and 0561 whose March is calculated.
+    /// summary and the multi-company '08 return, over companies 0560 and 0561 whose March is calculated. DEMO's one
+    /// client is 0561; 0560 is made beside it as DEMO lets a user (0561 saved, 0560 made in its place, 0561 restored).
     /// </summary>
     [Collection("Ber")]
     public class TobbcegesTests : IDisposable
     {
-        private static bool kesz;
         private readonly BerProgram ber;
         private readonly List<string> irtFileok = new List<string>();
-        private readonly string sablon = Path.Combine(Application.StartupPath, "backup.sdf");
-        private readonly bool sablonMasolt;
+        // OsszesitoDB copies backup.sdf from the program's folder
+        private readonly PeldaAdatok.SablonAProgramMellett sablon = new PeldaAdatok.SablonAProgramMellett();
 
         public TobbcegesTests(BerProgram ber)
         {
             this.ber = ber;
-            // OsszesitoDB copies backup.sdf from Application.StartupPath, here the test host's folder, not Ber.exe's:
-            // the empty template is put there as the installer puts it next to Ber.exe.
-            if (!File.Exists(sablon))
-            {
-                string bin = Path.GetDirectoryName(new Uri(typeof(TobbcegesTests).Assembly.CodeBase).LocalPath);
-                File.Copy(Path.Combine(bin, "backup.sdf"), sablon);
-                sablonMasolt = true;
-            }
-            if (kesz)
+            if (PeldaAdatok.Elo(ber, "0560") && PeldaAdatok.Elo(ber, "0561"))
                 return;
-            kesz = true;
-            SzamfejtettCeg("0560", "Többcéges Egy Kft.", "8100000560", 300000);
-            SzamfejtettCeg("0561", "Többcéges Kettő Kft.", "8100000561", 200000);
+            PeldaAdatok.Ceg(ber, "0561", "Többcéges Kettő Kft.");
+            SzamfejtettCeg("0561", "8100000561", 200000);
+            PeldaAdatok.CegMelle(ber, "0560", "Többcéges Egy Kft.");
+            SzamfejtettCeg("0560", "8100000560", 300000);
         }
 
         public void Dispose()
         {
             foreach (string file in irtFileok)
                 File.Delete(file);
-            if (sablonMasolt)
-                File.Delete(sablon);
+            sablon.Dispose();
         }
 
-        /// <summary> A company with one full-time employee whose March is calculated as the automatic batch does. </summary>
-        private void SzamfejtettCeg(string vazon, string nev, string adoazon, decimal haviBer)
+        /// <summary> One full-time employee of the company, whose March is calculated as the automatic batch does. </summary>
+        private void SzamfejtettCeg(string vazon, string adoazon, decimal haviBer)
         {
-            PeldaAdatok.Ceg(ber, vazon, nev);
             PeldaAdatok.Szemely(ber, vazon, "Kiss", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
             {
                 RiportokTests.Alkalmazott(sz, j, haviBer);
@@ -114,6 +105,11 @@ namespace Ber.Tests
             Assert.Contains("g_kifiz2327 500", sorok);
             // each company was summed on its own temporary copy; the main menu's context (no current company) is back
             Assert.True(ber.Ui(() => Adatbazis.DB.vallalat == null && Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == "0561") == 1));
+            // the form deleted the temporary copies: their finalizers leave them be (a second delete threw on the finalizer
+            // thread and ended the program)
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.True(ber.Ui(() => Program.foForm.Visible));
         }
 
         [Fact]

@@ -38,6 +38,12 @@ namespace Ber.Tests
             return ber.Ui(() => Adatbazis.DB.DbGalnoDor.VALLAL.Where(v => v.VAzon.StartsWith("07")).Select(v => v.VAzon).OrderBy(v => v).ToList());
         }
 
+        /// <summary> The client codes a list or picker shows. </summary>
+        private List<string> Kodok(Form form)
+        {
+            return ber.Ui(() => BerProgram.Mezo<DataGridView>(form, "GridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList());
+        }
+
         private void Bezar(UgyfelListaForm lista)
         {
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
@@ -47,18 +53,13 @@ namespace Ber.Tests
         [Fact]
         public void B2_ClientListShowsEachClientWithAddressAndTaxNumber()
         {
-            PeldaAdatok.Ceg(ber, "0710", "Lista Egy Kft.");
+            // the company form saves an empty address
+            PeldaAdatok.Ceg(ber, "0711", "Lista Kettő Bt.");
+            PeldaAdatok.CegMelle(ber, "0710", "Lista Egy Kft.");
             ber.Ui(() =>
             {
                 VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == "0710");
                 v.IRSZAM = "7400"; v.HELYSEG = "Kaposvár"; v.UTCA = "Fő"; v.KOZTER = "utca"; v.HAZSZAM = "1"; v.ADOSZAM = "12345678242";
-                Adatbazis.DB.DbGalnoDor.SaveChanges();
-            });
-            PeldaAdatok.Ceg(ber, "0711", "Lista Kettő Bt.");
-            ber.Ui(() =>
-            {
-                // As the company form saves an empty address.
-                Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == "0711").IRSZAM = "";
                 Adatbazis.DB.DbGalnoDor.SaveChanges();
             });
 
@@ -77,7 +78,6 @@ namespace Ber.Tests
         public void B2a_ModifyRefusesAnEmptyNameThenSavesNameAndBankAccount_AddIsClosedInSingleCompanyDemo()
         {
             PeldaAdatok.Ceg(ber, "0720", "Régi Név Kft.");
-            PeldaAdatok.Ceg(ber, "0721", "Másik Kft.");
             UgyfelListaForm lista = Lista();
             // DEMO is a single-company licence: once a client exists no other can be added.
             Assert.False(ber.Ui(() => BerProgram.Mezo<Button>(lista, "felvitelButton").Enabled));
@@ -121,11 +121,11 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2b_DeleteAsksTwiceAndRemovesTheClientWithItsPeople()
+        public void B2b_DeleteAsksTwiceAndRemovesTheClientWithItsPeople_ListsAndPickerNoLongerOfferIt()
         {
-            PeldaAdatok.Ceg(ber, "0730", "Törlendő Kft.");
-            PeldaAdatok.Szemely(ber, "0730", "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott);
             PeldaAdatok.Ceg(ber, "0731", "Marad Kft.");
+            PeldaAdatok.CegMelle(ber, "0730", "Törlendő Kft.");
+            PeldaAdatok.Szemely(ber, "0730", "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott);
             UgyfelListaForm lista = Lista();
 
             // Answering "Nem" at the second question keeps the client.
@@ -140,19 +140,25 @@ namespace Ber.Tests
             ber.Valaszok.Enqueue("Igen");
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "torlesButton").PerformClick());
             ber.Varakozas(300);
+            var listan = Kodok(lista);
             Bezar(lista);
+            // closing the list leaves the client picker open
+            var valaszthato = Kodok(ber.Ablak<UgyfelKivalasztForm>());
 
             Assert.DoesNotContain("0730", Azonositok());
             Assert.Contains("0731", Azonositok());
             Assert.Equal(0, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZEMELY.Count(s => s.VAzon == "0730")));
+            // the deleted client (kept as 1730) and the template company 1000 are offered by neither
+            Assert.Equal(new[] { "731" }, listan);
+            Assert.Equal(new[] { "731" }, valaszthato);
         }
 
         [Fact]
         public void B2c_RenumberRefusesATakenIdThenMovesTheClientAndItsPeople()
         {
-            PeldaAdatok.Ceg(ber, "0740", "Átszámozott Kft.");
-            PeldaAdatok.Szemely(ber, "0740", "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott);
             PeldaAdatok.Ceg(ber, "0741", "Foglalt Kft.");
+            PeldaAdatok.CegMelle(ber, "0740", "Átszámozott Kft.");
+            PeldaAdatok.Szemely(ber, "0740", "Nagy", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott);
             UgyfelListaForm lista = Lista();
             Action<string> atsorszamoz = (uj) =>
             {
