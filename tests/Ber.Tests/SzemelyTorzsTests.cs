@@ -152,21 +152,7 @@ namespace Ber.Tests
             {
                 ber.Fomenu();
                 kapcsolodas(sdf);
-                ber.Menu("Ügyféltörzs");
-                UgyfelListaForm ugyfelek = ber.Ablak<UgyfelListaForm>();
-                ber.Ui(() => BerProgram.Mezo<Button>(ugyfelek, "felvitelButton").PerformClick());
-                CegTorzsForm ceg = ber.Ablak<CegTorzsForm>();
-                ber.Ui(() =>
-                {
-                    var mezok = BerProgram.Mezo<System.Collections.Generic.Dictionary<string, Control>>(ceg, "mezoVezerlok");
-                    BerProgram.Mezo<TextBox>(ceg, "vazonTextBox").Text = vazon;
-                    ((ListaUserControl)mezok["MEP"]).KivalasztottAzon = "01";
-                    mezok["VNEV"].Text = "Új Kft.";
-                    mezok["HELYSEG"].Text = "Szeged";
-                    BerProgram.Mezo<Button>(ceg, "okButton").PerformClick();
-                });
-                ber.Varakozas(300);
-                ber.Ui(() => BerProgram.Mezo<Button>(ugyfelek, "MegseButton").PerformClick());
+                PeldaAdatok.Ceg(ber, vazon, "Új Kft.");
                 munka();
             }
             finally
