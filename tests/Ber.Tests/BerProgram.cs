@@ -250,6 +250,9 @@ namespace Ber.Tests
         /// <summary> Back to the main menu (no company chosen), as "Új ügyfél/hónap választás" leaves it. </summary>
         public void Fomenu()
         {
+            // Drawing objects that the program leaves to the finalizer are freed here, while the UI thread waits: libgdiplus
+            // freeing them on the finalizer thread while the UI thread draws corrupts the heap (Ber.Tests.runsettings).
+            Ui(() => { GC.Collect(); GC.WaitForPendingFinalizers(); });
             Ui(() => typeof(FoForm).GetMethod("FoMenuMegjelintese", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Program.foForm, null));
             for (int i = 0; i < 50 && Ui(() => Application.OpenForms.OfType<UgyfelKivalasztForm>().Any(f => f.Visible)); i++)
                 Varakozas(100);
