@@ -130,12 +130,7 @@ namespace Ber.Tests
         public void B20_ChangeListShowsTheTextAndItsCheckBoxSetsShowChanges()
         {
             bool eredeti = ber.Ui(() => Properties.Settings.Default.ShowChanges);
-            // The list is read beside the program (Application.StartupPath), here the test host's folder, not Ber.exe's:
-            // the file that the build ships is put there, as the installer puts it next to Ber.exe.
-            string cel = Path.Combine(Application.StartupPath, ValtozasokForm.ValtozasokFileNev);
-            bool masolt = !File.Exists(cel);
-            if (masolt)
-                File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(FoablakTests).Assembly.CodeBase).LocalPath), ValtozasokForm.ValtozasokFileNev), cel);
+            var valtozasok = new PeldaAdatok.SablonAProgramMellett(ValtozasokForm.ValtozasokFileNev);
             try
             {
                 ber.Fomenu();
@@ -157,8 +152,7 @@ namespace Ber.Tests
             finally
             {
                 ber.Ui(() => { Properties.Settings.Default.ShowChanges = eredeti; Properties.Settings.Default.Save(); });
-                if (masolt)
-                    File.Delete(cel);
+                valtozasok.Dispose();
             }
         }
 

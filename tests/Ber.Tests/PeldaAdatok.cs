@@ -114,20 +114,22 @@ namespace Ber.Tests
         }
 
         /// <summary>
-        /// Mentes copies backup.sdf from Application.StartupPath, which in this test process is the test host's folder,
-        /// not the folder of Ber.exe: the empty template is put there while it is needed, as the installer puts it next to Ber.exe.
+        /// The program reads files it ships from Application.StartupPath (Mentes the empty template backup.sdf, ValtozasokForm
+        /// valtozasok.txt), which in this test process is the test host's folder, not the folder of Ber.exe: the file is put
+        /// there while it is needed, as the installer puts it next to Ber.exe.
         /// </summary>
         public sealed class SablonAProgramMellett : IDisposable
         {
-            private readonly string cel = Path.Combine(Application.StartupPath, "backup.sdf");
+            private readonly string cel;
             private readonly bool masolt;
 
-            public SablonAProgramMellett()
+            public SablonAProgramMellett(string fajlNev = "backup.sdf")
             {
+                cel = Path.Combine(Application.StartupPath, fajlNev);
                 string bin = Path.GetDirectoryName(new Uri(typeof(PeldaAdatok).Assembly.CodeBase).LocalPath);
                 if (!File.Exists(cel))
                 {
-                    File.Copy(Path.Combine(bin, "backup.sdf"), cel);
+                    File.Copy(Path.Combine(bin, fajlNev), cel);
                     masolt = true;
                 }
             }
