@@ -275,6 +275,27 @@ namespace Ber.Tests
             Varakozas(500);
         }
 
+        /// <summary> The first row of a query on the program's database file, read through a new connection as the next start reads it
+        /// (column name to value; null when no row); the values stand in the query as @p0, @p1 ... </summary>
+        public Dictionary<string, object> Fajlbol(string sql, params object[] ertekek)
+        {
+            using (var kapcsolat = new System.Data.SqlServerCe.SqlCeConnection("Data Source=" + Ui(() => Globalis.kozoasApplikaciosAdatok.SQLCEDBEleresiUt)))
+            using (var parancs = kapcsolat.CreateCommand())
+            {
+                kapcsolat.Open();
+                parancs.CommandText = sql;
+                for (int i = 0; i < ertekek.Length; i++)
+                {
+                    var p = parancs.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = ertekek[i];
+                    parancs.Parameters.Add(p);
+                }
+                using (var olvaso = parancs.ExecuteReader())
+                    return olvaso.Read() ? Enumerable.Range(0, olvaso.FieldCount).ToDictionary(olvaso.GetName, olvaso.GetValue) : null;
+            }
+        }
+
         /// <summary> A control of a form by its field name. </summary>
         public static T Mezo<T>(object form, string nev)
         {
