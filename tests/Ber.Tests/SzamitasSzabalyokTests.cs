@@ -209,6 +209,64 @@ namespace Ber.Tests
             Assert.Equal(48048m, szf.SZJAMerteke);
         }
 
+        /// <summary> A kind made in Közös állományok as a user makes it: the menu's list, Felvitel, its code and name typed in (the
+        /// editor's other fields as it gives them, or as beallitas sets them), Mentés, and the list closed. </summary>
+        private void Jogcim<TLista, TSzerk>(string menu, string kod, string nev, Action<TSzerk> beallitas = null) where TLista : Form where TSzerk : Form
+        {
+            ber.Fomenu();
+            ber.Menu(menu);
+            TLista lista = ber.Ablak<TLista>();
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "FelvitelButton").PerformClick());
+            TSzerk szerk = ber.Ablak<TSzerk>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(szerk, "KodTextBox").Text = kod;
+                BerProgram.Mezo<TextBox>(szerk, "NevTextBox").Text = nev;
+                if (beallitas != null)
+                    beallitas(szerk);
+                BerProgram.Mezo<Button>(szerk, "MentesButton").PerformClick();
+            });
+            ber.Varakozas(200);
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+            ber.Varakozas(200);
+        }
+
+        /// <summary> The code of the kind that a popup's list (its combo column) offers under the name. </summary>
+        private static int Ajanlott(DataGridView grid, string oszlop, string nev)
+        {
+            return ((DataGridViewComboBoxColumn)grid.Columns[oszlop]).Items.Cast<bb<int, string>>().Single(i => i.Szoveg == nev).Azon;
+        }
+
+        [Fact]
+        public void C11_SharedSupplementAndDeductionKindsAreOfferedByThePayrollPopupsAndCounted()
+        {
+            var szemelyek = new SzemelyTorzsTests(ber);
+            szemelyek.UjFelhasznalokent("0405", () =>
+            {
+                Minta.Torzsadatok();
+                // The code-table editors have no company field: both kinds are shared (VAzon null). The supplement is a fixed
+                // amount (the editor's first mode), the deduction is taken from the net.
+                Jogcim<BerpotlekokForm, BerpotlekokSzerkForm>("Pótlék jogcímek", "405", "Közös pótlék");
+                Jogcim<LevonasokForm, LevonasokSzerkForm>("Levonás jogcímek", "406", "Közös levonás",
+                    szerk => BerProgram.Mezo<ComboBox>(szerk, "BRUNETComboBox").SelectedValue = Allando.LevonasBNK.NetoobolN.Azon);
+                JOGVISZONY j = szemelyek.Felvitel("0405", "Közös", Allando.FoglalkoztatasJellege.Alkalmazott, "300000");
+                ber.Belepes("0405", 3);
+                var form = Minta.UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Közös");
+                Alablak<SzamfejtesAlkalmazott_Berpotlek>(form, "BerPotlekButton", (a, grid) => grid.Rows.Add(Ajanlott(grid, "POTAZON", "Közös pótlék"), "25000", null));
+                Alablak<Szamfejtes_Levonas>(form, "LevonasokButton", (a, grid) => grid.Rows.Add(Ajanlott(grid, "LEVAZON", "Közös levonás"), "3000", null));
+                SzamolEsMent(form, j);
+
+                // Read back as the next start reads them. Gross 300 000 + 25 000 = 325 000; SZJA 16 % 52 000, pension 32 500,
+                // health 13 000 and 9 750, labour market 4 875: net 212 875, less the deduction 3 000 = 209 875.
+                var szf = ber.Fajlbol("SELECT SZAMFAZON, BerpotlekokBere, OsszesBer, LevonasokDijaNemAdoAlap, KifizetedoOsszeg FROM SZAMFEJT WHERE JOGAZON = @p0 AND AKTUALIS = 1", j.JOGAZON);
+                var potlek = ber.Fajlbol("SELECT POTAZON, Osszeg FROM SZBERPOT WHERE SZAMFAZON = @p0", szf["SZAMFAZON"]);
+                var levonas = ber.Fajlbol("SELECT LEVAZON, LEVFT, TENYLEV FROM SZLEVON WHERE SZAMFAZON = @p0", szf["SZAMFAZON"]);
+                Assert.Equal(new[] { 405m, 25000m }, new[] { Convert.ToDecimal(potlek["POTAZON"]), Convert.ToDecimal(potlek["Osszeg"]) });
+                Assert.Equal(new[] { 406m, 3000m, 3000m }, new[] { Convert.ToDecimal(levonas["LEVAZON"]), Convert.ToDecimal(levonas["LEVFT"]), Convert.ToDecimal(levonas["TENYLEV"]) });
+                Assert.Equal(new[] { 25000m, 325000m, 3000m, 209875m }, new[] { "BerpotlekokBere", "OsszesBer", "LevonasokDijaNemAdoAlap", "KifizetedoOsszeg" }.Select(o => Convert.ToDecimal(szf[o])));
+            });
+        }
+
         [Fact]
         public void C11_MembersSocialTaxIsDueAtLeastOnTheMinimumBaseProratedForAPartMonth()
         {
