@@ -34,7 +34,7 @@ namespace Ber
             try
             {
                 POTAZON.ValueMember = "Azon"; POTAZON.DisplayMember = "Szoveg";
-                foreach (POTLEK rekord in Adatbazis.DB.vallalat.POTLEK.OrderBy(p => p.POTNEV))
+                foreach (POTLEK rekord in Adatbazis.DB.DbGalnoDor.POTLEK.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null).OrderBy(p => p.POTNEV))
                     POTAZON.Items.Add(new bb<int, string>(rekord.POTAZON, rekord.POTNEV));
             }
             catch (Exception hiba)
@@ -81,7 +81,7 @@ namespace Ber
                             sor.Tag = rekord;
                         }
                         // A pótlék jellemzői a törzsből, mint a jogviszonyból másolásnál.
-                        POTLEK pot = Adatbazis.DB.vallalat.POTLEK.First(p => p.POTAZON == potazon);
+                        POTLEK pot = Adatbazis.DB.DbGalnoDor.POTLEK.First(p => p.POTAZON == potazon);
                         rekord.POTAZON = potazon;
                         rekord.TulorabaSzamit = pot.TULORABA;
                         rekord.SzamitasoMod = pot.POTMOD;

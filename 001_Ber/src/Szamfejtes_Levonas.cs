@@ -34,7 +34,7 @@ namespace Ber
             try
             {
                 LEVAZON.ValueMember = "Azon"; LEVAZON.DisplayMember = "Szoveg";
-                foreach (Levonas rekord in Adatbazis.DB.vallalat.Levonas.OrderBy(l => l.LEVNEV))
+                foreach (Levonas rekord in Adatbazis.DB.DbGalnoDor.Levonas.Where(l => l.VAzon == Adatbazis.DB.vallalat.VAzon || l.VAzon == null).OrderBy(l => l.LEVNEV))
                     LEVAZON.Items.Add(new bb<int, string>(rekord.LEVAZON, rekord.LEVNEV));
             }
             catch (Exception hiba)
@@ -82,7 +82,7 @@ namespace Ber
                             sor.Tag = rekord;
                         }
                         // A levonás jogcíméből öröklődő jellemzők, mint a jogviszonyból másolásnál.
-                        Levonas lev = Adatbazis.DB.vallalat.Levonas.First(l => l.LEVAZON == levazon);
+                        Levonas lev = Adatbazis.DB.DbGalnoDor.Levonas.First(l => l.LEVAZON == levazon);
                         rekord.LEVAZON = levazon;
                         rekord.NemKevesebbOregNyugdij = lev.KIFKORLAT ?? false;
                         rekord.BruttoNettoKifiz = lev.BRUNET;
