@@ -585,11 +585,10 @@ namespace Ber
             MezokD["1.8c"] = MezokD["1.1c"] + MezokD["1.2c"] + MezokD["1.3c"] + MezokD["1.4c"] + MezokD["1.5c"] + MezokD["1.6c"];
             MezokD["1.8d"] = MezokD["1.1d"] + MezokD["1.2d"] + MezokD["1.3d"] + MezokD["1.4d"] + MezokD["1.5d"] + MezokD["1.6d"];
 
-            // 1.8 appears twice in each of these sums, and only the "a" line includes 1.9a.
-            MezokD["1.17a"] = MezokD["1.8a"] + MezokD["1.8a"] + MezokD["1.10a"] + MezokD["1.11a"] + MezokD["1.12a"] + MezokD["1.13a"] + MezokD["1.14a"] + MezokD["1.15a"] + MezokD["1.9a"];
-            MezokD["1.17b"] = MezokD["1.8b"] + MezokD["1.8b"] + MezokD["1.10b"] + MezokD["1.11b"] + MezokD["1.12b"] + MezokD["1.13b"] + MezokD["1.14b"] + MezokD["1.15b"];
-            MezokD["1.17c"] = MezokD["1.8c"] + MezokD["1.8c"] + MezokD["1.10c"] + MezokD["1.11c"] + MezokD["1.12c"] + MezokD["1.13c"] + MezokD["1.14c"] + MezokD["1.15c"];
-            MezokD["1.17d"] = MezokD["1.8d"] + MezokD["1.8d"] + MezokD["1.10d"] + MezokD["1.11d"] + MezokD["1.12d"] + MezokD["1.13d"] + MezokD["1.14d"] + MezokD["1.15d"];
+            MezokD["1.17a"] = MezokD["1.8a"] + MezokD["1.10a"] + MezokD["1.11a"] + MezokD["1.12a"] + MezokD["1.13a"] + MezokD["1.14a"] + MezokD["1.15a"] + MezokD["1.9a"];
+            MezokD["1.17b"] = MezokD["1.8b"] + MezokD["1.10b"] + MezokD["1.11b"] + MezokD["1.12b"] + MezokD["1.13b"] + MezokD["1.14b"] + MezokD["1.15b"];
+            MezokD["1.17c"] = MezokD["1.8c"] + MezokD["1.10c"] + MezokD["1.11c"] + MezokD["1.12c"] + MezokD["1.13c"] + MezokD["1.14c"] + MezokD["1.15c"];
+            MezokD["1.17d"] = MezokD["1.8d"] + MezokD["1.10d"] + MezokD["1.11d"] + MezokD["1.12d"] + MezokD["1.13d"] + MezokD["1.14d"] + MezokD["1.15d"];
            
             MezokD["2.8"] = MezokD["2.1"] + MezokD["2.2"] + MezokD["2.3"] + MezokD["2.4"] + MezokD["2.5"] + MezokD["2.6"];
             #endregion

@@ -254,6 +254,7 @@ namespace Ber
                 else if (tul.PropertyType == typeof(DateTime?)) tul.SetValue(cel, Segedeszkoz.DatumStringbol(par.Value.Text.Trim()), null);
                 else if (tul.PropertyType == typeof(decimal)) tul.SetValue(cel, Segedeszkoz.toDecimal(par.Value.Text), null);
                 else if (tul.PropertyType == typeof(decimal?)) tul.SetValue(cel, par.Value.Text.Trim() == "" ? (decimal?)null : Segedeszkoz.toDecimal(par.Value.Text), null);
+                else if (par.Key == "ADOSZAM") tul.SetValue(cel, new string(azon.Where(char.IsDigit).ToArray()), null);
                 else tul.SetValue(cel, par.Value.Text.Trim(), null);
             }
             cel.MODDATE = DateTime.Now;

@@ -37,12 +37,12 @@ namespace Ber.Tests
                     j.JOGLEVON.Add(new JOGLEVON { Levonas = levonas, LEVFT = 15000, LEVKEDV = "", LEVKCIM = "", LEVBANK = "", LEVKOZL = "", Sorrend = 1000, MODDATE = DateTime.Now, MODNEV = "" });
                 });
                 ber.Belepes(Ceg, Honap);
-                // The employer's tax number typed on the company data screen.
+                // The employer's tax number typed on the company data screen in its written form, with dashes.
                 ber.Menu("Cégadatok");
                 CegTorzsForm cegadatok = ber.Ablak<CegTorzsForm>();
                 ber.Ui(() =>
                 {
-                    BerProgram.Mezo<Dictionary<string, Control>>(cegadatok, "mezoVezerlok")["ADOSZAM"].Text = "12345678242";
+                    BerProgram.Mezo<Dictionary<string, Control>>(cegadatok, "mezoVezerlok")["ADOSZAM"].Text = "12345676-2-02";
                     BerProgram.Mezo<Button>(cegadatok, "okButton").PerformClick();
                 });
                 ber.Varakozas(300);
@@ -134,7 +134,9 @@ namespace Ber.Tests
             Assert.Contains("Név: Kovács Béla", szoveg);
             Assert.Contains("Név: Nagy Éva", szoveg);
             Assert.Contains("Időszak: 2015.01.01 - 2015.12.31", szoveg);
-            Assert.Contains("Adószám: 12345678-2-42", szoveg);
+            Assert.Contains("Adószám: 12345676-2-02", szoveg);
+            // Saved as its 11 digits, as the ÁNYK returns write it.
+            Assert.Equal("12345676202", ber.Fajlbol("SELECT ADOSZAM FROM VALLAL WHERE VAzon = @p0", Ceg)["ADOSZAM"]);
         }
 
         [Fact]
@@ -200,6 +202,9 @@ namespace Ber.Tests
             Assert.Contains("1.2b       : 300 000", szoveg);
             Assert.Contains("1.15a      : 2,0", szoveg);
             Assert.Contains("1.15b      : 550 000", szoveg);
+            // The total counts each line once: 1.8 and 1.15 (both have no citizenship code).
+            Assert.Contains("1.17a      : 4,0", szoveg);
+            Assert.Contains("1.17b      : 1 100 000", szoveg);
         }
     
         [Fact]
