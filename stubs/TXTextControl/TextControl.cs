@@ -240,6 +240,9 @@ namespace TXTextControl
 
         const double Betumeret = 9.5;
         const string Betucsalad = "DejaVu Sans Mono";
+        // Printing: Mono writes a TrueType font's characters outside WinAnsi (ő, ű) into a second font of the same name, which the
+        // printer's PostScript-to-PDF conversion keeps without its text; an OpenType (CFF) mono font goes out under names of its own.
+        const string NyomtatoBetucsalad = "Nimbus Mono PS";
 
         double Pont(double szazadHuvelyk) { return szazadHuvelyk * 0.72; }
 
@@ -335,7 +338,7 @@ namespace TXTextControl
 
             public void Oldal(object sender, PrintPageEventArgs e)
             {
-                using (var font = new System.Drawing.Font(Betucsalad, (float)Betumeret, GraphicsUnit.Point))
+                using (var font = new System.Drawing.Font(NyomtatoBetucsalad, (float)Betumeret, GraphicsUnit.Point))
                 {
                     e.Graphics.PageUnit = GraphicsUnit.Point;
                     if (lapok == null)
