@@ -156,7 +156,7 @@ namespace Ber.Tests
             ber.Belepes("0451", 3);
         }
 
-        /// <summary> Company 0452 (cost centre 5 Műhely): a day of casual work on 10 March for 8 000 Ft (as in C29), and a second
+        /// <summary> Company 0452 (cost centre 5 Műhely), its person's mother Szűcs Emőke: a day of casual work on 10 March for 8 000 Ft (as in C29), and a second
         /// relationship of two days on 14-15 April for 8 000 Ft, each calculated for its month. </summary>
         private void Egyszerusitett()
         {
@@ -175,6 +175,8 @@ namespace Ber.Tests
                 PeldaAdatok.Szemely(ber, "0452", "Alkalmi", "Áron", Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, (sz, j) =>
                 {
                     RiportokTests.Alkalmazott(sz, j, 8000);
+                    sz.AVEZNEV = "Szűcs";
+                    sz.AUTONEV = "Emőke";
                     j.FOGMOD = Allando.FoglalkoztatasModja.Alkalmi6.Azon;
                     j.BELEPES = j.KILEPES = new DateTime(2015, 3, 10);
                     j.KTGHELY = muhely;
@@ -315,6 +317,44 @@ namespace Ber.Tests
             Assert.Matches(@"2015\.04\.14 +2015\.04\.15 +2 +Alkalmi munka +8 000 Ft +2 000 Ft", s);
             Assert.Matches(@"Összesen +3 +16 000 Ft +3 000 Ft", s);
             Assert.DoesNotContain("[!", s);
+        }
+
+        [Fact]
+        public void C33_IncomeCertificatePrintedToTheCupsPdfPrinterKeepsEveryLetter()
+        {
+            Egyszerusitett();
+            string kimenet = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            var elotte = Directory.Exists(kimenet) ? Directory.GetFiles(kimenet) : new string[0];
+            ber.Menu("Jövedelemigazolás");
+            var form = ber.Ablak<EgyszJovedelemIgForm>();
+            ber.Ui(() =>
+            {
+                foreach (DataGridViewRow r in BerProgram.Mezo<DataGridView>(form, "GridView").Rows)
+                    r.Cells["KIVALASZT"].Value = true;
+                Program.foForm.BeginInvoke(new Action(BerProgram.Mezo<Button>(form, "NyomtatasButton").PerformClick));
+            });
+            var nb = ber.Ablak<NyomtatasBeallitasForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<ComboBox>(nb, "NyomtatoComboBox").SelectedItem = "PDF";
+                BerProgram.Mezo<Button>(nb, "OKButton").PerformClick();
+            });
+            // The printer's folder is shared with other runs: the certificate is the new file that names the person.
+            string file = null;
+            for (int i = 0; i < 60 && file == null; i++)
+            {
+                ber.Varakozas(1000);
+                file = (Directory.Exists(kimenet) ? Directory.GetFiles(kimenet) : new string[0]).Except(elotte).FirstOrDefault(f => BerProgram.PdfSzoveg(f).Contains("Alkalmi Áron"));
+            }
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.True(file != null, "nothing printed; messages: " + string.Join(" | ", ber.Uzenetek));
+            // The printer writes the file while it converts the job: read it once its size stays the same.
+            for (long elozo = -1; new FileInfo(file).Length != elozo; ber.Varakozas(1000))
+                elozo = new FileInfo(file).Length;
+            string s = BerProgram.PdfSzoveg(file);
+            File.Delete(file);
+            Assert.Contains("JÖVEDELEMIGAZOLÁS EGYSZERŰSÍTETT FOGLALKOZTATÁSRÓL", s);
+            Assert.Contains("Anyja neve: Szűcs Emőke", s);
         }
 
         [Fact]
