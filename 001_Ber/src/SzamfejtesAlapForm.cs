@@ -35,6 +35,16 @@ namespace Ber
         }
         #endregion
         /// <summary>
+        /// Bezáráskor a Mono a form összes kontrollját validálja (a .NET csak az aktívat): csoportos
+        /// validálásként fut, így a kontrollok eseményei nem számolják újra a már mentett számfejtést
+        /// (a számolás a nullázott értékeket menti, a kiszámoltakat már semmi).
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            ValidateChildren(this);
+            return true;
+        }
+        /// <summary>
         /// If mentettSzamfejtes is null, the current calculation is treated as new and deleted;
         /// otherwise it is reset to the saved copy.
         /// </summary>

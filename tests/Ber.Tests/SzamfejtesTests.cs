@@ -269,18 +269,14 @@ namespace Ber.Tests
                 ber.Belepes("0807", 4);
                 VallalkozoiJovedelem("Kovács", "320000");
 
-                // April, 320 000 Ft drawn: SZJA 16 % = 51 200, contributions 10 + 4 + 3 + 1,5 % = 59 200, social tax 27 % = 86 400.
-                SZAMFEJT aprilis = ber.Ui(() =>
-                {
-                    var q = Adatbazis.DB.DbGalnoDor.SZAMFEJT.Where(s => s.JOGAZON == j.JOGAZON && s.IDOSZAK == 4 && s.AKTUALIS);
-                    Adatbazis.DB.Ujratolt(q);
-                    return q.Single();
-                });
-                Assert.Equal(320000m, aprilis.SZJAAlap);
-                Assert.Equal(51200m, aprilis.SZJAMerteke);
-                Assert.Equal(59200m, aprilis.VallalkozoLevontEgyeniJarulekok);
-                Assert.Equal(86400m, aprilis.SzocHoOsszeg);
-                Assert.Equal(209600m, aprilis.KifizetedoOsszeg);
+                // April, 320 000 Ft drawn: SZJA 16 % = 51 200, contributions 10 + 4 + 3 + 1,5 % = 59 200, social tax 27 % = 86 400;
+                // the saved row, read from the file as the next start reads it.
+                var aprilis = ber.Fajlbol("SELECT * FROM SZAMFEJT WHERE JOGAZON = @p0 AND IDOSZAK = 4 AND AKTUALIS = 1", j.JOGAZON);
+                Assert.Equal(320000m, Convert.ToDecimal(aprilis["SZJAAlap"]));
+                Assert.Equal(51200m, Convert.ToDecimal(aprilis["SZJAMerteke"]));
+                Assert.Equal(59200m, Convert.ToDecimal(aprilis["VallalkozoLevontEgyeniJarulekok"]));
+                Assert.Equal(86400m, Convert.ToDecimal(aprilis["SzocHoOsszeg"]));
+                Assert.Equal(209600m, Convert.ToDecimal(aprilis["KifizetedoOsszeg"]));
             });
         }
 
