@@ -90,6 +90,9 @@ namespace Ber
                     // The row Tag holds the company code in its database form; the selection logic
                     // reads it back as a string.
                     GridView.Rows[j].Tag = va.VAzon;
+                    // The code box holds the listed company's code, so a single company ticked
+                    // without a click (single-company mode) is restored under its own code.
+                    VAzonTextBox.Text = vAzon;
                 }
             }
             catch (Exception ex)

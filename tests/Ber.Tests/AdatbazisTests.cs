@@ -418,16 +418,49 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B14_RestoreABackupUnderANewCompanyCode_AnExistingCodeIsRefused()
+        public void B14_AOneCompanyBackupIsRestoredOverTheSameCompany_UnderANewCodeAnExistingCodeIsRefused()
         {
             PeldaAdatok.Ceg(ber, "0308", "Visszatöltött Kft.");
             PeldaAdatok.Szemely(ber, "0308", "Varga", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott);
             string mappa = Ideiglenes();
+            AdatokArchivalasaForm form = Archivalas("Mentés készítése");
             using (new PeldaAdatok.SablonAProgramMellett())
-                Assert.Equal("", ber.Ui(() => new Mentes(mappa, new System.Collections.Generic.List<string> { "0308" }).Ment()));
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = mappa;
+                    BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+                });
             string zip = Directory.GetFiles(mappa, "*.zip").Single();
+            // renamed after the backup, in Cégadatok
+            ber.Belepes("0308", 1);
+            ber.Menu("Cégadatok");
+            CegTorzsForm torzs = ber.Ablak<CegTorzsForm>();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<System.Collections.Generic.Dictionary<string, Control>>(torzs, "mezoVezerlok")["VNEV"].Text = "Átnevezett Kft.";
+                BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.Equal("Átnevezett Kft.", ber.Fajlbol("SELECT VNEV FROM VALLAL WHERE VAzon = @p0", "0308")["VNEV"]);
 
-            AdatokArchivalasaForm form = Archivalas("Mentés visszatöltése");
+            // the single-company restore lists the one company ticked: OK brings it back over itself
+            form = Archivalas("Mentés visszatöltése");
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = zip;
+                BerProgram.Mezo<Button>(form, "BetoltButton").PerformClick();
+                BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.False(ber.Ui(() => form.Visible));
+            Assert.Equal("Visszatöltött Kft.", ber.Fajlbol("SELECT VNEV FROM VALLAL WHERE VAzon = @p0", "0308")["VNEV"]);
+            Assert.Equal("Varga", ber.Fajlbol("SELECT VEZNEV FROM SZEMELY WHERE VAzon = @p0", "0308")["VEZNEV"]);
+            // the client list (Vallalatok: codes 0001-0999, not the template 1000 nor deleted 1xxx) holds it alone
+            var lista = ber.Fajlbol("SELECT COUNT(*) AS db, MIN(VAzon) AS vazon FROM VALLAL WHERE VAzon <> @p0 AND VAzon LIKE @p1", "0000", "0%");
+            Assert.Equal(1L, Convert.ToInt64(lista["db"]));
+            Assert.Equal("0308", lista["vazon"]);
+
+            form = Archivalas("Mentés visszatöltése");
             try
             {
                 ber.Ui(() =>
