@@ -1213,7 +1213,8 @@ namespace Ber
         }
 
         /// <summary>
-        /// Applies theme colors, then shows the form as a dialog, with a slide, or as it is.
+        /// Applies theme colors, then shows the form as a dialog, with a slide, or as it is, brought in front
+        /// of its MDI siblings (Mono leaves an already visible MDI child where it stands).
         /// Validation is switched off while showing, so focus moves during the animation do not
         /// fire Validating.
         /// </summary>
@@ -1259,6 +1260,7 @@ namespace Ber
                         {
                             Visible = true;
                             base.Show();
+                            BringToFront();
                             break;
                         }
                 }
@@ -1268,6 +1270,7 @@ namespace Ber
             {
                 Visible = true;
                 base.Show();
+                BringToFront();
             }
             CausesValidation = true;
         }

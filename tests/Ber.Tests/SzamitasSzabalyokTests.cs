@@ -252,8 +252,17 @@ namespace Ber.Tests
                 JOGVISZONY j = szemelyek.Felvitel("0405", "Közös", Allando.FoglalkoztatasJellege.Alkalmazott, "300000");
                 ber.Belepes("0405", 3);
                 var form = Minta.UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Közös");
-                Alablak<SzamfejtesAlkalmazott_Berpotlek>(form, "BerPotlekButton", (a, grid) => grid.Rows.Add(Ajanlott(grid, "POTAZON", "Közös pótlék"), "25000", null));
-                Alablak<Szamfejtes_Levonas>(form, "LevonasokButton", (a, grid) => grid.Rows.Add(Ajanlott(grid, "LEVAZON", "Közös levonás"), "3000", null));
+                // Each popup opens in front of its payroll form: the first MDI child of the main window (animations off, as the tests run).
+                Alablak<SzamfejtesAlkalmazott_Berpotlek>(form, "BerPotlekButton", (a, grid) =>
+                {
+                    Assert.Same(a, Program.foForm.Controls.OfType<MdiClient>().Single().Controls[0]);
+                    grid.Rows.Add(Ajanlott(grid, "POTAZON", "Közös pótlék"), "25000", null);
+                });
+                Alablak<Szamfejtes_Levonas>(form, "LevonasokButton", (a, grid) =>
+                {
+                    Assert.Same(a, Program.foForm.Controls.OfType<MdiClient>().Single().Controls[0]);
+                    grid.Rows.Add(Ajanlott(grid, "LEVAZON", "Közös levonás"), "3000", null);
+                });
                 SzamolEsMent(form, j);
 
                 // Read back as the next start reads them. Gross 300 000 + 25 000 = 325 000; SZJA 16 % 52 000, pension 32 500,
