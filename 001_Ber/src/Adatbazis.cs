@@ -758,14 +758,16 @@ namespace Ber
                         pot.VAzon = null;
                     }
                 }
-                DB.SaveDB(true);
+                if (!DB.SaveDB(true))
+                    return false;
 
                 // The primary key cannot be changed through the entity, so it is updated with SQL.
                 // The tracked entities then no longer match the store, which is why the context is
                 // reset next.
                 DB.DbGalnoDor.ExecuteStoreCommand("UPDATE [VALLAL] SET [VAzon] = {0} WHERE [VAzon] = {1}", UjVazon, RegiVAzon);
 
-                DB.SaveDB(true);
+                if (!DB.SaveDB(true))
+                    return false;
 
                 // Rebuilds the context and reselects the current company.
                 AdatbazisContextReset(ref DB.DbGalnoDor, true);
@@ -794,7 +796,8 @@ namespace Ber
                     POTLEK pot = DB.DbGalnoDor.POTLEK.FirstOrDefault(e => e.POTAZON == azon);
                     pot.VAzon = UjVazon;
                 }
-                DB.SaveDB(true);
+                if (!DB.SaveDB(true))
+                    return false;
             }
             catch (Exception ex)
             {
@@ -834,43 +837,40 @@ namespace Ber
                         CegTorleseAlap(torlendoVallalat);
                         DB.SaveDB(true);
                     }
-                    else
+                    // The linked rows of the four tables are unlinked from the company, as in the
+                    // renumbering, before its key changes. These rows are not linked to the deleted copy
+                    // afterwards.
+                    foreach (EGYEBJUT jut in DB.DbGalnoDor.EGYEBJUT)
                     {
-                        // When there is no earlier copy, the linked rows of the four tables are
-                        // unlinked from the company, as in the renumbering, before its key
-                        // changes. These rows are not linked to the deleted copy afterwards.
-                        foreach (EGYEBJUT jut in DB.DbGalnoDor.EGYEBJUT)
+                        if (jut.VAzon == VAzon)
                         {
-                            if (jut.VAzon == VAzon)
-                            {
-                                jut.VAzon = null;
-                            }
+                            jut.VAzon = null;
                         }
-
-                        foreach (Levonas levonas in DB.DbGalnoDor.Levonas)
-                        {
-                            if (levonas.VAzon == VAzon)
-                            {
-                                levonas.VAzon = null;
-                            }
-                        }
-                        foreach (NemRend nr in DB.DbGalnoDor.NemRend)
-                        {
-                            if (nr.VAzon == VAzon)
-                            {
-                                nr.VAzon = null;
-                            }
-                        }
-                        foreach (POTLEK pot in DB.DbGalnoDor.POTLEK)
-                        {
-                            if (pot.VAzon == VAzon)
-                            {
-                                pot.VAzon = null;
-                            }
-                        }
-                        
-                        DB.SaveDB(true);
                     }
+
+                    foreach (Levonas levonas in DB.DbGalnoDor.Levonas)
+                    {
+                        if (levonas.VAzon == VAzon)
+                        {
+                            levonas.VAzon = null;
+                        }
+                    }
+                    foreach (NemRend nr in DB.DbGalnoDor.NemRend)
+                    {
+                        if (nr.VAzon == VAzon)
+                        {
+                            nr.VAzon = null;
+                        }
+                    }
+                    foreach (POTLEK pot in DB.DbGalnoDor.POTLEK)
+                    {
+                        if (pot.VAzon == VAzon)
+                        {
+                            pot.VAzon = null;
+                        }
+                    }
+                    
+                    DB.SaveDB(true);
                     // The key is changed with SQL inside the transaction, so a failure rolls it
                     // back together with the preceding saves.
                     DB.DbGalnoDor.ExecuteStoreCommand("UPDATE [VALLAL] SET [VAzon] = {0} WHERE [VAzon] = {1}", ToroltVAzon, VAzon);
