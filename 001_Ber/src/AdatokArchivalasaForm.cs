@@ -374,6 +374,7 @@ namespace Ber
                         dgvr.Cells["KIVALASZT"].Value = !(bool)dgvr.Cells["KIVALASZT"].FormattedValue;
                     }
                 }
+                GridView_CellContentClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             }
             GridView.CurrentCell = curr;
         }
