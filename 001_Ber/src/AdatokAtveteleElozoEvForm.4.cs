@@ -206,7 +206,7 @@ namespace Ber
 							tavolletAdat.UgyeletiKeszenletiPotlekOsszeg = ugyeletkeszenletPotlek.Sum(b => b.KeziOsszeg ?? b.Osszeg ?? 0);
 						}
 						tavolletAdat.VasarnapPotlekNap = 0;
-						for (int nap = 1; nap < DateTime.DaysInMonth(datum.Year, datum.Month) && nap < szamfejtes.NAPTAR.Length; nap++)
+						for (int nap = 1; nap <= DateTime.DaysInMonth(datum.Year, datum.Month) && nap <= szamfejtes.NAPTAR.Length; nap++)
 						{
 							if (Segedeszkoz.EzVasarnap(datum.Year, datum.Month, nap))
 							{
