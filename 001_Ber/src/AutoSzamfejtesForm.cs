@@ -159,34 +159,52 @@ namespace Ber
             // The form is disabled because DoEvents below lets the UI process messages. It
             // repaints the progress bar but accepts no input meanwhile.
             Enabled = false;
-            foreach (JOGVISZONY j in jogviszonyok)
+            try
             {
-                Program.foForm.progressBar.Value += 1;
-                Application.DoEvents();
+                foreach (JOGVISZONY j in jogviszonyok)
+                {
+                    Program.foForm.progressBar.Value += 1;
+                    Application.DoEvents();
                 
-                SZAMFEJT sz = new SZAMFEJT()
-                {
-                    JOGAZON = j.JOGAZON,
-                };
+                    SZAMFEJT sz = new SZAMFEJT()
+                    {
+                        JOGAZON = j.JOGAZON,
+                    };
 
-                // The new run joins the context before it is calculated. Nothing is written until
-                // SaveDB after the loop, so the batch is stored as a whole.
-                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    // The new run joins the context before it is calculated. The calculation saves it
+                    // as it goes, and SaveDB after the loop stores the rest.
+                    Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
 
-                SzamfejtesAlkalmazott szamfejtes = new SzamfejtesAlkalmazott(sz, (short)Globalis.AktualisHonapInt, false);
-                szamfejtes.Szamol();
-
-                // When the warning check returns true, the pay is calculated again.
-                if (SzamfejtesAlkalmazottForm.Figyelmeztetesek(false, szamfejtes))
-                {
+                    SzamfejtesAlkalmazott szamfejtes = new SzamfejtesAlkalmazott(sz, (short)Globalis.AktualisHonapInt, false);
                     szamfejtes.Szamol();
+
+                    // When the warning check returns true, the pay is calculated again.
+                    if (SzamfejtesAlkalmazottForm.Figyelmeztetesek(false, szamfejtes))
+                    {
+                        szamfejtes.Szamol();
+                    }
+
+                    SzamfejtesAlkalmazottForm.TulorakMaximalisSzamaEllenorzes(false, szamfejtes);
+                    SzamfejtesAlkalmazottForm.KerethoVegeFigyelmeztetes(false, szamfejtes);
+
+                    sz.MODDATE = DateTime.Now;
+                    sz.MODNEV = Globalis.Felhasznalo.Nev;
                 }
-
-                SzamfejtesAlkalmazottForm.TulorakMaximalisSzamaEllenorzes(false, szamfejtes);
-                SzamfejtesAlkalmazottForm.KerethoVegeFigyelmeztetes(false, szamfejtes);
-
-                sz.MODDATE = DateTime.Now;
-                sz.MODNEV = Globalis.Felhasznalo.Nev;
+            }
+            catch (Exception hiba)
+            {
+                log.Error(hiba);
+                Adatbazis.DB.AdatbazisContextReset(ref Adatbazis.DB.DbGalnoDor, true);
+                Cursor = Cursors.Default;
+                Program.foForm.progressBar.Visible = false;
+                Enabled = true;
+                OKButton.Enabled = true;
+                // The runs calculated so far are already stored, so the list is reloaded without
+                // them before the user may start the batch again.
+                GridBetoltese();
+                MsgBox.Show("Hiba a számfejtés közben!", "Hiba!",
+                    MsgButtons.OK, MsgBoxIcon.Information, MessageBoxDefaultButton.Button1, MsgBoxAnimateStyle.FadeIn, "", "", "");
+                return;
             }
             Cursor = Cursors.Default;
             Program.foForm.progressBar.Visible = false;
