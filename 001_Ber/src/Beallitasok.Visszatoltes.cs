@@ -98,11 +98,9 @@ namespace Ber
             try
             {
                 CelMappa = PathEx.GetDirectoryNameEx(TeljesFileNevZip);
-                // The path is set before extraction so that Takaritas can delete the temporary
-                // .sdf even if a later step fails. After extraction it is replaced with the real
-                // entry name.
-                TeljesFileNev = Path.Combine(CelMappa, Path.GetFileNameWithoutExtension(TeljesFileNevZip) + ".sdf");
-                FileNev = Path.GetFileName(TeljesFileNev);
+                // The path is set just before extraction so that Takaritas can delete the temporary
+                // .sdf even if a later step fails, while a rejected or aborted restore deletes nothing.
+                FileNev = Path.GetFileNameWithoutExtension(TeljesFileNevZip) + ".sdf";
 
                 if (!File.Exists(TeljesFileNevZip))
                 {
@@ -139,10 +137,10 @@ namespace Ber
                         }
                     }
 
-                    zip.ExtractAll(CelMappa);
-                    // From here on the database is opened under the name stored in the archive,
-                    // not the name of the zip file. Takaritas deletes this file.
+                    // The database is opened under the name stored in the archive, not the name
+                    // of the zip file. Takaritas deletes this file.
                     TeljesFileNev = Path.Combine(CelMappa, ze.FileName);
+                    zip.ExtractAll(CelMappa);
                 }
                 Adatbazis.AdatbazisContextFelepiteseEF(ref BackupDB, TeljesFileNev);
 
@@ -253,7 +251,8 @@ namespace Ber
                         // ONELLSZAMF references that follow are rewritten from backup ids to these
                         // new ids through SZAMFDict.
                         Adatbazis.DB.DbGalnoDor.SaveChanges();
-                        IQueryable<SZEMELY> szemelyek = from sze in Adatbazis.DB.DbGalnoDor.SZEMELY where sze.VAzon == vallalt select sze;
+                        string celVAzon = (Vallalatok.Count == 1 && ujVAzon != "") ? ujVAzon : vallalt;
+                        IQueryable<SZEMELY> szemelyek = from sze in Adatbazis.DB.DbGalnoDor.SZEMELY where sze.VAzon == celVAzon select sze;
                         var szamfejtek = from o in (
                                              from sze in szemelyek
                                              from jo in sze.JOGVISZONY
@@ -379,7 +378,7 @@ namespace Ber
             List<int> POTLEK = new List<int>();
             // Ha a cég már létezik a jelenlegi adatbázisban, a hozzá tartozó törzsbejegyzések azonosítóinak megjegyzése
             var vallDb1 = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(v => v.VAzon == VAzon);
-            if (vallDb1 != null)
+            if (vallDb1 != null && (VAzon == ujVAzon || ujVAzon == ""))
             {
                 EGYEBJUT = vallDb1.EGYEBJUT.Select(e => e.EGYEBAZ).ToList();
                 Levonas = vallDb1.Levonas.Select(e => e.LEVAZON).ToList();
@@ -562,6 +561,9 @@ namespace Ber
                     foreach (var sz in j.SZAMFEJT)
                     {
                         var x2 = (SZAMFEJT)sz.Clone();
+                        // SZAMFAZON is zeroed so the database assigns the value, and the rows
+                        // linked to the copy do not take the backup id of a live pay run.
+                        x2.SZAMFAZON = 0;
                         xj.SZAMFEJT.Add(x2);
                         // Keys are backup SZAMFAZON values. A duplicate backup id would make Add
                         // throw, and the whole restore would roll back.
@@ -582,17 +584,16 @@ namespace Ber
                         if (sz.NORA != null)
                         {
                             var no = (NORA)sz.NORA.Clone();
-                            // NORA is linked by key value and added to its own set, not attached
-                            // through navigation to the new pay run.
+                            // NORA is attached through navigation to the new pay run, so it
+                            // receives the pay run's new key on save.
                             no.SZAMFAZON = x2.SZAMFAZON;
-                            Adatbazis.DB.DbGalnoDor.AddToNORA(no);
+                            x2.NORA = no;
                         }
                         foreach (var p in sz.SZBERPOT)
                         {
                             var p2 = (SZBERPOT)p.Clone();
-                            // A null POTAZON is looked up as 0, so it maps to 0 unless a
-                            // replacement for id 0 is listed.
-                            p2.POTAZON = TorzsAzonosito(Allando.TorzsTipus.Berpotlek, p2.POTAZON != null ? (int)p2.POTAZON : 0);
+                            // The supplement is remapped only when one is set; null stays null.
+                            p2.POTAZON = p2.POTAZON != null ? (int?)TorzsAzonosito(Allando.TorzsTipus.Berpotlek, (int)p2.POTAZON) : null;
                             x2.SZBERPOT.Add(p2);
                         }
                         foreach (var e in sz.SZEJUT)

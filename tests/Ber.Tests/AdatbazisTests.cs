@@ -508,6 +508,65 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void B14_APayslipsOwnDailyHoursAreRestoredWithItUnderANewCode()
+        {
+            PeldaAdatok.Ceg(ber, "0311", "Egyéni Naptár Kft.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0311", "Fekete", "Olga", Allando.FoglalkoztatasJellege.Alkalmazott);
+            // a payslip with the daily hours of an own calendar (NORA), as the time-sheet import writes them
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(PeldaAdatok.Kitolt(new SZAMFEJT { JOGAZON = j.JOGAZON, NORA = new NORA { N2 = 8 } }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            string mappa = Ideiglenes();
+            AdatokArchivalasaForm form = Archivalas("Mentés készítése");
+            using (new PeldaAdatok.SablonAProgramMellett())
+                ber.Ui(() =>
+                {
+                    BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = mappa;
+                    BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+                });
+            string zip = Directory.GetFiles(mappa, "*.zip").Single();
+
+            // restored as a copy under 0312 beside 0311, whose payslip the program holds: in a new database that payslip
+            // has the key the backup gives the copy
+            form = Archivalas("Mentés visszatöltése");
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = zip;
+                BerProgram.Mezo<Button>(form, "BetoltButton").PerformClick();
+                typeof(AdatokArchivalasaForm).GetMethod("GridView_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { BerProgram.Mezo<DataGridView>(form, "GridView"), new DataGridViewCellEventArgs(0, 0) });
+                BerProgram.Mezo<TextBox>(form, "VAzonTextBox").Text = "0312";
+                BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.False(ber.Ui(() => form.Visible));
+            foreach (string vazon in new[] { "0311", "0312" })
+                Assert.Equal(8m, Convert.ToDecimal(ber.Fajlbol("SELECT N.N2 FROM NORA N JOIN SZAMFEJT S ON S.SZAMFAZON = N.SZAMFAZON JOIN JOGVISZONY J ON J.JOGAZON = S.JOGAZON JOIN SZEMELY SZ ON SZ.SZEMELYAZ = J.SZEMELYAZ WHERE SZ.VAzon = @p0", vazon)["N2"]));
+        }
+
+        [Fact]
+        public void B13_AQuickBackupThatFailsLeavesTheDatabaseWorking()
+        {
+            string mappa = Ideiglenes();
+            // the database copy cannot be written: a folder stands under its name (this minute's and the next)
+            foreach (DateTime ido in new[] { DateTime.Now, DateTime.Now.AddMinutes(1) })
+                Directory.CreateDirectory(Path.Combine(mappa, "GalnoDor2015_Mentes_" + ido.ToString("yyyyMMdd_HHmm") + ".sdf"));
+            AdatokArchivalasaForm form = Archivalas("Mentés készítése");
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<TextBox>(form, "dirPathTextBox").Text = mappa;
+                BerProgram.Mezo<CheckBox>(form, "GyorsMentesChBox").Checked = true;
+                BerProgram.Mezo<Button>(form, "kivalasztButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            Assert.Equal("Hiba a mentési folyamat alatt! A mentés nem sikeres!", ber.Uzenetek.Last());
+            Bezar(form);
+            Assert.Equal(21, ber.Ui(() => Adatbazis.DB.DbGalnoDor.VERZIO.First().Verzio1));
+        }
+
+        [Fact]
         public void A6_DatabaseThatCannotBeOpenedForcesTheSettingsUntilOneConnects()
         {
             PeldaAdatok.Ceg(ber, "0310", "Kényszer Kft.");
