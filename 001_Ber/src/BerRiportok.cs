@@ -90,9 +90,9 @@ namespace Ber
                         {
                             // "0800" becomes "08 : 00 - ". Shorter strings print a blank time
                             // placeholder.
-                            if (legutolso.JOGVISZONY.NAPKEZD.Count() >= 4) { munkaido = MyExtensions.Left(legutolso.JOGVISZONY.NAPKEZD, 2) + " : " + Segedeszkoz.Right(legutolso.JOGVISZONY.NAPKEZD, 2) + " - "; } else { munkaido = "   :    - "; }
-                            if (legutolso.JOGVISZONY.NAPVEG.Count() >= 4) { munkaido += MyExtensions.Left(legutolso.JOGVISZONY.NAPVEG, 2) + " : " + Segedeszkoz.Right(legutolso.JOGVISZONY.NAPVEG, 2); } else { munkaido += "   :   "; }
-                            if (legutolso.NAPTAR.Count() > napSzam)
+                            if (legutolso.JOGVISZONY.NAPKEZD != null && legutolso.JOGVISZONY.NAPKEZD.Count() >= 4) { munkaido = MyExtensions.Left(legutolso.JOGVISZONY.NAPKEZD, 2) + " : " + Segedeszkoz.Right(legutolso.JOGVISZONY.NAPKEZD, 2) + " - "; } else { munkaido = "   :    - "; }
+                            if (legutolso.JOGVISZONY.NAPVEG != null && legutolso.JOGVISZONY.NAPVEG.Count() >= 4) { munkaido += MyExtensions.Left(legutolso.JOGVISZONY.NAPVEG, 2) + " : " + Segedeszkoz.Right(legutolso.JOGVISZONY.NAPVEG, 2); } else { munkaido += "   :   "; }
+                            if (legutolso.NAPTAR.Count() >= napSzam)
                             {
                                 // NAPTAR holds one character per day at index napSzam - 1. "P" and
                                 // "S" replace the hours with the rest-day label.
@@ -127,7 +127,7 @@ namespace Ber
             else
             {
                 // All listed employees share this single calendar.
-                NAPTAR naptar = Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(n => n.HONAP == Globalis.AktualisHonapInt);
+                NAPTAR naptar = Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(n => n.HONAP == this.Honap);
                 string napok = NaptarForm.NaptarStringbe(naptar);
                 foreach (JOGVISZONY jv in jogviszonyok.OrderBy(j => j.SZEMELY.VEZNEV))
                 {
@@ -141,7 +141,7 @@ namespace Ber
                         {
                             if (jv.NAPKEZD != null && jv.NAPKEZD.Count() >= 4) { munkaido = MyExtensions.Left(jv.NAPKEZD, 2) + " : " + Segedeszkoz.Right(jv.NAPKEZD, 2) + " - "; } else { munkaido = "   :    - "; }
                             if (jv.NAPVEG != null && jv.NAPVEG.Count() >= 4) { munkaido += MyExtensions.Left(jv.NAPVEG, 2) + " : " + Segedeszkoz.Right(jv.NAPVEG, 2); } else { munkaido += "   :   "; }
-                            if (napok.Length > napSzam)
+                            if (napok.Length >= napSzam)
                             {
                                 if (napok[napSzam - 1].ToString() == "P")
                                 {

@@ -228,6 +228,25 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C1j_AttendanceSheetFromTheMonthsPayrollMarksTheLeaveDays()
+        {
+            // The employments carry no working hours (NAPKEZD, NAPVEG); the sheet is made from March's payroll, as the screen offers.
+            ber.Menu("Személytörzs");
+            SzemelyekListaForm lista = ber.Ablak<SzemelyekListaForm>();
+            ber.Kattintas(lista, "JelenletiIvButton");
+            JelenletiIvForm iv = ber.Ablak<JelenletiIvForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(iv, "ListaButton").PerformClick());
+            string szoveg = KodtablakTests.RiportSzoveg(ber, ber.Ablak<ReportForm>());
+            ber.Ui(() => BerProgram.Mezo<Button>(iv, "BezarButton").PerformClick());
+            ber.Varakozas(300);
+            ber.Ui(() => BerProgram.Mezo<Button>(lista, "MegseButton").PerformClick());
+            ber.Varakozas(200);
+            // Kovács's leave stands on its days, and the first of March, a Sunday, is a rest day.
+            Assert.Contains("Kovács Béla 8123456789 02 Hétfő Fizetett szabadság", szoveg);
+            Assert.Contains("Nagy Éva 8123456789 01 Vasárnap Pihenőnap", szoveg);
+        }
+
+        [Fact]
         public void C16_LeavingCertificateFillsItsMarks()
         {
             Menu("Kilépők igazolásai", Szamfejtes.Tipus.Alkalmazott);
