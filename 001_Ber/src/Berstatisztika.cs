@@ -67,6 +67,7 @@ namespace Ber
             // Every field must be set to zero before the month loop, because SzamolHavi only adds
             // to existing keys. Clearing also prevents totals from an earlier run carrying over.
             MezoErtekek.dict.Clear();
+            ReszlRiportAdatok.Clear();
             MezokD["1.1a"] = MezokD["1.1b"] = MezokD["1.1c"] = MezokD["1.1d"] = 0;
             MezokD["1.2a"] = MezokD["1.2b"] = MezokD["1.2c"] = MezokD["1.2d"] = 0;
             MezokD["1.3a"] = MezokD["1.3b"] = MezokD["1.3c"] = MezokD["1.3d"] = 0;
