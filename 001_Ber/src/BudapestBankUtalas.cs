@@ -80,8 +80,8 @@ namespace Ber
             catch
             {
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
-                // Failure is reported only by the message box; the method returns true either way.
-                return true;
+                // Failure is reported by the message box and by returning false.
+                return false;
             }
         }
     }
