@@ -78,9 +78,9 @@ namespace Ber
             catch
             {
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
-                // The error branch also returns true, so the caller cannot tell success from
+                // The error branch returns false, so the caller can tell success from
                 // failure by the result.
-                return true;
+                return false;
             }
         }
     }
