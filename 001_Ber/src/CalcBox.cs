@@ -298,10 +298,11 @@ namespace Ber {
                     taroltErtek = 0;
                 }
 
+                return;
             }
 
-            // Falls through to the decimal overload so the zero and negative rules and the display
-            // step still run.
+            // Parsed values go on to the decimal overload so the zero and negative rules and the
+            // display step still run.
             ValidalEsMegjelenit(decimalEredmeny, CsakValidal, UIMiatt);
         }
 
