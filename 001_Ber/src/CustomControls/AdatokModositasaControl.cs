@@ -102,7 +102,7 @@ namespace Ber.CustomControls
                         // The current value as a nullable decimal is kept in the Tag; when the
                         // first change record is made on save, it becomes the original calculated
                         // value.
-                        Row.Cells["AADAT"].Tag = (decimal?)aktualisAdat;
+                        Row.Cells["AADAT"].Tag = aktualisAdat == null ? (decimal?)null : Convert.ToDecimal(aktualisAdat);
                         
                         // Fields that were never changed get blank original, date and modifier
                         // cells.
@@ -205,7 +205,11 @@ namespace Ber.CustomControls
                         modositottAdat.KeziAdat = ujErtek;
                         // The hand value is also written straight onto the payroll record through
                         // the property named in MezoNev.
-                        typeof(SZAMFEJT).GetProperty(Mezo.MezoNev).SetValue(szamfejtes, ujErtek, null);                        
+                        PropertyInfo mezoProp = typeof(SZAMFEJT).GetProperty(Mezo.MezoNev);
+                        object beirando = ujErtek;
+                        if (ujErtek != null && (mezoProp.PropertyType == typeof(int) || mezoProp.PropertyType == typeof(int?)))
+                            beirando = Convert.ToInt32(ujErtek.Value);
+                        mezoProp.SetValue(szamfejtes, beirando, null);
 
                         modositottAdat.MODDATE = DateTime.Now;
                         modositottAdat.MODNEV = Globalis.Felhasznalo.Nev;
