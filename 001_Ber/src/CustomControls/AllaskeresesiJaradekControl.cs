@@ -100,30 +100,34 @@ namespace Ber.CustomControls
             Segedeszkoz.NegyedEv elsoNegyedevecske = Segedeszkoz.NegyedEvKiszamol(-4, jo.KILEPES, false);
             Segedeszkoz.NegyedEv utolsoNegyedevecske = Segedeszkoz.NegyedEvKiszamol(-1, jo.KILEPES, false);
 
-            // The window reaches into the previous year only when its first quarter is not in the
+            // The window reaches into earlier years only when its first quarter is not in the
             // payroll year. Those rows come from stored data only and are never recalculated.
             if (elsoNegyedevecske.Ev != Globalis.SzamfejtesiEvInt)
             {
                 //Előző évből feltöltjük az ott rögzített adatokat 
-                for (int i = elsoNegyedevecske.Negyed; i <= 4; i++)
+                for (int k = -4; k < 0; k++)
                 {
-                    MunkPJarulekNegyedevek evnegyed = negyedEvek.FirstOrDefault(r => r.Ev == (Globalis.SzamfejtesiEvInt - 1) && r.Negyed == i);
+                    Segedeszkoz.NegyedEv negyed = Segedeszkoz.NegyedEvKiszamol(k, jo.KILEPES, false);
+                    if (negyed.Ev >= Globalis.SzamfejtesiEvInt)
+                        break;
+                    int i = negyed.Negyed;
+                    MunkPJarulekNegyedevek evnegyed = negyedEvek.FirstOrDefault(r => r.Ev == negyed.Ev && r.Negyed == i);
                     if (evnegyed == null)
                     {
                         //Beteszünk egy sort adatok nélkül
-                        GridView.Rows.Add((Globalis.SzamfejtesiEvInt - 1).ToString("D4") + "-" + i.ToString("D2"));
+                        GridView.Rows.Add(negyed.Ev.ToString("D4") + "-" + i.ToString("D2"));
                     }
                     else
                     {
-                        GridView.Rows.Add((Globalis.SzamfejtesiEvInt - 1).ToString("D4") + "-" + i.ToString("D2"),
+                        GridView.Rows.Add(negyed.Ev.ToString("D4") + "-" + i.ToString("D2"),
                                           evnegyed.JarulekAlap.toStringOsszegUres(0, true),
                                          evnegyed.HonapokSzama.toStringOsszegUres(2, false));
                     }
                 }
             }
 
-            // Current-year rows appear only when the last examined quarter is in the payroll year.
-            if (utolsoNegyedevecske.Ev == Globalis.SzamfejtesiEvInt)
+            // Current-year rows appear only when the examined window includes the payroll year.
+            if (elsoNegyedevecske.Ev <= Globalis.SzamfejtesiEvInt && utolsoNegyedevecske.Ev >= Globalis.SzamfejtesiEvInt)
             {
                 // Must run before the loop below. The loop reads current-year records without a
                 // null check, so it relies on this call having created a record for every
@@ -132,7 +136,8 @@ namespace Ber.CustomControls
 
                 MunkPJarulekNegyedevek evnegyed;
                 //Ebből az évből is feltöltjük az ott rögzített adatokat (de csak a vizsgált negyedévekig.)
-                for (int i = 1; i <= utolsoNegyedevecske.Negyed; i++)
+                for (int i = (elsoNegyedevecske.Ev == Globalis.SzamfejtesiEvInt ? elsoNegyedevecske.Negyed : 1);
+                     i <= (utolsoNegyedevecske.Ev == Globalis.SzamfejtesiEvInt ? utolsoNegyedevecske.Negyed : 4); i++)
                 {
                     evnegyed = negyedEvek.FirstOrDefault(r => r.Ev == Globalis.SzamfejtesiEvInt && r.Negyed == i);
                     GridView.Rows.Add(Globalis.SzamfejtesiEvInt.ToString("D4") + "-" + i.ToString("D2"),
