@@ -85,7 +85,7 @@ namespace Ber.CustomControls
                 _kivalasztas = value;
 
 
-                if (_kivalasztas)
+                if (_kivalasztas && !this.Columns.Contains("KIVALASZT"))
                 {
                     DataGridViewCheckBoxColumn oszlop = new DataGridViewCheckBoxColumn();
                     oszlop.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
@@ -106,6 +106,8 @@ namespace Ber.CustomControls
                         ((DataGridViewCheckBoxCell)row.Cells["KIVALASZT"]).Value = true;
                     }
                 }
+                else if (!_kivalasztas && this.Columns.Contains("KIVALASZT"))
+                    this.Columns.Remove("KIVALASZT");
             }
 
         }
