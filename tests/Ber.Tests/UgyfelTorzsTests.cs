@@ -208,5 +208,32 @@ namespace Ber.Tests
             Assert.Equal("06-82-123456", v.TELEFON);
             Assert.Equal(240, (int)v.MAXTORA);
         }
+
+        [Fact]
+        public void C2_AnOpenEndedCompanyCarStaysOpenWhenItsPowerIsChanged()
+        {
+            PeldaAdatok.Ceg(ber, "0751", "Cégautós Kft.");
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.VALLAL.First(c => c.VAzon == "0751").CegAutoAdo.Add(PeldaAdatok.Kitolt(new CegAutoAdo
+                    { Rendszam = "ABC-123", Tol = new DateTime(2015, 1, 1), Ig = Segedeszkoz.TavoliJovo, KW = 80, KornyVedelmiOsztaly = 5, TulajdoniHanyad = 100, HaviAdoOsszege = 11000 }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            ber.Belepes("0751", 2);
+            ber.Menu("Cégadatok");
+            CegTorzsForm torzs = ber.Ablak<CegTorzsForm>();
+            ber.Ui(() =>
+            {
+                var g = BerProgram.Mezo<DataGridView>(BerProgram.Mezo<Control>(torzs, "cegautoAdoControl"), "GridView");
+                g.Rows[0].Cells["KW"].Value = "100";
+                // leaving the edited row
+                typeof(DataGridView).GetMethod("OnRowValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                BerProgram.Mezo<Button>(torzs, "okButton").PerformClick();
+            });
+            ber.Varakozas(300);
+            var auto = ber.Ui(() => { Adatbazis.DB.Ujratolt(Adatbazis.DB.vallalat.CegAutoAdo); return Adatbazis.DB.vallalat.CegAutoAdo.Single(); });
+            Assert.Equal(100, auto.KW);
+            Assert.Equal(Segedeszkoz.TavoliJovo, auto.Ig);
+        }
     }
 }

@@ -52,7 +52,9 @@ namespace Ber.CustomControls {
                     auto.MODNEV = Globalis.Felhasznalo.Nev;
                     Adatbazis.DB.vallalat.CegAutoAdo.Add(auto);
 
-                    Adatbazis.DB.SaveDB(true, true);
+                    if (!Adatbazis.DB.SaveDB(true, true)) {
+                        return false;
+                    }
                     // The ID is read back after saving, so a repeated save of a newly added row
                     // finds the stored record instead of inserting it again.
                     sor.Tag = auto.ID;
@@ -66,9 +68,9 @@ namespace Ber.CustomControls {
         private static void AutoGridbolFeltolt(DataGridViewRow sor, ref CegAutoAdo auto) {
             auto.Rendszam = sor.Cells["RENDSZAM"].FormattedValue.ToString();
             // Cells hold year and month only; ".01" makes a full date. An empty or unparsable
-            // start falls back to HonapEleje(1), an empty end to HonapVege(12).
+            // start falls back to HonapEleje(1), an empty end to TavoliJovo.
             auto.Tol = Segedeszkoz.DatumStringbol(sor.Cells["TOL"].FormattedValue + ".01") ?? Segedeszkoz.HonapEleje(1);
-            auto.Ig = Segedeszkoz.DatumStringbol(sor.Cells["IG"].FormattedValue + ".01") ?? Segedeszkoz.HonapVege(12);
+            auto.Ig = Segedeszkoz.DatumStringbol(sor.Cells["IG"].FormattedValue + ".01") ?? Segedeszkoz.TavoliJovo;
             auto.KW = (int)Segedeszkoz.toDecimal(sor.Cells["KW"].FormattedValue.ToString());
             auto.KornyVedelmiOsztaly = (int)Segedeszkoz.toDecimal(sor.Cells["OSZTALY"].FormattedValue.ToString());
             auto.TulajdoniHanyad = Segedeszkoz.toDecimal(sor.Cells["TULHANYAD"].FormattedValue.ToString());
@@ -90,7 +92,7 @@ namespace Ber.CustomControls {
                 // accept.
                 sor.Cells["TOL"].Value = auto.Tol.toStringSpecHu().Left(7);
                 // An end date equal to TavoliJovo is shown as an empty cell, which reads back
-                // through the HonapVege(12) fallback on save.
+                // as TavoliJovo on save.
                 sor.Cells["IG"].Value = (auto.Ig == Segedeszkoz.TavoliJovo ? "" : auto.Ig.toStringSpecHu().Left(7) );
                 sor.Cells["KW"].Value = auto.KW.ToString();
                 sor.Cells["OSZTALY"].Value = auto.KornyVedelmiOsztaly.ToString();
@@ -186,6 +188,9 @@ namespace Ber.CustomControls {
                         }
                     }
                 }
+                else {
+                    return false;
+                }
             }
             else {
                 if (!csakAdatbazisbol) {
@@ -197,8 +202,8 @@ namespace Ber.CustomControls {
 
         private void GridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e) {
             if (!SorTorles(e.Row, true)) {
-                // A declined confirmation still returns true, so the row is dropped from the grid
-                // while its record remains until the next reload.
+                // A declined confirmation returns false, so the row stays in the grid together
+                // with its record.
                 e.Cancel = true;
             }
         }
