@@ -212,13 +212,13 @@ namespace Ber.CustomControls
                 }
 
                 // Ha kell szűrni Szemelyre akkor szürünk is
+                IEnumerable<JOGVISZONY> megjelenitett = Jogviszonyok;
                 if (SzemelyFilter.HasValue)
                 {
-                    // The filtered sequence is stored back into Jogviszonyok, so the person filter
-                    // stays on the list for later loads and the selection methods. The lambda
-                    // reads SzemelyFilter each time the sequence is enumerated, so a later change
-                    // to SzemelyFilter changes the result too.
-                    Jogviszonyok = Jogviszonyok.Where(j => j.SZEMELYAZ == SzemelyFilter);
+                    // The filtered sequence is used only for this load and is not stored back into
+                    // Jogviszonyok. The filter value is taken once, when the grid is loaded.
+                    int szemelyAz = SzemelyFilter.Value;
+                    megjelenitett = Jogviszonyok.Where(j => j.SZEMELYAZ == szemelyAz);
                 }
 
                 Allando.FoglalkoztatasModja fogModja = new Allando.FoglalkoztatasModja();
@@ -226,7 +226,7 @@ namespace Ber.CustomControls
 
                 // Rows are ordered by last name only. OrderBy is stable, so people with the same
                 // last name keep their source order.
-                foreach (JOGVISZONY jogviszony in Jogviszonyok.OrderBy(j => j.SZEMELY.VEZNEV))
+                foreach (JOGVISZONY jogviszony in megjelenitett.OrderBy(j => j.SZEMELY.VEZNEV))
                 {
                     int ujSor = Rows.Add();
                     Rows[ujSor].Cells["NEV"].Value = Segedeszkoz.TeljesNev(jogviszony.SZEMELY, Segedeszkoz.NevTipus.Mostani);
