@@ -100,6 +100,17 @@ namespace Ber.CustomControls
 
         private void BetoltButton_Click(object sender, EventArgs e)
         {
+            GridViewTavollet.ValidateAllCell();
+            foreach (DataGridViewRow Row in GridViewTavollet.Rows)
+            {
+                if (Row.IsNewRow) continue;
+                if (!GridViewTavollet.NincsSorHiba(Row.Index))
+                {
+                    errorProvider.SetError(GridViewTavollet, "Hibásan kitöltött mezők!");
+                    return;
+                }
+            }
+            errorProvider.SetError(GridViewTavollet, "");
             JOGVISZONY jv = Adatbazis.DB.DbGalnoDor.JOGVISZONY.FirstOrDefault(j => j.JOGAZON == JogAzon);
             if (jv == null) return;
             AdatokMentese(jv);
@@ -153,6 +164,7 @@ namespace Ber.CustomControls
                     et = new ElozoTavollet();
                     et.JOGAZON = JogAzon;
                     Adatbazis.DB.DbGalnoDor.ElozoTavollet.AddObject(et);
+                    Row.Tag = et;
                 }
                 // A date that cannot be parsed is stored as Segedeszkoz.TavoliJovo rather than
                 // null, so both date fields are always filled.
@@ -386,7 +398,7 @@ namespace Ber.CustomControls
 
         private void TorlesButton_Click(object sender, EventArgs e)
         {
-            if (GridViewTavollet.CurrentCell != null)
+            if (GridViewTavollet.CurrentCell != null && !GridViewTavollet.CurrentCell.OwningRow.IsNewRow)
             {
                 // The row is removed only after the save, so a failed save leaves the row on
                 // screen.
