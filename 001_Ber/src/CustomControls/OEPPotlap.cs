@@ -312,16 +312,16 @@ namespace Ber.CustomControls
                     egyRekord.IdoszakVegDatum = datumDatum;
 
                     egyRekord.Jogcim = row.Cells["JOGCIM"].FormattedValue.ToString();
-                    // The JOGCIM cell's formatted value is matched against the overtime id -4 as
+                    // The JOGCIM cell's value is matched against the overtime id -4 as
                     // text; any other value is looked up by NEMRAZ in the NemRend table, and when
                     // no entry matches, the formatted text itself becomes the OEP code.
-                    if (egyRekord.Jogcim == Tulora_Azon.ToString())
+                    if (Convert.ToString(row.Cells["JOGCIM"].Value) == Tulora_Azon.ToString())
                     {
                         egyRekord.OEPKod = Tulora_OEP_Kod.ToString();
                     }
                     else
                     {
-                        string nemraz = row.Cells["JOGCIM"].Value.ToString();
+                        string nemraz = Convert.ToString(row.Cells["JOGCIM"].Value);
                         NemRend nemrend = nemRendszerek.FirstOrDefault(n=> n.NEMRAZ.ToString() == nemraz);
                         egyRekord.OEPKod = (nemrend == null) ? row.Cells["JOGCIM"].FormattedValue.ToString() : nemrend.OEPKod;
                     }
