@@ -150,8 +150,8 @@ namespace Ber.CustomControls
             nyomtatButton.Visible = nyomtatasiKepButton.Visible = false;
             pictureBox.BringToFront();
             pictureBox.Visible = true;
-            // The cursor stays hidden until loading succeeds; if an exception is thrown it is not
-            // shown again here.
+            // The cursor stays hidden until loading finishes; it is shown again on success and on
+            // failure.
             Cursor.Hide();
             // Centres the loading image within the control's current size.
             pictureBox.Location = new Point((Size.Width - pictureBox.Size.Width) / 2, (Size.Height - pictureBox.Size.Height) / 2);
@@ -230,6 +230,7 @@ namespace Ber.CustomControls
                 pictureBox.Visible = false;
                 textControl.Visible = false;
                 statusBar.Visible = false;
+                Cursor.Show();
                 MsgBox.Show(String.Format("Hiba a riport betöltése közben!: {0}({1})",ex.Message,ex.InnerException != null?ex.InnerException.Message: ""),  "Hiba", MsgButtons.OK, MsgBoxIcon.Error);
             }
             finally
@@ -817,11 +818,13 @@ namespace Ber.CustomControls
                     // brackets. The loop bound is only a safety cap of the document length; if no
                     // ']' follows, the selection stops growing after that many steps and nothing
                     // is replaced.
+                    Boolean Lezart = false;
                     for (int i = 0; i < textControl.Text.Length; i++)
                     {
                         textControl.Selection.Length++;
                         if (textControl.Selection.Text[textControl.Selection.Length - 1] == ']')
                         {
+                            Lezart = true;
                             Boolean MezokTombbenTalalt = false;
                             String AdatmezoNev = AdatmezoKicserel(textControl.Selection.Text, ref MezokTombbenTalalt);
                             textControl.Selection.Text = AdatmezoNev;
@@ -836,9 +839,11 @@ namespace Ber.CustomControls
                             break;
                         }
                     }
-                    // The search restarts from the same position, so a placeholder that cannot be
-                    // replaced would be found again. Each successful replacement removes its "[!",
-                    // which is what lets this loop advance.
+                    // After a replacement the search restarts from the same position, since the
+                    // replacement removed its "[!"; a placeholder with no closing ']' is stepped
+                    // past instead.
+                    if (!Lezart)
+                        nextPos++;
                     nextPos = this.textControl.Find("[!", nextPos, TXTextControl.FindOptions.MatchWildcards | TXTextControl.FindOptions.MatchCase);
                 }
 
