@@ -128,36 +128,35 @@ namespace Ber.CustomControls
                     // with their employments, ordered by family name.
                     List<SZEMELY> szemelyek = DB.DbGalnoDor.SZEMELY.Include("JOGVISZONY").Where(sz => sz.VALLAL.VAzon == Globalis.AktualisVAzon).OrderBy(s => s.VEZNEV).ToList();
 
-                    object[] cells = new object[5];
+                    object[] cells = new object[this.Columns.Count];
                     List<DataGridViewRow> rowlist = new List<DataGridViewRow>();
                     foreach (var sz in szemelyek)
                     {
-                        cells[0] = Segedeszkoz.TeljesNev(sz, Segedeszkoz.NevTipus.Mostani);
-                        cells[1] = sz.ADOAZON;                        
-                        cells[2] = sz.TAJ;
-                        cells[3] = sz.SZULIDO.toStringSpecHu();
+                        cells[this.Columns["NEV"].Index] = Segedeszkoz.TeljesNev(sz, Segedeszkoz.NevTipus.Mostani);
+                        cells[this.Columns["ADOAZONOSITO"].Index] = sz.ADOAZON;                        
+                        cells[this.Columns["TAJ"].Index] = sz.TAJ;
+                        cells[this.Columns["SZULIDO"].Index] = sz.SZULIDO.toStringSpecHu();
                         // With no employment the column shows "nincs", with more than one it shows
                         // "több", and only a single employment shows its type text.
                         if (sz.JOGVISZONY == null || sz.JOGVISZONY.Count == 0)
                         {
-                            cells[4] = "nincs";
+                            cells[this.Columns["JOGVISZONY"].Index] = "nincs";
                         }
                         else if (sz.JOGVISZONY.Count > 1)
                         {
-                            cells[4] = "több";
+                            cells[this.Columns["JOGVISZONY"].Index] = "több";
                         }
                         else
                         {
-                            cells[4] = fjszov.KeresSzoveg(sz.JOGVISZONY.First().FoglalkozasJellege);
+                            cells[this.Columns["JOGVISZONY"].Index] = fjszov.KeresSzoveg(sz.JOGVISZONY.First().FoglalkozasJellege);
                         }
 
                         DataGridViewRow row = new DataGridViewRow();
                         rowlist.Add(row);
                         row.Tag = sz.SZEMELYAZ;
                         // CreateCells fills the new row from this grid's column templates, taking
-                        // values by position. The cells array is reused on every pass, so its
-                        // order must keep following the column order NEV, ADOAZONOSITO, TAJ,
-                        // SZULIDO, JOGVISZONY.
+                        // values by position. The cells array is reused on every pass, so each
+                        // value is placed at the index of its named column.
                         rowlist[rowlist.Count - 1].CreateCells(this, cells);
                         //ha van JOGVISZONY és nem nyitott akkor kiszürkítem
                         if (sz.JOGVISZONY.Count > 0)
