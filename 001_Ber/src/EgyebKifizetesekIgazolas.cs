@@ -110,13 +110,13 @@ namespace Ber
             // below covers the same runs.
             var szamfejtesek = jog.SZAMFEJT.Where(sz => sz.AKTUALIS && !sz.HOKOZI).ToList();
 
-            // SZJAAlap belongs to the payroll run, so it is added once for each matching payment
-            // line. A run with two aggregated lines contributes its base twice, e.g. a base of 100
-            // with two lines gives 200.
+            // SZJAAlap belongs to the payroll run, so it is added once for each run that has a
+            // matching payment line. A run with two aggregated lines contributes its base once,
+            // e.g. a base of 100 with two lines gives 100.
             TablarowsReszletek.Add(new EgyebReszletek()
             {
                 Megnvezes = "Összevonandó SZJA alap",
-                Ertek = szamfejtesek.SelectMany(o => o.SZEJUT).Where(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1).Sum(s => (decimal?)s.SZAMFEJT.SZJAAlap) ?? 0
+                Ertek = szamfejtesek.Where(o => o.SZEJUT.Any(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1)).Sum(o => (decimal?)o.SZJAAlap) ?? 0
             });
             TablarowsReszletek.Add(new EgyebReszletek()
             {
@@ -129,12 +129,12 @@ namespace Ber
             TablarowsReszletek.Add(new EgyebReszletek()
             {
                 Megnvezes = "Nem összevonandó SZJA",
-                Ertek = szamfejtesek.SelectMany(o => o.SZEJUT).Where(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2).Sum(s => (decimal?)(s.SZAMFEJT.NemOsszevonandoSZJA_ + s.SZAMFEJT.SZJALenemvonhatoOsszeg)) ?? 0
+                Ertek = szamfejtesek.Where(o => o.SZEJUT.Any(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2)).Sum(o => (decimal?)(o.NemOsszevonandoSZJA_ + o.SZJALenemvonhatoOsszeg)) ?? 0
             });
             TablarowsReszletek.Add(new EgyebReszletek()
             {
                 Megnvezes = "-ebből ténylegesen levont adó",
-                Ertek = szamfejtesek.SelectMany(o => o.SZEJUT).Where(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2).Sum(s => (decimal?)s.SZAMFEJT.NemOsszevonandoSZJA_) ?? 0
+                Ertek = szamfejtesek.Where(o => o.SZEJUT.Any(s => s.EGYEBJUT.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemOsszevon2)).Sum(o => (decimal?)o.NemOsszevonandoSZJA_) ?? 0
             });
 
             TablarowsReszletek.Add(new EgyebReszletek());

@@ -178,6 +178,41 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C27_TwoPaymentLinesOfOneRunCountItsTaxBaseOnce()
+        {
+            PeldaAdatok.Ceg(ber, "0507", "Két Kifizetés Kft.");
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 507, VAzon = "0507", EGYEBNEV = "Tiszteletdíj",
+                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.Osszevon1.Azon, NYJKOT = true, SZOCHOKOT = true, KifizetendoOsszegben = true }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0507", "Kétszer", "Kata", Allando.FoglalkoztatasJellege.Egyeb, (sz, j) => Jogviszony(sz, j, "8500000008", 0));
+            ber.Belepes("0507", 3);
+            // Two rows of the same merged kind in the benefits grid of one run: 100 000 and 50 000 Ft.
+            Szamfejt(jv.JOGAZON, sz =>
+            {
+                var e = new SzamfejtesEgyeb(sz, 3);
+                EGYEBJUT fajta = Adatbazis.DB.DbGalnoDor.EGYEBJUT.First(x => x.EGYEBAZ == 507);
+                SZEJUT t = sz.SZEJUT.First();
+                t.EGYEBJUT = fajta;
+                Szamfejtes.MasolEgyebJut2Szamf(fajta, ref t);
+                t.KeziOsszeg = 100000;
+                SZEJUT t2 = new SZEJUT { JogviszonyOsszeg = 0, OsszegSzamitasiMod = "" };
+                sz.SZEJUT.Add(t2);
+                t2.EGYEBJUT = fajta;
+                Szamfejtes.MasolEgyebJut2Szamf(fajta, ref t2);
+                t2.KeziOsszeg = 50000;
+                return e;
+            });
+            var form = Igazolasok(2, jv.JOGAZON, "EgyebTabPage");
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "egyeb0507");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.Matches(@"Tiszteletdíj +150 000", s);
+            Assert.Matches(@"Összevonandó SZJA alap +150 000", s);
+        }
+
+        [Fact]
         public void C37_TransferOrderForAWagePaidByTransferNamesThePayeeAccountAndAmount()
         {
             PeldaAdatok.Ceg(ber, "0502", "Utaló Kft.");
