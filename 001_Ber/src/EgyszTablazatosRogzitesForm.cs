@@ -175,6 +175,7 @@ namespace Ber
 					DB.AdatbazisContextReset(ref DB.DbGalnoDor, true);
 					log.Error(ex);
 					MsgBox.Hiba("Hiba a folyamat alatt! A rögzítés/számfejtés nem sikeres!", "Hiba!");
+					return false;
 				}
 				finally
 				{
