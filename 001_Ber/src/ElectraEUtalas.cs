@@ -151,6 +151,7 @@ namespace Ber
             {
                 // The error is only shown to the user and is not rethrown.
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
+                return false;
             }
 
             return true;
