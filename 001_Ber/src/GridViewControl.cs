@@ -219,7 +219,7 @@ namespace Ber
                     uint key_code = (uint)keyData & 0xfffeffff;
                     int v = 2;
                     int charCode = MapVirtualKey(key_code, (uint)v);
-                    char c = Convert.ToChar(charCode);
+                    char c = Convert.ToChar(charCode & 0xFFFF);
                     // Only ASCII letters and digits extend the search. Other keys fall through to
                     // the normal grid handling.
                     if ((c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9'))
