@@ -553,7 +553,7 @@ namespace Ber
             DataGridViewCell ACTCELL    = LevGridView.Rows[e.RowIndex].Cells[e.ColumnIndex];
             string  ACTVALUE    = e.FormattedValue != null ? e.FormattedValue.ToString() : "";
 
-            if (ACTCOLNAME == "NEV" && ACTVALUE != "" && ACTCELL.FormattedValue != null && ACTVALUE != ACTCELL.FormattedValue.ToString())
+            if (ACTCOLNAME == "NEV" && ACTVALUE != "" && ACTCELL.FormattedValue != null && ACTCELL.FormattedValue.ToString() != "" && ACTVALUE != ACTCELL.FormattedValue.ToString())
             {
                 foreach (DataGridViewCell CELL in LevGridView.Rows[e.RowIndex].Cells)
                 {
