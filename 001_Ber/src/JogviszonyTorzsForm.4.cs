@@ -280,7 +280,7 @@ namespace Ber
 
             // The same resolution number may appear only once for the same deduction type. Any
             // group of more than one sets the error.
-            var csoportok = from g in jogviszony.JOGLEVON.Where(jl => jl.LEVHAT != "")
+            var csoportok = from g in jogviszony.JOGLEVON.Where(jl => jl.LEVHAT != null && jl.LEVHAT != "")
                             group g by new { g.LEVHAT, g.LEVAZON } into grp
                             select new { szam = grp.Count() };
 
@@ -662,7 +662,12 @@ namespace Ber
             if (KellEMutatni(onTevKltsgTextBox))
             {
                 // Limits the cost ratio to at most 50, as the error message states.
-                if (int.Parse(onTevKltsgTextBox.Value) > 50)
+                int koltsegHanyad;
+                if (!int.TryParse(onTevKltsgTextBox.Value, out koltsegHanyad))
+                {
+                    errorProviderAll.SetError(onTevKltsgTextBox, "Hibás érték!");
+                }
+                else if (koltsegHanyad > 50)
                 {
                     errorProviderAll.SetError(onTevKltsgTextBox, "Az SZJA-tv. 47 (2) szerint a maximális költséghányad nem lehet több 50%-nál!");
                 }
