@@ -719,11 +719,12 @@ namespace Ber
 
         /// <summary>
         /// This grid reacts on the deleting event, before the row leaves the grid, while the other
-        /// two use the deleted event; the reload inside the delete clears the rows while the grid
-        /// is still removing one.
+        /// two use the deleted event; for a row backed by a record the grid's own removal is
+        /// cancelled, since the reload inside the delete rebuilds the rows.
         /// </summary>
         private void ElozoMunkIdoDataGridView_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
+            e.Cancel = e.Row != null && e.Row.Tag != null;
             ElozoMunkIdoTorlese(e.Row, false);
         }
 
