@@ -78,7 +78,7 @@ namespace Ber
                     karakter = 'é';
                 else if (karakter == 160)
                     karakter = 'í';
-                else if (karakter == 8121)
+                else if (karakter == 8221)
                     karakter = 'ö';
                 javitoszoveg.Append(karakter);
             }
