@@ -121,7 +121,7 @@ namespace Ber
             this.Mezok["NYUGD_TORZSSZ"] = jogviszony.SZEMELY.NYUGTSZ;
 
             // 010412: nem osztondíjas szakmunkástanulókat, őstermelő vállalkozókat szűr ki
-            this.MezoErtekek["1-D"] += szamfejtesek.Where(sz => !sz.OsztonDijas && sz.FOGJEL != Allando.FoglalkoztatasJellege.SzakmunkasTanulo3 && !(sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && vallalat.VTIPUS == Allando.VallalkozasTipusa.Tarsas1)).Sum(sz => sz.KeziAlapBer ?? sz.AlapBer + sz.FizTavolletBere + sz.TeljesitmenyBer + sz.BerpotlekokBere + sz.BetegSzabEllatasDija + sz.BetegszabadsagKorrekcioPenz - sz.EKHOsJovedelem - sz.HallgatoiMunkSzerzAdomentesOsszegSZJA - (sz.KulfoldonDolgozikAdomentesOsszeg ?? 0) - sz.OsztondijasAdomentesOsszeg);
+            this.MezoErtekek["1-D"] += szamfejtesek.Where(sz => !sz.OsztonDijas && sz.FOGJEL != Allando.FoglalkoztatasJellege.SzakmunkasTanulo3 && !(sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && vallalat.VTIPUS == Allando.VallalkozasTipusa.Tarsas1)).Sum(sz => (sz.KeziAlapBer ?? sz.AlapBer) + sz.FizTavolletBere + sz.TeljesitmenyBer + sz.BerpotlekokBere + sz.BetegSzabEllatasDija + sz.BetegszabadsagKorrekcioPenz - sz.EKHOsJovedelem - sz.HallgatoiMunkSzerzAdomentesOsszegSZJA - (sz.KulfoldonDolgozikAdomentesOsszeg ?? 0) - sz.OsztondijasAdomentesOsszeg);
             // Deductions subtracted in the sum above can make 1-D negative; it is floored at zero
             // here, before the 48-B and benefit adjustments later on.
             this.MezoErtekek["1-D"] = this.MezoErtekek["1-D"].HaNegativLegyenNulla();
@@ -135,9 +135,9 @@ namespace Ber
             Mezok["13-C"] = Mezok["13-D"] = "";
             this.MezoErtekek["5-D"] += szamfejtesek.Where(sz => sz.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1 && vallalat.VTIPUS == Allando.VallalkozasTipusa.Tarsas1).Sum(sz => sz.KeziAlapBer ?? sz.AlapBer);
 
-            // Because ?? binds looser than +, a manual base wage (KeziAlapBer) replaces the whole
-            // sum here, while the apprentice line below adds the other wage items to it.
-            this.MezoErtekek["13-B"] += szamfejtesek.Where(sz => sz.OsztonDijas).Sum(sz => sz.KeziAlapBer ?? sz.AlapBer + sz.FizTavolletBere + sz.TeljesitmenyBer + sz.BerpotlekokBere + sz.BetegSzabEllatasDija + sz.BetegszabadsagKorrekcioPenz - sz.EKHOsJovedelem);
+            // A manual base wage (KeziAlapBer) replaces only the base wage here, and the other
+            // wage items are added to it, as in the apprentice line below.
+            this.MezoErtekek["13-B"] += szamfejtesek.Where(sz => sz.OsztonDijas).Sum(sz => (sz.KeziAlapBer ?? sz.AlapBer) + sz.FizTavolletBere + sz.TeljesitmenyBer + sz.BerpotlekokBere + sz.BetegSzabEllatasDija + sz.BetegszabadsagKorrekcioPenz - sz.EKHOsJovedelem);
             this.MezoErtekek["13-B"] += szamfejtesek.Where(sz => sz.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3).Sum(sz => (sz.KeziAlapBer ?? sz.AlapBer) + sz.FizTavolletBere + sz.TeljesitmenyBer + sz.BerpotlekokBere + sz.BetegSzabEllatasDija + sz.BetegszabadsagKorrekcioPenz - sz.EKHOsJovedelem - sz.SzakmunkasTanuloAdomentesOsszegSZJA);
             // 13-D starts equal to 13-B, so the later 13-C = 13-B - 13-D gives zero for this part
             // and only items added afterwards make a difference.
@@ -415,6 +415,7 @@ namespace Ber
                     Adoalap = group.Sum(g => g.KeziAdoAlap ?? g.AdoAlap)
                 }).Where(g => g.AdatlapSor != "" && g.AdatlapSor != null).ToList();
 
+            var adoHozzaadva = new HashSet<SZAMFEJT>();
             foreach (var ej in egyebJuttatasok)
             {
                 int sorszam = 0;
@@ -441,19 +442,25 @@ namespace Ber
                 {
                     this.MezoErtekek[ej.AdatlapSor.ToString() + "-B"] += ej.Osszeg;
                     this.MezoErtekek[ej.AdatlapSor.ToString() + "-C"] += ej.Adoalap;
-                    // Both tax amounts are read from the parent payroll, so they are added once
-                    // for each group in that payroll that falls on these rows.
-                    this.MezoErtekek[ej.AdatlapSor.ToString() + "-D"] += ej.Szamfejtes.NemOsszevonandoSZJA_ + ej.Szamfejtes.SZJALenemvonhatoOsszeg;
-                    this.MezoErtekek[ej.AdatlapSor.ToString() + "-E"] += ej.Szamfejtes.NemOsszevonandoSZJA_;
+                    // Both tax amounts are read from the parent payroll, so they are added only
+                    // for the first group in that payroll that falls on these rows.
+                    if (adoHozzaadva.Add(ej.Szamfejtes))
+                    {
+                        this.MezoErtekek[ej.AdatlapSor.ToString() + "-D"] += ej.Szamfejtes.NemOsszevonandoSZJA_ + ej.Szamfejtes.SZJALenemvonhatoOsszeg;
+                        this.MezoErtekek[ej.AdatlapSor.ToString() + "-E"] += ej.Szamfejtes.NemOsszevonandoSZJA_;
+                    }
                 }
                 if (sorszam == 167)
                 {
                     this.MezoErtekek[ej.AdatlapSor.ToString() + "-B"] += ej.Osszeg;
                     this.MezoErtekek[ej.AdatlapSor.ToString() + "-C"] += ej.Adoalap;
-                    this.MezoErtekek[ej.AdatlapSor.ToString() + "-D"] += ej.Szamfejtes.NemOsszevonandoSZJA_ + ej.Szamfejtes.SZJALenemvonhatoOsszeg;
-                    // When no non-deductible code is set, the other dividend advance tax is taken
-                    // out of column E.
-                    this.MezoErtekek[ej.AdatlapSor.ToString() + "-E"] += ej.Szamfejtes.NemOsszevonandoSZJA_ - (ej.Szamfejtes.SZJALenemvonhatoKod.NullOrEmpty() ? ej.Szamfejtes.EgyebOsztalekElolegAdoja : 0);
+                    if (adoHozzaadva.Add(ej.Szamfejtes))
+                    {
+                        this.MezoErtekek[ej.AdatlapSor.ToString() + "-D"] += ej.Szamfejtes.NemOsszevonandoSZJA_ + ej.Szamfejtes.SZJALenemvonhatoOsszeg;
+                        // When no non-deductible code is set, the other dividend advance tax is taken
+                        // out of column E.
+                        this.MezoErtekek[ej.AdatlapSor.ToString() + "-E"] += ej.Szamfejtes.NemOsszevonandoSZJA_ - (ej.Szamfejtes.SZJALenemvonhatoKod.NullOrEmpty() ? ej.Szamfejtes.EgyebOsztalekElolegAdoja : 0);
+                    }
                 }
                 if (sorszam == 175)
                 {

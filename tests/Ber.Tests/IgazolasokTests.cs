@@ -126,6 +126,29 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C8_LeavingCertificateAddsTheLeavePayToAWageTypedByHand()
+        {
+            PeldaAdatok.Ceg(ber, "0506", "Kézi Bér Kft.");
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0506", "Kézi", "Klára", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { Jogviszony(sz, j, "8500000007", 300000); j.KILEPES = new DateTime(2015, 3, 31); });
+            ber.Belepes("0506", 3);
+            // Five days of paid leave (2-6 March), and the wage for the time worked typed by hand on the payroll screen.
+            Szamfejt(jv.JOGAZON, sz =>
+            {
+                var a = new SzamfejtesAlkalmazott(sz, 3, false);
+                sz.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = (int)Allando.Tavollet.Szabadsag, TOL = 2, IG = 6, NapokSzama = 5, FIZETETT = true, MODDATE = DateTime.Now, MODNEV = Globalis.Felhasznalo.Nev });
+                sz.KeziAlapBer = 200000;
+                return a;
+            });
+            decimal tavolletiBer = ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.First(sz => sz.JOGAZON == jv.JOGAZON).FizTavolletBere);
+            var form = Igazolasok(1, jv.JOGAZON, "AdatlapTabPage");
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "adatlap0506");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "BezarButton").PerformClick());
+            Assert.True(tavolletiBer > 0);
+            // The taxable wage is the wage typed plus the leave pay.
+            Assert.Matches(@"1-D +: " + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:#,0}", 200000 + tavolletiBer).Replace(",", " ") + @"\b", s);
+        }
+
+        [Fact]
         public void C8_PrintWithNoCertificateShownWarnsAndAsksNothing()
         {
             PeldaAdatok.Ceg(ber, "0504", "Üres Bt.");
