@@ -59,6 +59,7 @@ namespace Ber
                         select p;
 
             List<Betegszabadsag> Betegs = new List<Betegszabadsag>();
+            HashSet<SZAMFEJT> korrigaltSzamfejtesek = new HashSet<SZAMFEJT>();
             foreach (SZTAVOL teteleloleg in SZTav)
             {
                 Betegszabadsag Betegsz = new Betegszabadsag();
@@ -70,7 +71,7 @@ namespace Ber
                 Betegsz.Datumok = (teteleloleg.TOL.HasValue ? teteleloleg.TOL.ToString() : "") + "-" + (teteleloleg.IG.HasValue ? teteleloleg.IG.ToString() : "");
                 // The day count includes the pay run's sick-leave correction, so a merged row's
                 // days can differ from the sum of its dates.
-                Betegsz.Nap = (teteleloleg.NapokSzama + teteleloleg.SZAMFEJT.BetegszabadsagKorrekcioNap);
+                Betegsz.Nap = (teteleloleg.NapokSzama + (korrigaltSzamfejtesek.Add(teteleloleg.SZAMFEJT) ? teteleloleg.SZAMFEJT.BetegszabadsagKorrekcioNap : 0));
 
                 Betegsz.Osszeg = (teteleloleg.OSSZEG ?? 0).Kerekit();
                 Betegsz.koltseghelyenkent_ = Koltseghelyenkent;
