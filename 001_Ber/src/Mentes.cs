@@ -43,6 +43,7 @@ namespace Ber
         /// </summary>
         public string GyorsMentes()
         {
+            bool lezarva = false;
             try
             {
                 ZipFile file;
@@ -58,7 +59,8 @@ namespace Ber
                     return ("A mentési útvonalon már létezik egy " + this.TeljesFileNevZip + " !");
                 }
                 // The live context is closed and disposed so the database file is not held open
-                // while it is copied. It is rebuilt after the archive is written.
+                // while it is copied. It is rebuilt after the archive is written, or after an error.
+                lezarva = true;
                 if ((Adatbazis.DB.DbGalnoDor != null) && (Adatbazis.DB.DbGalnoDor.Connection.State == System.Data.ConnectionState.Open))
                 {
                     Adatbazis.DB.DbGalnoDor.Connection.Close();
@@ -81,6 +83,7 @@ namespace Ber
                 }
                 // Only the zip is kept; the plain database copy is removed once it is archived.
                 File.Delete(this.TeljesFileNev);
+                lezarva = false;
                 Adatbazis.DB.AdatbazisContextFelepitese(ref Adatbazis.DB.DbGalnoDor);
             }
             catch (IOException exception)
@@ -100,6 +103,13 @@ namespace Ber
             {
                 log.Error(exception2);
                 return "Hiba a mentési folyamat alatt! A mentés nem sikeres!";
+            }
+            finally
+            {
+                if (lezarva)
+                {
+                    Adatbazis.DB.AdatbazisContextFelepitese(ref Adatbazis.DB.DbGalnoDor);
+                }
             }
             return "";
         }
