@@ -855,7 +855,7 @@ namespace Ber
                     // Settlements with a zero base are left out to avoid dividing by zero. With
                     // several settlements in one month, their rates are added together.
                     decimal ker = szamfejtesek.Where(sz =>
-                        sz.IDOSZAK == innen.Idoszak && sz.SzocHoAdoAlap != 0).Sum(sz =>
+                        sz.AKTUALIS && sz.IDOSZAK == innen.Idoszak && sz.SzocHoAdoAlap != 0).Sum(sz =>
                         sz.SzocHoOsszeg / sz.SzocHoAdoAlap) * innen.Osszeg;
                     if (innen.Idoszak <= HonapokSzama)
                     {
