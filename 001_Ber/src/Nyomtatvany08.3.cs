@@ -208,14 +208,15 @@ namespace Ber
             // the next payment; those are counted separately through egyszerusitettJogviszonySzam.
             Int32 jogviszonySzama = 1;
             Int32 egyszerusitettJogviszonySzam = 0;
+            Int32 szamfejtesSorszam = 0;
             NyomtatvanyElemDictionary szem = new NyomtatvanyElemDictionary("1508M", this);
             Boolean nyugidjaskedvezmeny = false;//08M 'nyugdijmellett' kodok alapjan jellegteruletenyi tipus - 07B NyugdijMelletti Foglalkoztatasok Szama szamlalo miatt
             foreach (SZAMFEJT sz in szamfejtesek)
             {
-                // The last flag compares the running number with the payment count. When
-                // simplified payments keep the number from growing, the flag can be true for more
-                // than one payment or for none.
-                LetrehozSzemelyesSzamfejtes(sz, szem, ceges, jogviszonySzama, ny08M, szemely, ref egyszerusitettJogviszonySzam, jogviszonySzama == szamfejtesek.Count() ? true : false);//utolso szamfejtesnel igaz
+                // The last flag compares the position of the payment with the payment count, so it
+                // is true for exactly one payment.
+                szamfejtesSorszam++;
+                LetrehozSzemelyesSzamfejtes(sz, szem, ceges, jogviszonySzama, ny08M, szemely, ref egyszerusitettJogviszonySzam, szamfejtesSorszam == szamfejtesek.Count() ? true : false);//utolso szamfejtesnel igaz
                 // The pension codes on lines 8 to 13 are checked after each payment. One matching
                 // code is enough to mark the person, and the break skips the remaining lines.
                 for (Int32 i = 8; i <= 13; i++)
@@ -295,9 +296,9 @@ namespace Ber
             szem["csaladi_titulus"].Value = aktualisSzemely.TITULUS;
             szem["csaladi_vnev"].Value = aktualisSzemely.VEZNEV;
             szem["csaladi_knev"].Value = aktualisSzemely.UTONEV;
-            // Same equality test as on the company sheet: the previous names are filled only when
-            // the name-change date equals VegDatum. A null date never matches.
-            if ((aktualisSzemely.NEVVALTDATUM ?? DateTime.MinValue) <= VegDatum && (aktualisSzemely.NEVVALTDATUM ?? DateTime.MinValue) >= VegDatum)
+            // The previous names are filled only when the name-change date falls within the
+            // period. A null date never matches.
+            if ((aktualisSzemely.NEVVALTDATUM ?? DateTime.MinValue) <= VegDatum && (aktualisSzemely.NEVVALTDATUM ?? DateTime.MinValue) >= KezdoDatum)
             {
                 szem["elozo_titulus"].Value = aktualisSzemely.ETITULUS;
                 szem["elozo_vnev"].Value = aktualisSzemely.EVEZNEV;
