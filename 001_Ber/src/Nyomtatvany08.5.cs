@@ -134,7 +134,7 @@ namespace Ber
                 szem["biztosito_ajto"].Value = Biztosito.Biztosito1.AJTO;
             }
 
-            szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures = (sz.SZEJUT.Where(ej => ej.N08Sor == Allando.Egyebjut08Sor.Sor_454).Sum(ej => ej.KeziOsszeg.HasValue ? ej.KeziOsszeg.GetValueOrDefault() : ej.OSSZEG));
+            szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures += (sz.SZEJUT.Where(ej => ej.N08Sor == Allando.Egyebjut08Sor.Sor_454).Sum(ej => ej.KeziOsszeg.HasValue ? ej.KeziOsszeg.GetValueOrDefault() : ej.OSSZEG));
             if (szem["ostermeloi_tev_kif_osszeg"].ValueD != 0)
             {
                 // Code "1" marks a farmer purchase paid without advance tax; a non-withholding
@@ -158,8 +158,7 @@ namespace Ber
                     szem["mg_adoszama"].Value = mgo.Adoszam;
                     szem["ostermelo_igszam"].Value = mgo.OstermeloIgazolvanySzam;
                     szem["csaladi_gazd_nyszam"].Value = mgo.CsaladiGazdNyilvSzama;
-                    // Adds to the farmer amount set above from the run's own items, so that
-                    // assignment must come first.
+                    // Adds to the farmer amount accumulated above from the run's own items.
                     szem["ostermeloi_tev_kif_osszeg"].ValueD_Ures += mgo.Osszeg;
                     if (szem["ostermeloi_tev_kif_osszeg"].ValueD != 0)
                     {
