@@ -330,11 +330,11 @@ namespace Ber
 
         bool Lap08M_08_NemfizetettTavollet(SZAMFEJT sz, NyomtatvanyElemDictionary szem, DateTime kezdet, DateTime veg, bool szakmunkas)
         {
-            // Only unpaid absences lying wholly inside the window are listed; TOL and IG are
-            // compared as day numbers against kezdet.Day and veg.Day, so the window is treated as
-            // falling within one month. Ordering by TOL numbers the slots from the earliest
-            // absence.
-            IOrderedEnumerable<SZTAVOL> Tavollet = sz.SZTAVOL.Where(t => (t.FIZETETT == false) && (t.TOL >= kezdet.Day) && (t.IG <= veg.Day)).OrderBy(t => t.TOL);
+            // Only unpaid absences lying wholly inside the window are listed; TOL and IG are day
+            // numbers of the period's month, so a window starting in another month lists none,
+            // and they are compared against kezdet.Day and veg.Day. Ordering by TOL numbers the
+            // slots from the earliest absence.
+            IOrderedEnumerable<SZTAVOL> Tavollet = sz.SZTAVOL.Where(t => (t.FIZETETT == false) && (kezdet.Year == Globalis.SzamfejtesiEvInt) && (kezdet.Month == sz.IDOSZAK) && (t.TOL >= kezdet.Day) && (t.IG <= veg.Day)).OrderBy(t => t.TOL);
             int i = 1;
             foreach (SZTAVOL tavollet in Tavollet)
             {

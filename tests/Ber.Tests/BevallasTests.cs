@@ -34,6 +34,12 @@ namespace Ber.Tests
         /// calculated as "Hó végi számfejtés" › "Automatikus számf." does. </summary>
         private void SzamfejtettCeg(string vazon, int honap, params string[] tovabbiak)
         {
+            SzamfejtettCeg(vazon, honap, null, tovabbiak);
+        }
+
+        /// <summary> The same, with each relationship and its new calculation set by elotte before it is calculated. </summary>
+        private void SzamfejtettCeg(string vazon, int honap, Action<JOGVISZONY, SZAMFEJT> elotte, params string[] tovabbiak)
+        {
             PeldaAdatok.Ceg(ber, vazon, "Bevallás " + vazon + " Kft.");
             var nevek = new[] { "Kovács" }.Concat(tovabbiak).ToList();
             foreach (string vezeteknev in nevek)
@@ -65,6 +71,7 @@ namespace Ber.Tests
                 {
                     var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
                     Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                    elotte?.Invoke(j, sz);
                     var szamfejtes = new SzamfejtesAlkalmazott(sz, (short)honap, false);
                     szamfejtes.Szamol();
                     sz.MODDATE = DateTime.Now;
@@ -477,6 +484,32 @@ namespace Ber.Tests
 
             Assert.Equal("1", Mezo(Lapok(file, "1508A").Single(), "maganszemelyek_szama"));
             Assert.Equal("8123456789", Mezo(Lapok(file, "1508M").Single(), "szemely_adoazon_jel"));
+        }
+
+        [Fact]
+        public void C53_UnpaidLeaveIsNotRepeatedInTheNoticeBlockAfterTheMonth()
+        {
+            ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                if (!db.TAVOK.Any(t => t.TAVOKAZ == 6))
+                    db.TAVOK.AddObject(new TAVOK { TAVOKAZ = 6, NEV = "Fizetés nélküli szabadság", RNEV = "Fiz.nélk.", FIZETETT = false, ATLAGKER = false });
+                db.SaveChanges();
+            });
+            // Last working day 31 March, employment ends 30 April; unpaid leave on 16-17 March, as the absence tab records it.
+            SzamfejtettCeg("0172", 3, (j, sz) =>
+            {
+                j.UTMUNKNAP = new DateTime(2015, 3, 31);
+                j.KILEPES = new DateTime(2015, 4, 30);
+                sz.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 6, TOL = 16, IG = 17, NapokSzama = 2, FIZETETT = false, MODDATE = DateTime.Now, MODNEV = Globalis.Felhasznalo.Nev });
+            });
+            List<string> uzenetek;
+            XElement m = Lapok(Bevallas08(null, out uzenetek), "1508M").Single();
+
+            // March's block lists the leave; the block from April to the end of the employment does not.
+            Assert.Equal("20150316", Mezo(m, "nem_fizetett_tol_1_0001"));
+            Assert.Equal("20150401", Mezo(m, "biztositas_tol_fejlec8_0002"));
+            Assert.Null(Mezo(m, "nem_fizetett_tol_1_0002"));
         }
 
         [Fact]
