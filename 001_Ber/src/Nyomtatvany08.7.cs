@@ -43,6 +43,8 @@ namespace Ber
             // next year if the exit falls in a later year. Each one raises jogviszonySzama by one.
             if (sz.UtolsoMunkanap != null && sz.UtolsoMunkanap.Value.Month == sz.SzamfejtesKezdet.Month && sz.UtolsoMunkanap.Value.Year == sz.SzamfejtesKezdet.Year)
             {
+                // AranytSzamol reads this field; the notice split is a single working-time period.
+                TobbMunkaidoHonapban = false;
                 SZTAVOL FelmentesiIdo = sz.SZTAVOL.FirstOrDefault(t => t.TAVOKAZ == (int)Allando.Tavollet.Felmentes20);
                 decimal egynapnyiBer = 0;
                 if (FelmentesiIdo != null && sz.FelmentesiIdoOsszesNapok != 0)
