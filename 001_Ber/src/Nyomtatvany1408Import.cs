@@ -113,7 +113,7 @@ namespace Ber
 
         /// <summary>
         /// Atvesz expects Megnyit to have succeeded. People are matched by tax ID; a tax ID
-        /// appearing on several M sheets is imported once per sheet.
+        /// appearing on several M sheets is imported once.
         /// </summary>
         public override VALLAL Atvesz(List<string>szemelyek,string VAzon)
         {
@@ -124,15 +124,16 @@ namespace Ber
             var Mlapok = Nyomtatvanyok.nyomtatvany.Where(n => n.nyomtatvanyinformacio.nyomtatvanyazonosito == "1408M");
             Program.foForm.progressBar.Value = 0;
             Program.foForm.progressBar.Visible = true;
-            // The maximum is the number of chosen IDs. If the file has more matching sheets than
-            // that, the increments can pass the maximum.
+            // The maximum is the number of chosen IDs; each ID is imported at most once, so the
+            // increments cannot pass it.
             Program.foForm.progressBar.Maximum = szemelyek.Count();
 
+            HashSet<string> atvettAdoazonok = new HashSet<string>();
             foreach (var m in Mlapok)
             {
                 AktualisNyomtatvany = m;
                 string ado = StringErtek("szemely_adoazon_jel");
-                if (szemelyek.Contains(ado))
+                if (szemelyek.Contains(ado) && atvettAdoazonok.Add(ado))
                 {
                     AtveszSzemely();
                     Program.foForm.progressBar.Value += 1;
@@ -382,10 +383,11 @@ namespace Ber
 
 
             
-            // The pension code is overwritten for every employment, so the person ends up with the
-            // code of the last block processed. Any code other than "0" switches this employment
-            // to pensioner mode and asks the user to check it.
-            szemely.NYUGDKOD= StringErtek("nyugdijkod8",jogviszonySzam);
+            // The pension code is overwritten for every employment that gives one, so the person
+            // ends up with the code of the last such block. Any code other than "0" switches this
+            // employment to pensioner mode and asks the user to check it.
+            string nyugdijkod = StringErtek("nyugdijkod8",jogviszonySzam);
+            if (nyugdijkod != "") szemely.NYUGDKOD = nyugdijkod;
             if (szemely.NYUGDKOD != "0")
             {
                 jogviszony.FOGMOD = Allando.FoglalkoztatasModja.Nyugdijas3;
