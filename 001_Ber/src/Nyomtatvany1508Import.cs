@@ -122,12 +122,13 @@ namespace Ber
             Program.foForm.progressBar.Maximum = szemelyek.Count();
 
 
+            HashSet<string> atvettAdoazonok = new HashSet<string>();
             foreach (nyomtatvany nyomtatvany in m){
                 AktualisNyomtatvany = nyomtatvany;
                 string Adoazon = StringErtek("szemely_adoazon_jel");
-                // Only persons chosen by tax ID are imported; a person with two sheets would be
-                // imported twice.
-                if (szemelyek.Contains(Adoazon))
+                // Only persons chosen by tax ID are imported; a person with two sheets is
+                // imported once.
+                if (szemelyek.Contains(Adoazon) && atvettAdoazonok.Add(Adoazon))
                 {
                     AtveszSzemely();
                     Program.foForm.progressBar.Value++;
@@ -372,8 +373,9 @@ namespace Ber
                 j.FOGMOD = Allando.FoglalkoztatasModja.MellekFoglalkozas2;
             }
             // The pension code is overwritten by each relationship in turn, so the person keeps
-            // the value from the last one imported.
-            szemely.NYUGDKOD = StringErtek("nyugdijkod8", jogviszonySzam);
+            // the value from the last one imported that gives it.
+            string nyugdijkod = StringErtek("nyugdijkod8", jogviszonySzam);
+            if (nyugdijkod != "") szemely.NYUGDKOD = nyugdijkod;
             // Any pension code other than "0" turns the employment mode into pensioner and asks
             // for a manual check.
             if (szemely.NYUGDKOD != "0")
