@@ -20,11 +20,11 @@ namespace Ber
             vallalat = Adatbazis.DB.vallalat;
             // If the company was founded or closed within the requested range, that date replaces
             // the corresponding bound of the period.
-            if(vallalat.ALAKUL.In(tol,ig))
+            if(vallalat != null && vallalat.ALAKUL.In(tol,ig))
                 KezdoDatum = vallalat.ALAKUL.Value;
             else
                 KezdoDatum = tol;
-            if (vallalat.CEGVEGE.In(tol, ig))
+            if (vallalat != null && vallalat.CEGVEGE.In(tol, ig))
                 VegDatum = vallalat.CEGVEGE.Value;
             else
                 VegDatum = ig;
@@ -110,7 +110,7 @@ namespace Ber
                 {
                     // A suspension covering the whole period means no return is filed, so
                     // processing stops with an error.
-                    if ((tavollet.DATUMTOL <= KezdoDatum) && (tavollet.DATUMIG >= VegDatum))
+                    if ((tavollet.DATUMTOL <= KezdoDatum) && ((tavollet.DATUMIG ?? Segedeszkoz.TavoliJovo) >= VegDatum))
                     {
                               hibaLista.Add("Az egyéni vállalkozás szüneteltetése alatt" +
                                " nem kell 58-as bevallást benyújtania!");
@@ -265,7 +265,7 @@ namespace Ber
             vallalkozas["csaladi_vnev"].Value = adatok.VEZNEV;
             vallalkozas["csaladi_knev"].Value = adatok.UTONEV;
             if ((adatok.NEVVALTDATUM ?? DateTime.MinValue) <= VegDatum &&
-                (adatok.NEVVALTDATUM ?? DateTime.MinValue) >= VegDatum)
+                (adatok.NEVVALTDATUM ?? DateTime.MinValue) >= KezdoDatum)
             {
                 vallalkozas["elozo_titulus"].Value = adatok.ETITULUS;
                 vallalkozas["elozo_vnev"].Value = adatok.EVEZNEV;
