@@ -885,7 +885,7 @@ namespace Ber
                 if (adat.M29_nyugszerz_adozoSzmalaszam.NotNullOrEmpty())
                 {
                     // An account number is split into its first 8 characters and the rest; lengths
-                    // from 9 to 16 give the next 8, exactly 24 gives the next 16, and any other
+                    // from 9 to 16 give the remaining characters, exactly 24 gives the next 16, and any other
                     // length fills only the first part.
                     if (adat.M29_nyugszerz_adozoSzmalaszam.Length >= 8)
                     {
@@ -893,7 +893,7 @@ namespace Ber
                     }
                     if (adat.M29_nyugszerz_adozoSzmalaszam.Length > 8 && adat.M29_nyugszerz_adozoSzmalaszam.Length <= 16)
                     {
-                       szem["adozo_szlaszam_masodik16"].Value = adat.M29_nyugszerz_adozoSzmalaszam.Substring(8, 8);
+                       szem["adozo_szlaszam_masodik16"].Value = adat.M29_nyugszerz_adozoSzmalaszam.Substring(8);
                     }
                     else if (adat.M29_nyugszerz_adozoSzmalaszam.Length == 24)
                     {
