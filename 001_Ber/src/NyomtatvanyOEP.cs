@@ -126,8 +126,8 @@ namespace Ber
 
             // Transfer is only requested when the payment method is transfer and an account number
             // exists; otherwise the home address is repeated in the postal-delivery fields. A null
-            // BANKSZ is not equal to "" and enters this branch.
-            if (Jogviszony.BERFIZMOD == Allando.BerfizetesModja.Atutalas2 && szemely.BANKSZ != "")
+            // BANKSZ counts as missing, like "".
+            if (Jogviszony.BERFIZMOD == Allando.BerfizetesModja.Atutalas2 && !string.IsNullOrEmpty(szemely.BANKSZ))
             {
                 ny["utalassal_keri"].Value = "X";
                 // Padding with 24 zeros guarantees the 8 + 16 character slices below never run
