@@ -87,13 +87,13 @@ namespace Ber
             ny["fogl_kod"].Value = "0" + fogl;
             ny["fogl_kezdet"].Value = jogviszony.BELEPES == null ? "" : datumforma(jogviszony.BELEPES, false);
             // Only the first payroll run supplies the days worked. Without any run, calendar days
-            // between joining and leaving are used, with missing dates defaulting to the year's
-            // first day.
+            // between joining and leaving are used, with a missing joining date defaulting to the
+            // year's first day and a missing leaving date to the year's last day.
             var szamfejtes = jogviszony.SZAMFEJT.FirstOrDefault();
             if (szamfejtes != null)
                 ny["napok_szama"].ValueD = szamfejtes.LedolgozottNapokSzama;
             else
-                ny["napok_szama"].ValueD = Segedeszkoz.NaptariNapokSzama(jogviszony.BELEPES ?? Allando.EvElsoNapja, jogviszony.KILEPES ?? Allando.EvElsoNapja);
+                ny["napok_szama"].ValueD = Segedeszkoz.NaptariNapokSzama(jogviszony.BELEPES ?? Allando.EvElsoNapja, jogviszony.KILEPES ?? Allando.EvUtolsoNapja);
             return hibaLista.Count;
         }
     }
