@@ -822,6 +822,22 @@ namespace Ber
 
         }
 
+        /// <summary>
+        /// Reads the lines as File.ReadAllLines does, but lets another program, such as a
+        /// spreadsheet, keep the file open meanwhile.
+        /// </summary>
+        private static string[] SorokBeolvasasa(string FileNev, Encoding Kodolas)
+        {
+            List<string> sorok = new List<string>();
+            using (StreamReader olvaso = new StreamReader(System.IO.File.Open(FileNev, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), Kodolas))
+            {
+                string sor;
+                while ((sor = olvaso.ReadLine()) != null)
+                    sorok.Add(sor);
+            }
+            return sorok.ToArray();
+        }
+
         //-----------------------------------------
         private bool CSVFileOlvas(string FileNev)
         {
@@ -844,7 +860,7 @@ namespace Ber
 
                 bool SorKihagyhato = false;
 
-                using (FileStream oF = System.IO.File.Open(FileNev, FileMode.Open))
+                using (FileStream oF = System.IO.File.Open(FileNev, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     var reader = new BinaryReader(oF);
                     // Only the first three bytes matter here. A file starting with the UTF-8 byte
@@ -861,11 +877,11 @@ namespace Ber
                 string[] sorok;
                 if (SorKihagyhato)
                 {
-                    sorok = System.IO.File.ReadAllLines(FileNev, System.Text.Encoding.GetEncoding(1252));
+                    sorok = SorokBeolvasasa(FileNev, System.Text.Encoding.GetEncoding(1252));
                 }
                 else
                 {
-                    sorok = System.IO.File.ReadAllLines(FileNev, System.Text.Encoding.GetEncoding(852));
+                    sorok = SorokBeolvasasa(FileNev, System.Text.Encoding.GetEncoding(852));
                 }
 
 
