@@ -550,7 +550,7 @@ namespace Ber
             {
                 // Editing one of the derived cells by hand clears the source amount in the same
                 // month, so the source and the derived figures cannot disagree silently.
-                if (e.FormattedValue != mezo.FormattedValue)
+                if (!Equals(e.FormattedValue, mezo.FormattedValue))
                 {
                     var ctsz = AdatGridView.FindRowTag("telszamla_osszeg");
                     if (ctsz != null)
@@ -561,7 +561,7 @@ namespace Ber
             //ha a reprezentacios_osszeg válik módosulni akkor csak a hónapok mezőibe meg kell vizsgálni aztán a "i_repi27"-nál és "i_repi"-nál üres értékeket kell beírni
             if (ertek == "i_repi27" || ertek == "i_repi")
             {
-                if (e.FormattedValue != mezo.FormattedValue)
+                if (!Equals(e.FormattedValue, mezo.FormattedValue))
                 {
                     var rer = AdatGridView.FindRowTag("reprezentacios_osszeg");
                     if (rer != null)
@@ -574,7 +574,7 @@ namespace Ber
             {
                 // Recalculation runs only when the text actually changes, so moving through a cell
                 // without editing keeps any hand-adjusted derived values.
-                if (e.FormattedValue != mezo.FormattedValue)
+                if (!Equals(e.FormattedValue, mezo.FormattedValue))
                 {
                     decimal ujertek = Segedeszkoz.toDecimal(e.FormattedValue.ToString());
                     var ctsz = AdatGridView.FindRowTag("cegtelefon_ado");
@@ -589,7 +589,7 @@ namespace Ber
             //ha a reprezentacios_osszeg módosult, korrigálni, kell a "i_repi27"-nál és "i_repi"-nál
             if (ertek == "reprezentacios_osszeg")
             {
-                if (e.FormattedValue != mezo.FormattedValue)
+                if (!Equals(e.FormattedValue, mezo.FormattedValue))
                 {
                     decimal ujertek = Segedeszkoz.toDecimal(e.FormattedValue.ToString());
                     var rer = AdatGridView.FindRowTag("i_repi");
