@@ -166,7 +166,7 @@ namespace Ber {
 				ossz["kozf_bere"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).Sum (s => (decimal?) (s.OsszesBer + s.NemRendszeresJovedelemDija)) ?? 0;
 				ossz["kozf_bere_adomentes"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).Sum (s => s.KulfoldonDolgozikAdomentesOsszeg);
 				ossz["kozf_betegsz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).Sum (s => s.BetegSzabEllatasDija + s.BetegszabadsagKorrekcioPenz);
-				ossz["g_fizszber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 16).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_fizszber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 17).Sum (s => s.OSSZEG) ?? 0;
 				ossz["g_fizunber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 18).Sum (s => s.OSSZEG) ?? 0;
 				ossz["g_igazber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 19).Sum (s => s.OSSZEG) ?? 0;
 				ossz["g_felmber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 20).Sum (s => s.OSSZEG) ?? 0;
@@ -660,7 +660,7 @@ namespace Ber {
 				ossz["i_EHO6sz_osszeg"] = ((ossz["i_EHO6sz_alap"] != null) ? (ossz["i_EHO6sz_alap"] * 6) : ((decimal?) null)) / 100;
 				EzerreKerekit (ossz["i_EHO6sz_osszeg"], ref ossz, "k_EHO6sz_osszeg");
 				ossz["g_deminift"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1).Sum (s => s.MegvaltozottMunkakepessegKedvOsszeg);
-				ossz["g_deminieu"] = ((ossz["g_deminift"] ?? 0) / Segedeszkoz.EuroArfolyamDatumon (Globalis.AktualisSzamfejtesiDatum)) ?? 0;
+				ossz["g_deminieu"] = (euroArfolyam != null && euroArfolyam != 0) ? ((ossz["g_deminift"] ?? 0) / euroArfolyam) ?? 0 : 0m;
 				ossz["g_deminieu"] = ossz["g_deminieu"].KerekitNull ();
 				// g_szakkal is assigned only when some row has either training-contribution base.
 				// Otherwise it keeps its prior value.

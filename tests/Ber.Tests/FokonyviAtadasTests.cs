@@ -81,6 +81,36 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C70_LedgerPostingTakesAPublicWorkersPaidLeaveNotHisSickLeave()
+        {
+            PeldaAdatok.Ceg(ber, "0245", "Közfoglalkoztató Kft.");
+            PeldaAdatok.Szemely(ber, "0245", "Kiss", "Béla", Allando.FoglalkoztatasJellege.Kozfoglalkoztatott, (sz, j) => { sz.TAJ = "123456788"; sz.ADOAZON = "8123456789"; PeldaAdatok.Alkalmazott(j, 210000); });
+            ber.Belepes("0245", 3);
+            decimal szabadsag = ber.Ui(() =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                db.KontirElemAdat.AddObject(new KontirElemAdat { Vazon = "0245", KontirAzon = "g_fizszber_koz", DinamukisAzon = "", TartozikSzamla = "5292", KovetelSzamla = "4792", Szoveg = "Szabadság" });
+                var szf = new SZAMFEJT { JOGAZON = db.JOGVISZONY.First(j => j.SZEMELY.VAzon == "0245").JOGAZON };
+                db.AddToSZAMFEJT(szf);
+                // Paid leave on 10-12 March and a sick day on the 20th, as the absence tab records them.
+                szf.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 17, TOL = 10, IG = 12, NapokSzama = 3, OrakSzama = 24, OSSZEG = 30000, FIZETETT = true });
+                szf.SZTAVOL.Add(new SZTAVOL { TAVOKAZ = 16, TOL = 20, IG = 20, NapokSzama = 1, OrakSzama = 8, OSSZEG = 8000, FIZETETT = true });
+                new SzamfejtesAlkalmazott(szf, 3, false).Szamol();
+                szf.MODDATE = DateTime.Now;
+                szf.MODNEV = Globalis.Felhasznalo.Nev;
+                Adatbazis.DB.SaveDB(true, true);
+                return szf.SZTAVOL.Where(t => t.TAVOKAZ == 17).Sum(t => t.OSSZEG) ?? 0;
+            });
+            Assert.NotEqual(0m, szabadsag);
+            string mappa = Mappa("fokonyv_koz");
+            Bezar(Atadas<AtadasFokonyvbeForm>("Átadás a főkönyvbe", mappa), "MegseButton");
+
+            string[] sorok = Olvas(Path.Combine(mappa, "feladas_0245_" + ber.Ui(() => Globalis.szamfejtesiEv) + "03.csv"));
+            // The public worker's paid-leave pay (absence 17), not his sick-leave pay (16).
+            Assert.Contains(sorok, s => s.EndsWith(";5292;4792;Szabadság;" + Math.Round(szabadsag, 0).ToString("0") + ";"));
+        }
+
+        [Fact]
         public void C71_InfotekaExportWritesOneRecordPerEntry()
         {
             KontirCeg("0242");
