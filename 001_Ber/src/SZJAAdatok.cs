@@ -82,13 +82,19 @@ namespace Ber
                 jogviszonyok = jogviszonyok.Where(j => j.FoglalkozasJellege != (String)Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo1);
             }
 
-            // With no remaining relationship, the stored form values are blanked but kept, the
-            // simplified declaration is marked as allowed, and nothing else is computed. The new
+            // With no remaining relationship, the stored form values are blanked but kept (the
+            // 655-B rows are replaced), the simplified declaration is marked as allowed, and
+            // nothing else is computed. The new
             // SzemelySZJAAdat is not attached in this case.
             if (jogviszonyok.Count() == 0)
             {
                 foreach (var atirasosAdat in sz.SZJAAdatlapAdat.ToList())
                 {
+                    if (atirasosAdat.Cimke == "655-B-SZAMOLT" || atirasosAdat.Cimke == "655-B")
+                    {
+                        Adatbazis.DB.DbGalnoDor.DeleteObject(atirasosAdat);
+                        continue;
+                    }
                     atirasosAdat.SzamErtek = null;
                     atirasosAdat.StringErtek = null;
                 }
