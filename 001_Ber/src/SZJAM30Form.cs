@@ -85,6 +85,8 @@ namespace Ber
                 // The preview tab is selected before Betolt so the viewer shows the current
                 // certificate while it is being added to the print job.
                 tabControl.SelectedTab = M30TabPage;
+                RTFViewer.Clear();
+                RTFViewer.Riport = riport;
               
                 RTFViewer.Betolt(true);
 
