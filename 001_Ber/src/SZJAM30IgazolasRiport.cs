@@ -128,9 +128,9 @@ namespace Ber
             MezoHozzaad("M30_JOGOS1", "655.Tájékoztatjuk, hogy az igazoláson feltüntetett jövedelmei alapján az adónyilatkozat \n    (1553ADÓNYILATKOZAT) benyújtására ");
             SZJAAdatlapAdat sz655 = szemely.SZJAAdatlapAdat.FirstOrDefault(m => m.Cimke == "655-B");
             // The stored number is truncated to int and compared as text with the constant; a
-            // missing 655-B row or null value is not treated as eligible. A row with a null
-            // SzamErtek throws on .Value.
-            if (sz655 != null && ((int)sz655.SzamErtek.Value).ToString() == Allando.SZJAM30Adonyilatkozat.Jogosult_2)
+            // missing 655-B row or null value is not treated as eligible. A null SzamErtek is
+            // checked before .Value is read.
+            if (sz655 != null && sz655.SzamErtek != null && ((int)sz655.SzamErtek.Value).ToString() == Allando.SZJAM30Adonyilatkozat.Jogosult_2)
                 MezoHozzaad("M30_JOGOS2", "JOGOSULT");
             else
                 MezoHozzaad("M30_JOGOS2", "NEM JOGOSULT");
