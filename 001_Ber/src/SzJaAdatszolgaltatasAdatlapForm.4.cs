@@ -295,7 +295,7 @@ namespace Ber
             // calculated value and that calculated value is the "not entitled" code. Answering Yes
             // returns to editing without saving.
             SZJAAdatlapAdat adatlapitem = szemely.SZJAAdatlapAdat.FirstOrDefault(a => a.Cimke == "655-B-SZAMOLT");
-            if (Segedeszkoz.toDecimal(AdatokGridView.FindCellbyTag("655-B").Value.ToString()) != adatlapitem.SzamErtek &&  
+            if (adatlapitem != null && Segedeszkoz.toDecimal(AdatokGridView.FindCellbyTag("655-B").Value.ToString()) != adatlapitem.SzamErtek &&  
                 adatlapitem.SzamErtek  == Segedeszkoz.toDecimal(Allando.SZJAM30Adonyilatkozat.NemJogosult_1))
             {
                 if (MsgBox.Kerdes("A magánszemély nem jogosult adónyilatkozat benyújtására. Módosítja az adónyilatkozatra vonatkozó tájékoztatást?", "Kérdés", MessageBoxDefaultButton.Button2) == MsgBoxDialogResult.Yes)
