@@ -81,7 +81,7 @@ namespace Ber
             }
             else
             {
-                RiportKeretVallalati keret = new RiportKeretVallalati("Szabadság nyilvántartás 2015");
+                RiportKeretVallalati keret = new RiportKeretVallalati("Szabadság nyilvántartás " + Globalis.szamfejtesiEv);
                 keret.ParameterHozzaad(new ReportParameter("IdoszakEltuntet", "True"));
                 SzabadsagOsszesitoRiport jelen = new SzabadsagOsszesitoRiport(KoltseghelyChBox.Text == "I", CsakAktivChBox.Text == "I");
                 jelen.FileNev = fileNev;
