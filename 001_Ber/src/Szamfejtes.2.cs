@@ -266,6 +266,7 @@ namespace Ber
             decimal? levonando = null;
             decimal NMYben = 0;  //levonas elotti nettó, ebbol levonunk mindent, amit nem muszaly egymás utan szamitani
             decimal EgyeniKorrekcio = 0;
+            bool ellatasHozzaadva = false;
 
             // Rows are processed in Sorrend order because each row's deduction is subtracted from
             // NettoBer before the next row is limited, so earlier rows have priority over the
@@ -277,9 +278,13 @@ namespace Ber
                 {
                     osszesNMYKedv = szDB.SZTBEL.Sum(tb => tb.ELLATAS);
                     // BruttoBer is a parameter that accumulates across iterations, so the SZTBEL
-                    // benefit total is added once for every row without NemKevesebbOregNyugdij,
-                    // not once per call.
-                    BruttoBer += osszesNMYKedv;
+                    // benefit total is added only for the first row without NemKevesebbOregNyugdij,
+                    // once per call.
+                    if (!ellatasHozzaadva)
+                    {
+                        BruttoBer += osszesNMYKedv;
+                        ellatasHozzaadva = true;
+                    }
                 }
 
                 levonando = null;

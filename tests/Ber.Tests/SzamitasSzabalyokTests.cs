@@ -209,6 +209,34 @@ namespace Ber.Tests
             Assert.Equal(48048m, szf.SZJAMerteke);
         }
 
+        [Fact]
+        public void C11_GrossPercentageDeductionsCountTheBenefitsOnceEach()
+        {
+            JOGVISZONY j;
+            Jogcim<TBellatasokForm, TBellatasokSzerkForm>("TB ellátás jogcímek", "407", "Ellátás 407");
+            var form = Alkalmazott("0407", "Ellátásos", 300000, out j, null, () =>
+            {
+                var db = Adatbazis.DB.DbGalnoDor;
+                // Two deduction kinds of the company, both a percentage of the gross.
+                foreach (var l in new[] { new Levonas { LEVAZON = 407, LEVNEV = "Letiltás" }, new Levonas { LEVAZON = 408, LEVNEV = "Tartásdíj" } })
+                {
+                    l.VAzon = "0407"; l.BRUNET = Allando.LevonasBNK.BruttobolB.Azon; l.ADOACSOKK = false; l.KIFKORLAT = false;
+                    db.Levonas.AddObject(l);
+                }
+            });
+            // A 20 000 Ft social security benefit paid with the wage.
+            Alablak<Szamfejtes_TBEllatas>(form, "TBEllatasokButton", (a, grid) => grid.Rows.Add(407, "20000"));
+            Alablak<Szamfejtes_Levonas>(form, "LevonasokButton", (a, grid) =>
+            {
+                grid.Rows.Add(407, null, "10");
+                grid.Rows.Add(408, null, "10");
+            });
+            SZAMFEJT szf = SzamolEsMent(form, j);
+
+            // Both take 10 % of the gross with the benefit counted once: 10 % of 320 000 = 32 000 each.
+            Assert.Equal(new decimal?[] { 32000m, 32000m }, szf.SZLEVON.OrderBy(l => l.Sorrend).Select(l => l.TENYLEV).ToList());
+        }
+
         /// <summary> A kind made in Közös állományok as a user makes it: the menu's list, Felvitel, its code and name typed in (the
         /// editor's other fields as it gives them, or as beallitas sets them), Mentés, and the list closed. </summary>
         private void Jogcim<TLista, TSzerk>(string menu, string kod, string nev, Action<TSzerk> beallitas = null) where TLista : Form where TSzerk : Form
