@@ -103,7 +103,8 @@ namespace Ber
                 IQueryable<SZAMFEJT> KorabbiSzamfejtesek = Adatbazis.DB.AktualisSzamfejtesekJogviszony(szDB.JOGVISZONY.JOGAZON, honap, honap, false).SelectMany(sz => sz.SZEJUT)
                                    .Where(ej => ej.SzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1)
                                    .Select(ej => ej.SZAMFEJT)
-                                   .Where(sz => sz.SZAMFAZON < juttatas.SZAMFAZON);
+                                   .Where(sz => sz.SZAMFAZON < juttatas.SZAMFAZON)
+                                   .Distinct();
                 KorabbiOsszevontEgyeb = KorabbiSzamfejtesek.Count() > 0;
                 decimal KorabbiEltartottKedv = KorabbiSzamfejtesek.Sum(sz => (decimal?)sz.EltartottKedvezmenyErteke) ?? 0;
                 OsszesCsEltKedv = KorabbiSzamfejtesek.Sum(sz => (decimal?)sz.EltartottKedvIgenybeNemVettErteke) ?? 0;
