@@ -53,12 +53,11 @@ namespace Ber
 			if (EKHOsJovedelem < 0)
 				EKHOsJovedelem = 0;
 
-			// The cap test includes brought-in EKHO income (HozottEKHO), but the trimmed amount
-			// subtracts only the earlier amounts, so brought-in income does not reduce what is
-			// kept here.
+			// The cap test includes brought-in EKHO income (HozottEKHO), and the trimmed amount
+			// subtracts both the earlier amounts and the brought-in income, never going below zero.
 			if (EKHOsJovedelem + ElozoEKHOSMindenJovedelembol + szDB.HozottEKHO > EKHOFelsoHatara)
 				if (Jovedelemkent)
-					EKHOsJovedelem = EKHOFelsoHatara - ElozoEKHOSMindenJovedelembol;
+					EKHOsJovedelem = Math.Max(0, EKHOFelsoHatara - ElozoEKHOSMindenJovedelembol - Convert.ToDecimal(szDB.HozottEKHO));
 				else
 				{
 					// For an extra benefit the amount is not trimmed; the overrun is only logged
@@ -186,12 +185,12 @@ namespace Ber
 				if (ErtekesziKedvezmenyesenBiztosittatottNemOsszevonolagAdozottEgyebOsszeg < 0)
 					ErtekesziKedvezmenyesenBiztosittatottNemOsszevonolagAdozottEgyebOsszeg = 0;
 
-				// A zero limit is read as "no limit of this kind", so the other limit applies on
-				// its own.
-				if (MaxErtek == 0)
+				// A limit that is not set (zero) is read as "no limit of this kind", so the other
+				// limit applies on its own; a set but exhausted limit leaves nothing.
+				if ((szejut.BerenKivuliErthatFT ?? 0) == 0)
 					BerenKivuliOsszeg = ErtekesziKedvezmenyesenBiztosittatottNemOsszevonolagAdozottEgyebOsszeg;
 				else
-					if (ErtekesziKedvezmenyesenBiztosittatottNemOsszevonolagAdozottEgyebOsszeg == 0)
+					if ((szejut.BerenKivuliErthatSzaz ?? 0) == 0)
 					BerenKivuliOsszeg = MaxErtek;
 				else
 					BerenKivuliOsszeg = Math.Min((decimal)MaxErtek, ErtekesziKedvezmenyesenBiztosittatottNemOsszevonolagAdozottEgyebOsszeg);
