@@ -121,7 +121,7 @@ namespace Ber
             {
                 // A full month with no absence scales the base against 105000 over the calendar
                 // days. For example, 52500 in a 30-day month gives 52500 / 105000 * 30 = 15 days.
-                napokSzama = vizsgaltNyugijJarulekAlap / 105000 * Segedeszkoz.NaptariNapokSzama(Segedeszkoz.HonapEleje(), Segedeszkoz.HonapVege());
+                napokSzama = vizsgaltNyugijJarulekAlap / 105000 * Segedeszkoz.NaptariNapokSzama(Segedeszkoz.HonapEleje(sz.IDOSZAK), Segedeszkoz.HonapVege(sz.IDOSZAK));
             }
             // Any fraction of a day is rounded up, so 14.2 becomes 15.
             napokSzama = Math.Ceiling((decimal)napokSzama);
