@@ -51,8 +51,7 @@ namespace Ber
         protected void SzamfejtesVisszaallit()
         {
             System.Data.Common.DbTransaction t = Adatbazis.DB.DbGalnoDor.Connection.BeginTransaction();
-            // Any failure rolls back the transaction and is swallowed, so the caller gets no
-            // signal that the restore failed.
+            // Any failure rolls back the transaction and is passed on to the caller.
             try
             {
                 if (mentettSzamfejtes == null)
@@ -121,6 +120,7 @@ namespace Ber
             catch
             {
                 t.Rollback();
+                throw;
             }
         }
         /// <summary>
