@@ -238,7 +238,7 @@ namespace Ber
             for (int i = 1; i <= 12; i++)
             {
                 naptar += NaptarForm.NaptarStringbe(
-                    Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(sz => ((sz.EV == Globalis.SzamfejtesiEvInt || sz.EV == Globalis.SzamfejtesiEvInt + 1)
+                    Adatbazis.DB.vallalat.NAPTAR.FirstOrDefault(sz => ((sz.EV == Globalis.SzamfejtesiEvInt)
                         && sz.HONAP == i))
                 );
             }
