@@ -438,9 +438,9 @@ namespace Ber
                 // else-if chain below is reached by 17 as well, but neither 16 nor 22 matches it.
                 if (tavolletAzon == 16)
                 {
-                    // This average monthly performance wage is multiplied by 70 before it is added
-                    // to the monthly wage, whereas the type-17 branch above adds it unmultiplied.
-                    decimal tavolletiDijHoCsokkhozAHonapiOsszeg = KozfoglalkoztatottAtlagHaviTeljesitmenyber() * 70;
+                    // This average monthly performance wage is added to the monthly wage
+                    // unmultiplied, as in the type-17 branch above.
+                    decimal tavolletiDijHoCsokkhozAHonapiOsszeg = KozfoglalkoztatottAtlagHaviTeljesitmenyber();
                     decimal honapiMunkaorakGaranaltbermin = (this.szDB.MunkanapokSzamaCeges * NapiMunkaido());
                     tavolletiDij = 0;
                     if (honapiMunkaorakGaranaltbermin != 0)

@@ -144,6 +144,46 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C11_PublicWorkersSickPayAddsTheAveragePerformanceWageOnce()
+        {
+            Minta.Ceg("0406", "Közmunka Kft.");
+            Minta.Torzsadatok();
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0406", "Közmunkás", "Teszt", Allando.FoglalkoztatasJellege.Kozfoglalkoztatott, (sz, jv) =>
+            {
+                sz.SZULIDO = new DateTime(1980, 1, 1);
+                jv.HAVIBER = 176000;
+                SzamfejtesTests.Alapertekek(jv);
+            });
+            // February's saved run, with 22 000 Ft performance wage.
+            ber.Belepes("0406", 2);
+            ber.Ui(() =>
+            {
+                var sz = new SZAMFEJT { JOGAZON = j.JOGAZON };
+                Adatbazis.DB.DbGalnoDor.AddToSZAMFEJT(sz);
+                new SzamfejtesAlkalmazott(sz, 2, false).Szamol();
+                sz.TeljesitmenyBer = 22000;
+                sz.MODDATE = DateTime.Now;
+                sz.MODNEV = Globalis.Felhasznalo.Nev;
+                Adatbazis.DB.SaveDB(true, true);
+            });
+            ber.Belepes("0406", 3);
+            var form = Minta.UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Közmunkás");
+            // Sick leave (16) on the 9th-10th.
+            Alablak<SzamfejtesAlkalmazottak_FizTavol>(form, "FizetettTavolletButton", (a, grid) => grid.Rows.Add("9", "10", 16));
+            SzamolEsMent(form, j);
+            SZAMFEJT szf = ber.Ui(() =>
+            {
+                var q = Adatbazis.DB.DbGalnoDor.SZAMFEJT.Where(s => s.JOGAZON == j.JOGAZON && s.IDOSZAK == 3 && !s.HOKOZI && s.AKTUALIS);
+                Adatbazis.DB.Ujratolt(q);
+                return q.Single();
+            });
+
+            // The average monthly performance wage of January and February, 22 000 / 2 = 11 000, is added to the wage:
+            // (176 000 + 11 000) / (22 days x 8 h) = 1 062,5 Ft an hour; 16 h at 70 % = 11 900.
+            Assert.Equal(11900m, szf.BetegSzabEllatasDija);
+        }
+
+        [Fact]
         public void C11_WageSupplementsOnHoursAndOnTheWageAreAddedToTheGross()
         {
             JOGVISZONY j;
