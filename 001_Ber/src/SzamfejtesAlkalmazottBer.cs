@@ -234,7 +234,7 @@ namespace Ber
                             if (HetbenMunkanapokSzama > 0)
                             {
                                 int TavolletMunkanapokSzama = MunkanapokSzamaCegesNaptarbol(Segedeszkoz.Kesobbi(hetKezdet, sztKezdet), Segedeszkoz.Korabbi(hetVeg, sztVeg), false);
-                                decimal heviSajatBer = 5118.750m;
+                                decimal heviSajatBer = szDB.HaviBer / 4;
                                 // The weekly amount is deducted in proportion to the absence
                                 // workdays within that week's workdays.
                                 decimal tavolDij = heviSajatBer * TavolletMunkanapokSzama / HetbenMunkanapokSzama;
@@ -285,7 +285,7 @@ namespace Ber
                     valosMunkarendSzerintiOrak = (szDB.MunkanapokSzamaCeges - fizTav - NemFizetettTavolletNapokSzamaAmiMunkanapSzemelyesNaptarban() - KiesoNapokSzamaAmiMunkanapCegesNaptarban()) * NapiMunkaido();
                     if (valosMunkarendSzerintiOrak != ledo) //a ledolgozhato orak varhatoan nagyobb lesz, mint a tenyleges ledolgozott orasszam
                     {
-                        if (valosMunkarendSzerintiOrak != 0)
+                        if (munkarendaboljTeljesIdoRekord != 0)
                         {
                             decimal teljedoz = szDB.HaviBer / munkarendaboljTeljesIdoRekord;
                             // The gap between the required hours and the worked hours is paid at
