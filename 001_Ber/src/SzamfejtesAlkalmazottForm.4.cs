@@ -302,7 +302,7 @@ namespace Ber
 
         private void AdomentesOsszegCalcBox_Validated(object sender, EventArgs e)
         {
-            // The automatic amount and the manual-mode flag are stored separately, so a manual
+            // The effective amount and the manual-mode flag are stored separately, so a manual
             // override is not lost on recalculation.
             szamfejtes.szDB.SzakmunkasTanuloAdomentesOsszegSZJA = AdomentesOsszegCalcBox.ValueDecimal_Auto;
             szamfejtes.szDB.SzakmunkasTanuloAdomentesOsszegSZJAKezi = AdomentesOsszegCalcBox.KeziMod;
