@@ -253,8 +253,8 @@ namespace Ber
             szDB.EgyebJuttatasokDijaKifizetendobenMegj = EgyebJuttatasokDijaKifizetendobenMegj.Kerekit();
 
             decimal OsszevontAdoalap = this.OsszevontAdoalap();
-            // The return value is discarded, so a negative tax base is not reset to zero here.
-            OsszevontAdoalap.HaNegativLegyenNulla();
+            // A negative tax base is reset to zero here.
+            OsszevontAdoalap = OsszevontAdoalap.HaNegativLegyenNulla();
             szDB.OsszevontAdoAlap = OsszevontAdoalap.Kerekit();
             szDB.KifizetedoOsszeg = OsszesBruttoBer();
             KifizetendoLevonasElott = szDB.KifizetedoOsszeg;
@@ -267,6 +267,7 @@ namespace Ber
             LevonasokDija(out decimal LevonasokDijaAdoAlap, out decimal LevonasokDijaNemAdoAlap);
 
             szDB.LevonasokDijaNemAdoAlap = LevonasokDijaNemAdoAlap.Kerekit();
+            szDB.LevonasokDijaAdoAlap = LevonasokDijaAdoAlap.Kerekit();
 
             // Deductions are subtracted from the gross payable only after KifizetendoLevonasElott
             // has kept the pre-deduction amount.
