@@ -550,10 +550,9 @@ namespace Ber
 			// An empty box means the user entered nothing, so the largest previous value is stored
 			// in its place. The same rule applies to the three boxes below.
 			if (VallalSZJAArbevetelCalcBox.Text == "") //csak, ha ures
-			{
 				szamfejtes.szDB.VallalkozoiSZJAArbevetel = LegnagyobbBevetel;
+			if (arbevetelTextBox.Text == "")
 				szamfejtes.szDB.AltalanyAdoHalmozottArbevetel = (szamfejtes as SzamfejtesVallakozo).AtalanyadozoLegnagyobbArbevetele();
-			}
 			if (VallalSZJAKoltsegCalcBox.Text == "")
 				szamfejtes.szDB.VallalkozoiSZJAKoltseg = LegnagyobbKoltseg;
 			if (VallalSZJAVesztesegCalcBox.Text == "")
@@ -567,14 +566,14 @@ namespace Ber
 
 			Szamol();
 
-			// The first save writes this record to the database, so the query below counts it
-			// together with any record another workstation added. A count above 1 therefore means
-			// a duplicate with the same employment, period, current flag and mid-month flag.
-			Adatbazis.DB.SaveDB();
+			// The query below leaves out this record by its identifier, so any record it finds
+			// is a duplicate with the same employment, period, current flag and mid-month flag.
 
 			//megkorlátozza, hogy egyszerre ketten vegyek fel azonos paraméterekkel számfejtéseket
+			int sajatAzon = szamfejtes.szDB.SZAMFAZON;
 			IQueryable<SZAMFEJT> azonosSZFjei = from sz in Adatbazis.DB.DbGalnoDor.SZAMFEJT
-												where sz.JOGAZON == szamfejtes.szDB.JOGAZON
+												where sz.SZAMFAZON != sajatAzon
+												&& sz.JOGAZON == szamfejtes.szDB.JOGAZON
 												&& sz.IDOSZAK == szamfejtes.szDB.IDOSZAK
 												&& sz.AKTUALIS == szamfejtes.szDB.AKTUALIS
 												&& sz.HOKOZI == szamfejtes.szDB.HOKOZI
@@ -582,7 +581,7 @@ namespace Ber
 			// Reload the records so the count reflects the database rather than the context's
 			// cache.
 			Adatbazis.DB.Ujratolt(azonosSZFjei);
-			if (azonosSZFjei.Count() > 1)
+			if (azonosSZFjei.Count() > 0)
 			{
 				MsgBox.Hiba("Egy másik munkaállomásról időközben felvittek egy számfejtést azonos paraméterekkel, így ezt a számfejtést nem tudja elmenteni!","Hiba!");
 				return;

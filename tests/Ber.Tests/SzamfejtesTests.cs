@@ -258,6 +258,34 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void C5_FlatRateContractorsRevenueTypedOnTheScreenIsSavedAndTaxed()
+        {
+            Ceg("0817", "Átalány Bt.");
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0817", "Átalány", "Ágota", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, jv) =>
+            {
+                sz.SZULIDO = new DateTime(1975, 1, 1);
+                Alapertekek(jv);
+                jv.EVSZJAMOD = Allando.EgyeniSZJAFizetesModja.Atalanyado2.Azon;
+            });
+            ber.Belepes("0817", 3);
+
+            // The year's revenue so far, 1 000 000 Ft, with a 40 % cost ratio, typed on the contractor screen.
+            var form = UjSzamfejtes<SzamfejtesVallakozoForm>("Vállalkozók jövedelem számfejtés", "Átalány");
+            ber.Ui(() => Beir(BerProgram.Mezo<Control>(form, "koltsegTextBox"), "40"));
+            ber.Ui(() => Beir(BerProgram.Mezo<Control>(form, "arbevetelTextBox"), "1000000"));
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+
+            // The first flat-rate month: the income is the revenue less 40 % costs.
+            SZAMFEJT szf = Szamfejtes(j.JOGAZON);
+            Assert.NotNull(szf);
+            Assert.Equal(1000000m, szf.AltalanyAdoHalmozottArbevetel);
+            Assert.Equal(600000m, szf.AlapBer);
+        }
+
+        [Fact]
         public void C5_ContractorsSecondMonthIsSavedWithItsTaxAndContributions()
         {
             var szemelyek = new SzemelyTorzsTests(ber);
