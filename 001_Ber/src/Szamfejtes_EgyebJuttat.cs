@@ -365,9 +365,10 @@ namespace Ber
             GridView.ReadOnly = CsakMegtekintes;
             GridView.ComboBoxLenyilik = !CsakMegtekintes;
             this.ActiveControl = GridView;
-            // Assumes the grid has at least one row. The new-row placeholder gives one whenever
-            // the grid allows adding rows.
-            GridView.CurrentCell = GridView.Rows[0].Cells[0];
+            // The first row gets the cursor when the grid has any row. A read-only grid has no
+            // new-row placeholder.
+            if (GridView.Rows.Count > 0)
+                GridView.CurrentCell = GridView.Rows[0].Cells[0];
         }
 
 
@@ -704,9 +705,10 @@ namespace Ber
 
             SZEJUT sze = (SZEJUT)GridView.Rows[e.RowIndex].Tag;
 
-            // The EKHO limit check runs only when the total itself has no error. The row's own ID
-            // is passed along, presumably so the row is not counted twice against the limit.
-            if (GridView.Rows[e.RowIndex].Cells[C_OSSZEG].ErrorText == "")
+            // The EKHO limit check runs only when the total itself has no error, or when the total
+            // is automatic, whose only error is this limit. The row's own ID is passed along,
+            // presumably so the row is not counted twice against the limit.
+            if (GridView.Rows[e.RowIndex].Cells[C_OSSZEG].ErrorText == "" || !Kezi(e.RowIndex, C_OSSZEG, GridView))
             {
                 EGYEBJUT egyeb = Adatbazis.DB.DbGalnoDor.EGYEBJUT.First(ej => ej.EGYEBAZ == EGYEBAZ);
                 if (egyeb != null && egyeb.SzamitasiMod == (string)EgyebjutSzamitasiMod.Ekho5)
@@ -771,10 +773,12 @@ namespace Ber
             // Every row is recalculated, not just the edited one, because the szamfejtes
             // calculation is rerun for each entity and amounts in one row can depend on the
             // benefits already entered in the others.
+            string osszegHiba = GridView.Rows[e.RowIndex].Cells[C_OSSZEG].ErrorText;
             for (int i = 0; i < GridView.Rows.Count; i++)
             {
                 SorUjraszamolas(i);
             }
+            GridView.Rows[e.RowIndex].Cells[C_OSSZEG].ErrorText = osszegHiba;
             string sorHiba = "";
             foreach (DataGridViewCell cell in GridView.Rows[e.RowIndex].Cells)
             {
