@@ -133,7 +133,7 @@ namespace Ber
                 {
 
                     oszlop.ErrorText = "Csak a hónapban és az adott számfejtésre érvényes napokat lehet beírni!";
-
+                    sor.ErrorText = oszlop.ErrorText;
                     return;
                 }
                 oszlop.ErrorText = "";
@@ -146,7 +146,7 @@ namespace Ber
                 if (ig < 1 || ig > Segedeszkoz.AktualisHonapMaxNap)
                 {
                     oszlop.ErrorText = "Csak a hónapban és az adott számfejtésre érvényes napokat lehet beírni!";
-
+                    sor.ErrorText = oszlop.ErrorText;
                     return;
                 }
                 oszlop.ErrorText = "";
@@ -223,7 +223,7 @@ namespace Ber
                 }
             }
 
-            if (!GridView.Rows[e.RowIndex].IsNewRow)
+            if (!GridView.Rows[e.RowIndex].IsNewRow && GridView.Rows[e.RowIndex].ErrorText == "")
             {
                 // A row without a Tag is new. The record is added once and stored in the Tag, so
                 // later validations of the same row update it instead of adding a duplicate.
@@ -292,8 +292,8 @@ namespace Ber
         {
             if (!CsakMegtekintes)
             {
-                if (GridView.CurrentCell == null || GridView.CurrentCell.OwningRow.IsNewRow) return;
-                SZTAVOL rekord = (SZTAVOL)GridView.CurrentCell.OwningRow.Tag;
+                if (e.Row == null || e.Row.IsNewRow) return;
+                SZTAVOL rekord = (SZTAVOL)e.Row.Tag;
                 if (rekord != null)
                 {
                     Adatbazis.DB.DbGalnoDor.SZTAVOL.DeleteObject(rekord);
