@@ -426,8 +426,8 @@ namespace Ber
             }
             else
             {
-                AdatokMentese();
-                JogviszonyMegnyit(-1, szemely);
+                if (AdatokMentese())
+                    JogviszonyMegnyit(-1, szemely);
             }
         }
 
