@@ -87,11 +87,11 @@ public partial class SzemelyTorzsForm : OsForm
     DateTime nySzKezd = DatumValidalas(nyugSzunKezdTextBox, null, true, false);
     DateTime nyKezd = DatumValidalas(nyKezdTextBox, null, true, false);
     DateTime nyVeg = DatumValidalas(nyVegTextBox, null, true, false);
-    if (nySzVeg <= nyKezd || (nySzKezd >= nyVeg && nyVeg != DateTime.MinValue))
+    if (nySzVeg <= nyKezd || (nySzVeg >= nyVeg && nyVeg != DateTime.MinValue))
     {
       errorProviderAll.SetError(nyugSzunVegTextBox, "A nyugdíjas időszak kezdeténél későbbi és végénél korábbi dátumot adjon meg!");
     }
-    else if (nySzKezd == DateTime.MinValue || (nySzVeg <= nySzKezd && nyVeg != DateTime.MinValue))
+    else if (nySzKezd == DateTime.MinValue || nySzVeg <= nySzKezd)
     {
       errorProviderAll.SetError(nyugSzunVegTextBox, "A nyugdíjas időszak kezdete dátum érvényes kell legyem és korábbi a végénél!");
     }
