@@ -160,6 +160,7 @@ namespace Ber
             MezoErtekek["F14"] = MezoErtekek["E40"];
             MezoErtekek["F15"] = MezoErtekek["602001"] + MezoErtekek["602002"];
             Mezok["F16"] = "";
+            MezoErtekek["F16"] = MezoErtekek["603001"];
             MezoErtekek["F17"] = MezoErtekek["604001"] + MezoErtekek["604003"]
                                  + MezoErtekek["604004"] + MezoErtekek["604002"];
             MezoErtekek["F18"] = MezoErtekek["601303"] + MezoErtekek["601113"];
