@@ -284,9 +284,9 @@ namespace Ber
 
             //1. lépés aktuális
             {
-                // A failure reading either table is only written to the debug log and that table
-                // then contributes nothing, so the returned sum can be lower than the true amount
-                // without any entry in the error list.
+                // A failure reading either table is written to the debug log and that table then
+                // contributes nothing, so the returned sum can be lower than the true amount. A
+                // failure reading ALKTB14 is also added to the error list.
                 try
                 {
                     var rows = Segedeszkoz.BeolvasDFBTable(vallalatPath,
@@ -314,6 +314,7 @@ namespace Ber
                 catch (Exception ex)
                 {
                     log.Debug("MarLevontDolgokOsszesitese, alkalmazott", ex);
+                    Hibauzenet("Nem sikerült beolvasni a már levont összegeket (ALKTB14), a levonás maradék összege hibás lehet!");
                 }
             }
 
