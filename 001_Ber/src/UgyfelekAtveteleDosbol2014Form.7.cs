@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using System.ServiceModel;
@@ -228,6 +229,7 @@ namespace Ber
                 //LEVONAS
                 //KIFIZ
                 DataTable tabla = Segedeszkoz.BeolvasDFBTable(vallalatPath, "select SZEMSZAM,HONAP,LEVONAS,KIFIZ FROM ALKTB14 WHERE EZREGI IS NULL AND SZEMSZAM = '" + SzemszamLekerdezeshez(SZEMSZAM) + "'");
+                HashSet<TavolletAdatok> feltoltott = new HashSet<TavolletAdatok>();
 
                 foreach (DataRow r in tabla.Rows)
                 {
@@ -247,9 +249,16 @@ namespace Ber
                         jogviszony.TavolletAdatok.Add(t);
                         t.Idoszak = l.datum;
                     }
-                    // The amount is assigned, not added, so when several rows map to the same
-                    // period, the last one read is the one kept.
-                    t.NettoBerOsszeg = kifiz + levonas;
+                    // The first row read for a period replaces its amount; further rows that map
+                    // to the same period are added to it.
+                    if (feltoltott.Add(t))
+                    {
+                        t.NettoBerOsszeg = kifiz + levonas;
+                    }
+                    else
+                    {
+                        t.NettoBerOsszeg += kifiz + levonas;
+                    }
                 }
             }
             catch (Exception e)

@@ -381,9 +381,12 @@ namespace Ber.Tests
             // The 2014 program keeps last year's monthly tables in its own folder.
             var havi = new[] { "SZEMSZAM", "HONAP", "SZABNAP", "EBALAP", "NEMREND1", "NEMREND2", "NEMREND3", "NEMREND4", "NEMREND5", "NEMREND6", "EUJARP", "EUJARM", "TAVOL", "LEVONAS", "KIFIZ", "KATA", "EZREGI" }
                 .Concat(Enumerable.Range(1, 12).SelectMany(i => new[] { "LEVKOD" + i, "LEVFT" + i, "LEVSZ" + i }));
-            DosTabla(ceg, "ALKTB14", havi);
+            // Szűcs was paid twice in last year's March: two monthly rows of the same month.
+            var marcius = new[] { new Dictionary<string, object> { { "SZEMSZAM", "8123123123" }, { "HONAP", 3 }, { "LEVONAS", 10000 }, { "KIFIZ", 150000 } },
+                new Dictionary<string, object> { { "SZEMSZAM", "8123123123" }, { "HONAP", 3 }, { "LEVONAS", 0 }, { "KIFIZ", 20000 } } };
+            DosTabla(ceg, "ALKTB14", havi, marcius);
             DosTabla(ceg, "TAGTB14", havi);
-            DosTabla(tavaly, "ALKTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "NEMREND1", "NEMREND2", "NEMREND3", "NEMREND4", "NEMREND5", "NEMREND6", "EUJARP", "EUJARM", "TAVOL", "LEVONAS", "KIFIZ", "EZREGI" });
+            DosTabla(tavaly, "ALKTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "NEMREND1", "NEMREND2", "NEMREND3", "NEMREND4", "NEMREND5", "NEMREND6", "EUJARP", "EUJARM", "TAVOL", "LEVONAS", "KIFIZ", "EZREGI" }, marcius);
             DosTabla(tavaly, "TAGTB" + elozoEv, new[] { "SZEMSZAM", "HONAP", "EBALAP", "EUJARP", "KATA", "EZREGI" });
         }
 
@@ -443,6 +446,8 @@ namespace Ber.Tests
                 JOGVISZONY j = sz.JOGVISZONY.Single();
                 Assert.Equal(new DateTime(2012, 5, 2), j.BELEPES);
                 Assert.Equal(250000m, j.HAVIBER);
+                // Her March net wage is the sum of both rows: 150 000 + 10 000 + 20 000.
+                Assert.Equal(180000m, j.TavolletAdatok.Single(t => t.Idoszak == new DateTime(Globalis.SzamfejtesiEvInt - 1, 3, 1)).NettoBerOsszeg);
                 Assert.True(Adatbazis.DB.DbGalnoDor.NAPTAR.Any(n => n.VAzon == vazon));
             });
             ber.Ui(() => BerProgram.Mezo<Button>(form, "nincsAtvetelButton").PerformClick());
