@@ -178,7 +178,7 @@ namespace Frissit
                         {
                             FileSecurity fs = fileInfo.GetAccessControl();
                             SecurityIdentifier s = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-                            fs.AddAccessRule(new FileSystemAccessRule(s, FileSystemRights.FullControl, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+                            fs.AddAccessRule(new FileSystemAccessRule(s, FileSystemRights.ReadAndExecute, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
                             fileInfo.SetAccessControl(fs);
                         }
                         } catch (PlatformNotSupportedException) { }
