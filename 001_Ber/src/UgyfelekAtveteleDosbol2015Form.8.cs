@@ -30,6 +30,7 @@ namespace Ber
             {
                 // Single quotes are doubled so the identifier stays inside the SQL string literal.
                 DataTable dt = Segedeszkoz.BeolvasDFBTable(vallalatPathTavaly, "select SZEMSZAM,HONAP,LEVONAS,KIFIZ FROM ALKTB14 WHERE EZREGI IS NULL AND SZEMSZAM = '" + (SZEMSZAM ?? "").Replace("'", "''") + "'");
+                var feltoltott = new System.Collections.Generic.HashSet<Ber.TavolletAdatok>();
 
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -51,8 +52,12 @@ namespace Ber
                         TavolletAdatok.Idoszak = datum;
                     }
                     // Payout plus deductions gives the monthly net wage, e.g. 180000 paid out and
-                    // 20000 deducted gives 200000. A repeated month overwrites the earlier value.
-                    TavolletAdatok.NettoBerOsszeg = KIFIZ + LEVONAS;
+                    // 20000 deducted gives 200000. The first row of a month replaces the value;
+                    // further rows of the same month are added to it.
+                    if (feltoltott.Add(TavolletAdatok))
+                        TavolletAdatok.NettoBerOsszeg = KIFIZ + LEVONAS;
+                    else
+                        TavolletAdatok.NettoBerOsszeg += KIFIZ + LEVONAS;
                 }
             }
             catch (Exception ex)
