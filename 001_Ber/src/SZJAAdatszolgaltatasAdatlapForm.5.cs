@@ -124,9 +124,9 @@ namespace Ber
             SZJAAdatlapAdat M30_20 = szemely.SZJAAdatlapAdat.FirstOrDefault(a => a.Cimke == "655-B-SZAMOLT");
             // A 653-B difference outside ±1000, or any nonzero 654-B, sets the 655-B-SZAMOLT entry
             // to NemJogosult_1. Nothing here sets it back, so once set it stays set even if the
-            // values come back into range. The lookup must find the entry; if it is missing, this
-            // line throws on M30_20.
-            if (MezoErteke("653-B") > 1000 || MezoErteke("653-B") < -1000 || MezoErteke("654-B") != 0)
+            // values come back into range. A person with no such entry (e.g. a new data sheet)
+            // gets no mark here.
+            if (M30_20 != null && (MezoErteke("653-B") > 1000 || MezoErteke("653-B") < -1000 || MezoErteke("654-B") != 0))
             {
                 M30_20.SzamErtek = Segedeszkoz.toDecimal(Allando.SZJAM30Adonyilatkozat.NemJogosult_1);
             }
