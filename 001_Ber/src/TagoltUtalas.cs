@@ -92,10 +92,9 @@ namespace Ber
             catch
             {
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
+                return false;
             }
 
-            // Returns true even when writing failed; the failure is shown only through the message
-            // box.
             return true;
         }
     }
