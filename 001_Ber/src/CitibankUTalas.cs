@@ -96,9 +96,8 @@ namespace Ber
             catch
             {
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
+                return false;
             }
-            // Returns true even after a write error; failure is reported only through the message
-            // box.
             return true;
         }
     }
