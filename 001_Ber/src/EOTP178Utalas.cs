@@ -246,6 +246,7 @@ namespace Ber
             catch
             {
                 MsgBox.Hiba("Hiba az elektronikus átutalási állomány előállítása közben!", "Hiba!");
+                return false;
             }
 
 
