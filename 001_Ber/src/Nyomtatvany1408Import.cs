@@ -44,7 +44,7 @@ namespace Ber
                 // DTDs are ignored and no resolver is set, so the file cannot pull in external
                 // content while being read.
                 XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
-                using (FileStream fs = new FileStream(FileNev, FileMode.Open))
+                using (FileStream fs = new FileStream(FileNev, FileMode.Open, FileAccess.Read))
                 using (XmlReader reader = XmlReader.Create(fs, settings))
                 {
                     Nyomtatvanyok = ser.Deserialize(reader) as nyomtatvanyok;

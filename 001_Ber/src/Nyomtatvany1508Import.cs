@@ -34,7 +34,7 @@ namespace Ber
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(nyomtatvanyok));
-                using (FileStream stream = new FileStream(FileNev, FileMode.Open))
+                using (FileStream stream = new FileStream(FileNev, FileMode.Open, FileAccess.Read))
                 using (XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
                 {
                     // The cast gives null if the root is not the expected type, which is turned
