@@ -229,7 +229,7 @@ namespace Ber
             List<object> listforras = new List<object>();
             foreach (DataGridViewRow sor in this.HibaGridView.Rows)
             {
-                listforras.Add(new nh<string>(sor.Cells["UZENET"].FormattedValue.ToString()));
+                listforras.Add(new Tuple<string>(sor.Cells["UZENET"].FormattedValue.ToString()));
             }
             RiportEgyszeru rs = new RiportEgyszeru(
                 "DataSet", "EsemenyRiport.rdlc", listforras.AsQueryable());

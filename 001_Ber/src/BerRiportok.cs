@@ -118,7 +118,7 @@ namespace Ber
 
                         // The order must match the report fields: name, tax id, day, hours,
                         // absence reason, empty flag.
-                        um<string, string, string, string, string, bool> ertekek = new um<string, string, string, string, string, bool>(Segedeszkoz.TeljesNev(legutolso), legutolso.Adoazonosito, nap, munkaido, tavolletOk, Ures);
+                        Tuple<string, string, string, string, string, bool> ertekek = new Tuple<string, string, string, string, string, bool>(Segedeszkoz.TeljesNev(legutolso), legutolso.Adoazonosito, nap, munkaido, tavolletOk, Ures);
                         adatok.Add(ertekek);
                     }
 
@@ -156,7 +156,7 @@ namespace Ber
 
                         // The tax id is padded with spaces, then job type and FOGMOD are added to
                         // the same field. The absence column is always empty in this branch.
-                        um<string, string, string, string, string, bool> ertekek = new um<string, string, string, string, string, bool>(Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani), jv.SZEMELY.ADOAZON + "            " + jv.FoglalkozasJellege + jv.FOGMOD, nap, munkaido, "", Ures);
+                        Tuple<string, string, string, string, string, bool> ertekek = new Tuple<string, string, string, string, string, bool>(Segedeszkoz.TeljesNev(jv.SZEMELY, Segedeszkoz.NevTipus.Mostani), jv.SZEMELY.ADOAZON + "            " + jv.FoglalkozasJellege + jv.FOGMOD, nap, munkaido, "", Ures);
                         adatok.Add(ertekek);
                     }
                 }

@@ -483,7 +483,7 @@ namespace Ber
 			var neve = new List<object>();
 			foreach (DataGridViewRow sor in HibaGridView.Rows)
 			{
-				neve.Add(new nh<string>(sor.Cells["UZENET"].FormattedValue.ToString()));
+				neve.Add(new Tuple<string>(sor.Cells["UZENET"].FormattedValue.ToString()));
 			}
 
 			{

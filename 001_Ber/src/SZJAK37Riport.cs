@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Ber.Properties;
@@ -43,8 +44,8 @@ namespace Ber
                 // Uses the person's first tax item; a person with none makes First throw and stops
                 // the whole report.
                 var sz37 = sz.SzemelySZJAAdat.First();
-                ol<int, string, string, string, decimal> o =
-                    new ol<int, string, string, string, decimal>(
+                Tuple<int, string, string, string, decimal> o =
+                    new Tuple<int, string, string, string, decimal>(
                         s,
                         sz37.Jelleg,
                         Segedeszkoz.TeljesNev(sz, Segedeszkoz.NevTipus.Mostani),
