@@ -71,8 +71,8 @@ namespace Ber
 
                     // Null TOL or IG becomes 0, so an absence with no end day never matches a day
                     // of the month.
-                    List<ul<short, short, string>> tavollet = legutolso.SZTAVOL.OrderBy(t => t.TOL).Select(t => new ul<short, short, string>(t.TOL ?? 0, t.IG ?? 0, t.TAVOK.NEV)).ToList();
-                    ul<short, short, string> tav = null;
+                    List<IdoszakOk<short, short, string>> tavollet = legutolso.SZTAVOL.OrderBy(t => t.TOL).Select(t => new IdoszakOk<short, short, string>(t.TOL ?? 0, t.IG ?? 0, t.TAVOK.NEV)).ToList();
+                    IdoszakOk<short, short, string> tav = null;
 
                     // Each month gets one row per calendar day, so February 2024 gives 29 rows.
                     for (int napSzam = 1; napSzam <= DateTime.DaysInMonth(Globalis.SzamfejtesiEvInt, Honap); napSzam++)

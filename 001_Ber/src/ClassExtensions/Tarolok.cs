@@ -22,13 +22,13 @@ namespace Ber
     }
 
     /// <summary> Időszak (tól - ig) és a hozzá tartozó ok. </summary>
-    public class ul<T1, T2, T3>
+    public class IdoszakOk<T1, T2, T3>
     {
         public T1 tol { get; set; }
         public T2 ig { get; set; }
         public T3 ok { get; set; }
 
-        public ul(T1 tol, T2 ig, T3 ok)
+        public IdoszakOk(T1 tol, T2 ig, T3 ok)
         {
             this.tol = tol;
             this.ig = ig;
