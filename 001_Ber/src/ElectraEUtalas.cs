@@ -55,50 +55,50 @@ namespace Ber
                 sorszam++;
                 UtalsSor uj = new UtalsSor();
 
-                uj.Rekord_tipus = new ElectraString("PAYORD", 6, ElectraString.CXLLT.Normal);
-                uj.Forint_atutalas = new ElectraString("DO", 2, ElectraString.CXLLT.Normal);
+                uj.Rekord_tipus = new ElectraString("PAYORD", 6, ElectraString.Karakterkeszlet.Normal);
+                uj.Forint_atutalas = new ElectraString("DO", 2, ElectraString.Karakterkeszlet.Normal);
 
                 // A missing order date falls back to the current payroll date. The yyyyMMdd form
                 // always fills the 8-wide field, e.g. 20160131.
                 uj.Datum = new ElectraString(
                     (atutalas.MegbizasKelte ?? Globalis.AktualisSzamfejtesiDatum).ToString("yyyyMMdd"
-                    ), 8, ElectraString.CXLLT.Normal);
+                    ), 8, ElectraString.Karakterkeszlet.Normal);
 
-                uj.Sorszam = new ElectraString(sorszam, 6, ElectraString.CXLLT.Normal, ' ');
+                uj.Sorszam = new ElectraString(sorszam, 6, ElectraString.Karakterkeszlet.Normal, ' ');
 
                 // Dashes and spaces are removed so that only the account characters fill the
                 // 47-wide field.
                 uj.Felado_Szamlaszam = new ElectraString(
-                    atutalas.FizetoSzamlaszamFormazott.Replace("-", "").Replace(" ", ""), 47, ElectraString.CXLLT.Normal);
+                    atutalas.FizetoSzamlaszamFormazott.Replace("-", "").Replace(" ", ""), 47, ElectraString.Karakterkeszlet.Normal);
 
-                uj.Felado_Szamlaszam_tipusa = new ElectraString("0", 1, ElectraString.CXLLT.Normal);
+                uj.Felado_Szamlaszam_tipusa = new ElectraString("0", 1, ElectraString.Karakterkeszlet.Normal);
 
-                uj.Felado_neve = new ElectraString(atutalas.Fizeto, 140, ElectraString.CXLLT.Nev);
+                uj.Felado_neve = new ElectraString(atutalas.Fizeto, 140, ElectraString.Karakterkeszlet.Nev);
 
                 uj.Cimzett_Szamlaszam = new ElectraString(
                     atutalas.KedvSzamlaszamFormazott.Replace("-", "").Replace(" ", "")
-                    , 47, ElectraString.CXLLT.Normal);
+                    , 47, ElectraString.Karakterkeszlet.Normal);
 
-                uj.Cimzett_Szamlaszam_tipusa = new ElectraString("0", 1, ElectraString.CXLLT.Nagybetusek);
+                uj.Cimzett_Szamlaszam_tipusa = new ElectraString("0", 1, ElectraString.Karakterkeszlet.Nagybetusek);
 
-                uj.Cimzett_neve = new ElectraString(atutalas.Kedvezmenyezett, 32, ElectraString.CXLLT.Nagybetu_Szam_Tag_Tavh);
+                uj.Cimzett_neve = new ElectraString(atutalas.Kedvezmenyezett, 32, ElectraString.Karakterkeszlet.Nagybetu_Szam_Tag_Tavh);
 
-                uj.Megjegyzes = new ElectraString(atutalas.Kozlemeny, 96, ElectraString.CXLLT.Normal);
+                uj.Megjegyzes = new ElectraString(atutalas.Kozlemeny, 96, ElectraString.Karakterkeszlet.Normal);
 
-                uj.Bizonylatszam = new ElectraString(atutalas.BizonylatSzam, 6, ElectraString.CXLLT.Nagybetu_Szam_Tag);
+                uj.Bizonylatszam = new ElectraString(atutalas.BizonylatSzam, 6, ElectraString.Karakterkeszlet.Nagybetu_Szam_Tag);
 
-                uj.Atutalando_deviza = new ElectraString("HUF", 3, ElectraString.CXLLT.Normal);
+                uj.Atutalando_deviza = new ElectraString("HUF", 3, ElectraString.Karakterkeszlet.Normal);
 
-                uj.Tizedesjegyek_szama = new ElectraString(0, 1, ElectraString.CXLLT.Normal, ' ');
+                uj.Tizedesjegyek_szama = new ElectraString(0, 1, ElectraString.Karakterkeszlet.Normal, ' ');
 
                 // The int cast drops any fractional forint, e.g. 1234.56 becomes 1234. The
                 // decimal-places field is 0, so no separator is written.
-                uj.Atutalando_osszeg = new ElectraString((int)atutalas.Osszeg, 13, ElectraString.CXLLT.Szamok, ' '); // nem kell vessző sem, mert a tizedesjegyek száma 0
+                uj.Atutalando_osszeg = new ElectraString((int)atutalas.Osszeg, 13, ElectraString.Karakterkeszlet.Szamok, ' '); // nem kell vessző sem, mert a tizedesjegyek száma 0
 
                 uj.Valutanap = new ElectraString((atutalas.ErtekNap ?? Globalis.AktualisSzamfejtesiDatum).ToString("yyyyMMdd")
-                    , 8, ElectraString.CXLLT.Tag_Tavh);
+                    , 8, ElectraString.Karakterkeszlet.Tag_Tavh);
 
-                uj.Statusz = new ElectraString("00", 2, ElectraString.CXLLT.Normal);
+                uj.Statusz = new ElectraString("00", 2, ElectraString.Karakterkeszlet.Normal);
 
                 sorok.Add(uj);
             }

@@ -16,7 +16,7 @@ namespace Ber
         /// Which characters the field may hold. The numeric form of a value (the callers also pass
         /// plain 0 and 3) follows this order.
         /// </summary>
-        public enum CXLLT
+        public enum Karakterkeszlet
         {
             /// <summary>Any text, as given.</summary>
             Normal = 0,
@@ -41,16 +41,16 @@ namespace Ber
         private readonly char[] ertek;
 
         public ElectraString(string value, int hossz)
-            : this(value, hossz, CXLLT.Normal)
+            : this(value, hossz, Karakterkeszlet.Normal)
         {
         }
 
         public ElectraString(string value, int hossz, int mod)
-            : this(value, hossz, (CXLLT)mod)
+            : this(value, hossz, (Karakterkeszlet)mod)
         {
         }
 
-        public ElectraString(string value, int hossz, CXLLT mod)
+        public ElectraString(string value, int hossz, Karakterkeszlet mod)
         {
             string szoveg = Atalakit(value ?? "", mod);
             if (szoveg.Length > hossz)
@@ -59,11 +59,11 @@ namespace Ber
         }
 
         public ElectraString(int value, int hossz, int mod, char kitolto)
-            : this(value, hossz, (CXLLT)mod, kitolto)
+            : this(value, hossz, (Karakterkeszlet)mod, kitolto)
         {
         }
 
-        public ElectraString(int value, int hossz, CXLLT mod, char kitolto)
+        public ElectraString(int value, int hossz, Karakterkeszlet mod, char kitolto)
         {
             string szoveg = value.ToString();
             // A number wider than the field keeps its last digits.
@@ -85,7 +85,7 @@ namespace Ber
             return new string(ertek);
         }
 
-        private static string Atalakit(string szoveg, CXLLT mod)
+        private static string Atalakit(string szoveg, Karakterkeszlet mod)
         {
             StringBuilder sb = new StringBuilder(szoveg.Length);
             foreach (char eredeti in szoveg)
@@ -99,15 +99,15 @@ namespace Ber
 
                 switch (mod)
                 {
-                    case CXLLT.Normal:
+                    case Karakterkeszlet.Normal:
                         sb.Append(c);
                         break;
-                    case CXLLT.Szamok:
+                    case Karakterkeszlet.Szamok:
                         if (char.IsDigit(c))
                             sb.Append(c);
                         break;
-                    case CXLLT.Nagybetusek:
-                    case CXLLT.Nev:
+                    case Karakterkeszlet.Nagybetusek:
+                    case Karakterkeszlet.Nev:
                         sb.Append(char.ToUpperInvariant(c));
                         break;
                     default:
