@@ -601,9 +601,9 @@ namespace Ber
             // has a rate. Otherwise the label stays at the 16% default.
             if (Tipus == Szamfejtes.Tipus.Egyeb)
             {
-                var xxx = sz.SZEJUT.FirstOrDefault();
-                if (xxx != null && xxx.SZJAMerteke != null)
-                    mjegyzes = xxx.SZJAMerteke.toStringHu(4, 1) + "%";
+                var elsoJuttatas = sz.SZEJUT.FirstOrDefault();
+                if (elsoJuttatas != null && elsoJuttatas.SZJAMerteke != null)
+                    mjegyzes = elsoJuttatas.SZJAMerteke.toStringHu(4, 1) + "%";
             }
             list4.Add(new
             {

@@ -82,12 +82,12 @@ namespace Ber
                 // Payroll rows for months 1 to 12, restricted to the selected relations, are
                 // materialised once and then split by FOGJEL into employment, contractor and other
                 // groups.
-                var xx = (from sz1 in DB.AktualisSzamfejtesekSzemely(sz.SZEMELYAZ, 1, 12) where JogviszonyLista.Contains(sz1.JOGVISZONY.JOGAZON) select sz1).ToList();
-                var szamf = from sz1 in xx where Szamfejtes.AlkalmazottJellegek.Contains(sz1.FOGJEL) select sz1;
+                var szamfejtesek = (from sz1 in DB.AktualisSzamfejtesekSzemely(sz.SZEMELYAZ, 1, 12) where JogviszonyLista.Contains(sz1.JOGVISZONY.JOGAZON) select sz1).ToList();
+                var szamf = from sz1 in szamfejtesek where Szamfejtes.AlkalmazottJellegek.Contains(sz1.FOGJEL) select sz1;
                 var szejut1 = szamf.SelectMany(sz1 => sz1.SZEJUT).ToList();
-                var szamf1 = from sz1 in xx where Szamfejtes.VallakozoJellegek.Contains(sz1.FOGJEL) select sz1;
+                var szamf1 = from sz1 in szamfejtesek where Szamfejtes.VallakozoJellegek.Contains(sz1.FOGJEL) select sz1;
                 var szejut2 = szamf1.SelectMany(sz1 => sz1.SZEJUT).ToList();
-                var szamf2 = from sz1 in xx where Szamfejtes.EgyebJellegek.Contains(sz1.FOGJEL) select sz1;
+                var szamf2 = from sz1 in szamfejtesek where Szamfejtes.EgyebJellegek.Contains(sz1.FOGJEL) select sz1;
                 var szejut3 = szamf2.SelectMany(sz1 => sz1.SZEJUT).ToList();
  
                 var jogviszonyLista = "";

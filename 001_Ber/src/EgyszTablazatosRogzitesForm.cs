@@ -480,21 +480,21 @@ namespace Ber
 
 		private void HibaListaButton_Click(object sender, EventArgs e)
 		{
-			var neve = new List<object>();
+			var uzenetek = new List<object>();
 			foreach (DataGridViewRow sor in HibaGridView.Rows)
 			{
-				neve.Add(new Tuple<string>(sor.Cells["UZENET"].FormattedValue.ToString()));
+				uzenetek.Add(new Tuple<string>(sor.Cells["UZENET"].FormattedValue.ToString()));
 			}
 
 			{
-				RiportEgyszeru perm = new RiportEgyszeru("DataSet", "EsemenyRiport.rdlc", neve.AsQueryable());
+				RiportEgyszeru riport = new RiportEgyszeru("DataSet", "EsemenyRiport.rdlc", uzenetek.AsQueryable());
 				{
-					ReportForm ujab = new ReportForm(perm);
+					ReportForm riportForm = new ReportForm(riport);
 					// The form stays disabled while the report window is open and is re-enabled
 					// once VarAmigKeszenlesz returns.
 					Enabled = false;
-					PopupFormBeallitas(ujab, MegjelenitesiMod.Lentrol, false, true);
-					ujab.VarAmigKeszenlesz();
+					PopupFormBeallitas(riportForm, MegjelenitesiMod.Lentrol, false, true);
+					riportForm.VarAmigKeszenlesz();
 					Enabled = true;
 				}
 			}

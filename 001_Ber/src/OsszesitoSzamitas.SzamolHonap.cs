@@ -478,91 +478,91 @@ namespace Ber {
 					// the row's allowance base. Both sides are rounded half up to whole units
 					// separately before subtracting. Example: base 100 000 gives 27 000 - 7 000 =
 					// 20 000. Only rows whose matching allowance amount is non-null take part.
-					var nee = (int) ((s.SzochoKedv200SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv200SzazAlap ?? 0) * 7 / 100 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv200SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv200SzazAlap ?? 0) * 7 / 100 + 0.5m)));
 				});
 				ossz["g_rszmkedv"] = ossz["g_rszmkedv"].KerekitNull ();
 				ossz["g_kckedv"] = szamfejtesek.Where (s => s.SzochoKedv_KozfoglalkoztatasiKedvOsszeg != null).Sum (s => {
 					// 135/1000 is 13.5%, so a base of 100 000 gives 27 000 - 13 500 = 13 500.
-					var nee = (int) ((s.SzochoKedv135SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv135SzazAlap ?? 0) * 135 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv135SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv135SzazAlap ?? 0) * 135 / 1000 + 0.5m)));
 				});
 				ossz["g_kckedv"] = ossz["g_kckedv"].KerekitNull ();
 				ossz["szoch_kedv_MGMunk"] = szamfejtesek.Where (s => s.MGazdasagbanFoglKedvOsszeg != null).Sum (s => {
 					// 145/1000 is 14.5%, so a base of 100 000 gives 27 000 - 14 500 = 12 500. The
 					// same formula repeats for every allowance below that uses
 					// SzochoKedv125SzazAlap.
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_MGMunk"] = ossz["szoch_kedv_MGMunk"].KerekitNull ();
 				ossz["szoch_kedv_FEOR9"] = szamfejtesek.Where (s => s.SzakkepzNemIgenyloMunkKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_FEOR9"] = ossz["szoch_kedv_FEOR9"].KerekitNull ();
 				ossz["szoch_kedv_25_alatt"] = szamfejtesek.Where (s => s.SzocHoAlatt25KedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_25_alatt"] = ossz["szoch_kedv_25_alatt"].KerekitNull ();
 				ossz["szoch_kedv_55_felett"] = szamfejtesek.Where (s => s.SzocHoFelett55KedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_55_felett"] = ossz["szoch_kedv_55_felett"].KerekitNull ();
 				anyasagiAlap0 = szamfejtesek.Where (s => s.GyedetKovetoKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
 				});
 				// Share of the allowance computed on the 125 base. Line 423 adds it to the result
 				// computed on the 000 base.
 				anyasagiAlap125 = szamfejtesek.Where (s => s.GyedetKovetoKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				// The two partial sums are nullable ints; each is defaulted to 0 before they are
 				// added.
 				ossz["szoch_kedv_anyasagi"] = (int) ((anyasagiAlap0 ?? 0) + (anyasagiAlap125 ?? 0));
 				ossz["szoch_kedv_anyasagi"] = ossz["szoch_kedv_anyasagi"].KerekitNull ();
 				anyasagi3gyAlap0 = szamfejtesek.Where (s => s.GyedetKoveto3GYKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
 				});
 				anyasagi3gyAlap125 = szamfejtesek.Where (s => s.GyedetKoveto3GYKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_anyasagi3gy"] = (int) ((anyasagi3gyAlap0 ?? 0) + (anyasagi3gyAlap125 ?? 0));
 				ossz["szoch_kedv_anyasagi3gy"] = ossz["szoch_kedv_anyasagi3gy"].KerekitNull ();
 				szabadValAlap0 = szamfejtesek.Where (s => s.SzabadValZonaKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
 				});
 				szabadValAlap125 = szamfejtesek.Where (s => s.SzabadValZonaKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_szbad_v"] = (int) ((szabadValAlap0 ?? 0) + (szabadValAlap125 ?? 0));
 				ossz["szoch_kedv_szbad_v"] = ossz["szoch_kedv_szbad_v"].KerekitNull ();
 				tartosAlap0 = szamfejtesek.Where (s => s.TartosAllaskeresoKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
 				});
 				tartosAlap125 = szamfejtesek.Where (s => s.TartosAllaskeresoKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv__tartos_allask"] = (int) ((tartosAlap0 ?? 0) + (tartosAlap125 ?? 0));
 				ossz["szoch_kedv__tartos_allask"] = ossz["szoch_kedv__tartos_allask"].KerekitNull ();
 				ossz["szoch_kedv_doktorjelolt"] = szamfejtesek.Where (s => s.DoktorjeloltUtaniKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv125SzazAlap ?? 0) * 145 / 1000 + 0.5m)));
 				});
 				ossz["szoch_kedv_doktorjelolt"] = ossz["szoch_kedv_doktorjelolt"].KerekitNull ();
 				ossz["szoch_kedv_kutatokutani"] = szamfejtesek.Where (s => s.KutatokUtaniKedvOsszeg != null).Sum (s => {
-					var nee = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return nee - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
 				});
 				ossz["szoch_kedv_kutatokutani"] = ossz["szoch_kedv_kutatokutani"].KerekitNull ();
 				// Net social contribution tax is the gross sum minus every allowance computed
