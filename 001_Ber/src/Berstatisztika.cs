@@ -844,7 +844,7 @@ namespace Ber
                 osszeg += sz.FizTavolletBere;
                 osszeg += sz.TeljesitmenyBer;
                 // Amounts of absence kind 21 are taken off the earnings.
-                osszeg -= sz.SZTAVOL.Where(t => t.TAVOKAZ == 21).Sum(t => t.OSSZEG) ?? 0;     //nem lehet negatív egyébként!
+                osszeg -= sz.SZTAVOL.Where(t => t.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum(t => t.OSSZEG) ?? 0;     //nem lehet negatív egyébként!
                 // Other benefits in the "c" column are left out here because EgyebJuttatasok
                 // reports them separately.
                 osszeg += sz.SZEJUT.Where(e => EgyebjutCOszlopAzonok.Contains(e.EGYEBAZ) == false).Sum(e => e.KeziOsszeg ?? e.OSSZEG);//kézi számítást figyelembe véve

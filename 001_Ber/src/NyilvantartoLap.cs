@@ -846,7 +846,7 @@ namespace Ber
                 }
 
                 ferbet.Add(evtavol);
-                if (innen.tavok.TAVOKAZ == 21)
+                if (innen.tavok.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21)
                 {
                     tavoknev = " -közterhe";
                     evtavol = new NyilvLapErtek(tavoknev, Tipus.Alkalmazott, true);

@@ -109,13 +109,13 @@ namespace Ber {
 				ossz["g_ber_bet"] = alkalmazottak.Sum (s => (decimal?) (s.BetegSzabEllatasDija + s.BetegszabadsagKorrekcioPenz + s.OsszesBer + s.NemRendszeresJovedelemDija));
 				ossz["g_ber_bet"] = ossz["g_ber_bet"] - vegkielegites;
 				ossz["g_szakmber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3).Sum (s => (decimal?) (s.BetegSzabEllatasDija + s.BetegszabadsagKorrekcioPenz + s.OsszesBer + s.NemRendszeresJovedelemDija));
-				ossz["g_fizszber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 17).Sum (s => s.OSSZEG) ?? 0;
-				ossz["g_fizunber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 18).Sum (s => s.OSSZEG) ?? 0;
-				ossz["g_igazber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 19).Sum (s => s.OSSZEG) ?? 0;
-				ossz["g_felmber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 20).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_fizszber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.Szabadsag_17).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_fizunber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.Munkaszunetenap_18).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_igazber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.IgazolAllBeor_19).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_felmber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.FelmentesiIdoEgyebTavolletTobbOraval_20).Sum (s => s.OSSZEG) ?? 0;
 				ossz["g_kerkeptelenber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 23).Sum (s => s.OSSZEG) ?? 0;
-				apaSzamfejtesek = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 21).Select (szt => szt.SZAMFEJT).Distinct ();
-				ossz["g_apaber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 21).Sum (s => s.OSSZEG) ?? 0;
+				apaSzamfejtesek = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Select (szt => szt.SZAMFEJT).Distinct ();
+				ossz["g_apaber"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Alkalmazott2 || s.FOGJEL == Allando.FoglalkoztatasJellege.Bedolgozo7).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum (s => s.OSSZEG) ?? 0;
 				// When no row has a paternity absence, g_apakozt is not assigned at all and keeps
 				// its previous value.
 				if (apaSzamfejtesek.Count () > 0) {
@@ -127,7 +127,7 @@ namespace Ber {
 					// = 13 500.5, cast to 13 500.
 					ossz["g_apakozt"] = (decimal) apaSzamfejtesek.Where (sza => sza.SzocHoAdoAlap != 0).Sum (sza => {
 						var szaa = sza.SzocHoOsszeg / sza.SzocHoAdoAlap;
-						var b = sza.SZTAVOL.Where (s => s.TAVOKAZ == 21).Sum (s => s.OSSZEG);
+						var b = sza.SZTAVOL.Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum (s => s.OSSZEG);
 						var az = (szaa * b) + 0.5m;
 						return (int) az;
 					});
@@ -166,18 +166,18 @@ namespace Ber {
 				ossz["kozf_bere"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).Sum (s => (decimal?) (s.OsszesBer + s.NemRendszeresJovedelemDija)) ?? 0;
 				ossz["kozf_bere_adomentes"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).Sum (s => s.KulfoldonDolgozikAdomentesOsszeg);
 				ossz["kozf_betegsz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).Sum (s => s.BetegSzabEllatasDija + s.BetegszabadsagKorrekcioPenz);
-				ossz["g_fizszber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 17).Sum (s => s.OSSZEG) ?? 0;
-				ossz["g_fizunber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 18).Sum (s => s.OSSZEG) ?? 0;
-				ossz["g_igazber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 19).Sum (s => s.OSSZEG) ?? 0;
-				ossz["g_felmber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 20).Sum (s => s.OSSZEG) ?? 0;
-				kozfApaSzamfejtesek = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 21).Select (szt => szt.SZAMFEJT).Distinct ();
-				ossz["g_apaber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == 21).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_fizszber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.Szabadsag_17).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_fizunber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.Munkaszunetenap_18).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_igazber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.IgazolAllBeor_19).Sum (s => s.OSSZEG) ?? 0;
+				ossz["g_felmber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.FelmentesiIdoEgyebTavolletTobbOraval_20).Sum (s => s.OSSZEG) ?? 0;
+				kozfApaSzamfejtesek = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Select (szt => szt.SZAMFEJT).Distinct ();
+				ossz["g_apaber_koz"] = sz.Where (s => s.FOGJEL == Allando.FoglalkoztatasJellege.Kozfoglalkoztatott4).SelectMany (s => s.SZTAVOL).Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum (s => s.OSSZEG) ?? 0;
 				// Same proration as for employees, restricted to public-work rows and written to
 				// the _koz key.
 				if (kozfApaSzamfejtesek.Count () > 0) {
 					ossz["g_apakozt_koz"] = (decimal) kozfApaSzamfejtesek.Where (sza => sza.SzocHoAdoAlap != 0).Sum (sza => {
 						var szaa = sza.SzocHoOsszeg / sza.SzocHoAdoAlap;
-						var b = sza.SZTAVOL.Where (s => s.TAVOKAZ == 21).Sum (s => s.OSSZEG);
+						var b = sza.SZTAVOL.Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum (s => s.OSSZEG);
 						var az = (szaa * b) + 0.5m;
 						return (int) az;
 					});
