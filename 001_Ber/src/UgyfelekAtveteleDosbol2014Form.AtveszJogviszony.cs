@@ -248,7 +248,7 @@ namespace Ber
             ujJogviszony.SZAKMTEBE = KonvertalSzakmunkJarulekFizetes(regiJogviszony["SZAKMTEBE"].ToString(), ujJogviszony.FoglalkozasJellege == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3);
             ujJogviszony.BESZKOVET = true;
 
-            ujJogviszony.MunkKeretKezdete = KonvertalKerteHoKezdet(regiJogviszony["KERETKEZD"].ToString().ToString());
+            ujJogviszony.MunkKeretKezdete = KonvertalKerteHoKezdet(regiJogviszony["KERETKEZD"].ToString());
 
             if (ujJogviszony.FoglalkozasJellege == Allando.FoglalkoztatasJellege.Egyeb5)
             {

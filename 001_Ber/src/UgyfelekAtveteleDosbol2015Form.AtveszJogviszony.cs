@@ -206,7 +206,7 @@ namespace Ber
       ujJogviszony.BERFIZMOD = Allando.BerfizetesModja.Keszpenz1;
       ujJogviszony.SZAKMTEBE = KonvertalSzakmunkJarulekFizetes(regiJogviszony["SZAKMTEBE"].ToString(), ujJogviszony.FoglalkozasJellege == Allando.FoglalkoztatasJellege.SzakmunkasTanulo3);
       ujJogviszony.BESZKOVET = true;
-      ujJogviszony.MunkKeretKezdete = KonvertalKerteHoKezdet(regiJogviszony["KERETKEZD"].ToString().ToString());
+      ujJogviszony.MunkKeretKezdete = KonvertalKerteHoKezdet(regiJogviszony["KERETKEZD"].ToString());
       // The carried-over EHO flag is kept only for type Egyeb5 and is false for all others.
       if (ujJogviszony.FoglalkozasJellege == Allando.FoglalkoztatasJellege.Egyeb5)
       {
