@@ -1035,8 +1035,7 @@ namespace Ber
             if (DBFrissites)
                 Ujratolt(Szamfejtesek);
             var jellegek = Szamfejtes.JellegekTipusbol(tipus);
-            IEnumerable<SZAMFEJT> ret = Szamfejtesek.Where(s => jellegek.Contains(s.FOGJEL));
-            return ret;
+            return Szamfejtesek.Where(s => jellegek.Contains(s.FOGJEL));
         }
 
         public IEnumerable<SZAMFEJT> Szamfejtesek(short Tol = 1, short ig = 12, bool Hokozi = false, bool DBFrissites = false)
@@ -1058,8 +1057,7 @@ namespace Ber
             if (DBFrissites)
                 Ujratolt(Szamfejtesek);
             var jellegek = Szamfejtes.JellegekTipusbol(tipus);
-            IQueryable<SZAMFEJT> ret = Szamfejtesek.Where(s => jellegek.Contains(s.FOGJEL));
-            return ret;
+            return Szamfejtesek.Where(s => jellegek.Contains(s.FOGJEL));
         }
 
         public IQueryable<SZAMFEJT> AktualisSzamfejtesekSzemely(int SzemelyAzon, short Tol = 1, short ig = 12)
@@ -1109,8 +1107,7 @@ namespace Ber
             if (tipus != null)
             {
                 var jellegek = Szamfejtes.JellegekTipusbol(tipus);
-                IQueryable<JOGVISZONY> ret = query.Where(j => jellegek.Contains(j.FoglalkozasJellege));
-                return ret;
+                return query.Where(j => jellegek.Contains(j.FoglalkozasJellege));
             }
             return query;
         }
@@ -1135,8 +1132,7 @@ namespace Ber
         /// </summary>
         public IQueryable<SZEMELY> Szemelyek(bool CsakAktualis = false)
         {
-            IQueryable<SZEMELY> query = DB.DbGalnoDor.SZEMELY.Where(sz => sz.VALLAL.VAzon == Globalis.AktualisVAzon);
-            return query;
+            return DB.DbGalnoDor.SZEMELY.Where(sz => sz.VALLAL.VAzon == Globalis.AktualisVAzon);
         }
 
         /// <summary>
@@ -1146,8 +1142,7 @@ namespace Ber
         public IQueryable<VALLAL> Vallalatok()
         {
             IQueryable<VALLAL> query = from v in DB.DbGalnoDor.VALLAL where (v.VAzon != "0000" && v.VAzon.Substring(0, 1) == "0") select v;
-            IOrderedQueryable<VALLAL> ret = query.OrderBy(v => v.VAzon);
-            return ret;
+            return query.OrderBy(v => v.VAzon);
         }
 
         /// <summary>

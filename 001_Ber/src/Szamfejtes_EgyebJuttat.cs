@@ -897,8 +897,7 @@ namespace Ber
         {
             int EGYEBAZ;
             int.TryParse((sor.Cells["NEV"].Value ?? 0).ToString(), out EGYEBAZ);
-            EGYEBJUT ej = Adatbazis.DB.DbGalnoDor.EGYEBJUT.FirstOrDefault(e => e.EGYEBAZ == EGYEBAZ);
-            return ej;
+            return Adatbazis.DB.DbGalnoDor.EGYEBJUT.FirstOrDefault(e => e.EGYEBAZ == EGYEBAZ);
         }
 
 

@@ -275,8 +275,7 @@ namespace Ber.CustomControls
 
             // The person is fetched again from the context, so the caller gets an entity rather
             // than the row's display strings.
-            SZEMELY szem = DB.DbGalnoDor.SZEMELY.FirstOrDefault(sz => sz.SZEMELYAZ == (int)CurrentCell.OwningRow.Tag);
-            return szem;
+            return DB.DbGalnoDor.SZEMELY.FirstOrDefault(sz => sz.SZEMELYAZ == (int)CurrentCell.OwningRow.Tag);
         }
 
         /// <summary>
