@@ -793,8 +793,8 @@ namespace Ber
         private void BepotlekokLista(List<NyilvLapErtek> ertekek, IEnumerable<SZAMFEJT> osszesSzamfejtes)
         {
             List<NyilvLapErtek> bepotlak = new List<NyilvLapErtek>();
-            var bests = osszesSzamfejtes.Where(sz => sz.AKTUALIS).SelectMany(s => s.SZBERPOT).ToList();
-            var bepl = bests.GroupBy(ber => new { ber.SZAMFEJT.IDOSZAK, ber.POTLEK }, (key, group) => new
+            var berpotlekok = osszesSzamfejtes.Where(sz => sz.AKTUALIS).SelectMany(s => s.SZBERPOT).ToList();
+            var bepl = berpotlekok.GroupBy(ber => new { ber.SZAMFEJT.IDOSZAK, ber.POTLEK }, (key, group) => new
             {
                 Idoszak = key.IDOSZAK,
                 Potlek = key.POTLEK,
@@ -826,7 +826,7 @@ namespace Ber
         /// </summary>
         private void TavolletOszegLista(List<NyilvLapErtek> ertekek, List<SZTAVOL> tavolletek, IEnumerable<SZAMFEJT> szamfejtesek)
         {
-            List<NyilvLapErtek> ferbet = new List<NyilvLapErtek>();
+            List<NyilvLapErtek> tavolletSorok = new List<NyilvLapErtek>();
             var tavol = tavolletek.Where(t => t.FIZETETT == true)
                 .GroupBy(tav => new { tav.SZAMFEJT.IDOSZAK, tav.TAVOK }, (key, group) => new
                 {
@@ -845,7 +845,7 @@ namespace Ber
                     evtavol.ErtekD[innen.Idoszak - 1] = innen.Osszeg;
                 }
 
-                ferbet.Add(evtavol);
+                tavolletSorok.Add(evtavol);
                 if (innen.tavok.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21)
                 {
                     tavoknev = " -közterhe";
@@ -862,11 +862,11 @@ namespace Ber
                         evtavol.ErtekD[innen.Idoszak - 1] = ker;
                     }
 
-                    ferbet.Add(evtavol);
+                    tavolletSorok.Add(evtavol);
                 }
             }
 
-            ertekek.AddRange(Tomorit(ferbet, false));
+            ertekek.AddRange(Tomorit(tavolletSorok, false));
         }
 
         /// <summary>
@@ -942,7 +942,7 @@ namespace Ber
         /// </summary>
         private void EgyebJuttatasokLista(List<NyilvLapErtek> ertekek, IEnumerable<SZAMFEJT> osszesSzamfejtes)
         {
-            List<NyilvLapErtek> eger = new List<NyilvLapErtek>();
+            List<NyilvLapErtek> juttatasSorok = new List<NyilvLapErtek>();
             var egyebjutt = osszesSzamfejtes.Where(sz => sz.AKTUALIS).SelectMany(s => s.SZEJUT).ToList();
             var eg = egyebjutt.GroupBy(r => new { r.SZAMFEJT.IDOSZAK, r.EGYEBJUT }, (key, group) => new
             {
@@ -968,7 +968,7 @@ namespace Ber
                     ev.ErtekD[innen.Idoszak - 1] = innen.Osszeg;
                 }
 
-                eger.Add(ev);
+                juttatasSorok.Add(ev);
                 if (innen.jut.SzamitasiMod == Allando.EgyebjutSzamitasiMod.NemPenzbeni3)
                 {
                     ev = new NyilvLapErtek(" -béren kívüli juttatás", Tipus.Alkalmazott | Tipus.Vallakozo | Tipus.Egyeb | Tipus.Egysz);
@@ -977,14 +977,14 @@ namespace Ber
                         ev.ErtekD[innen.Idoszak - 1] = innen.Berenkivul;
                     }
 
-                    eger.Add(ev);
+                    juttatasSorok.Add(ev);
                     ev = new NyilvLapErtek(" -egyes meghat. juttatás", Tipus.Alkalmazott | Tipus.Vallakozo | Tipus.Egyeb | Tipus.Egysz);
                     if (innen.Idoszak <= HonapokSzama)
                     {
                         ev.ErtekD[innen.Idoszak - 1] = innen.Adoalap;
                     }
 
-                    eger.Add(ev);
+                    juttatasSorok.Add(ev);
                 }
                 else if (innen.jut.SzamitasiMod == Allando.EgyebjutSzamitasiMod.Osszevon1)
                 {
@@ -1002,11 +1002,11 @@ namespace Ber
                         ev.ErtekD[innen.Idoszak - 1] = innen.Adoalap;
                     }
 
-                    eger.Add(ev);
+                    juttatasSorok.Add(ev);
                 }
             }
 
-            ertekek.AddRange(Tomorit(eger, false));
+            ertekek.AddRange(Tomorit(juttatasSorok, false));
             if (eg.Count() > 0)
             {
                 ertekek.Add(new NyilvLapErtek("", Tipus.Alkalmazott | Tipus.Vallakozo | Tipus.Egyeb | Tipus.Egysz, true));
@@ -1018,7 +1018,7 @@ namespace Ber
         /// </summary>
         private void LevonasokLista(List<NyilvLapErtek> ertekek, IEnumerable<SZAMFEJT> osszesSzamfejtes)
         {
-            List<NyilvLapErtek> evle = new List<NyilvLapErtek>();
+            List<NyilvLapErtek> levonasSorok = new List<NyilvLapErtek>();
             var levon = osszesSzamfejtes.Where(sz => sz.AKTUALIS).SelectMany(s => s.SZLEVON).ToList();
             var le = levon.GroupBy(r => new { r.SZAMFEJT.IDOSZAK, r.Levonas }, (key, group) => new
             {
@@ -1035,10 +1035,10 @@ namespace Ber
                     ev.ErtekD[innen.Idoszak - 1] = innen.Osszeg;
                 }
 
-                evle.Add(ev);
+                levonasSorok.Add(ev);
             }
 
-            ertekek.AddRange(Tomorit(evle, false));
+            ertekek.AddRange(Tomorit(levonasSorok, false));
             if (le.Count() > 0)
             {
                 ertekek.Add(new NyilvLapErtek("", Tipus.Alkalmazott | Tipus.Vallakozo | Tipus.Egyeb | Tipus.Egysz, true));
@@ -1051,7 +1051,7 @@ namespace Ber
         /// </summary>
         private void SzochoKedvezmenyekLista(List<NyilvLapErtek> ertekek)
         {
-            List<NyilvLapErtek> evle = new List<NyilvLapErtek>();
+            List<NyilvLapErtek> kedvezmenySorok = new List<NyilvLapErtek>();
             // Reads this relationship's settlements directly, including on a simplified-employment
             // sheet.
             var aktualis = jogviszony.SZAMFEJT.Where(sz => sz.AKTUALIS && !sz.HOKOZI).ToList();
@@ -1134,12 +1134,12 @@ namespace Ber
 
                     if (ev != null)
                     {
-                        evle.Add(ev);
+                        kedvezmenySorok.Add(ev);
                     }
                 }
             }
 
-            ertekek.AddRange(Tomorit(evle, false));
+            ertekek.AddRange(Tomorit(kedvezmenySorok, false));
         }
 
         /// <summary>

@@ -126,9 +126,9 @@ namespace Ber {
 					// 000 tax on a 100 000 base gives 0.27; times 50 000 leave = 13 500, plus 0.5
 					// = 13 500.5, cast to 13 500.
 					ossz["g_apakozt"] = (decimal) apaSzamfejtesek.Where (sza => sza.SzocHoAdoAlap != 0).Sum (sza => {
-						var szaa = sza.SzocHoOsszeg / sza.SzocHoAdoAlap;
+						var szochoArany = sza.SzocHoOsszeg / sza.SzocHoAdoAlap;
 						var b = sza.SZTAVOL.Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum (s => s.OSSZEG);
-						var az = (szaa * b) + 0.5m;
+						var az = (szochoArany * b) + 0.5m;
 						return (int) az;
 					});
 					ossz["g_apakozt"] = ossz["g_apakozt"].KerekitNull ();
@@ -176,9 +176,9 @@ namespace Ber {
 				// the _koz key.
 				if (kozfApaSzamfejtesek.Count () > 0) {
 					ossz["g_apakozt_koz"] = (decimal) kozfApaSzamfejtesek.Where (sza => sza.SzocHoAdoAlap != 0).Sum (sza => {
-						var szaa = sza.SzocHoOsszeg / sza.SzocHoAdoAlap;
+						var szochoArany = sza.SzocHoOsszeg / sza.SzocHoAdoAlap;
 						var b = sza.SZTAVOL.Where (s => s.TAVOKAZ == Allando.TavollettTipusKod.ApaMunkavallalonakKedv_21).Sum (s => s.OSSZEG);
-						var az = (szaa * b) + 0.5m;
+						var az = (szochoArany * b) + 0.5m;
 						return (int) az;
 					});
 					ossz["g_apakozt_koz"] = ossz["g_apakozt_koz"].KerekitNull ();

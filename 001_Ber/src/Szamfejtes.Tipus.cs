@@ -64,16 +64,16 @@ namespace Ber
             decimal napokSzama = 0;
             // Only unpaid absences that overlap the given day range count. Their full NapokSzama
             // is added, not just the days inside the range.
-            var mintaz = sz.SZTAVOL.Where(t =>
+            var nemFizetettTavolletek = sz.SZTAVOL.Where(t =>
                     t.FIZETETT == false &&
                     t.TOL <= utolsoNap &&
                     t.IG >= elsoNap);
 
-            napokSzama += (mintaz.Where(t => t.TAVOKAZ == 1).Sum(t => t.NapokSzama));
-            napokSzama += (mintaz.Where(t => t.TAVOKAZ == 8).Sum(t => t.NapokSzama));
-            napokSzama += (mintaz.Where(t => t.TAVOKAZ == 2).Sum(t => t.NapokSzama));
-            napokSzama += (mintaz.Where(t => t.TAVOKAZ == 7).Sum(t => t.NapokSzama));
-            napokSzama += (mintaz.Where(t => t.TAVOKAZ == 10).Sum(t => t.NapokSzama));
+            napokSzama += (nemFizetettTavolletek.Where(t => t.TAVOKAZ == 1).Sum(t => t.NapokSzama));
+            napokSzama += (nemFizetettTavolletek.Where(t => t.TAVOKAZ == 8).Sum(t => t.NapokSzama));
+            napokSzama += (nemFizetettTavolletek.Where(t => t.TAVOKAZ == 2).Sum(t => t.NapokSzama));
+            napokSzama += (nemFizetettTavolletek.Where(t => t.TAVOKAZ == 7).Sum(t => t.NapokSzama));
+            napokSzama += (nemFizetettTavolletek.Where(t => t.TAVOKAZ == 10).Sum(t => t.NapokSzama));
             return napokSzama;
         }
 
