@@ -233,7 +233,7 @@ namespace Ber
 
                 foreach (DataRow r in tabla.Rows)
                 {
-                    li l = new li();
+                    HonapTavolletFeltetel l = new HonapTavolletFeltetel();
                     int honap = KonvertalInt(r["HONAP"].ToString(), "TP adat") ?? 0;
                     // A month outside 1 to 12 throws here. The catch then logs the error, and the
                     // remaining rows are not processed.
@@ -242,7 +242,7 @@ namespace Ber
                     decimal kifiz = KonvertalDecimal(r["KIFIZ"].ToString(), "TP adat") ?? 0;
 
                     //lehetseges honapmod alapjan atcsoportositas
-                    TavolletAdatok t = jogviszony.TavolletAdatok.FirstOrDefault(l.fpv);
+                    TavolletAdatok t = jogviszony.TavolletAdatok.FirstOrDefault(l.Feltetel);
                     if (t == null)
                     {
                         t = new TavolletAdatok();
