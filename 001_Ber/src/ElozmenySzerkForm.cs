@@ -18,15 +18,15 @@ namespace Ber
         /// refreshing its own data.
         /// </summary>
         public delegate void BezarEventHandler();
-        private BezarEventHandler cpt;
+        private BezarEventHandler bezarEvent;
         /// <summary>
-        /// The event is stored in the private cpt delegate so the buttons can check whether it has
+        /// The event is stored in the private bezarEvent delegate so the buttons can check whether it has
         /// subscribers.
         /// </summary>
         public event BezarEventHandler BezarEvent
         {
-            add { cpt += value; }
-            remove { cpt -= value; }
+            add { bezarEvent += value; }
+            remove { bezarEvent -= value; }
         }
 
         JOGVISZONY jogviszony;
@@ -239,9 +239,9 @@ namespace Ber
 
             // Both buttons close the form only when someone is subscribed to BezarEvent. The
             // subscriber is called before Close.
-            if (cpt != null)
+            if (bezarEvent != null)
             {
-                cpt();
+                bezarEvent();
                 Close();
             }
         }
@@ -331,9 +331,9 @@ namespace Ber
 
         private void Megsebutton_Click(object sender, System.EventArgs e)
         {
-            if (cpt != null)
+            if (bezarEvent != null)
             {
-                cpt();
+                bezarEvent();
                 Close();
             }
         }

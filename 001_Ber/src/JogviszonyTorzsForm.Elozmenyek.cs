@@ -14,16 +14,16 @@ namespace Ber
         string ElozoFoglJelleg = "";
         string ElozoFoglMod = "";
 
-        private JogviszonyTorzsBezarEventHandler xs;
+        private JogviszonyTorzsBezarEventHandler jogviszonyTorzsBezarEvent;
         public event JogviszonyTorzsBezarEventHandler JogviszonyTorzsBezarEvent
         {
             add
             {
-                xs += value;
+                jogviszonyTorzsBezarEvent += value;
             }
             remove
             {
-                xs -= value;
+                jogviszonyTorzsBezarEvent -= value;
             }
         }
 

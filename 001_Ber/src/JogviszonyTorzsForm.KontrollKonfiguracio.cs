@@ -78,11 +78,11 @@ namespace Ber
             }
             // Saving slides the form out to the left. Cancelling slides it to the right.
             Megjelenites = Ber.OsForm.MegjelenitesiMod.Balrol;
-            // The form closes only when the xs callback is set. Without it the form stays open
+            // The form closes only when the jogviszonyTorzsBezarEvent callback is set. Without it the form stays open
             // after a successful save.
-            if (xs != null)
+            if (jogviszonyTorzsBezarEvent != null)
             {
-                xs();
+                jogviszonyTorzsBezarEvent();
                 this.Close();
             }
         }
@@ -104,9 +104,9 @@ namespace Ber
             // the context and reloads the stored values.
             Adatbazis.DB.DbGalnoDor.Refresh(System.Data.Objects.RefreshMode.StoreWins, Adatbazis.DB.DbGalnoDor.JOGVISZONY);
             Megjelenites = Ber.OsForm.MegjelenitesiMod.Jobbrol;
-            if (xs != null)
+            if (jogviszonyTorzsBezarEvent != null)
             {
-                xs();
+                jogviszonyTorzsBezarEvent();
                 this.Close();
             }
         }

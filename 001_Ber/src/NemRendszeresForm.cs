@@ -241,12 +241,12 @@ namespace Ber
 
         public delegate void NemRendszeresBezarEventHandler();
 
-        NemRendszeresBezarEventHandler dlc;
+        NemRendszeresBezarEventHandler nemRendszeresBezarEvent;
 
         public event NemRendszeresBezarEventHandler NemRendszeresBezarEvent
         {
-            add { dlc += value; }
-            remove { dlc -= value; }
+            add { nemRendszeresBezarEvent += value; }
+            remove { nemRendszeresBezarEvent -= value; }
         }
 
         NemRendszeresSzerk nemrendszSzerkForm;
@@ -283,9 +283,9 @@ namespace Ber
 
             // Subscribers are notified before Close and read AktualisNemRendszAzon in their
             // handler.
-            if (dlc != null)
+            if (nemRendszeresBezarEvent != null)
             {
-                dlc();
+                nemRendszeresBezarEvent();
             }
             Close();
 
@@ -297,9 +297,9 @@ namespace Ber
             // Reset so that subscribers see cancel as no selection.
             AktualisNemRendszAzon = -1;
 
-            if (dlc != null)
+            if (nemRendszeresBezarEvent != null)
             {
-                dlc();
+                nemRendszeresBezarEvent();
             }
             Close();
 

@@ -17,15 +17,15 @@ namespace Ber
         /// </summary>
         public event BezarEventHandler BezarEvent
         {
-            // The event wraps the private elh delegate so OKButton_Click can invoke it directly.
-            add { elh += value; }
-            remove { elh -= value; }
+            // The event wraps the private bezarEvent delegate so OKButton_Click can invoke it directly.
+            add { bezarEvent += value; }
+            remove { bezarEvent -= value; }
         }
         /// <summary>
         /// Eseménykezelő
         /// </summary>
         public delegate void BezarEventHandler();
-        private BezarEventHandler elh;
+        private BezarEventHandler bezarEvent;
 
         /// <summary>
         /// Az ablak neve
@@ -129,11 +129,11 @@ namespace Ber
         void OKButton_Click(object sender, EventArgs e)
         {
             // Eltuntet runs first, then listeners are notified, then Close. Listeners therefore
-            // run before the form is closed. A null check is needed because elh stays null until
+            // run before the form is closed. A null check is needed because bezarEvent stays null until
             // someone subscribes to BezarEvent.
             Eltuntet();
-            if (elh != null)
-                elh();
+            if (bezarEvent != null)
+                bezarEvent();
             Close();
         }
         /// <summary>
