@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Issue 4: the data store and the database jobs (companies 0300-0399). </summary>
+    /// <summary> The data store and the database jobs (companies 0300-0399). </summary>
     [Collection("Ber")]
     public class AdatbazisTests
     {

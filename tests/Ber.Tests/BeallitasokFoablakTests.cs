@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Issue 3: the settings jobs of the start-up area (server guide, firewall, appearance, paths) and the exit. </summary>
+    /// <summary> The settings jobs of the start-up area (server guide, firewall, appearance, paths) and the exit. </summary>
     [Collection("Ber")]
     public class BeallitasokFoablakTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Returns and notifications for the ÁNYK program (issue 10): each form file is written into ÁNYK's import folder
+    /// Returns and notifications for the ÁNYK program: each form file is written into ÁNYK's import folder
     /// by the screen the menu opens, then read back. Companies 0161-0171.
     /// </summary>
     [Collection("Ber")]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Issue 3: jobs of the main window, its menu and the start-up forms, in the running program. </summary>
+    /// <summary> Jobs of the main window, its menu and the start-up forms, in the running program. </summary>
     [Collection("Ber")]
     public class FoablakTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Issue 9: registers, record sheets, the income certificate and the days list of contractors (0450), other
+    /// Registers, record sheets, the income certificate and the days list of contractors (0450), other
     /// payments (0451) and simplified employment (0452), each month calculated through the program's own classes.
     /// </summary>
     [Collection("Ber")]

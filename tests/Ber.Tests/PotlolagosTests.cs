@@ -6,7 +6,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Issue 9: jobs that share their code path with a tested job. Company 0150: a contractor with a 200 000 Ft fee in March,
+    /// Jobs that share their code path with a tested job. Company 0150: a contractor with a 200 000 Ft fee in March,
     /// and an employee (300 000 Ft) with the month-end run of March.
     /// </summary>
     [Collection("Ber")]

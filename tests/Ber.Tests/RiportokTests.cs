@@ -8,7 +8,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Issue 9: registers, certificates, lists and transfers on company 0900, whose March 2015 is calculated once
+    /// Registers, certificates, lists and transfers on company 0900, whose March 2015 is calculated once
     /// through the payroll list's automatic batch (Hó végi számfejtés › Automatikus számf.).
     /// </summary>
     [Collection("Ber")]

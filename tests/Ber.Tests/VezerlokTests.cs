@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Issue 5: the company calendar, the simple list report behind "Lista (L)", the print dialog's PDF output. </summary>
+    /// <summary> The company calendar, the simple list report behind "Lista (L)", the print dialog's PDF output. </summary>
     [Collection("Ber")]
     public class VezerlokTests
     {
