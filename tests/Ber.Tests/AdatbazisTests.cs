@@ -149,7 +149,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B31_RunSqlLinesCommitsAndAFaultyLineRollsAllBack()
+        public void RunSqlLinesCommitsAndAFaultyLineRollsAllBack()
         {
             PeldaAdatok.Ceg(ber, "0302", "Másik Kft.");
             PeldaAdatok.CegMelle(ber, "0301", "SQL Kft.");
@@ -183,7 +183,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B21_BrowseToAnotherDatabaseAndConnect_AMissingFileLeavesNoConnection()
+        public void BrowseToAnotherDatabaseAndConnect_AMissingFileLeavesNoConnection()
         {
             string masik = UjAdatbazis(Path.Combine(Ideiglenes(), "Masik.sdf"));
             using (var db = Megnyit(masik))
@@ -217,7 +217,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B32_QuickConnectToTheDataFolderDatabase_AMissingProjectDatabaseIsRefused()
+        public void QuickConnectToTheDataFolderDatabase_AMissingProjectDatabaseIsRefused()
         {
             PeldaAdatok.Ceg(ber, "0303", "Gyors Kft.");
             string eredeti = EredetiUtvonal();
@@ -242,7 +242,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B23_ExportTheDatabaseAsSqlScript()
+        public void ExportTheDatabaseAsSqlScript()
         {
             PeldaAdatok.Ceg(ber, "0304", "Szkript Kft.");
             PeldaAdatok.Szemely(ber, "0304", "Szabó", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -366,7 +366,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B13_BackupZipHoldsADatabaseWithTheChosenCompanies_AnExistingBackupOfTheSameNameIsKept()
+        public void BackupZipHoldsADatabaseWithTheChosenCompanies_AnExistingBackupOfTheSameNameIsKept()
         {
             PeldaAdatok.Ceg(ber, "0307", "Mentett Bt.");
             PeldaAdatok.Szemely(ber, "0307", "Nagy", "Írisz", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -418,7 +418,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B14_AOneCompanyBackupIsRestoredOverTheSameCompany_UnderANewCodeAnExistingCodeIsRefused()
+        public void AOneCompanyBackupIsRestoredOverTheSameCompany_UnderANewCodeAnExistingCodeIsRefused()
         {
             PeldaAdatok.Ceg(ber, "0308", "Visszatöltött Kft.");
             PeldaAdatok.Szemely(ber, "0308", "Varga", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -508,7 +508,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B14_APayslipsOwnDailyHoursAreRestoredWithItUnderANewCode()
+        public void APayslipsOwnDailyHoursAreRestoredWithItUnderANewCode()
         {
             PeldaAdatok.Ceg(ber, "0311", "Egyéni Naptár Kft.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0311", "Fekete", "Olga", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -547,7 +547,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B13_AQuickBackupThatFailsLeavesTheDatabaseWorking()
+        public void AQuickBackupThatFailsLeavesTheDatabaseWorking()
         {
             string mappa = Ideiglenes();
             // the database copy cannot be written: a folder stands under its name (this minute's and the next)
@@ -567,7 +567,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A6_DatabaseThatCannotBeOpenedForcesTheSettingsUntilOneConnects()
+        public void DatabaseThatCannotBeOpenedForcesTheSettingsUntilOneConnects()
         {
             PeldaAdatok.Ceg(ber, "0310", "Kényszer Kft.");
             string eredeti = EredetiUtvonal();

@@ -38,7 +38,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B8_EuroRatesAreDownloadedFromTheCentralBankServiceAndStored()
+        public void EuroRatesAreDownloadedFromTheCentralBankServiceAndStored()
         {
             ber.Fomenu();
             ber.Menu("Euró árfolyam");
@@ -80,7 +80,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void B9_BaseRatesAreAddedOverwrittenPerDayAndDeleted()
+        public void BaseRatesAreAddedOverwrittenPerDayAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("Jegybanki alapkamat");

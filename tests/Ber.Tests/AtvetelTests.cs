@@ -71,7 +71,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B18_EvzarImportSetsLastYearsTaxDataAndListsUnknownCompanies()
+        public void EvzarImportSetsLastYearsTaxDataAndListsUnknownCompanies()
         {
             PeldaAdatok.Ceg(ber, "0240", "Évzáró Kft.");
             var j = PeldaAdatok.Szemely(ber, "0240", "Varga", "Zsófia", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => sz.ADOAZON = "8111111111");
@@ -149,7 +149,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B19_Import08ReturnMakesTheCompanyWithItsEmployees()
+        public void Import08ReturnMakesTheCompanyWithItsEmployees()
         {
             Nyomtatvany08Mezok();
             string fajl = Path.Combine(ber.Mappa, "bevallas1508.xml");
@@ -263,7 +263,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B15_PreviousYearImportTakesTheChosenCompaniesWithTheirPeople()
+        public void PreviousYearImportTakesTheChosenCompaniesWithTheirPeople()
         {
             string ini = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozo"), 35, "0261|Tavalyi Egy Kft.|Molnár|8555555555", "0262|Tavalyi Kettő Bt.|Balogh|8666666666");
             try
@@ -391,13 +391,13 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B16_Dos2014ImportMakesTheCompanyWithTheChosenEmployees()
+        public void Dos2014ImportMakesTheCompanyWithTheChosenEmployees()
         {
             DosAtvetel<UgyfelekAtveteleDosbol2014Form>("Átvétel 2014-es DOS-os programból", "0272", "14", "13");
         }
 
         [Fact]
-        public void B17_Dos2015ImportMakesTheCompanyWithTheChosenEmployees()
+        public void Dos2015ImportMakesTheCompanyWithTheChosenEmployees()
         {
             DosAtvetel<UgyfelekAtveteleDosbol2015Form>("Átvétel 2015-es DOS-os programból", "0271", "15", "14");
         }

@@ -55,7 +55,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B24_B25_DemoHidesTheServerGroupWithTheInstallGuideAndFirewallButtons()
+        public void DemoHidesTheServerGroupWithTheInstallGuideAndFirewallButtons()
         {
             BeallitasokForm form = Beallitasok();
             // The guide and firewall buttons sit in the server group, which a local-only (DEMO) licence hides.
@@ -67,7 +67,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B26_ChosenThemeIsSavedAndReadBackAsTheNextStartReadsIt()
+        public void ChosenThemeIsSavedAndReadBackAsTheNextStartReadsIt()
         {
             string eredeti = ber.Ui(() => Properties.Settings.Default.Theme);
             try
@@ -99,7 +99,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B27_AnykFolderLogoAndPreviousYearFileAreTakenAndSaved()
+        public void AnykFolderLogoAndPreviousYearFileAreTakenAndSaved()
         {
             string anyk = Path.Combine(ber.Mappa, "abevjava");
             Directory.CreateDirectory(anyk);
@@ -150,7 +150,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B40_QuitFromTheMenuAnsweredNoKeepsTheProgramRunning()
+        public void QuitFromTheMenuAnsweredNoKeepsTheProgramRunning()
         {
             ber.Fomenu();
             int elotte = ber.Uzenetek.Count;
@@ -161,7 +161,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A15_ExitWithQuickBackupZipsTheDatabaseAndLetsTheWindowClose()
+        public void ExitWithQuickBackupZipsTheDatabaseAndLetsTheWindowClose()
         {
             string mappa = Path.Combine(ber.Mappa, "gyorsmentes");
             Directory.CreateDirectory(mappa);
@@ -188,7 +188,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A15_ExitIsRefusedWhileACompanyIsOpen()
+        public void ExitIsRefusedWhileACompanyIsOpen()
         {
             PeldaAdatok.Ceg(ber, "0221", "Nyitott Kft.");
             ber.Belepes("0221", 1);

@@ -117,7 +117,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C53_MonthlyReturn08IsWrittenIntoTheAnykImportFolder()
+        public void MonthlyReturn08IsWrittenIntoTheAnykImportFolder()
         {
             SzamfejtettCeg("0161", 3);
             List<string> uzenetek;
@@ -140,7 +140,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C53_SelfRevisionWritesTheRevisionSheetOnlyAndKeepsItsFigures()
+        public void SelfRevisionWritesTheRevisionSheetOnlyAndKeepsItsFigures()
         {
             SzamfejtettCeg("0162", 3);
             List<string> uzenetek;
@@ -171,7 +171,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C51_InsuredPersonsNotificationT1041AndItsCertificate()
+        public void InsuredPersonsNotificationT1041AndItsCertificate()
         {
             SzamfejtettCeg("0163", 1);
             ber.Menu("Bejelentés a biztosítottakról");
@@ -204,7 +204,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C52_SimplifiedEmploymentNotificationT1042()
+        public void SimplifiedEmploymentNotificationT1042()
         {
             SzamfejtettCeg("0164", 2);
             foreach (var nev in new[] { "Fekete", "Fehér" })
@@ -238,7 +238,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C54_Return01AndNyReturn()
+        public void Return01AndNyReturn()
         {
             SzamfejtettCeg("0165", 3);
             ber.Menu("'01, NY bevallás");
@@ -269,7 +269,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C55_PayingAgentSettlementIsFilledFromTheMonth()
+        public void PayingAgentSettlementIsFilledFromTheMonth()
         {
             SzamfejtettCeg("0166", 3);
             ber.Ui(() =>
@@ -293,7 +293,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C55a_VtSoftExportInTestModeListsTheFullTimeMainEmploymentWithItsBase()
+        public void VtSoftExportInTestModeListsTheFullTimeMainEmploymentWithItsBase()
         {
             // A full-time main employment (the export leaves out what the TB table does not list).
             PeldaAdatok.Ceg(ber, "0958", "VT Kft.");
@@ -333,7 +333,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C56_TariffDataReturnListsTheMonthsEmployees()
+        public void TariffDataReturnListsTheMonthsEmployees()
         {
             SzamfejtettCeg("0167", 3);
             ber.Menu("Tarifa adatszolgáltatás");
@@ -366,7 +366,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B38_FieldTableFiltersAndCarriesFieldNamesToANewYearsForm()
+        public void FieldTableFiltersAndCarriesFieldNamesToANewYearsForm()
         {
             ber.Fomenu();
             ber.Ui(() =>
@@ -411,7 +411,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C57_C66_AnnualSzjaBranchIsHiddenWithoutTheYearEndModule()
+        public void AnnualSzjaBranchIsHiddenWithoutTheYearEndModule()
         {
             PeldaAdatok.Ceg(ber, "0168", "SZJA Kft.");
             ber.Belepes("0168", 12);
@@ -447,7 +447,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C53_FieldRulesListMissingRequiredAndCutTooLongFieldsButStillWriteTheFile()
+        public void FieldRulesListMissingRequiredAndCutTooLongFieldsButStillWriteTheFile()
         {
             SzamfejtettCeg("0169", 3);
             ber.Ui(() =>
@@ -474,7 +474,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C53_PeopleWithoutPayrollInTheMonthAreLeftOffTheReturn()
+        public void PeopleWithoutPayrollInTheMonthAreLeftOffTheReturn()
         {
             SzamfejtettCeg("0170", 3);
             PeldaAdatok.Szemely(ber, "0170", "Nagy", "Ilona", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8333333333"; j.BELEPES = PeldaAdatok.EvEleje; });
@@ -487,7 +487,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C53_UnpaidLeaveIsNotRepeatedInTheNoticeBlockAfterTheMonth()
+        public void UnpaidLeaveIsNotRepeatedInTheNoticeBlockAfterTheMonth()
         {
             ber.Ui(() =>
             {
@@ -513,7 +513,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C53_CorrectionCoversOnlyThePeoplePicked()
+        public void CorrectionCoversOnlyThePeoplePicked()
         {
             SzamfejtettCeg("0171", 3, "Szabó");
             ber.Menu("Havi járulékbevallás '08\\'58");

@@ -33,7 +33,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A14_ClickOnTheVersionLabelOpensAboutWithVersionAndDemoOwner()
+        public void ClickOnTheVersionLabelOpensAboutWithVersionAndDemoOwner()
         {
             ber.Fomenu();
             ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => BerProgram.Mezo<ToolStripStatusLabel>(Program.foForm, "versionStatusLabel").PerformClick())));
@@ -48,7 +48,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A16_CtrlAltTTogglesTestModeAndTheTestMenu()
+        public void CtrlAltTTogglesTestModeAndTheTestMenu()
         {
             ber.Fomenu();
             Assert.DoesNotContain("Tesztek", Menupontok());
@@ -74,7 +74,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A17_WithAnimationsOnTheMenuSlidesOutAlsoFromLeftOfTheWindowsEdge()
+        public void WithAnimationsOnTheMenuSlidesOutAlsoFromLeftOfTheWindowsEdge()
         {
             try
             {
@@ -95,7 +95,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A17_DigitKeyEnterAndDoubleClickOnTheMenuTreeOpenTheItem()
+        public void DigitKeyEnterAndDoubleClickOnTheMenuTreeOpenTheItem()
         {
             ber.Fomenu();
             // Digit 6 selects the sixth top-level item, Enter opens it.
@@ -127,7 +127,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B20_ChangeListShowsTheTextAndItsCheckBoxSetsShowChanges()
+        public void ChangeListShowsTheTextAndItsCheckBoxSetsShowChanges()
         {
             bool eredeti = ber.Ui(() => Properties.Settings.Default.ShowChanges);
             var valtozasok = new PeldaAdatok.SablonAProgramMellett(ValtozasokForm.ValtozasokFileNev);
@@ -157,7 +157,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C77_ChangeClientOrMonthLeavesTheCompanyAndEntersAnother()
+        public void ChangeClientOrMonthLeavesTheCompanyAndEntersAnother()
         {
             PeldaAdatok.Ceg(ber, "0211", "Első Kft.");
             ber.Belepes("0211", 2);
@@ -177,7 +177,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A10_RemindersOfTheMonthShowOnEnteringAndDeleteDeactivatesThem()
+        public void RemindersOfTheMonthShowOnEnteringAndDeleteDeactivatesThem()
         {
             PeldaAdatok.Ceg(ber, "0213", "Emlékeztető Kft.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0213", "Nagy", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -208,7 +208,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A11_EnteringACompanyRunsTheOutstandingDataFixesOnce()
+        public void EnteringACompanyRunsTheOutstandingDataFixesOnce()
         {
             PeldaAdatok.Ceg(ber, "0214", "Javítás Kft.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0214", "Kovács", "Éva", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) =>
@@ -232,7 +232,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A5_TwoLicenceFilesOpenThePickerWhichListsNoValidLicenceAndTheOwnerStaysDemo()
+        public void TwoLicenceFilesOpenThePickerWhichListsNoValidLicenceAndTheOwnerStaysDemo()
         {
             string[] fileok = { Allando.AdatKonyvtar + "fs.dat", Allando.AdatKonyvtar + "fs.dat2" };
             foreach (string f in fileok)
@@ -264,7 +264,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A8_WithShowChangesTheStartShowsTheChangeListThenTheMenuAndThePicker()
+        public void WithShowChangesTheStartShowsTheChangeListThenTheMenuAndThePicker()
         {
             bool eredeti = ber.Ui(() => Properties.Settings.Default.ShowChanges);
             try

@@ -67,7 +67,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C70_LedgerPostingWritesTheMonthsEntries()
+        public void LedgerPostingWritesTheMonthsEntries()
         {
             KontirCeg("0241");
             string mappa = Mappa("fokonyv");
@@ -81,7 +81,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C70_LedgerPostingTakesAPublicWorkersPaidLeaveNotHisSickLeave()
+        public void LedgerPostingTakesAPublicWorkersPaidLeaveNotHisSickLeave()
         {
             PeldaAdatok.Ceg(ber, "0245", "Közfoglalkoztató Kft.");
             PeldaAdatok.Szemely(ber, "0245", "Kiss", "Béla", Allando.FoglalkoztatasJellege.Kozfoglalkoztatott, (sz, j) => { sz.TAJ = "123456788"; sz.ADOAZON = "8123456789"; PeldaAdatok.Alkalmazott(j, 210000); });
@@ -111,7 +111,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C71_InfotekaExportWritesOneRecordPerEntry()
+        public void InfotekaExportWritesOneRecordPerEntry()
         {
             KontirCeg("0242");
             string mappa = Mappa("infoteka");
@@ -127,7 +127,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C72_C73_C74_AccountingExportsWriteTheirFiles()
+        public void AccountingExportsWriteTheirFiles()
         {
             KontirCeg("0243");
             string ev = ber.Ui(() => Globalis.szamfejtesiEv.ToString());
@@ -144,7 +144,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C76_OlmExportWritesTheEmployees()
+        public void OlmExportWritesTheEmployees()
         {
             PeldaAdatok.Ceg(ber, "0244", "OLM Kft.");
             PeldaAdatok.Szemely(ber, "0244", "Kovács", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>

@@ -61,7 +61,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void E1_UpdateReplacesFilesEmptiesPackageAndRestarts()
+        public void UpdateReplacesFilesEmptiesPackageAndRestarts()
         {
             File.WriteAllText(Path.Combine(Target, "Ber.exe.config"), "regi");
             string zip = Zip("Ber.exe.config", "uj", "Riportok/lista.txt", "lista");
@@ -79,7 +79,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void E2_CancelRestoresTheBackedUpFiles()
+        public void CancelRestoresTheBackedUpFiles()
         {
             File.WriteAllText(Path.Combine(Target, "a000.txt"), "regi");
             var entries = Enumerable.Range(0, 400).SelectMany(i => new[] { "a" + i.ToString("000") + ".txt", new string('x', 20000) }).ToArray();
@@ -95,7 +95,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void E3_WrongArgumentCountIsRefused()
+        public void WrongArgumentCountIsRefused()
         {
             string output = Run("OK", "-", "csak egy");
 

@@ -60,7 +60,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C67_BroughtDataIsSavedAndAddedToTheLeavingCertificate()
+        public void BroughtDataIsSavedAndAddedToTheLeavingCertificate()
         {
             JOGVISZONY jv;
             var form = Megnyit("0960", "8500000960", out jv);
@@ -87,7 +87,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C67_AmountThatIsNoNumberIsRefusedAndNothingIsSaved()
+        public void AmountThatIsNoNumberIsRefusedAndNothingIsSaved()
         {
             JOGVISZONY jv;
             var form = Megnyit("0961", "8500000961", out jv);

@@ -77,7 +77,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C8_ContractorWhoLeftGetsALeavingCertificateWithTheYearsFee()
+        public void ContractorWhoLeftGetsALeavingCertificateWithTheYearsFee()
         {
             PeldaAdatok.Ceg(ber, "0500", "Kilépő Bt.");
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0500", "Távozó", "Tivadar", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { Jogviszony(sz, j, "8500000001", 0); j.KILEPES = new DateTime(2015, 3, 31); });
@@ -100,7 +100,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C8_CourtOrderCertificateListsTheDeductionAndWhatIsLeftToPay()
+        public void CourtOrderCertificateListsTheDeductionAndWhatIsLeftToPay()
         {
             PeldaAdatok.Ceg(ber, "0503", "Letiltó Bt.");
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0503", "Letiltott", "Lajos", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) =>
@@ -126,7 +126,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C8_LeavingCertificateAddsTheLeavePayToAWageTypedByHand()
+        public void LeavingCertificateAddsTheLeavePayToAWageTypedByHand()
         {
             PeldaAdatok.Ceg(ber, "0506", "Kézi Bér Kft.");
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0506", "Kézi", "Klára", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { Jogviszony(sz, j, "8500000007", 300000); j.KILEPES = new DateTime(2015, 3, 31); });
@@ -149,7 +149,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C8_PrintWithNoCertificateShownWarnsAndAsksNothing()
+        public void PrintWithNoCertificateShownWarnsAndAsksNothing()
         {
             PeldaAdatok.Ceg(ber, "0504", "Üres Bt.");
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0504", "Maradó", "Márk", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => Jogviszony(sz, j, "8500000006", 0));
@@ -163,7 +163,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C27_OtherPaymentCertificateListsThePaymentAndItsTax()
+        public void OtherPaymentCertificateListsThePaymentAndItsTax()
         {
             PeldaAdatok.Ceg(ber, "0501", "Kifizető Kft.");
             ber.Ui(() =>
@@ -201,7 +201,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C27_TwoPaymentLinesOfOneRunCountItsTaxBaseOnce()
+        public void TwoPaymentLinesOfOneRunCountItsTaxBaseOnce()
         {
             PeldaAdatok.Ceg(ber, "0507", "Két Kifizetés Kft.");
             ber.Ui(() =>
@@ -236,7 +236,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C37_TransferOrderForAWagePaidByTransferNamesThePayeeAccountAndAmount()
+        public void TransferOrderForAWagePaidByTransferNamesThePayeeAccountAndAmount()
         {
             PeldaAdatok.Ceg(ber, "0502", "Utaló Kft.");
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0502", "Utalt", "Ubul", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
@@ -272,7 +272,7 @@ namespace Ber.Tests
             Assert.Matches(@"Utaló Kft\. +11700001-12345678-00000000 +NAV SZJA +10032000-06056353-00000000 +88 000 ", s);
         }
         [Fact]
-        public void C37_PrintWithNoTransferTickedWarnsAndAsksNothing()
+        public void PrintWithNoTransferTickedWarnsAndAsksNothing()
         {
             PeldaAdatok.Ceg(ber, "0505", "Nem utaló Kft.");
             ber.Belepes("0505", 3);

@@ -15,7 +15,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void A1_StartOpensTheMainMenuAndTheClientPickerInDemo()
+        public void StartOpensTheMainMenuAndTheClientPickerInDemo()
         {
             Assert.True(ber.Ui(() => Globalis.Tulajdonos.Demo));
             Assert.Contains("MenuForm", ber.Indulaskor);
@@ -24,7 +24,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void B1_PickClientAndMonthEntersTheCompanyMenu()
+        public void PickClientAndMonthEntersTheCompanyMenu()
         {
             PeldaAdatok.Ceg(ber, "0101", "Minta Kft.");
             PeldaAdatok.Szemely(ber, "0101", "Kiss", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott);

@@ -203,7 +203,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C6_ContractorRegisterListsTheFeeChargesAndPayout()
+        public void ContractorRegisterListsTheFeeChargesAndPayout()
         {
             Vallalkozo();
             string s = Jegyzek(Szamfejtes.Tipus.Vallalkozo, "jegyzek0450", f => BerProgram.Mezo<Control>(f, "CimletChBox").Text = "I");
@@ -218,7 +218,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C6_RegisterOfTransfersOnlyLeavesOutTheCashPayout()
+        public void RegisterOfTransfersOnlyLeavesOutTheCashPayout()
         {
             Vallalkozo();
             string s = Jegyzek(Szamfejtes.Tipus.Vallalkozo, "utalas0450", f => BerProgram.Mezo<ComboBox>(f, "FizModComboBox").SelectedIndex = 1);
@@ -227,7 +227,7 @@ namespace Ber.Tests
             Assert.DoesNotContain("Vállalkozó Vince", s);
         }
         [Fact]
-        public void C6_MonthWithoutRunsWarnsAndOpensNoRegister()
+        public void MonthWithoutRunsWarnsAndOpensNoRegister()
         {
             Vallalkozo();
             ber.Ui(() => Program.foForm.MenuKivalasztas("Számfejtési jegyzék", (int)Szamfejtes.Tipus.Vallalkozo));
@@ -248,7 +248,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C25_OtherPaymentsRegisterNamesThePaymentsKind()
+        public void OtherPaymentsRegisterNamesThePaymentsKind()
         {
             Egyeb();
             string s = Jegyzek(Szamfejtes.Tipus.Egyeb, "jegyzek0451");
@@ -258,7 +258,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C26_OtherPaymentsRecordSheetShowsTheMonthsFigures()
+        public void OtherPaymentsRecordSheetShowsTheMonthsFigures()
         {
             Egyeb();
             string s = NyilvantartoLap(Szamfejtes.Tipus.Egyeb, "nyilv0451");
@@ -273,7 +273,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C31_SimplifiedEmploymentRegisterByCostCentre()
+        public void SimplifiedEmploymentRegisterByCostCentre()
         {
             Egyszerusitett();
             string s = Jegyzek(Szamfejtes.Tipus.Egyszerusitett, "jegyzek0452", f => BerProgram.Mezo<Control>(f, "KoltseghelyChBox").Text = "I");
@@ -282,7 +282,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C32_SimplifiedEmploymentRecordSheetCountsTheDayAndCharge()
+        public void SimplifiedEmploymentRecordSheetCountsTheDayAndCharge()
         {
             Egyszerusitett();
             string s = NyilvantartoLap(Szamfejtes.Tipus.Egyszerusitett, "nyilv0452");
@@ -296,7 +296,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C33_SimplifiedEmploymentIncomeCertificateIsSavedAsRtf()
+        public void SimplifiedEmploymentIncomeCertificateIsSavedAsRtf()
         {
             Egyszerusitett();
             ber.Menu("Jövedelemigazolás");
@@ -320,7 +320,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C33_IncomeCertificatePrintedToTheCupsPdfPrinterKeepsEveryLetter()
+        public void IncomeCertificatePrintedToTheCupsPdfPrinterKeepsEveryLetter()
         {
             Egyszerusitett();
             string kimenet = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
@@ -358,7 +358,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C33_WithoutTheYearlySummaryEachRelationshipGetsItsOwnCertificate()
+        public void WithoutTheYearlySummaryEachRelationshipGetsItsOwnCertificate()
         {
             Egyszerusitett();
             ber.Menu("Jövedelemigazolás");
@@ -382,7 +382,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C34_DaysListCountsEachPersonsDaysByMonth()
+        public void DaysListCountsEachPersonsDaysByMonth()
         {
             Egyszerusitett();
             ber.Menu("Lista az egysz. foglalkoztatás napjairól");

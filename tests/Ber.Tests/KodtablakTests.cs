@@ -97,7 +97,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B3_WageSupplementCodesAreAddedModifiedAndDeleted()
+        public void WageSupplementCodesAreAddedModifiedAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("Pótlék jogcímek");
@@ -107,7 +107,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B4_IrregularIncomeCodesAreAddedModifiedAndDeleted()
+        public void IrregularIncomeCodesAreAddedModifiedAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("Nem rendszeres jogcímek");
@@ -117,7 +117,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B5_FringeBenefitCodesAreAddedModifiedAndDeleted()
+        public void FringeBenefitCodesAreAddedModifiedAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("Egyéb juttatások");
@@ -127,7 +127,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B6_DeductionCodesAreAddedModifiedAndDeleted()
+        public void DeductionCodesAreAddedModifiedAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("Levonás jogcímek");
@@ -137,7 +137,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B7_SocialInsuranceBenefitCodesAreAddedModifiedAndDeleted()
+        public void SocialInsuranceBenefitCodesAreAddedModifiedAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("TB ellátás jogcímek");
@@ -147,7 +147,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B10_InsurersAreAddedModifiedAndDeleted()
+        public void InsurersAreAddedModifiedAndDeleted()
         {
             ber.Fomenu();
             ber.Menu("Biztosítók adatai");
@@ -157,7 +157,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void C3_CostCentresOfTheEnteredCompanyAreAddedModifiedAndDeleted()
+        public void CostCentresOfTheEnteredCompanyAreAddedModifiedAndDeleted()
         {
             PeldaAdatok.Ceg(ber, "0760", "Költséghelyes Kft.");
             ber.Ui(() =>

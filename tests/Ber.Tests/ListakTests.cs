@@ -67,7 +67,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C35_MonthlySummaryPrintsTheMonthsWagesTaxAndContributionsWithTheirPostings()
+        public void MonthlySummaryPrintsTheMonthsWagesTaxAndContributionsWithTheirPostings()
         {
             // The summary's items ship with the database (KontirElem): most are named by their ids.
             SzamfejtettCeg("0950");
@@ -87,7 +87,7 @@ namespace Ber.Tests
             Assert.Matches(@"g_nyujar +55 000", s);
         }
         [Fact]
-        public void C35_SplitOfAMonthsValueGoesToTheCostCentresAndTheirSummary()
+        public void SplitOfAMonthsValueGoesToTheCostCentresAndTheirSummary()
         {
             PeldaAdatok.Ceg(ber, "0953", "Felosztó Kft.");
             ber.Ui(() =>
@@ -140,7 +140,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C35_ExportWritesAFixedWidthRecordForEachItemWithItsPosting()
+        public void ExportWritesAFixedWidthRecordForEachItemWithItsPosting()
         {
             SzamfejtettCeg("0955");
             ber.Menu("Összesítő kimutatás");
@@ -159,7 +159,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C35_CompanyCarTaxFromMarchFillsTheSummarysCarTaxFromMarch()
+        public void CompanyCarTaxFromMarchFillsTheSummarysCarTaxFromMarch()
         {
             PeldaAdatok.Ceg(ber, "0954", "Autós Kft.");
             ber.Belepes("0954", 3);
@@ -222,7 +222,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C45_DeclarationIsFilledWithThePersonsDataAndSavedAsPdf()
+        public void DeclarationIsFilledWithThePersonsDataAndSavedAsPdf()
         {
             // The declaration that a new database holds, on its built-in template.
             Szemely("0951");
@@ -242,7 +242,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C46_NewUserListIsChosenInTheFileDialogFilledAndSavedAsPdf()
+        public void NewUserListIsChosenInTheFileDialogFilledAndSavedAsPdf()
         {
             Szemely("0952");
             string sablon = Path.Combine(ber.Mappa, "sajat_lista_0952.rtf");

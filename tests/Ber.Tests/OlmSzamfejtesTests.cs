@@ -56,7 +56,7 @@ namespace Ber.Tests
         private const string Marcius = "PMMMMMSPMMMMMSUMMMMMSPMMMMMSPMM";
 
         [Fact]
-        public void C11b_TimeSheetImportCalculatesAndSavesTheMonthsPayroll()
+        public void TimeSheetImportCalculatesAndSavesTheMonthsPayroll()
         {
             var szt = new SzamfejtesTests(ber);
             szt.Ceg("0970", "Jelenléti Kft.");
@@ -149,7 +149,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11b_SheetLinesOfUnknownPeopleShortLinesAndBadDayCodesAreRejectedWithAMessage()
+        public void SheetLinesOfUnknownPeopleShortLinesAndBadDayCodesAreRejectedWithAMessage()
         {
             var szt = new SzamfejtesTests(ber);
             szt.Ceg("0971", "Hibás Jelenléti Kft.");

@@ -48,7 +48,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1h_PersonListReportListsTheChosenFieldsUnderItsCondition()
+        public void PersonListReportListsTheChosenFieldsUnderItsCondition()
         {
             PeldaAdatok.Ceg(ber, "0220", "Paraméter Kft.");
             PeldaAdatok.Szemely(ber, "0220", "Tóth", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "raktáros");
@@ -68,7 +68,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B36_TestReportRunsOnCompany0100()
+        public void TestReportRunsOnCompany0100()
         {
             PeldaAdatok.Ceg(ber, "0100", "Teszt riport cége");
             PeldaAdatok.Szemely(ber, "0100", "Nagy", "Ida", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => j.MUNKAKOR = "tesztelő");
@@ -84,7 +84,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B37_CompanyDeleteAsksAndRemovesTheCompanyWithItsPeople()
+        public void CompanyDeleteAsksAndRemovesTheCompanyWithItsPeople()
         {
             PeldaAdatok.Ceg(ber, "0230", "Törlendő Kft.");
             PeldaAdatok.Szemely(ber, "0230", "Fekete", "Ottó", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -111,7 +111,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B39_EncodingRepairMendsDosCharactersWithoutSaving()
+        public void EncodingRepairMendsDosCharactersWithoutSaving()
         {
             PeldaAdatok.Ceg(ber, "0239", "Kódolás Kft.");
             var j = PeldaAdatok.Szemely(ber, "0239", "K\u201Aes", "R\u00A2za", Allando.FoglalkoztatasJellege.Alkalmazott);

@@ -54,7 +54,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C9_ContractorCertificateShowsTheHealthContributionsOnTheirOwnLines()
+        public void ContractorCertificateShowsTheHealthContributionsOnTheirOwnLines()
         {
             ber.Ui(() => Program.foForm.MenuKivalasztas("Járulékigazolás", (int)Szamfejtes.Tipus.Vallalkozo));
             ber.Varakozas(300);
@@ -74,7 +74,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C14_WageAdvanceRegisterListsOnlyTheAdvance()
+        public void WageAdvanceRegisterListsOnlyTheAdvance()
         {
             // A 50 000 Ft advance typed on the wage-advance screen, as in C13.
             ber.Menu("Bérelőleg");

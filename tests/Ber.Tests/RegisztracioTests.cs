@@ -17,7 +17,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B34_RegistrationAsksForNameAndTaxNumberAndStopsAtTheLicenceGate()
+        public void RegistrationAsksForNameAndTaxNumberAndStopsAtTheLicenceGate()
         {
             ber.Fomenu();
             ber.Menu("Regisztráció");

@@ -36,7 +36,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1d_PersonListPrintsEveryPersonToPdf()
+        public void PersonListPrintsEveryPersonToPdf()
         {
             Ceg("0601");
             ber.Belepes("0601", 3);
@@ -57,7 +57,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1e_ExportPeopleWritesAWorkbookWithAHeaderAndOneRowEach()
+        public void ExportPeopleWritesAWorkbookWithAHeaderAndOneRowEach()
         {
             Ceg("0602");
             ber.Belepes("0602", 3);
@@ -88,7 +88,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1f_ContractIsFilledFromTheRelationshipAndTheFormAndSavedAsPdf()
+        public void ContractIsFilledFromTheRelationshipAndTheFormAndSavedAsPdf()
         {
             PeldaAdatok.Ceg(ber, "0603", "Szerződés Kft.");
             JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0603", "Kovács", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8123456789"; sz.TAJ = "123456789"; j.HAVIBER = 350000; j.HETIMIDO = 40; j.MUNKATR = Allando.MunkaidoTipus.TeljesT; });
@@ -148,7 +148,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2d_ClientListPrintsTheCompaniesButNotTheTemplateToPdf()
+        public void ClientListPrintsTheCompaniesButNotTheTemplateToPdf()
         {
             var rf = UgyfelLista("0604", "Ügyféllista Bt.");
             string s = BerProgram.PdfSzoveg(ber.Kimenet(() => BerProgram.Mezo<Button>(rf, "NyomtatButton"), NyomtatasBeallitasForm.KimenetTipus.PDF, "ugyfelek0604"));
@@ -160,7 +160,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2d_ClientListSentToThePrinterComesOutOfTheCupsPdfPrinter()
+        public void ClientListSentToThePrinterComesOutOfTheCupsPdfPrinter()
         {
             string kimenet = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             var elotte = Directory.Exists(kimenet) ? Directory.GetFiles(kimenet) : new string[0];
@@ -271,7 +271,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C36_ContributionsPerPersonListTheSimplifiedEmploymentSettlementInExcel()
+        public void ContributionsPerPersonListTheSimplifiedEmploymentSettlementInExcel()
         {
             SzamfejtettCeg();
             ber.Menu("Járulékok személyenként");
@@ -291,7 +291,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C44_SocialContributionTaxListShowsEachEmployeesBaseAndTax()
+        public void SocialContributionTaxListShowsEachEmployeesBaseAndTax()
         {
             SzamfejtettCeg();
             string s = MenuRiport("Lista szoc.ho.adóról és kedvezményről", "szocho0610");
@@ -304,7 +304,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C49_AttendanceListShowsTheWorkedDaysOfEachEmployee()
+        public void AttendanceListShowsTheWorkedDaysOfEachEmployee()
         {
             SzamfejtettCeg();
             string s = MenuRiport("Lista jelenlétről", "jelenlet0610");
@@ -318,7 +318,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C50_HoursAndIncomesListGivesEachEmployeesHoursAndPay()
+        public void HoursAndIncomesListGivesEachEmployeesHoursAndPay()
         {
             SzamfejtettCeg();
             ber.Ui(() => Program.foForm.BeginInvoke(new Action(() => Program.foForm.MenuKivalasztas("Lista órákról, jövedelmekről", 0))));
@@ -336,7 +336,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C50_ByCostCentreListsOnlyThatCentresEmployees()
+        public void ByCostCentreListsOnlyThatCentresEmployees()
         {
             PeldaAdatok.Ceg(ber, "0612", "Költséghelyes Kft.");
             int uzem = ber.Ui(() =>
@@ -379,7 +379,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C15_RecordSheetsOfTheChosenEmployeesAreJoinedIntoOnePdf()
+        public void RecordSheetsOfTheChosenEmployeesAreJoinedIntoOnePdf()
         {
             SzamfejtettCeg();
             ber.Ui(() => Program.foForm.MenuKivalasztas("Nyilvántartó lap", (int)Szamfejtes.Tipus.Alkalmazott));
@@ -418,7 +418,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C7_ContractorRecordSheetShowsTheMonthsFeeAndCharges()
+        public void ContractorRecordSheetShowsTheMonthsFeeAndCharges()
         {
             PeldaAdatok.Ceg(ber, "0611", "Vállalkozói Bt.");
             PeldaAdatok.Szemely(ber, "0611", "Vállalkozó", "Győző", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "444555666"; sz.ADOAZON = "8444444444"; PeldaAdatok.Alkalmazott(j, 0); j.FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1; });
@@ -458,7 +458,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C15_PrintWithNoEmployeeChosenWarnsAndAsksNothing()
+        public void PrintWithNoEmployeeChosenWarnsAndAsksNothing()
         {
             SzamfejtettCeg();
             ber.Ui(() => Program.foForm.MenuKivalasztas("Nyilvántartó lap", (int)Szamfejtes.Tipus.Alkalmazott));
@@ -473,7 +473,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2d_PrintDialogWantsAFileNameAndCancelWritesNothing()
+        public void PrintDialogWantsAFileNameAndCancelWritesNothing()
         {
             var rf = UgyfelLista("0606", "Mégse Kft.");
             string mappa = Path.Combine(ber.Mappa, "megse");
@@ -519,7 +519,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C19_LeaveSummaryAddsUpTheLeaveDaysHoursAndPayInWord()
+        public void LeaveSummaryAddsUpTheLeaveDaysHoursAndPayInWord()
         {
             string s = SzabadsagRiport("Szabadság összesítés", "szabadsag0610", NyomtatasBeallitasForm.KimenetTipus.WORD);
             Assert.Contains("Fehér Éva|3|24|34 090,91|", s);
@@ -528,7 +528,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C20_LeaveByMonthPutsTheLeaveDaysUnderMarch()
+        public void LeaveByMonthPutsTheLeaveDaysUnderMarch()
         {
             string s = SzabadsagRiport("Szabadság havi bontásban", "szabhavi0610");
             Assert.Contains("Szabadság nyilvántartás 2015", s);
@@ -537,7 +537,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C21_SickLeaveByMonthListsOnlySickLeave()
+        public void SickLeaveByMonthListsOnlySickLeave()
         {
             string s = SzabadsagRiport("Betegszabadság havi bontásban", "betegszab0610");
             Assert.Contains("Betegszabadság nyilvántartás 2015", s);
@@ -546,7 +546,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C22_AllAbsencesByMonthListLeaveAndSickLeaveApart()
+        public void AllAbsencesByMonthListLeaveAndSickLeaveApart()
         {
             string s = SzabadsagRiport("Távollétek havi bontásban", "tavollet0610");
             Assert.Contains("Távollét nyilvántartás 2015", s);

@@ -109,7 +109,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C12_PayrollRegisterListsTheCalculatedMonth()
+        public void PayrollRegisterListsTheCalculatedMonth()
         {
             Assert.Equal(2, ber.Ui(() => Adatbazis.DB.DbGalnoDor.SZAMFEJT.Count(s => s.JOGVISZONY.SZEMELY.VAzon == Ceg && s.IDOSZAK == Honap)));
             ber.Menu("Hó végi számfejtési jegyzék");
@@ -123,7 +123,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void C17_ContributionCertificateForTheEmployees()
+        public void ContributionCertificateForTheEmployees()
         {
             Menu("Járulékigazolás", Szamfejtes.Tipus.Alkalmazott);
             JarulekIgazolasForm form = ber.Ablak<JarulekIgazolasForm>();
@@ -140,7 +140,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C48_ItemisedListOfTheMonth()
+        public void ItemisedListOfTheMonth()
         {
             ber.Menu("Tételes lista");
             TetelesAnalitikaRiportForm form = ber.Ablak<TetelesAnalitikaRiportForm>();
@@ -151,7 +151,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C41_DeductionListOfTheMonth()
+        public void DeductionListOfTheMonth()
         {
             ber.Menu("Lista a levonásokról");
             KimutatasForm form = ber.Ablak<KimutatasForm>();
@@ -162,7 +162,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void C15_RecordSheetOfTheChosenEmployee()
+        public void RecordSheetOfTheChosenEmployee()
         {
             Menu("Nyilvántartó lap", Szamfejtes.Tipus.Alkalmazott);
             NyilvantartoLapForm form = ber.Ablak<NyilvantartoLapForm>();
@@ -180,7 +180,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void C47_WageStatisticsSummary()
+        public void WageStatisticsSummary()
         {
             ber.Menu("Bérstatisztika");
             BerstatisztikaForm form = ber.Ablak<BerstatisztikaForm>();
@@ -208,7 +208,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void C18_SickPayIncomeCertificateOfTheChosenEmployee()
+        public void SickPayIncomeCertificateOfTheChosenEmployee()
         {
             Menu("Jövedelemigazolás táppénzhez", Szamfejtes.Tipus.Alkalmazott);
             TappenzIgazolasForm form = ber.Ablak<TappenzIgazolasForm>();
@@ -228,7 +228,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1j_AttendanceSheetFromTheMonthsPayrollMarksTheLeaveDays()
+        public void AttendanceSheetFromTheMonthsPayrollMarksTheLeaveDays()
         {
             // The employments carry no working hours (NAPKEZD, NAPVEG); the sheet is made from March's payroll, as the screen offers.
             ber.Menu("Személytörzs");
@@ -247,7 +247,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C16_LeavingCertificateFillsItsMarks()
+        public void LeavingCertificateFillsItsMarks()
         {
             Menu("Kilépők igazolásai", Szamfejtes.Tipus.Alkalmazott);
             IgazolasokForm form = ber.Ablak<IgazolasokForm>();

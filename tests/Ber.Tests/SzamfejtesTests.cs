@@ -123,7 +123,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed()
+        public void MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed()
         {
             Ceg("0811", "Bér Kft.");
             Torzsadatok();
@@ -172,7 +172,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C75_LockedMonthRefusesNewPayrollAndUnlockingAsksFirst()
+        public void LockedMonthRefusesNewPayrollAndUnlockingAsksFirst()
         {
             Ceg("0875", "Zárt Kft.");
             PeldaAdatok.Szemely(ber, "0875", "Zár", "Ede", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 200000; Alapertekek(jv); });
@@ -235,7 +235,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C5_ContractorPayrollIsCalculatedAndSaved()
+        public void ContractorPayrollIsCalculatedAndSaved()
         {
             // 200 000 Ft drawn: contributions 10 + 4 + 3 + 1,5 %, SZJA 16 %, social tax 27 %.
             SZAMFEJT szf = VallalkozoSzamfejtes("0805", "Kovács", "200000");
@@ -247,7 +247,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C5_ContractorWithoutIncomePaysOnTheMinimumBase()
+        public void ContractorWithoutIncomePaysOnTheMinimumBase()
         {
             // No income: contributions on the 2015 minimum wage (105 000 Ft), social tax on 112,5 % of it.
             SZAMFEJT szf = VallalkozoSzamfejtes("0806", "Szabó", "0");
@@ -258,7 +258,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C5_FlatRateContractorsRevenueTypedOnTheScreenIsSavedAndTaxed()
+        public void FlatRateContractorsRevenueTypedOnTheScreenIsSavedAndTaxed()
         {
             Ceg("0817", "Átalány Bt.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0817", "Átalány", "Ágota", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, jv) =>
@@ -286,7 +286,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C5_ContractorsSecondMonthIsSavedWithItsTaxAndContributions()
+        public void ContractorsSecondMonthIsSavedWithItsTaxAndContributions()
         {
             var szemelyek = new SzemelyTorzsTests(ber);
             szemelyek.UjFelhasznalokent("0807", () =>
@@ -309,7 +309,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C13_WageAdvanceIsSavedAsAMidMonthRun()
+        public void WageAdvanceIsSavedAsAMidMonthRun()
         {
             Ceg("0813", "Előleg Kft.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0813", "Előd", "Anna", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 300000; Alapertekek(jv); });
@@ -341,7 +341,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C29_SimplifiedEmploymentDayIsCalculatedAndSaved()
+        public void SimplifiedEmploymentDayIsCalculatedAndSaved()
         {
             Ceg("0829", "Idény Kft.");
             Torzsadatok();
@@ -374,7 +374,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C30_GridEntryCreatesTheRelationshipAndItsRun()
+        public void GridEntryCreatesTheRelationshipAndItsRun()
         {
             Ceg("0830", "Táblázat Kft.");
             Torzsadatok();
@@ -407,7 +407,7 @@ namespace Ber.Tests
 
 
         [Fact]
-        public void C11a_BatchPayrollCalculatesEveryTickedEmployeeOfTheMonth()
+        public void BatchPayrollCalculatesEveryTickedEmployeeOfTheMonth()
         {
             Ceg("0876", "Kötegelt Kft.");
             Torzsadatok();
@@ -439,7 +439,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C24_OtherIncomeEnteredAsABenefitIsTaxedAndSaved()
+        public void OtherIncomeEnteredAsABenefitIsTaxedAndSaved()
         {
             var szemelyek = new SzemelyTorzsTests(ber);
             szemelyek.UjFelhasznalokent("0877", () =>
@@ -497,7 +497,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C68_CalculatedFieldOverriddenByHandIsStoredWithItsCalculatedValue()
+        public void CalculatedFieldOverriddenByHandIsStoredWithItsCalculatedValue()
         {
             Ceg("0878", "Módosító Kft.");
             Torzsadatok();
@@ -542,7 +542,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C69_CostCentresAreCopiedFromAnotherCompanyKeepingTheOwnCodes()
+        public void CostCentresAreCopiedFromAnotherCompanyKeepingTheOwnCodes()
         {
             Ceg("0879", "Forrás Kft.");
             ber.Ui(() =>
@@ -585,7 +585,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C23_PriorEmployerHistoryIsStoredForTheSixMissingMonths()
+        public void PriorEmployerHistoryIsStoredForTheSixMissingMonths()
         {
             Ceg("0881", "Előzmény Kft.");
             JOGVISZONY j = PeldaAdatok.Szemely(ber, "0881", "Előző", "Elek", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); jv.HAVIBER = 200000; Alapertekek(jv); });
@@ -627,7 +627,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_FamilyAllowanceForTwoChildrenLowersTheTax()
+        public void FamilyAllowanceForTwoChildrenLowersTheTax()
         {
             Ceg("0882", "Családos Kft.");
             Torzsadatok();
@@ -654,7 +654,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_FamilyAllowanceBeyondTheTaxIsOffsetAgainstContributions()
+        public void FamilyAllowanceBeyondTheTaxIsOffsetAgainstContributions()
         {
             Ceg("0883", "Nagycsalád Kft.");
             Torzsadatok();

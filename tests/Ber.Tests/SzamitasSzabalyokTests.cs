@@ -79,7 +79,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_PaidLeaveAndSickPayArePricedFromTheMonthlyWageAndUnpaidDaysReduceTheWage()
+        public void PaidLeaveAndSickPayArePricedFromTheMonthlyWageAndUnpaidDaysReduceTheWage()
         {
             var szemelyek = new SzemelyTorzsTests(ber);
             szemelyek.UjFelhasznalokent("0400", () =>
@@ -144,7 +144,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_PublicWorkersSickPayAddsTheAveragePerformanceWageOnce()
+        public void PublicWorkersSickPayAddsTheAveragePerformanceWageOnce()
         {
             Minta.Ceg("0406", "Közmunka Kft.");
             Minta.Torzsadatok();
@@ -184,7 +184,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_WageSupplementsOnHoursAndOnTheWageAreAddedToTheGross()
+        public void WageSupplementsOnHoursAndOnTheWageAreAddedToTheGross()
         {
             JOGVISZONY j;
             // Two supplement kinds of the company: 50 % of the hourly wage per hour, and 10 % of the wage for worked time.
@@ -217,7 +217,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_DeductionsComeOffTheNetInTheirOrderAndNeverBelowZero()
+        public void DeductionsComeOffTheNetInTheirOrderAndNeverBelowZero()
         {
             JOGVISZONY j;
             // 300 300 Ft: the labour-market contribution 1,5 % = 4 504,5 is rounded half away from zero, to 4 505.
@@ -250,7 +250,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_GrossPercentageDeductionsCountTheBenefitsOnceEach()
+        public void GrossPercentageDeductionsCountTheBenefitsOnceEach()
         {
             JOGVISZONY j;
             Jogcim<TBellatasokForm, TBellatasokSzerkForm>("TB ellátás jogcímek", "407", "Ellátás 407");
@@ -306,7 +306,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_SharedSupplementAndDeductionKindsAreOfferedByThePayrollPopupsAndCounted()
+        public void SharedSupplementAndDeductionKindsAreOfferedByThePayrollPopupsAndCounted()
         {
             var szemelyek = new SzemelyTorzsTests(ber);
             szemelyek.UjFelhasznalokent("0405", () =>
@@ -345,7 +345,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C11_MembersSocialTaxIsDueAtLeastOnTheMinimumBaseProratedForAPartMonth()
+        public void MembersSocialTaxIsDueAtLeastOnTheMinimumBaseProratedForAPartMonth()
         {
             JOGVISZONY j;
             // A member employed from the 16th for 80 000 Ft a month, with the minimum wage chosen as the social tax minimum.
@@ -390,7 +390,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C24_OtherIncomeBearsContributionsOnceAboveTheInsuranceThresholdWhenRecalculated()
+        public void OtherIncomeBearsContributionsOnceAboveTheInsuranceThresholdWhenRecalculated()
         {
             Minta.Ceg("0401", "Megbízó Kft.");
             ber.Ui(() =>

@@ -44,7 +44,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1_PersonListShowsThePeopleOfTheEnteredCompanyOnly()
+        public void PersonListShowsThePeopleOfTheEnteredCompanyOnly()
         {
             // the people of 0771 stay in the store under 1771 once 0770 is made in its place
             PeldaAdatok.Ceg(ber, "0771", "Más Kft.");
@@ -76,7 +76,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1a_AddPersonRefusesAnEmptySurnameThenSavesAndModifies()
+        public void AddPersonRefusesAnEmptySurnameThenSavesAndModifies()
         {
             PeldaAdatok.Ceg(ber, "0772", "Felvevő Kft.");
             SzemelyekListaForm lista = Lista("0772");
@@ -219,7 +219,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1b_AddRelationshipSavesItAndTheDemoRefusesASecondOfTheSameKind()
+        public void AddRelationshipSavesItAndTheDemoRefusesASecondOfTheSameKind()
         {
             PeldaAdatok.Ceg(ber, "0776", "Jogviszonyos Kft.");
             PeldaAdatok.Szemely(ber, "0776", "Jog", "Jenő", Allando.FoglalkoztatasJellege.Egyeb);
@@ -278,7 +278,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1c_DeletePersonAsksFirstAndRemovesThePersonWithItsRelationships()
+        public void DeletePersonAsksFirstAndRemovesThePersonWithItsRelationships()
         {
             PeldaAdatok.Ceg(ber, "0773", "Törlő Kft.");
             PeldaAdatok.Szemely(ber, "0773", "Marad", "Mária", Allando.FoglalkoztatasJellege.Alkalmazott);
@@ -318,7 +318,7 @@ namespace Ber.Tests
         }
     
         [Fact]
-        public void C1i_RecordCardShowsTheChosenPersonsRelationshipAndSwitchesBetweenPeople()
+        public void RecordCardShowsTheChosenPersonsRelationshipAndSwitchesBetweenPeople()
         {
             PeldaAdatok.Ceg(ber, "0774", "Kartonos Kft.");
             PeldaAdatok.Szemely(ber, "0774", "Karton", "Károly", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.ADOAZON = "8414020011"; sz.TAJ = "123456788"; });
@@ -346,7 +346,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1j_AttendanceSheetRefusesABadPayDateThenListsTheEmployeesOfTheMonth()
+        public void AttendanceSheetRefusesABadPayDateThenListsTheEmployeesOfTheMonth()
         {
             PeldaAdatok.Ceg(ber, "0775", "Jelenlét Kft.");
             PeldaAdatok.Szemely(ber, "0775", "Jelen", "János", Allando.FoglalkoztatasJellege.Alkalmazott);

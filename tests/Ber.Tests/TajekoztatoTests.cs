@@ -17,7 +17,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C1g_InformationSheetIsFilledFromThePersonAndTheEmployerAndSavedAsPdf()
+        public void InformationSheetIsFilledFromThePersonAndTheEmployerAndSavedAsPdf()
         {
             PeldaAdatok.Ceg(ber, "0965", "Tájékoztató Kft.");
             ber.Ui(() =>
@@ -76,7 +76,7 @@ namespace Ber.Tests
         /// <summary> With no relationship chosen (the tab opened straight from the people tab) no sheet is filled: the data
         /// dialog does not open and the print gives a blank page, without a message. </summary>
         [Fact]
-        public void C1g_WithNoRelationshipChosenTheSheetIsNotFilledAndPrintsBlank()
+        public void WithNoRelationshipChosenTheSheetIsNotFilledAndPrintsBlank()
         {
             PeldaAdatok.Ceg(ber, "0966", "Üres Tájékoztató Kft.");
             PeldaAdatok.Szemely(ber, "0966", "Senki", "Sára", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => sz.TAJ = "123456788");

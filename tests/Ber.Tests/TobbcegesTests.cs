@@ -78,7 +78,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B11_SummaryAddsUpTheChosenCompanies_NoneChosenIsRefused()
+        public void SummaryAddsUpTheChosenCompanies_NoneChosenIsRefused()
         {
             var form = Megnyit<TobbcegesOsszesitoForm>("Összesítő kimutatás nyomtatása");
             ber.Ui(() => BerProgram.Mezo<Button>(form, "OsszesitesButton").PerformClick());
@@ -113,7 +113,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B12_MonthlyReturn08IsWrittenForEachChosenCompany_NoneChosenIsRefused()
+        public void MonthlyReturn08IsWrittenForEachChosenCompany_NoneChosenIsRefused()
         {
             var form = Megnyit<TobbcegesNyomtatvanyForm>("Havi járulékbevallás '08");
             ber.Ui(() => BerProgram.Mezo<Button>(form, "NyomtatvanyButton").PerformClick());

@@ -50,7 +50,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2a_AddRefusesAnEmptyNameThenSavesTheClientWithTheTemplateCalendar_ThenAddIsClosed()
+        public void AddRefusesAnEmptyNameThenSavesTheClientWithTheTemplateCalendar_ThenAddIsClosed()
         {
             string eredeti = ber.Ui(() => Globalis.kozoasApplikaciosAdatok.SQLCEDBEleresiUt);
             string bin = Path.GetDirectoryName(new Uri(typeof(UgyfelFelvitelTests).Assembly.CodeBase).LocalPath);

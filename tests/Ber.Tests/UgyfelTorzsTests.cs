@@ -51,7 +51,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2_ClientListShowsEachClientWithAddressAndTaxNumber()
+        public void ClientListShowsEachClientWithAddressAndTaxNumber()
         {
             // the company form saves an empty address
             PeldaAdatok.Ceg(ber, "0711", "Lista Kettő Bt.");
@@ -75,7 +75,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2a_ModifyRefusesAnEmptyNameThenSavesNameAndBankAccount_AddIsClosedInSingleCompanyDemo()
+        public void ModifyRefusesAnEmptyNameThenSavesNameAndBankAccount_AddIsClosedInSingleCompanyDemo()
         {
             PeldaAdatok.Ceg(ber, "0720", "Régi Név Kft.");
             UgyfelListaForm lista = Lista();
@@ -122,7 +122,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2b_DeleteAsksTwiceAndRemovesTheClientWithItsPeople_ListsAndPickerNoLongerOfferIt()
+        public void DeleteAsksTwiceAndRemovesTheClientWithItsPeople_ListsAndPickerNoLongerOfferIt()
         {
             PeldaAdatok.Ceg(ber, "0731", "Marad Kft.");
             PeldaAdatok.CegMelle(ber, "0730", "Törlendő Kft.");
@@ -155,7 +155,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B2c_RenumberRefusesATakenIdThenMovesTheClientAndItsPeople()
+        public void RenumberRefusesATakenIdThenMovesTheClientAndItsPeople()
         {
             PeldaAdatok.Ceg(ber, "0741", "Foglalt Kft.");
             PeldaAdatok.CegMelle(ber, "0740", "Átszámozott Kft.");
@@ -184,7 +184,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C2_CompanyDataOfTheEnteredCompanyAreSaved()
+        public void CompanyDataOfTheEnteredCompanyAreSaved()
         {
             PeldaAdatok.Ceg(ber, "0750", "Cégadat Kft.");
             ber.Belepes("0750", 2);
@@ -210,7 +210,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C2_AnOpenEndedCompanyCarStaysOpenWhenItsPowerIsChanged()
+        public void AnOpenEndedCompanyCarStaysOpenWhenItsPowerIsChanged()
         {
             PeldaAdatok.Ceg(ber, "0751", "Cégautós Kft.");
             ber.Ui(() =>

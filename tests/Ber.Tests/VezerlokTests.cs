@@ -22,7 +22,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C4_CompanyCalendarDayChangeIsSavedAndShownOnReopen()
+        public void CompanyCalendarDayChangeIsSavedAndShownOnReopen()
         {
             PeldaAdatok.Ceg(ber, "0201", "Naptár Kft.");
             ber.Belepes("0201", 3);
@@ -48,7 +48,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void C4_UnsavedCalendarChangeIsSavedWhenTheQuestionIsAnsweredYesOnMonthChange()
+        public void UnsavedCalendarChangeIsSavedWhenTheQuestionIsAnsweredYesOnMonthChange()
         {
             PeldaAdatok.Ceg(ber, "0202", "Naptár Bt.");
             ber.Belepes("0202", 5);
@@ -68,7 +68,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B35_TemplateCalendarOpensForCompany1000InTestMode()
+        public void TemplateCalendarOpensForCompany1000InTestMode()
         {
             ber.Ui(() => Program.TestMod = true);
             try
@@ -91,7 +91,7 @@ namespace Ber.Tests
         }
 
         [Fact]
-        public void B4_ListButtonReportsEveryRowAndPrintsItToPdf()
+        public void ListButtonReportsEveryRowAndPrintsItToPdf()
         {
             ber.Ui(() =>
             {
