@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Jobs B8 (EUR rates downloaded from the central bank's service, here its stand-in) and B9 (base rates). </summary>
+    /// <summary> EUR rates downloaded from the central bank's service (here its stand-in), and base rates. </summary>
     [Collection("Ber")]
     public class ArfolyamTests
     {

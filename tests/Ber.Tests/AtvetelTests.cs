@@ -9,8 +9,8 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Imports from other programs' files: B18 (ÉVZÁR dBASE table), B16/B17 (DOS programs' dBASE folders),
-    /// B19 ('08 return file), B15 (previous-year database). Input is made here in each program's layout.
+    /// Imports from other programs' files: the ÉVZÁR dBASE table, the DOS programs' dBASE folders, the '08 return file
+    /// and the previous-year database. Input is made here in each program's layout.
     /// </summary>
     [Collection("Ber")]
     public class AtvetelTests

@@ -258,7 +258,7 @@ namespace Ber.Tests
                 Varakozas(100);
         }
 
-        /// <summary> Enters a company's menu for a month through the client picker (job B1). </summary>
+        /// <summary> Enters a company's menu for a month through the client picker. </summary>
         public void Belepes(string vazon, int honap)
         {
             Fomenu();

@@ -8,7 +8,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Jobs C70–C74 (general-ledger posting and the exports to accounting programs) and C76 (OLM employee file):
+    /// General-ledger posting, the exports to accounting programs and the OLM employee file:
     /// each export is made through its form's own button and the file is read back.
     /// </summary>
     [Collection("Ber")]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    // Jobs E1-E3 of the updater: frissit.exe's Main, run in a child process by the test driver.
+    // The updater: frissit.exe's Main, run in a child process by the test driver.
     public class FrissitTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "frissit-" + Guid.NewGuid().ToString("N"));

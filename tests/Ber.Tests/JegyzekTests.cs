@@ -108,7 +108,7 @@ namespace Ber.Tests
             });
         }
 
-        /// <summary> Company 0450: contractors whose fees of March are typed in by hand (as in C5): 200 010 Ft paid in cash,
+        /// <summary> Company 0450: contractors whose fees of March are typed in by hand (as in the contractor payroll tests): 200 010 Ft paid in cash,
         /// 150 000 Ft paid by transfer. </summary>
         private void Vallalkozo()
         {
@@ -156,7 +156,7 @@ namespace Ber.Tests
             ber.Belepes("0451", 3);
         }
 
-        /// <summary> Company 0452 (cost centre 5 Műhely), its person's mother Szűcs Emőke: a day of casual work on 10 March for 8 000 Ft (as in C29), and a second
+        /// <summary> Company 0452 (cost centre 5 Műhely), its person's mother Szűcs Emőke: a day of casual work on 10 March for 8 000 Ft (as in the simplified-employment payroll test), and a second
         /// relationship of two days on 14-15 April for 8 000 Ft, each calculated for its month. </summary>
         private void Egyszerusitett()
         {
@@ -264,7 +264,7 @@ namespace Ber.Tests
             string s = NyilvantartoLap(Szamfejtes.Tipus.Egyeb, "nyilv0451");
             Assert.Contains("EGYÉB KIFIZETÉSEK NYILVÁNTARTÓ LAP", s);
             Assert.Contains("Név: Megbízott Mária", s);
-            // March and the year's total: the figures of C25, and 27 % social tax on the fee.
+            // March and the year's total: the figures of the other-payments register, and 27 % social tax on the fee.
             Assert.Matches(@"Megbízási díj +100 000 +100 000", s);
             Assert.Matches(@"SZJA összevonandó +16 000 +16 000", s);
             Assert.Matches(@"Nyugdíjjárulék 10% +10 000 +10 000", s);

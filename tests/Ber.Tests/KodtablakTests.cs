@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Jobs B3-B7, B10 and C3: the code tables, through the list form the menu opens and its edit dialog. </summary>
+    /// <summary> The code tables, through the list form the menu opens and its edit dialog. </summary>
     [Collection("Ber")]
     public class KodtablakTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Jobs C35 (monthly summary, its export and company-car tax), C45 (employee declarations) and C46 (user-defined RTF lists), from the company menu.
+    /// The monthly summary (with its export and company-car tax), employee declarations and user-defined RTF lists, from the company menu.
     /// </summary>
     [Collection("Ber")]
     public class ListakTests

@@ -111,7 +111,7 @@ namespace Ber.Tests
             Assert.Null(szf.KeziLedolgozottOrakSzama);
             // The sheet's holiday (U, the 15th) is booked as a paid-holiday absence of that day.
             Assert.Equal("18:15-15", string.Join("|", szf.SZTAVOL.Select(t => t.TAVOKAZ + ":" + t.TOL + "-" + t.IG)));
-            // Hourly wage 300 000 / 174 h = 1 724,14; 10 hours at 50 % = 8 620,70 -> gross 308 621 (as C11's supplements).
+            // Hourly wage 300 000 / 174 h = 1 724,14; 10 hours at 50 % = 8 620,70 -> gross 308 621 (as in SzamitasSzabalyokTests.WageSupplementsOnHoursAndOnTheWageAreAddedToTheGross).
             SZBERPOT pot = szf.SZBERPOT.Single();
             Assert.Equal(970, pot.POTAZON);
             Assert.Equal(10m, pot.ORA);

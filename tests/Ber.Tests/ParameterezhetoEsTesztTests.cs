@@ -8,8 +8,8 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Jobs B36 and C1h (parameterisable report and person list), B37 (company delete) and B39 (character-encoding
-    /// repair), as the main menu's test items and the person list open them.
+    /// The parameterisable report and person list, the company delete and the character-encoding repair, as the main
+    /// menu's test items and the person list open them.
     /// </summary>
     [Collection("Ber")]
     public class ParameterezhetoEsTesztTests

@@ -26,7 +26,7 @@ namespace Ber.Tests
                 PeldaAdatok.Szemely(ber, Ceg, "Vállalkozó", "Vince", Allando.FoglalkoztatasJellege.Ostermelo_Vallakozo, (sz, j) => RiportokTests.Alkalmazott(sz, j, 0));
                 PeldaAdatok.Szemely(ber, Ceg, "Kovács", "Béla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => RiportokTests.Alkalmazott(sz, j, 300000));
                 ber.Belepes(Ceg, 3);
-                // As the contractor screen (C5) and the month-end screen (C11) calculate and save the runs; deduction kind 1 for the advance (C13).
+                // As the contractor screen and the month-end screen calculate and save the runs; deduction kind 1 for the advance, as in SzamfejtesTests.WageAdvanceIsSavedAsAMidMonthRun.
                 ber.Ui(() =>
                 {
                     var db = Adatbazis.DB.DbGalnoDor;
@@ -76,7 +76,7 @@ namespace Ber.Tests
         [Fact]
         public void WageAdvanceRegisterListsOnlyTheAdvance()
         {
-            // A 50 000 Ft advance typed on the wage-advance screen, as in C13.
+            // A 50 000 Ft advance typed on the wage-advance screen, as in SzamfejtesTests.WageAdvanceIsSavedAsAMidMonthRun.
             ber.Menu("Bérelőleg");
             SzamfejtettListaForm lista = ber.Ablak<SzamfejtettListaForm>();
             ber.Ui(() => BerProgram.Mezo<Button>(lista, "felvitelButton").PerformClick());

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Job B34: registration in DEMO, up to the licence gate (no certificate, no key: the program stays DEMO). </summary>
+    /// <summary> Registration in DEMO, up to the licence gate (no certificate, no key: the program stays DEMO). </summary>
     [Collection("Ber")]
     public class RegisztracioTests
     {

@@ -429,7 +429,7 @@ namespace Ber.Tests
             });
             ber.Varakozas(500);
 
-            // Same figures as the single run of C11 (300 000 Ft wage).
+            // Same figures as the single run of MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed (300 000 Ft wage).
             SZAMFEJT szf = Szamfejtes(j.JOGAZON);
             Assert.NotNull(szf);
             Assert.Equal(300000m, szf.OsszesBer);
@@ -514,7 +514,7 @@ namespace Ber.Tests
             var vezerlo = ber.Ui(() => BerProgram.Mezo<CustomControls.AdatokModositasaControl>(form, "adatokModositasaControl"));
             ber.Ui(() =>
             {
-                // The run's overridable fields (shipped with the database) show their calculated values; the social tax (66 500 Ft, as in C11) is typed over.
+                // The run's overridable fields (shipped with the database) show their calculated values; the social tax (66 500 Ft, as in MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed) is typed over.
                 var grid = BerProgram.Mezo<GridViewControl>(vezerlo, "GridView");
                 Assert.Equal(7, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 DataGridViewRow sor = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["MEGNEVEZES"].Value == "Szociális hozzájárulási adó");
@@ -646,7 +646,7 @@ namespace Ber.Tests
             ber.Varakozas(500);
             ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
 
-            // Two children: 2 x 62 500 Ft off the tax base (Segedeszkoz.SZJAGyermekKedvezmeny), i.e. 16 % of 125 000 = 20 000 Ft less SZJA than in C11.
+            // Two children: 2 x 62 500 Ft off the tax base (Segedeszkoz.SZJAGyermekKedvezmeny), i.e. 16 % of 125 000 = 20 000 Ft less SZJA than in MonthEndPayrollOfAnEmployeeIsCalculatedSavedAndListed.
             SZAMFEJT szf = Szamfejtes(j.JOGAZON);
             Assert.Equal(28000m, szf.SZJAMerteke);
             Assert.Equal(30000m, szf.NyugdijjJarulekOsszeg);

@@ -371,7 +371,7 @@ namespace Ber.Tests
         {
             Alablak<Szamfejtes_EgyebJuttat>(form, "EgyebJuttatasokButton", (a, grid) =>
             {
-                // As in SzamfejtesTests.C24: the kind typed into the row, then its amount (Mono's grid validates before it stores).
+                // As in SzamfejtesTests.OtherIncomeEnteredAsABenefitIsTaxedAndSaved: the kind typed into the row, then its amount (Mono's grid validates before it stores).
                 if (kod != null)
                 {
                     grid.CurrentCell = grid.Rows[0].Cells["KOD"];

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Jobs C1-C1j: the person list of the entered company and what it opens. </summary>
+    /// <summary> The person list of the entered company and what it opens. </summary>
     [Collection("Ber")]
     public class SzemelyTorzsTests
     {

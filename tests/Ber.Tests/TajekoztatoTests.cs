@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Job C1g: the employee information sheet (Személytörzs › Tájékoztató tab › Nyomtat). </summary>
+    /// <summary> The employee information sheet (Személytörzs › Tájékoztató tab › Nyomtat). </summary>
     [Collection("Ber")]
     public class TajekoztatoTests
     {

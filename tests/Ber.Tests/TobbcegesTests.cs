@@ -9,7 +9,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Jobs B11 and B12, the main menu's "Többcéges műveletek" (offered in single-company DEMO too): the multi-company
+    /// The main menu's "Többcéges műveletek" (offered in single-company DEMO too): the multi-company
     /// summary and the multi-company '08 return, over companies 0560 and 0561 whose March is calculated. DEMO's one
     /// client is 0561; 0560 is made beside it as DEMO lets a user (0561 saved, 0560 made in its place, 0561 restored).
     /// </summary>

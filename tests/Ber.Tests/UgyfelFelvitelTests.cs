@@ -8,7 +8,7 @@ using Xunit;
 namespace Ber.Tests
 {
     /// <summary>
-    /// Job B2a, adding a client. In single-company DEMO the client list closes Felvitel once any client exists, and the
+    /// Adding a client. In single-company DEMO the client list closes Felvitel once any client exists, and the
     /// shared test database always has clients: the program is connected (Beállítások › local database › Kapcsolódás,
     /// not saved) to a fresh copy of the new database, which holds only the template company, and back afterwards.
     /// </summary>

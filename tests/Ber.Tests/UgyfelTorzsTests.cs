@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Ber.Tests
 {
-    /// <summary> Jobs B2-B2c (client list, modify, delete, renumber) and C2 (company data), through the forms FoForm opens. </summary>
+    /// <summary> The client list (with modify, delete and renumber) and the company data, through the forms FoForm opens. </summary>
     [Collection("Ber")]
     public class UgyfelTorzsTests
     {
