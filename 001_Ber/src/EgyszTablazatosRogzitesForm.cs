@@ -48,7 +48,7 @@ namespace Ber
 				NEV.DisplayMember = "Szoveg";
 				foreach (var f in DB.vallalat.SZEMELY.OrderBy(sz => sz.VEZNEV))
 				{
-					NEV.Items.Add(new bb<int, string>(f.SZEMELYAZ,
+					NEV.Items.Add(new AzonSzoveg<int, string>(f.SZEMELYAZ,
 						f.TeljesNev(Segedeszkoz.NevTipus.Mostani) + " - " + f.ADOAZON));
 				}
 			}
@@ -61,7 +61,7 @@ namespace Ber
 				FOGMOD.DisplayMember = "Szoveg";
 				foreach (ListBoxDataSource f in fogModok)
 				{
-					FOGMOD.Items.Add(new bb<string, string>(f.Azon,
+					FOGMOD.Items.Add(new AzonSzoveg<string, string>(f.Azon,
 						f.Azon.FixHossz(2) + " - " + f.Szoveg));
 				}
 			}

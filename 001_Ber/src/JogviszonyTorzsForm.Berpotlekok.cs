@@ -25,7 +25,7 @@ namespace Ber
 
                 // The first item has code 0 and an empty text, so an unselected cell has something
                 // to show. Validation rejects the empty name.
-                BERPOTLEK.Items.Add(new bb<int, string>(0, ""));
+                BERPOTLEK.Items.Add(new AzonSzoveg<int, string>(0, ""));
 
                 // Lists supplements that belong to the current company, plus the shared ones whose
                 // VAzon is null, sorted by name.
@@ -36,7 +36,7 @@ namespace Ber
 
                 foreach (POTLEK ber in berpotlek)
                 {
-                    BERPOTLEK.Items.Add(new bb<int, string>(ber.POTAZON, ber.POTNEV));
+                    BERPOTLEK.Items.Add(new AzonSzoveg<int, string>(ber.POTAZON, ber.POTNEV));
                 }
             }
             catch (Exception ex)
@@ -79,7 +79,7 @@ namespace Ber
                     return;
                 }
 
-                // ACTCELL.Value is the Azon of the chosen bb item, that is, the supplement code.
+                // ACTCELL.Value is the Azon of the chosen AzonSzoveg item, that is, the supplement code.
                 ACTROW.Cells["PKOD"].Value = ACTCELL.Value.ToString();
                 ACTROW.Cells["PKOD"].ErrorText = ACTCELL.ErrorText = "";
             }

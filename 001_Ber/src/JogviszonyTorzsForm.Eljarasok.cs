@@ -793,7 +793,7 @@ namespace Ber
                     {
                         continue;
                     }
-                    c.Items.Add(new bb<int, string>(a.TAVOKAZ, a.NEV));
+                    c.Items.Add(new AzonSzoveg<int, string>(a.TAVOKAZ, a.NEV));
                 }
             }
             catch (Exception ex)

@@ -292,7 +292,7 @@ namespace Ber
 
                 // The empty first entry lets the combo show a blank choice; its value is the
                 // integer 0, while real entries carry string codes.
-                Oszlop.Items.Add(new bb<int, string>(0, ""));
+                Oszlop.Items.Add(new AzonSzoveg<int, string>(0, ""));
 
                 // The same list is reused for the second combo after clearing, so the FEOR entries
                 // are added to the first column before being cleared.
@@ -301,7 +301,7 @@ namespace Ber
                 foreach (FEOR mg in DB.DbGalnoDor.FEOR)
                 {
 
-                    list.Add(new bb<string, string>(mg.FEORSZAM, mg.FEORNEV));
+                    list.Add(new AzonSzoveg<string, string>(mg.FEORSZAM, mg.FEORNEV));
                 }
 
                 Oszlop.Items.AddRange(list.ToArray());
@@ -316,7 +316,7 @@ namespace Ber
                     Oszlop2.ValueMember = "Azon";
                     Oszlop2.DisplayMember = "Szoveg";
 
-                    Oszlop2.Items.Add(new bb<int, string>(0, ""));
+                    Oszlop2.Items.Add(new AzonSzoveg<int, string>(0, ""));
 
                     list.Clear();
 
@@ -325,7 +325,7 @@ namespace Ber
 
                         // The display text shows the code followed by its description, e.g. the
                         // code, " - ", then the description.
-                        list.Add(new bb<string, string>(mg.KorkJogMunkAzon, mg.KorkJogMunkAzon + " - " + mg.VESZMEGN));
+                        list.Add(new AzonSzoveg<string, string>(mg.KorkJogMunkAzon, mg.KorkJogMunkAzon + " - " + mg.VESZMEGN));
                     }
 
                     Oszlop2.Items.AddRange(list.ToArray());
@@ -599,8 +599,8 @@ namespace Ber
 
                 // Working-time type offers only the two fixed kinds, full time and part time, with
                 // no empty choice.
-                Oszlop.Items.Add(new bb<string, string>(Allando.MunkaidoTipus.TeljesT.Azon, Allando.MunkaidoTipus.TeljesT.Szoveg));
-                Oszlop.Items.Add(new bb<string, string>(Allando.MunkaidoTipus.ReszR.Azon, Allando.MunkaidoTipus.ReszR.Szoveg));
+                Oszlop.Items.Add(new AzonSzoveg<string, string>(Allando.MunkaidoTipus.TeljesT.Azon, Allando.MunkaidoTipus.TeljesT.Szoveg));
+                Oszlop.Items.Add(new AzonSzoveg<string, string>(Allando.MunkaidoTipus.ReszR.Azon, Allando.MunkaidoTipus.ReszR.Szoveg));
             }
             catch (Exception Hiba)
             {

@@ -488,7 +488,7 @@ namespace Ber
                 oszlop.DisplayMember = "Szoveg";
                 // A blank item keyed 0 lets an empty name be selected. RowValidated stores 0 when
                 // the combo value is null.
-                oszlop.Items.Add(new bb<int, string>(0, ""));
+                oszlop.Items.Add(new AzonSzoveg<int, string>(0, ""));
 
                 // Lists benefit types for the current company plus shared ones, which have a null
                 // VAzon.
@@ -496,7 +496,7 @@ namespace Ber
                                                    where l.VAzon == Adatbazis.DB.vallalat.VAzon || l.VAzon == null
                                                    select l))
                 {
-                    oszlop.Items.Add(new bb<int, string>(extracom.EGYEBAZ, extracom.EGYEBNEV));
+                    oszlop.Items.Add(new AzonSzoveg<int, string>(extracom.EGYEBAZ, extracom.EGYEBNEV));
                 }
 
                 oszlop = (DataGridViewComboBoxColumn)EgyebJutDataGridView.Columns["MOD"];
@@ -505,9 +505,9 @@ namespace Ber
                 oszlop.DisplayMember = "Szoveg";
 
                 // These three keys are what is stored in OsszegSzamitasiMod.
-                oszlop.Items.Add(new bb<string, string>("-", "összeg"));
-                oszlop.Items.Add(new bb<string, string>("%", "alap százaléka"));
-                oszlop.Items.Add(new bb<string, string>("!", "bővített alap százaléka"));
+                oszlop.Items.Add(new AzonSzoveg<string, string>("-", "összeg"));
+                oszlop.Items.Add(new AzonSzoveg<string, string>("%", "alap százaléka"));
+                oszlop.Items.Add(new AzonSzoveg<string, string>("!", "bővített alap százaléka"));
             }
             catch (Exception hiba)
             {

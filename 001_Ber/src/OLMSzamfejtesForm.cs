@@ -79,11 +79,11 @@ namespace Ber
                 ValasztoLista.ValueMember = "Azon";
                 ValasztoLista.DisplayMember = "Szoveg";
 
-                ValasztoLista.Items.Add(new bb<int, string>(0, " - nem használt - "));
+                ValasztoLista.Items.Add(new AzonSzoveg<int, string>(0, " - nem használt - "));
 
                 foreach (POTLEK potlek in Adatbazis.DB.DbGalnoDor.POTLEK)
                 {
-                    ValasztoLista.Items.Add(new bb<int, string>(potlek.POTAZON, potlek.POTNEV));
+                    ValasztoLista.Items.Add(new AzonSzoveg<int, string>(potlek.POTAZON, potlek.POTNEV));
                 }
 
             }

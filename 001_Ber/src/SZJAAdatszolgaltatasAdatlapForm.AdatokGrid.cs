@@ -197,7 +197,7 @@ namespace Ber
             {
                 // The items are pairs of code and text; ValueMember "Azon" and DisplayMember
                 // "Szoveg" say which part is stored and which is shown.
-                dataGridViewCombo.Items.Add(new bb<string, string>(item.Azon, item.Szoveg));
+                dataGridViewCombo.Items.Add(new AzonSzoveg<string, string>(item.Azon, item.Szoveg));
             }
             dataGridViewCombo.Tag = mycimke;
 

@@ -35,7 +35,7 @@ namespace Ber
             {
                 POTAZON.ValueMember = "Azon"; POTAZON.DisplayMember = "Szoveg";
                 foreach (POTLEK rekord in Adatbazis.DB.DbGalnoDor.POTLEK.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null).OrderBy(p => p.POTNEV))
-                    POTAZON.Items.Add(new bb<int, string>(rekord.POTAZON, rekord.POTNEV));
+                    POTAZON.Items.Add(new AzonSzoveg<int, string>(rekord.POTAZON, rekord.POTNEV));
             }
             catch (Exception hiba)
             {

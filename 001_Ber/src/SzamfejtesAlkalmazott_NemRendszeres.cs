@@ -124,7 +124,7 @@ namespace Ber
 				combo.DisplayMember = "Szoveg";
 				// Code 0 with empty text is the placeholder entry, matching the 0 used elsewhere
 				// for "no type chosen".
-				combo.Items.Add(new bb<int, String>(0, ""));				// Üres sor!
+				combo.Items.Add(new AzonSzoveg<int, String>(0, ""));				// Üres sor!
 
 				// Income types of the current company plus those shared by all companies (VAzon
 				// null).
@@ -134,7 +134,7 @@ namespace Ber
 
 				foreach (var item in bevetelNemei)
 				{
-					combo.Items.Add(new bb<int, String>(item.NEMRAZ, item.NEMRNEV));
+					combo.Items.Add(new AzonSzoveg<int, String>(item.NEMRAZ, item.NEMRNEV));
 				}
 			}
 			catch (Exception e)

@@ -36,7 +36,7 @@ namespace Ber
             {
                 TAVOK.ValueMember = "Azon"; TAVOK.DisplayMember = "Szoveg";
                 foreach (TAVOK rekord in Adatbazis.DB.DbGalnoDor.TAVOK.Where(t => t.FIZETETT == true))
-                    TAVOK.Items.Add(new bb<int, string>(rekord.TAVOKAZ, rekord.NEV + " (" + rekord.RNEV + ")"));
+                    TAVOK.Items.Add(new AzonSzoveg<int, string>(rekord.TAVOKAZ, rekord.NEV + " (" + rekord.RNEV + ")"));
             }
             catch (Exception hiba)
             {

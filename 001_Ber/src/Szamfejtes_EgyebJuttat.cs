@@ -413,7 +413,7 @@ namespace Ber
                 NEVCombo.DisplayMember = "Szoveg";
                 // An empty item with id 0 lets a row have no benefit chosen. CellValidated treats
                 // 0 as an empty row.
-                NEVCombo.Items.Add(new bb<int, string>(0, ""));
+                NEVCombo.Items.Add(new AzonSzoveg<int, string>(0, ""));
 
                 foreach (EGYEBJUT ej in Adatbazis.DB.DbGalnoDor.EGYEBJUT.Where(p => p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null))
                 {
@@ -425,7 +425,7 @@ namespace Ber
                                                                       ej.SzamitasiMod != (string)Allando.EgyebjutSzamitasiMod.NemPenzbeni3 &&
                                                                       ej.SzamitasiMod != (string)Allando.EgyebjutSzamitasiMod.Adomentes6 ))
                         {
-                            NEVCombo.Items.Add(new bb<int, string>(ej.EGYEBAZ, ej.EGYEBNEV));
+                            NEVCombo.Items.Add(new AzonSzoveg<int, string>(ej.EGYEBAZ, ej.EGYEBNEV));
                         }
                 }
             }

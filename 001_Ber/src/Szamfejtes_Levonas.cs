@@ -35,7 +35,7 @@ namespace Ber
             {
                 LEVAZON.ValueMember = "Azon"; LEVAZON.DisplayMember = "Szoveg";
                 foreach (Levonas rekord in Adatbazis.DB.DbGalnoDor.Levonas.Where(l => l.VAzon == Adatbazis.DB.vallalat.VAzon || l.VAzon == null).OrderBy(l => l.LEVNEV))
-                    LEVAZON.Items.Add(new bb<int, string>(rekord.LEVAZON, rekord.LEVNEV));
+                    LEVAZON.Items.Add(new AzonSzoveg<int, string>(rekord.LEVAZON, rekord.LEVNEV));
             }
             catch (Exception hiba)
             {

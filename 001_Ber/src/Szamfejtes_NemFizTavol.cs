@@ -95,13 +95,13 @@ namespace Ber
                 tavol.ValueMember = "Azon"; tavol.DisplayMember = "Szoveg";
                 // The blank item with id 0 lets an empty reason be displayed. It is also the value
                 // an empty cell falls back to in RowValidated.
-                tavol.Items.Add(new bb<int, string>(0, ""));
+                tavol.Items.Add(new AzonSzoveg<int, string>(0, ""));
                 foreach (TAVOK rekord in Adatbazis.DB.DbGalnoDor.TAVOK.Where(t => t.FIZETETT == false))
                 {
                     // Reason code 1000 is offered only when EgyeniVallalkozoSajatmaga() is true.
                     // All other unpaid codes are always listed.
                     if ((szamfejtes.EgyeniVallalkozoSajatmaga() || rekord.TAVOKAZ != 1000))
-                        tavol.Items.Add(new bb<int, string>(rekord.TAVOKAZ, rekord.NEV + " (" + rekord.RNEV + ")"));
+                        tavol.Items.Add(new AzonSzoveg<int, string>(rekord.TAVOKAZ, rekord.NEV + " (" + rekord.RNEV + ")"));
                 }
             }
             catch (Exception hiba)

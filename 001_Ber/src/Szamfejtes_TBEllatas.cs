@@ -35,7 +35,7 @@ namespace Ber
             {
                 ELLAZON.ValueMember = "Azon"; ELLAZON.DisplayMember = "Szoveg";
                 foreach (TBELLATAS rekord in Adatbazis.DB.DbGalnoDor.TBELLATAS.OrderBy(t => t.ELLNEV))
-                    ELLAZON.Items.Add(new bb<int, string>(rekord.ELLAZON, rekord.ELLNEV));
+                    ELLAZON.Items.Add(new AzonSzoveg<int, string>(rekord.ELLAZON, rekord.ELLNEV));
             }
             catch (Exception hiba)
             {

@@ -302,7 +302,7 @@ namespace Ber.Tests
         /// <summary> The code of the kind that a popup's list (its combo column) offers under the name. </summary>
         private static int Ajanlott(DataGridView grid, string oszlop, string nev)
         {
-            return ((DataGridViewComboBoxColumn)grid.Columns[oszlop]).Items.Cast<bb<int, string>>().Single(i => i.Szoveg == nev).Azon;
+            return ((DataGridViewComboBoxColumn)grid.Columns[oszlop]).Items.Cast<AzonSzoveg<int, string>>().Single(i => i.Szoveg == nev).Azon;
         }
 
         [Fact]

@@ -4,12 +4,12 @@ using System.Collections.Generic;
 namespace Ber
 {
     /// <summary> Azonosító - szöveg pár listák, kombók elemeihez (ValueMember "Azon", DisplayMember "Szoveg"). </summary>
-    public class bb<T1, T2>
+    public class AzonSzoveg<T1, T2>
     {
         public T1 Azon { get; set; }
         public T2 Szoveg { get; set; }
 
-        public bb(T1 azon, T2 szoveg)
+        public AzonSzoveg(T1 azon, T2 szoveg)
         {
             Azon = azon;
             Szoveg = szoveg;

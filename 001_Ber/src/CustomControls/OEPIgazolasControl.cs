@@ -284,7 +284,7 @@ namespace Ber.CustomControls
                 // Only unpaid absence reasons (FIZETETT false) are offered.
                 foreach (TAVOK item in Adatbazis.DB.DbGalnoDor.TAVOK.Where( t => t.FIZETETT == false))
                 {
-                    cb.Items.Add(new bb<int, string>(item.TAVOKAZ, item.NEV));
+                    cb.Items.Add(new AzonSzoveg<int, string>(item.TAVOKAZ, item.NEV));
                     
                 }
             }

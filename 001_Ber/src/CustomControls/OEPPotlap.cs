@@ -364,13 +364,13 @@ namespace Ber.CustomControls
                 cboNemrend.Items.Clear();
                 cboNemrend.ValueMember = "Azon";
                 cboNemrend.DisplayMember = "Szoveg";
-                cboNemrend.Items.Add(new bb<int, string>(0, ""));
+                cboNemrend.Items.Add(new AzonSzoveg<int, string>(0, ""));
                 foreach (NemRend p in Adatbazis.DB.DbGalnoDor.NemRend.Where(p => (p.VAzon == Adatbazis.DB.vallalat.VAzon || p.VAzon == null)))
                 {
-                    cboNemrend.Items.Add(new bb<int, string>(p.NEMRAZ, p.NEMRNEV));
+                    cboNemrend.Items.Add(new AzonSzoveg<int, string>(p.NEMRAZ, p.NEMRNEV));
                 }
             }
-            cboNemrend.Items.Add(new bb<int, string>(Tulora_Azon, Tulora_OEP_Nev));
+            cboNemrend.Items.Add(new AzonSzoveg<int, string>(Tulora_Azon, Tulora_OEP_Nev));
 
             Adatbazis.DB.Ujratolt(Adatbazis.DB.DbGalnoDor.JOGVISZONY);
             Adatbazis.DB.Ujratolt(Adatbazis.DB.DbGalnoDor.SZNEMREND);
