@@ -223,10 +223,8 @@ namespace Ber.CustomControls
 
         private void GridView_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            // FormattedValue is compared as object, so this is a reference comparison; any new
-            // edit string will usually count as different and mark the cell red and in need of
-            // saving.
-            if (e.FormattedValue != GridView.Rows[e.RowIndex].Cells[e.ColumnIndex].FormattedValue)
+            // Only a changed text marks the cell red and in need of saving.
+            if (!Equals(e.FormattedValue, GridView.Rows[e.RowIndex].Cells[e.ColumnIndex].FormattedValue))
             {
                 GridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = System.Drawing.Color.Red;
                 KellMenteni = true;
