@@ -126,6 +126,7 @@ namespace Ber
                             ujJogviszony = new JOGVISZONY();
                             ujJogviszony.CopyDifferentType(jogviszony);
                             ujJogviszony.EgyszKotelezoenFizBer = Allando.KotelezoenFizetendoBer.MinimalberM;
+                            ujJogviszony.MinimumJarulekAlapTagSzocho = "N";
                             // Base leave is recalculated from birth date and employment type
                             // instead of copying last year's value.
                             ujJogviszony.ALAPSZAB = (short)Segedeszkoz.SzabadsagSzamitas(ujSzemely.SZULIDO, ujJogviszony.FoglalkozasJellege);

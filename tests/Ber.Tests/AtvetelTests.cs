@@ -222,7 +222,7 @@ namespace Ber.Tests
 
         /// <summary>
         /// A previous-year database (schema from its model, version 35) with the companies given (copies of this year's template
-        /// company with their own id, name and one person each), and the previous-year program's settings file naming it.
+        /// company with their own id, name and one person each, employed as given in an optional fifth field), and the previous-year program's settings file naming it.
         /// </summary>
         private string ElozoEviAdatbazis(string mappa, short verzio, params string[] cegek)
         {
@@ -250,7 +250,7 @@ namespace Ber.Tests
                         v.VNEV = r[1];
                         PeldaAdatok.Kitolt(v);
                         var sz = PeldaAdatok.Kitolt(new Ber.ElozoEviDB.SZEMELY { VAzon = r[0], VEZNEV = r[2], UTONEV = "Tavalyi", ADOAZON = r[3] });
-                        sz.JOGVISZONY.Add(PeldaAdatok.Kitolt(new Ber.ElozoEviDB.JOGVISZONY { FoglalkozasJellege = Allando.FoglalkoztatasJellege.Alkalmazott2, FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1, BELEPES = new DateTime(2014, 1, 1), HETIMIDO = 40 }));
+                        sz.JOGVISZONY.Add(PeldaAdatok.Kitolt(new Ber.ElozoEviDB.JOGVISZONY { FoglalkozasJellege = r.Length > 4 ? r[4] : Allando.FoglalkoztatasJellege.Alkalmazott, FOGMOD = Allando.FoglalkoztatasModja.FoFoglalkozas1, BELEPES = new DateTime(2014, 1, 1), HETIMIDO = 40 }));
                         v.SZEMELY.Add(sz);
                         db.VALLAL.AddObject(v);
                     }
@@ -320,6 +320,51 @@ namespace Ber.Tests
                     Assert.False(db.VALLAL.Any(c => c.VAzon == "0262"));
                 });
                 ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            }
+            finally
+            {
+                ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = "");
+            }
+        }
+        [Fact]
+        public void PreviousYearSimplifiedEmploymentIsTakenIntoTheCompanyTakenBefore()
+        {
+            string ini = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozoEgysz"), 35, "0266|Tavalyi Három Kft.|Tóth|8111111119",
+                "0267|Alkalmi Kft.|Szabó|8999999999|" + Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats);
+            try
+            {
+                ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = ini);
+                // First the company alone, then its simplified employment.
+                foreach (bool egyszFogl in new[] { false, true })
+                {
+                    ber.Fomenu();
+                    ber.Menu("Átvétel az előző évi programból");
+                    var form = ber.Ablak<AdatokAtveteleElozoEvForm>();
+                    ber.Varakozas(300);
+                    ber.Ui(() =>
+                    {
+                        BerProgram.Mezo<DataGridView>(form, "GridView").Rows[0].Cells["KIVALASZT"].Value = false;
+                        BerProgram.Mezo<CheckBox>(form, "TorzsadatokChBox").Checked = false;
+                        BerProgram.Mezo<CheckBox>(form, "TorzsadatokTolreseChBox").Checked = false;
+                        BerProgram.Mezo<CheckBox>(form, "SzamfejtesAdatokChBox").Checked = false;
+                        BerProgram.Mezo<CheckBox>(form, "EgyszFoglChBox").Checked = egyszFogl;
+                        BerProgram.Mezo<CheckBox>(form, "cegTorzsadatChBox").Checked = !egyszFogl;
+                        BerProgram.Mezo<Button>(form, "OKButton").PerformClick();
+                    });
+                    ber.Varakozas(300);
+                    ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+                }
+
+                ber.Ui(() =>
+                {
+                    VALLAL v = Adatbazis.DB.DbGalnoDor.VALLAL.FirstOrDefault(c => c.VAzon == "0267");
+                    Assert.True(v != null, string.Join(" | ", ber.Uzenetek));
+                    Assert.True(v.SZEMELY.Count() == 1, string.Join(" | ", ber.Uzenetek));
+                    SZEMELY sz = v.SZEMELY.Single();
+                    Assert.Equal("Szabó", sz.VEZNEV);
+                    Assert.Equal(Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats, sz.JOGVISZONY.Single().FoglalkozasJellege);
+                    Assert.False(Adatbazis.DB.DbGalnoDor.VALLAL.Any(c => c.VAzon == "0266"));
+                });
             }
             finally
             {
