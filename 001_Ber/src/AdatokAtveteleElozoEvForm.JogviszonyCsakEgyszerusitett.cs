@@ -96,10 +96,12 @@ namespace Ber
                     foreach (ElozoEviDB.SZEMELY szemely in szemelyek)
                     {
                         Program.foForm.InfoSav = AdatokAtvetele + " - " + szemely.VEZNEV + " " + szemely.UTONEV + "...";
-                        // An existing current-year person is reused, and only new people get their
-                        // dependants and reminders copied, so these are never duplicated on a
-                        // repeated run.
-                        SZEMELY ujSzemely = ujVallalat.SZEMELY.FirstOrDefault(sz => sz.SZEMELYAZ == szemely.SZEMELYAZ);
+                        // An existing current-year person (same name, tax ID, sex, birth date and
+                        // mother's name) is reused, and only new people get their dependants and
+                        // reminders copied, so these are never duplicated on a repeated run.
+                        SZEMELY ujSzemely = ujVallalat.SZEMELY.FirstOrDefault(sz => sz.VEZNEV == szemely.VEZNEV && sz.UTONEV == szemely.UTONEV
+                                                                   && sz.ADOAZON == szemely.ADOAZON && sz.NEME == szemely.NEME
+                                                                   && sz.SZULIDO == szemely.SZULIDO && sz.AVEZNEV == szemely.AVEZNEV && sz.AUTONEV == szemely.AUTONEV);
                         if (ujSzemely == null)
                         {
                             ujSzemely = new SZEMELY();
@@ -116,12 +118,13 @@ namespace Ber
                             }
                         }
 
-                        // Every matching employment is added as a new row even if the person
-                        // already existed, so running this twice for the same company adds the
-                        // employments again.
+                        // An employment that already has its current-year match is skipped, so
+                        // running this twice for the same company adds no employment again.
                         JOGVISZONY ujJogviszony;
                         foreach (ElozoEviDB.JOGVISZONY jogviszony in elozoEviEgyszerusitettFoglTipusuJogviszonyok.Where(j => j.SZEMELY.SZEMELYAZ == szemely.SZEMELYAZ))
                         {
+                            if (IdeiJogviszonyMeghatrozasa(jogviszony, ujVallalat) != null)
+                                continue;
                             ujJogviszony = null;
                             ujJogviszony = new JOGVISZONY();
                             ujJogviszony.CopyDifferentType(jogviszony);

@@ -327,15 +327,15 @@ namespace Ber.Tests
             }
         }
         [Fact]
-        public void PreviousYearSimplifiedEmploymentIsTakenIntoTheCompanyTakenBefore()
+        public void PreviousYearSimplifiedEmploymentIsTakenOnceIntoTheCompanyTakenBeforeEvenWhenRepeated()
         {
             string ini = ElozoEviAdatbazis(Path.Combine(ber.Mappa, "elozoEgysz"), 35, "0266|Tavalyi Három Kft.|Tóth|8111111119",
                 "0267|Alkalmi Kft.|Szabó|8999999999|" + Allando.FoglalkoztatasJellege.EgyszerusitettFoglalkoztats);
             try
             {
                 ber.Ui(() => Globalis.kozoasApplikaciosAdatok.ElozoEviINIFile = ini);
-                // First the company alone, then its simplified employment.
-                foreach (bool egyszFogl in new[] { false, true })
+                // First the company alone, then its simplified employment, twice.
+                foreach (bool egyszFogl in new[] { false, true, true })
                 {
                     ber.Fomenu();
                     ber.Menu("Átvétel az előző évi programból");
