@@ -17,6 +17,7 @@ namespace Ber
         public delegate void BezarEventHandler();
 
         Szamfejtes.Tipus tipus;
+        decimal kulfoldiSor26, kulfoldiSor27;
 
         public IgazolasokForm(Szamfejtes.Tipus Tipus)
         {
@@ -114,10 +115,12 @@ namespace Ber
 
         private void KulfoldiButton_Click(object sender, EventArgs e)
         {
-            KilepoAdatlapKulfoldiForm form = new KilepoAdatlapKulfoldiForm();
+            KilepoAdatlapKulfoldiForm form = new KilepoAdatlapKulfoldiForm { Sor26 = kulfoldiSor26, Sor27 = kulfoldiSor27 };
             this.Enabled = false;
             OsForm.PopupFormBeallitas(form, MegjelenitesiMod.Lentrol, false, true);
             form.VarAmigKeszenlesz();
+            kulfoldiSor26 = form.Sor26;
+            kulfoldiSor27 = form.Sor27;
             this.Enabled = true;
         }
 

@@ -8,11 +8,11 @@ namespace Ber
         public decimal Sor15 { get; set; }
         public decimal Sor16 { get; set; }
         /// <summary>
-        /// Private setters: only OK fills these, so they keep their initial value if the dialog
-        /// closes another way.
+        /// The caller hands in the amounts entered before; OK fills these from the boxes, so they
+        /// keep the value handed in if the dialog closes another way.
         /// </summary>
-        public decimal Sor26 { get; private set; }
-        public decimal Sor27 { get; private set; }
+        public decimal Sor26 { get; set; }
+        public decimal Sor27 { get; set; }
 
         public KilepoAdatlapKulfoldiForm()
         {

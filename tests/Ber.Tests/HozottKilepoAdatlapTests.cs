@@ -98,5 +98,41 @@ namespace Ber.Tests
             Assert.Empty(Sorok(jv.JOGAZON));
             Assert.Contains("összeg", string.Join(" | ", ber.Uzenetek.Skip(uzenetek)));
         }
+
+        [Fact]
+        public void ForeignTaxEnteredEarlierIsShownAgainWhenItsDialogIsReopened()
+        {
+            PeldaAdatok.Ceg(ber, "0962", "Külföldi Kft. 0962");
+            PeldaAdatok.Szemely(ber, "0962", "Külhoni", "Kamilla", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) =>
+            {
+                sz.TITULUS = ""; sz.ADOAZON = "8500000962"; sz.TAJ = "111222333"; sz.SZULIDO = new DateTime(1980, 5, 6);
+                PeldaAdatok.Alkalmazott(j, 300000);
+                j.KILEPES = new DateTime(2015, 3, 31);
+            });
+            ber.Belepes("0962", 3);
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Kilépők igazolásai", 1));
+            var igazolasok = ber.Ablak<IgazolasokForm>();
+            // "Külföldi adatlap" opens the foreign tax dialog and waits for it.
+            Func<KilepoAdatlapKulfoldiForm> kulfoldiAdatlap = () =>
+            {
+                ber.Kattintas(igazolasok, "KulfoldiButton");
+                return ber.Ablak<KilepoAdatlapKulfoldiForm>();
+            };
+            var kulfoldi = kulfoldiAdatlap();
+            ber.Ui(() =>
+            {
+                BerProgram.Mezo<CalcBox>(kulfoldi, "Sor28CalcBox").Text = "12345";
+                BerProgram.Mezo<CalcBox>(kulfoldi, "Sor29CalcBox").Text = "678";
+                BerProgram.Mezo<Button>(kulfoldi, "OKbutton").PerformClick();
+            });
+            ber.Varakozas(500);
+
+            kulfoldi = kulfoldiAdatlap();
+            var ertekek = ber.Ui(() => new[] { BerProgram.Mezo<CalcBox>(kulfoldi, "Sor28CalcBox").ValueDecimal, BerProgram.Mezo<CalcBox>(kulfoldi, "Sor29CalcBox").ValueDecimal });
+            ber.Ui(() => BerProgram.Mezo<Button>(kulfoldi, "OKbutton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(igazolasok, "BezarButton").PerformClick());
+            Assert.Equal(new[] { 12345m, 678m }, ertekek);
+        }
     }
 }
