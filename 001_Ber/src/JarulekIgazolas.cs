@@ -157,7 +157,7 @@ namespace Ber
                 // Amounts brought over from an earlier employer are added only when
                 // HozottJarulekAdatokIgazolasra is set. A null brought amount counts as 0. For
                 // example, 300000 from payroll plus 200000 brought over gives 500000.
-                var nyugAlap = (szamfejtesek.Sum(sz => sz.NyugdijJarulekAlap + sz.NugdijJarulekOsszegFelszDij) + (j.HozottJarulekAdatokIgazolasra ? j.HozottElozoNyugdijJarulekAlap ?? 0 : 0)).toStringHu(10, 0, true);
+                var nyugAlap = (szamfejtesek.Sum(sz => sz.NyugdijJarulekAlap + sz.NugdijJarulekAlapFelszDij) + (j.HozottJarulekAdatokIgazolasra ? j.HozottElozoNyugdijJarulekAlap ?? 0 : 0)).toStringHu(10, 0, true);
 
                 var csaladiKedvezmenyes = (szamfejtesek.Sum(sz => sz.CsaladiKedvNyugdijjarOsszeg) + (j.HozottJarulekAdatokIgazolasra ? j.HozottNyugdijJarulekKedv ?? 0 : 0)).toStringHu(10, 0, true);
 

@@ -236,6 +236,41 @@ namespace Ber.Tests
         }
 
         [Fact]
+        public void ContributionCertificateGivesTheServiceFeeAsThePensionBase()
+        {
+            PeldaAdatok.Ceg(ber, "0508", "Felszolgáló Kft.");
+            ber.Ui(() =>
+            {
+                // A service fee, as the benefits code table keeps it: its pension contribution is 15% of the fee.
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 508, VAzon = "0508", EGYEBNEV = "Felszolgálási díj",
+                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.FelszolgalasiDij4.Azon, KifizetendoOsszegben = true }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY jv = PeldaAdatok.Szemely(ber, "0508", "Pincér", "Péter", Allando.FoglalkoztatasJellege.Egyeb, (sz, j) => Jogviszony(sz, j, "8500000009", 0));
+            ber.Belepes("0508", 3);
+            // 100 000 Ft of service fee typed in the other-income screen's benefits grid.
+            Szamfejt(jv.JOGAZON, sz =>
+            {
+                var e = new SzamfejtesEgyeb(sz, 3);
+                SZEJUT t = sz.SZEJUT.First();
+                t.EGYEBJUT = Adatbazis.DB.DbGalnoDor.EGYEBJUT.First(x => x.EGYEBAZ == 508);
+                Szamfejtes.MasolEgyebJut2Szamf(t.EGYEBJUT, ref t);
+                t.KeziOsszeg = 100000;
+                return e;
+            });
+            ber.Ui(() => Program.foForm.MenuKivalasztas("Járulékigazolás", (int)Szamfejtes.Tipus.Egyeb));
+            ber.Varakozas(300);
+            JarulekIgazolasForm form = ber.Ablak<JarulekIgazolasForm>();
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MegtekintesButton").PerformClick());
+            string szoveg = ber.MegjelenitettRiport(form);
+            ber.Kattintas(form, "BezarButton");
+            ber.Varakozas(1000);
+            Assert.Contains("Név: Pincér Péter", szoveg);
+            Assert.Matches(@"Nyugdíjjárulék alapja: +100 000 Ft", szoveg);
+            Assert.Matches(@"Nyugdíjjárulék: +15 000 Ft", szoveg);
+        }
+
+        [Fact]
         public void TransferOrderForAWagePaidByTransferNamesThePayeeAccountAndAmount()
         {
             PeldaAdatok.Ceg(ber, "0502", "Utaló Kft.");
