@@ -1083,8 +1083,8 @@ namespace Ber
 
         /// <summary>
         /// Runs when the form is attached to the MDI parent. It captures the original size, font
-        /// and location once, then applies the current scaling. Each call adds another Resize
-        /// handler to the parent.
+        /// and location once, then applies the current scaling. The parent's Resize handler is
+        /// added once, however often this runs, and is removed when the form is closed.
         /// </summary>
         protected override void OnParentChanged(EventArgs e)
         {
@@ -1092,6 +1092,7 @@ namespace Ber
 
             if (MdiParent != null)
             {
+                MdiParent.Resize -= new EventHandler(FoablakOnResize);
                 MdiParent.Resize += new EventHandler(FoablakOnResize);
                 // The original size is recorded only once, so later reparenting does not treat an
                 // already scaled size as the baseline.
@@ -1938,11 +1939,14 @@ namespace Ber
 
         /// <summary>
         /// Marks the form as done, so VarAmigKeszenlesz returns even when the form is closed by
-        /// some other path.
+        /// some other path, and takes its handler off the main window's Resize, which would
+        /// otherwise keep the closed form alive.
         /// </summary>
         private void OsForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             Vegzett = true;
+            if (MdiParent != null)
+                MdiParent.Resize -= new EventHandler(FoablakOnResize);
         }
 
 
