@@ -45,7 +45,7 @@ namespace Ber
             }
             else
             {
-                szDB.KIVATartosAllaskereso3EvKedvOsszeg = Kedvezmeny;
+                szDB.KIVATartosAllaskereso1Ev2EvKedvOsszeg = Kedvezmeny;
             }
 
             return true;

@@ -277,6 +277,26 @@ namespace Ber.Tests
             Assert.Equal(new decimal?[] { 32000m, 32000m }, szf.SZLEVON.OrderBy(l => l.Sorrend).Select(l => l.TENYLEV).ToList());
         }
 
+        [Fact]
+        public void LongTermJobseekersSmallBusinessTaxAllowanceInItsFirstYearIsBookedAsFirstOrSecondYear()
+        {
+            JOGVISZONY j;
+            // A company paying the small business tax (KIVA) and a long-term jobseeker taken on in January, with the
+            // allowance from her entry: March is in the allowance's first started year.
+            var form = Alkalmazott("0416", "Álláskereső", 300000, out j, jv =>
+            {
+                jv.TartosAllaskeresoKedv = true;
+                jv.TartosAllaskeresoKedvDatumtol = new DateTime(2015, 1, 1);
+            }, () => Adatbazis.DB.DbGalnoDor.VALLAL.Single(v => v.VAzon == "0416").AdofizetesModja = int.Parse(Allando.AdofizetesModja.KIVA));
+            SZAMFEJT szf = SzamolEsMent(form, j);
+
+            // KIVA 16 % of 300 000 = 48 000, less the allowance 16 % of at most 100 000 = 16 000, booked as a first- or
+            // second-year allowance; nothing as a third-year one.
+            Assert.Equal(16000m, szf.KIVATartosAllaskereso1Ev2EvKedvOsszeg);
+            Assert.Null(szf.KIVATartosAllaskereso3EvKedvOsszeg);
+            Assert.Equal(32000m, szf.KIVAAdoOsszeg);
+        }
+
         /// <summary> A kind made in Közös állományok as a user makes it: the menu's list, Felvitel, its code and name typed in (the
         /// editor's other fields as it gives them, or as beallitas sets them), Mentés, and the list closed. </summary>
         private void Jogcim<TLista, TSzerk>(string menu, string kod, string nev, Action<TSzerk> beallitas = null) where TLista : Form where TSzerk : Form
