@@ -435,13 +435,8 @@ namespace Ber
 
         protected override decimal? SzakkepzesiHozzajarulas(out decimal? Alap, out decimal? EVAsAlap, out decimal? Kedvezmeny, decimal SzocHoAdoAlap, decimal SzocHoBruttoAdoalap)
         {
-            // The social contribution base is reduced to the author's-fee share before the base
-            // class computes training contribution.
-            if (VanEFelhasznalasiSzerzodes())
-            {
-                SzocHoAdoAlap = SzerzoiDij(SzocHoAdoAlap);
-            }
-
+            // The social contribution base passed in is already the author's-fee share under a usage
+            // contract (SzocialisHozzajarulasAdo), so the base class computes on it as it is.
             return base.SzakkepzesiHozzajarulas(out Alap, out EVAsAlap, out Kedvezmeny, SzocHoAdoAlap, SzocHoBruttoAdoalap);
         }
 
