@@ -667,9 +667,9 @@ namespace Ber
             szDB.NugdijJarulekAlapFelszDij = NugdijJarulekAlapFelszDij.Kerekit();
             szDB.NugdijJarulekOsszegFelszDij = NugdijJarulekOsszegFelszDij.Kerekit();
 
-            // The KIVA call gets the pension base plus the service-fee contribution amount, and
-            // the health base, both as already stored on the settlement.
-            szDB.KIVAAdoOsszeg = KIVASzemelyes(out KIVAAlap, out KIVAKedvAlap, ber.NyugdijJarulekAlap + ber.NugdijJarulekOsszegFelszDij, ber.TermEgeszsegBiztJarulekAlap).KerekitNull();
+            // The KIVA call gets the pension base plus the service-fee base, and the health base,
+            // both as already stored on the settlement.
+            szDB.KIVAAdoOsszeg = KIVASzemelyes(out KIVAAlap, out KIVAKedvAlap, ber.NyugdijJarulekAlap + ber.NugdijJarulekAlapFelszDij, ber.TermEgeszsegBiztJarulekAlap).KerekitNull();
 
             szDB.KIVAAlap = KIVAAlap.KerekitNull();
             szDB.KIVAKedvAlap = KIVAKedvAlap.KerekitNull();

@@ -444,5 +444,35 @@ namespace Ber.Tests
             Assert.Equal(16000m, szf.SZJAMerteke);
             Assert.Equal(67000m, szf.KifizetedoOsszeg);
         }
+
+        [Fact]
+        public void SmallBusinessTaxOnAServiceFeeIsLevelledOnTheFeeItself()
+        {
+            // A company paying the small business tax (KIVA), as the company screen sets it, and a service fee kind: its
+            // pension contribution is 15 % of the fee.
+            Minta.Ceg("0417", "Felszolgáló Kft.");
+            ber.Ui(() =>
+            {
+                Adatbazis.DB.DbGalnoDor.VALLAL.Single(v => v.VAzon == "0417").AdofizetesModja = int.Parse(Allando.AdofizetesModja.KIVA);
+                Adatbazis.DB.DbGalnoDor.EGYEBJUT.AddObject(PeldaAdatok.Kitolt(new EGYEBJUT { EGYEBAZ = 417, VAzon = "0417", EGYEBNEV = "Felszolgálási díj",
+                    SzamitasiMod = Allando.EgyebjutSzamitasiMod.FelszolgalasiDij4.Azon, KifizetendoOsszegben = true }));
+                Adatbazis.DB.DbGalnoDor.SaveChanges();
+            });
+            JOGVISZONY j = PeldaAdatok.Szemely(ber, "0417", "Pincér", "Pál", Allando.FoglalkoztatasJellege.Egyeb, (sz, jv) => { sz.SZULIDO = new DateTime(1980, 1, 1); SzamfejtesTests.Alapertekek(jv); });
+            ber.Belepes("0417", 3);
+            var form = Minta.UjSzamfejtes<SzamfejtesEgyebForm>("Egyéb jövedelem számfejtése", "Pincér");
+            EgyebKifizetes(form, "417", "100000");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+            ber.Varakozas(500);
+            ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+            SZAMFEJT szf = Mentett(j);
+
+            // 100 000 Ft of service fee: its pension contribution 15 % = 15 000, and the KIVA base is the fee itself,
+            // 100 000, taxed at 16 % = 16 000.
+            Assert.Equal(100000m, szf.NugdijJarulekAlapFelszDij);
+            Assert.Equal(15000m, szf.NugdijJarulekOsszegFelszDij);
+            Assert.Equal(100000m, szf.KIVAAlap);
+            Assert.Equal(16000m, szf.KIVAAdoOsszeg);
+        }
     }
 }
