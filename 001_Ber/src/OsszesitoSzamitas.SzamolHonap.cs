@@ -513,7 +513,7 @@ namespace Ber {
 				ossz["szoch_kedv_55_felett"] = ossz["szoch_kedv_55_felett"].KerekitNull ();
 				anyasagiAlap0 = szamfejtesek.Where (s => s.GyedetKovetoKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 0 / 100 + 0.5m)));
 				});
 				// Share of the allowance computed on the 125 base. Line 423 adds it to the result
 				// computed on the 000 base.
@@ -527,7 +527,7 @@ namespace Ber {
 				ossz["szoch_kedv_anyasagi"] = ossz["szoch_kedv_anyasagi"].KerekitNull ();
 				anyasagi3gyAlap0 = szamfejtesek.Where (s => s.GyedetKoveto3GYKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 0 / 100 + 0.5m)));
 				});
 				anyasagi3gyAlap125 = szamfejtesek.Where (s => s.GyedetKoveto3GYKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
@@ -537,7 +537,7 @@ namespace Ber {
 				ossz["szoch_kedv_anyasagi3gy"] = ossz["szoch_kedv_anyasagi3gy"].KerekitNull ();
 				szabadValAlap0 = szamfejtesek.Where (s => s.SzabadValZonaKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 0 / 100 + 0.5m)));
 				});
 				szabadValAlap125 = szamfejtesek.Where (s => s.SzabadValZonaKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
@@ -547,7 +547,7 @@ namespace Ber {
 				ossz["szoch_kedv_szbad_v"] = ossz["szoch_kedv_szbad_v"].KerekitNull ();
 				tartosAlap0 = szamfejtesek.Where (s => s.TartosAllaskeresoKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 0 / 100 + 0.5m)));
 				});
 				tartosAlap125 = szamfejtesek.Where (s => s.TartosAllaskeresoKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv125SzazAlap ?? 0) * 27 / 100 + 0.5m);
@@ -562,7 +562,7 @@ namespace Ber {
 				ossz["szoch_kedv_doktorjelolt"] = ossz["szoch_kedv_doktorjelolt"].KerekitNull ();
 				ossz["szoch_kedv_kutatokutani"] = szamfejtesek.Where (s => s.KutatokUtaniKedvOsszeg != null).Sum (s => {
 					var teljesKulcsu = (int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m);
-					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 27 / 100 + 0.5m)));
+					return teljesKulcsu - (((int) ((s.SzochoKedv000SzazAlap ?? 0) * 0 / 100 + 0.5m)));
 				});
 				ossz["szoch_kedv_kutatokutani"] = ossz["szoch_kedv_kutatokutani"].KerekitNull ();
 				// Net social contribution tax is the gross sum minus every allowance computed

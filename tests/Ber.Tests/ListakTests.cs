@@ -29,10 +29,10 @@ namespace Ber.Tests
 
 
         /// <summary> A company with two full-time employees (300 000 and 250 000 a month), March calculated as the automatic batch does; entered for March. </summary>
-        private void SzamfejtettCeg(string vazon)
+        private void SzamfejtettCeg(string vazon, Action<JOGVISZONY> elsoJogviszony = null)
         {
             PeldaAdatok.Ceg(ber, vazon, "Lista " + vazon + " Kft.");
-            PeldaAdatok.Szemely(ber, vazon, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); PeldaAdatok.Alkalmazott(j, 300000); });
+            PeldaAdatok.Szemely(ber, vazon, "Fekete", "Ödön", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "111222333"; sz.ADOAZON = "8111111111"; sz.SZULIDO = new DateTime(1975, 4, 2); PeldaAdatok.Alkalmazott(j, 300000); if (elsoJogviszony != null) elsoJogviszony(j); });
             PeldaAdatok.Szemely(ber, vazon, "Fehér", "Éva", Allando.FoglalkoztatasJellege.Alkalmazott, (sz, j) => { sz.TITULUS = ""; sz.TAJ = "222333444"; sz.ADOAZON = "8222222222"; sz.SZULIDO = new DateTime(1982, 9, 14); PeldaAdatok.Alkalmazott(j, 250000); });
             ber.Belepes(vazon, 3);
             ber.Ui(() =>
@@ -86,6 +86,21 @@ namespace Ber.Tests
             Assert.Matches(@"g_szocho +148 500", s);
             Assert.Matches(@"g_nyujar +55 000", s);
         }
+        [Fact]
+        public void ChildcareReturnAllowanceAtTheFullRateIsShownInTheSummary()
+        {
+            // The first employee returned from childcare leave this year: the allowance is the full 27% of the base
+            // (capped at 100 000), nothing is left to pay on that part.
+            SzamfejtettCeg("0956", j => { j.GyedetKovetoKedv = true; j.GyedetKovetoKedvDatumtol = PeldaAdatok.EvEleje; });
+            ber.Menu("Összesítő kimutatás");
+            var form = ber.Ablak<OsszesitoKimutatasForm>();
+            ber.Ui(() => BerProgram.Mezo<TabControl>(form, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(form, "RiportTabPage"));
+            ber.Varakozas(500);
+            string s = Pdf(() => BerProgram.Mezo<Button>(form, "NyomtatButton"), "osszesito0956");
+            ber.Ui(() => BerProgram.Mezo<Button>(form, "megseButton").PerformClick());
+            Assert.Matches(@"szoch_kedv_anyasagi +27 000", s);
+        }
+
         [Fact]
         public void SplitOfAMonthsValueGoesToTheCostCentresAndTheirSummary()
         {
