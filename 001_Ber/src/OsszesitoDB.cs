@@ -27,11 +27,13 @@ namespace Ber
 
         /// <summary>
         /// The temporary database file is removed only when the garbage collector finalizes this
-        /// object, unless TorolAdatbazis is called earlier.
+        /// object, unless TorolAdatbazis is called earlier. If the constructor failed before the
+        /// context was built, there is nothing to delete.
         /// </summary>
         ~OsszesitoDB()
         {
-            TorolAdatbazis();
+            if (ujDB != null)
+                TorolAdatbazis();
         }
 
         #region Enitás masolás
