@@ -205,15 +205,13 @@ namespace Ber
         private void SorMasolasa(EntityObject sor)
         {
    
-            // Children are loaded before cloning so the copy carries them; after detaching, the
-            // source context could no longer lazy-load them.
+            // Children are loaded before cloning.
             sor.LoadAllChild();
             EntityObject newSor = (EntityObject) sor.Clone();
             newSor.ClearEntityReference(true);
       
-            // Detaching the source row from the main context makes its key available to the new
-            // context.
-            Adatbazis.DB.DbGalnoDor.Detach(sor);
+            // The copy is a new object, so it goes into the new context while the source row stays
+            // tracked by the main context.
             ujDB.AddObject(sor.EntityKey.EntitySetName, newSor);
         }
         #endregion
