@@ -199,10 +199,12 @@ namespace Ber
                 {
                     // Ha az előző futási értékkel azonosak az idők akkor csak növelni kell az őt, úgy nem adunk hozzá újat
                     osszefuzottHistory.Remove(h);
-                    // When the rate is unchanged, the end is taken unclipped from the row, because
-                    // clipping to veg only happens in the new-period branch.
-                    h.Veg = m.Meddig;
+                    // When the rate is unchanged, the period is extended to the row's end, clipped
+                    // to veg; a row reaching veg ends the merge, as in the new-period branch.
+                    h.Veg = Korabbi(m.Meddig, veg);
                     osszefuzottHistory.Add(h);
+                    if (m.Meddig >= veg)
+                        break;
                 }
                 else
                 {
