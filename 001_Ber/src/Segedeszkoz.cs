@@ -460,9 +460,9 @@ namespace Ber
         /// <returns></returns>
         public static decimal? EuroArfolyamDatumon(DateTime datum)
         {
-            // Takes, among rates whose Datumig is on or after the date, the one with the latest
-            // Datumig. It returns null when no row reaches the date.
-            var d = Adatbazis.DB.DbGalnoDor.EUROArfolyam.Where(a => a.Datumig >= datum).OrderByDescending(a => a.Datumig).FirstOrDefault();
+            // A row holds the rate of its day (Datumig), in force until the next row's day: takes
+            // the latest row on or before the date. It returns null when no row is that early.
+            var d = Adatbazis.DB.DbGalnoDor.EUROArfolyam.Where(a => a.Datumig <= datum).OrderByDescending(a => a.Datumig).FirstOrDefault();
             if (d != null)
                 return d.Arfolyam;
             else
