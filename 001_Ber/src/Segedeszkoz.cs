@@ -159,6 +159,8 @@ namespace Ber
                     // 2019-06-30 gives a period ending 2019-06-30.
                     h.Veg = Korabbi(m.Meddig, veg);
                     osszefuzottHistory.Add(h);
+                    // The next period starts the day after the extended end.
+                    eleje = h.Veg.AddDays(1);
                 }
                 else
                 {
@@ -200,9 +202,11 @@ namespace Ber
                     // Ha az előző futási értékkel azonosak az idők akkor csak növelni kell az őt, úgy nem adunk hozzá újat
                     osszefuzottHistory.Remove(h);
                     // When the rate is unchanged, the period is extended to the row's end, clipped
-                    // to veg; a row reaching veg ends the merge, as in the new-period branch.
+                    // to veg, and the next period starts the day after it; a row reaching veg ends
+                    // the merge, as in the new-period branch.
                     h.Veg = Korabbi(m.Meddig, veg);
                     osszefuzottHistory.Add(h);
+                    eleje = h.Veg.AddDays(1);
                     if (m.Meddig >= veg)
                         break;
                 }
@@ -256,6 +260,7 @@ namespace Ber
                     osszefuzottHistory.Remove(h);
                     h.Veg = Korabbi(m.Meddig, veg);
                     osszefuzottHistory.Add(h);
+                    eleje = h.Veg.AddDays(1);
                 }
                 else
                 {
@@ -296,6 +301,7 @@ namespace Ber
                     osszefuzottHistory.Remove(h);
                     h.Veg = Korabbi(m.Meddig, veg);
                     osszefuzottHistory.Add(h);
+                    eleje = h.Veg.AddDays(1);
                 }
                 else
                 {
@@ -339,6 +345,7 @@ namespace Ber
                     osszefuzottHistory.Remove(h);
                     h.Veg = Korabbi(m.Meddig, veg);
                     osszefuzottHistory.Add(h);
+                    eleje = h.Veg.AddDays(1);
                 }
                 else
                 {

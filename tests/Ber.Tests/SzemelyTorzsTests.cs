@@ -187,8 +187,8 @@ namespace Ber.Tests
 
         /// <summary> A person and one relationship entered as a new user enters them, from the entered company's
         /// Személytörzs: Felvitel (UjSzemely), then Jogviszony › Felvitel with the kind, the mode, the entry date
-        /// (2015.01.01) and the monthly wage typed in; both saved. </summary>
-        internal JOGVISZONY Felvitel(string vazon, string vezeteknev, string jelleg, string haviber)
+        /// (2015.01.01) and the monthly wage typed in (and what kitolt types on the relationship screen); both saved. </summary>
+        internal JOGVISZONY Felvitel(string vazon, string vezeteknev, string jelleg, string haviber, Action<JogviszonyTorzsForm> kitolt = null)
         {
             ber.Belepes(vazon, 3);
             ber.Menu("Személytörzs");
@@ -208,6 +208,8 @@ namespace Ber.Tests
                 }
                 Ir(jogv, "belepDatumTextBox", "2015.01.01");
                 BerProgram.Mezo<CalcBox>(jogv, "haviberTextBox").Value = haviber;
+                if (kitolt != null)
+                    kitolt(jogv);
                 ber.Valaszok.Enqueue("Igen");
                 BerProgram.Mezo<Button>(jogv, "OKButton").PerformClick();
             });
@@ -275,6 +277,40 @@ namespace Ber.Tests
             var tarolt = ber.Ui(() => Adatbazis.DB.DbGalnoDor.JOGVISZONY.Where(j => j.SZEMELY.VAzon == "0776").OrderBy(j => j.FoglalkozasJellege).ToList()
                 .Select(j => j.FoglalkozasJellege + " " + (j.BELEPES.HasValue ? j.BELEPES.Value.ToString("yyyy-MM-dd") + "-" + j.KILEPES.Value.ToString("MM-dd") : "")).ToList());
             Assert.Equal(new[] { "4 2015-03-02-03-31", "5 " }, tarolt);
+        }
+
+        [Fact]
+        public void MonthlyPayrollWeighsEachWageOfTheHistoryOnlyForItsOwnDays()
+        {
+            UjFelhasznalokent("0779", () =>
+            {
+                var minta = new SzamfejtesTests(ber);
+                minta.Torzsadatok();
+                // Entered with its history: two rows of the earlier wage, 250 000 Ft until 10 and until 20 March, typed
+                // into the history page's wage grid, each taken when the grid leaves it (RowValidated).
+                JOGVISZONY j = Felvitel("0779", "Előzményes", Allando.FoglalkoztatasJellege.Alkalmazott, "300000", jogv =>
+                {
+                    BerProgram.Mezo<TabControl>(jogv, "tabControl").SelectedTab = BerProgram.Mezo<TabPage>(jogv, "elozmenyekTabPage");
+                    var grid = BerProgram.Mezo<DataGridView>(jogv, "ElozoHaviBerDataGridView");
+                    foreach (string meddig in new[] { "2015.03.10", "2015.03.20" })
+                    {
+                        int sor = grid.Rows.Add("250000", meddig);
+                        typeof(JogviszonyTorzsForm).GetMethod("ElozoHaviBerDataGridView_RowValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(jogv, new object[] { grid, new DataGridViewCellEventArgs(0, sor) });
+                    }
+                });
+                ber.Belepes("0779", 3);
+                var form = minta.UjSzamfejtes<SzamfejtesAlkalmazottForm>("Hó végi számfejtés", "Előzményes");
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "SzamolButton").PerformClick());
+                ber.Ui(() => BerProgram.Mezo<Button>(form, "MentesButton").PerformClick());
+                ber.Varakozas(500);
+                ber.Ui(() => BerProgram.Mezo<Button>(ber.Ablak<SzamfejtettListaForm>(), "bezarButton").PerformClick());
+
+                // March has 22 working days: 15 until the 20th at 250 000 Ft and the 7 after it at 300 000 Ft,
+                // 250 000 / 22 x 15 + 300 000 / 22 x 7 = 265 909,09 Ft; the days until the 20th are not paid at 300 000 Ft too.
+                SZAMFEJT szf = minta.Szamfejtes(j.JOGAZON);
+                Assert.Equal(265909m, szf.OsszesBer);
+            });
         }
 
         [Fact]
